@@ -1,0 +1,67 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.InteropTypes;
+using Rendania.SanityChecker.Attributes;
+
+namespace Rendania.SanityChecker.Attributes;
+
+/// <summary>
+/// Marker holding an inclusive lower bound (at least Value); the bound is exposed as a double.
+/// </summary>
+public class GreaterThanOrEqualsAttribute : Il2CppSystem.Attribute
+{
+	public unsafe double Value
+	{
+		[CallerCount(0)]
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr obj = default(IntPtr);
+			// The native getter returns a boxed value, so the result is unboxed as a double; an
+			// exception is raised before the unbox is reached.
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref obj);
+			Il2CppException.RaiseExceptionIfNecessary(obj);
+			return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+	}
+
+	public unsafe double _Value_k__BackingField
+	{
+		get
+		{
+			// Reading the backing field gives the same stored bound without a native call, but
+			// skips the getter.
+			IntPtr val = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Value_k__BackingField));
+			return *(double*)(void*)val;
+		}
+		set
+		{
+			*(double*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Value_k__BackingField)) = value;
+		}
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr__Value_k__BackingField;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Value_Public_get_Double_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Double_0;
+
+	static GreaterThanOrEqualsAttribute()
+	{
+		Il2CppClassPointerStore<GreaterThanOrEqualsAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "Rendania.SanityChecker.Attributes", "GreaterThanOrEqualsAttribute");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GreaterThanOrEqualsAttribute>.NativeClassPtr);
+		NativeFieldInfoPtr__Value_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GreaterThanOrEqualsAttribute>.NativeClassPtr, "<Value>k__BackingField");
+		// Tokens for this class follow the ones used by GreaterThanAttribute and must match the
+		// loaded assembly.
+		NativeMethodInfoPtr_get_Value_Public_get_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GreaterThanOrEqualsAttribute>.NativeClassPtr, 100663302u);
+		NativeMethodInfoPtr__ctor_Public_Void_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GreaterThanOrEqualsAttribute>.NativeClassPtr, 100663303u);
+	}
+
+	public GreaterThanOrEqualsAttribute(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Unity.Multiplayer.Tools.MetricTypes
+{
+    /// <summary>
+    ///     Contains all the information that will be reported when a Netcode prefab with authority has spawned a
+    ///     NetworkObject.
+    /// </summary>
+    [StructLayout(LayoutKind.Explicit), Serializable]
+    public readonly struct ObjectSpawnedEvent
+    {
+        /// <summary>
+        /// Same opening layout as the other event records: connection at 0, identity at 8.
+        /// </summary>
+        [field: FieldOffset(0)]
+        public ConnectionInfo Connection { get; }
+
+        [field: FieldOffset(8)]
+        public NetworkObjectIdentifier NetworkId { get; }
+
+        /// <summary>
+        /// No names are stored here, so the byte count sits at 80, right after NetworkId.
+        /// </summary>
+        [field: FieldOffset(80)]
+        public long BytesCount { get; }
+    }
+}

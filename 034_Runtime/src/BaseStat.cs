@@ -1,0 +1,16 @@
+using UnityEngine;
+
+[System.Serializable]
+public class BaseStat
+{
+    public StatType Stat;
+    public float Value;
+
+    /// <summary>
+    /// Each call builds a new Stat seeded with this base value.
+    /// </summary>
+    public Stat CreateCalculator()
+    {
+        return new Stat(Stat, Value);
+    }
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class BounceEventEnemyAnimationPlayer : MonoBehaviour
+{
+    public Animator animator;
+
+    /// <summary>
+    /// Never assigned here, so it stays zero unless set elsewhere.
+    /// </summary>
+    public static readonly int Grounded;
+}

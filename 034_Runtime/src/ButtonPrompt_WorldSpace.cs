@@ -1,0 +1,5 @@
+/// <summary>
+/// World-space prompt variant; adds no members beyond ButtonPrompt.
+/// </summary>
+public class ButtonPrompt_WorldSpace : ButtonPrompt {
+}

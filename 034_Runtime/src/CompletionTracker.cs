@@ -1,0 +1,27 @@
+using System;
+using UnityEngine;
+
+public class CompletionTracker
+{
+    public event Action OnUpdated;
+    public float TargetProgress { get; private set; }
+    public float CurrentProgress { get; private set; }
+    
+    public void Update(float increase)
+    {
+        // A negative increase lowers progress. The listeners fire on every call.
+        CurrentProgress += increase;
+        OnUpdated?.Invoke();
+    }
+
+    public bool IsCompleted()
+    {
+        return CurrentProgress >= TargetProgress;
+    }
+
+    public float CalculateCompletionProgressRatio()
+    {
+        // Overshoot clamps to 1: progress 15 of 10 reports 1, and 5 of 10 reports 0.5.
+        return Mathf.Clamp01(CurrentProgress / TargetProgress);
+    }
+}

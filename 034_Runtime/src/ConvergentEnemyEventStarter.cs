@@ -1,0 +1,40 @@
+using System.Threading.Tasks;
+using UnityEngine;
+
+public partial class ConvergentEnemyEventStarter
+{
+    public static string ConfigPath;
+    public ConvergentEnemyEventStarterConfiguration config;
+
+    public IGameplayPlayerManager gameplayPlayerManager;
+
+    public ConvergentEnemyEventStarter(IGameplayPlayerManager gameplayPlayerManager)
+    {
+        this.gameplayPlayerManager = gameplayPlayerManager;
+    }
+
+    public virtual async Task StartEvent()
+    {
+        GameplayPlayer target = await GetRandomPlayer();
+
+        if (target == null)
+        {
+            Debug.LogWarning("ConvergentEnemyEventStarter: No player available to target.");
+            return;
+        }
+
+        // Both rings use the same count; radius 1.4 is the tight ring, 3 the wide one.
+        SpawnEnemyCircle(target.Position, config.EnemyCountPerCircle, 1.4f);
+
+        SpawnEnemyCircle(target.Position, config.EnemyCountPerCircle, 3);
+    }
+
+    private async Task<GameplayPlayer> GetRandomPlayer()
+    {
+        // No players yields null; StartEvent then warns and spawns nothing.
+        if (gameplayPlayerManager.ActivePlayers.Count == 0) return null;
+
+        // Int Random.Range excludes the max, so the index stays within 0..Count-1.
+        return gameplayPlayerManager.ActivePlayers[UnityEngine.Random.Range(0, gameplayPlayerManager.ActivePlayers.Count)];
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using UnityEngine;
+
+public class CountDownTimer
+{
+    public event Action OnUpdated;
+    public float timeLimitInSeconds;
+    public float currentTimeInSeconds;
+    
+    public void Update(float deltaTime)
+    {
+        currentTimeInSeconds += deltaTime;
+        OnUpdated?.Invoke();
+    }
+
+    public bool IsTimeLimitReached()
+    {
+        return currentTimeInSeconds >= timeLimitInSeconds;
+    }
+
+    public float CalculateTimeLimitProgressRatio()
+    {
+        // Clamped, so overrunning still reports 1, while the time left stays unclamped.
+        return Mathf.Clamp01(currentTimeInSeconds / timeLimitInSeconds);
+    }
+
+    public float GetTimeLeftInSeconds()
+    {
+        // Not clamped, so this goes negative once the limit passes: a limit of 10 and a current
+        // time of 12 give -2.
+        return timeLimitInSeconds - currentTimeInSeconds;
+    }
+}

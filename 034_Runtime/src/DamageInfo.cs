@@ -1,0 +1,27 @@
+using System;
+using Object = UnityEngine.Object;
+using FxEditor.Scripts;
+using UnityEngine;
+using UnityEngine.Scripting;
+
+public class DamageInfo
+{
+    protected DamageInfo()
+    {
+    }
+
+    [Preserve]
+    public bool ContainsDark()
+    {
+        // Poison counts as dark as well as Dark itself.
+        return Element is ElementType.Dark or ElementType.Poison;
+    }
+
+    public ElementType Element;
+    public float Damage = 0f;
+    public Vector3? Direction;
+    /// <summary>
+    /// Kept apart from Damage to record what was actually dealt.
+    /// </summary>
+    public float EffectiveDamageDone = 0f;
+}

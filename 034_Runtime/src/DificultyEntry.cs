@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using TMPro;
+using UnityEngine;
+using UnityEngine.Localization.Components;
+using UnityEngine.UI;
+using VContainer;
+
+public partial class DificultyEntry : MonoBehaviour
+{
+	public LocalizeStringEvent difficultyLocalizer;
+
+	public TMP_Text difficultyText;
+
+	public Image icon;
+
+	public List<DifficultyConfiguration> difficultyConfigurations;
+
+	public IRunData runData;
+
+	[Inject]
+	private void Construct(IRunData runData)
+	{
+		this.runData = runData;
+	}
+
+	/// <summary>
+	/// Runs in Start, so the injected run data must already be present.
+	/// </summary>
+	private void Start()
+	{
+		// Visuals follow the difficulty stored in the current run data.
+		SetVisualsAndTextForDifficulty(runData.Difficulty);
+	}
+}

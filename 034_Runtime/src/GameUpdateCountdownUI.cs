@@ -1,0 +1,55 @@
+using System;
+using TMPro;
+using UnityEngine;
+using UnityEngine.Localization.Components;
+
+public partial class GameUpdateCountdownUI : MonoBehaviour
+{
+    public string TargetValue { get; private set; }
+
+    public GameObject outInFuturePanel;
+    public GameObject outNowPanel;
+
+    public LocalizeStringEvent timeRemainingLocalizer;
+
+    public static string DaysEntry;
+    public static string HoursEntry;
+    public static string HourEntry;
+
+    private DateTime targetDate;
+    
+    void Awake()
+    {
+        // The release moment is fixed in UTC and converted to local time, so that subtracting
+        // DateTime.Now compares two local times.
+        DateTime targetDateLocalTime = new DateTime(2025, 7, 30, 18, 0, 0, DateTimeKind.Utc);
+        targetDate = targetDateLocalTime.ToLocalTime();
+    }
+
+    void Start()
+    {
+        CalculateTimeRemaining();
+    }
+
+    TimeSpan CalculateTimeRemaining()
+    {
+        DateTime currentDateTime = DateTime.Now;
+        // This goes negative once the release time has passed.
+        TimeSpan timeRemaining = targetDate - currentDateTime;
+        
+        UpdatePanelVisibility(timeRemaining);
+        SetTimeDisplay(((int)timeRemaining.TotalDays) == 1 ? DaysEntry : HoursEntry, HourEntry);
+        
+        return timeRemaining;
+    }
+
+    void SetTimeDisplay(string value, string localizationEntry)
+    {
+        // If the localizer already points at this entry, return early so the string is not
+        // refreshed again.
+        if(timeRemainingLocalizer.StringReference.TableEntryReference.Key == localizationEntry)return;
+        
+        timeRemainingLocalizer.StringReference.SetReference("localization", localizationEntry);
+        timeRemainingLocalizer.RefreshString();
+    }
+}

@@ -1,0 +1,163 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Game.Datatypes;
+using Game.Gameplay;
+using Game.Runtime;
+using SydaTro.Logging.Events;
+using SydaTro.Logging.Events.V2;
+using SydaTro.Networking.Services;
+using Unity.Netcode;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using VContainer;
+using EndScreenText = Game.Runtime.EndScreenText.EndScreenText;
+using Logger = SydaTro.Logging.UnityLogger.Logger;
+
+public partial class GameplayEndManager : NetworkSingleton<GameplayEndManager>
+{
+	public bool IsEndingRun { get; private set; }
+
+	public static string MainMenu;
+
+	public static string HostEndedRunMessage;
+
+	public Action OnRunHasEnded;
+
+	public List<ulong> clientIdsWhoQuit;
+
+	private ILocalPlayer localPlayer;
+
+	private IStoreManager storeManager;
+
+	private IGameplayPlayerManager gameplayPlayerManager;
+
+	private ISessionManager sessionManager;
+
+	private IRunGoldCalculator runGoldCalculator;
+
+	private IAnalyticsService analyticsService;
+
+	private IRunData runData;
+
+	private IRunRecordFactory runRecordFactory;
+
+	[Inject]
+	private void Construct(
+		ILocalPlayer localPlayer,
+		IStoreManager storeManager,
+		IGameplayPlayerManager gameplayPlayerManager,
+		ISessionManager sessionManager,
+		IRunGoldCalculator runGoldCalculator,
+		IAnalyticsService analyticsService,
+		IRunData runData,
+		IRunRecordFactory runRecordFactory)
+	{
+		this.localPlayer = localPlayer;
+		this.storeManager = storeManager;
+		this.gameplayPlayerManager = gameplayPlayerManager;
+		this.sessionManager = sessionManager;
+		this.runGoldCalculator = runGoldCalculator;
+		this.analyticsService = analyticsService;
+		this.runData = runData;
+		this.runRecordFactory = runRecordFactory;
+	}
+
+	private void OnClientDisconnected(ulong clientId)
+	{
+		if (GetPlayerCount() < 2 && IsHost)
+		{
+			HandleEndDisconnect();
+		}
+	}
+
+	private static bool AreAnyPlayersRespawning()
+	{
+		return FindObjectsByType<GameplayPlayerIdentity>(FindObjectsInactive.Exclude, FindObjectsSortMode.None).Any((GameplayPlayerIdentity identity) => identity.PlayerState == PlayerState.Respawning);
+	}
+
+	[Rpc(SendTo.Server)]
+	public void NotifyQuitOnHostRpc(ulong senderClientId)
+	{
+		clientIdsWhoQuit.Add(senderClientId);
+		if (CheckIfAllPlayersHasActed() && localPlayer.IsHost)
+		{
+			HandleEnd(RunEndReason.HostQuit);
+		}
+	}
+
+	[Rpc(SendTo.NotOwner)]
+	private void HandleAbandonedRunOnNotOwnerRpc()
+	{
+		StartCoroutine(ReturnToMainMenuWithDelay());
+	}
+
+	[Rpc(SendTo.NotOwner)]
+	private void SendRunRecordToNotOwnerRpc(RunRecordMessage message)
+	{
+		RunRecord runRecord = message.ToRunRecord();
+		SetRunRecord(runRecord);
+		StartCoroutine(ReturnToMainMenuWithDelay());
+	}
+
+	private void SetRunRecord(RunRecord runRecord)
+	{
+        runData.DataContainer.MostRecentRunRecord = runRecord;
+	}
+
+	private void ReturnToMainMenu()
+	{
+		NetworkManagerHelper.ShutdownNetworkOverEos();
+		SceneManager.LoadScene("Main Menu");
+	}
+
+	private void ReturnToMainMenuWithParty()
+	{
+		NetworkManagerHelper.ShutdownNetworkOverEosWithParty();
+		ReturnToMainMenu();
+	}
+
+	private static void ResetTimescaleToDefault()
+	{
+		Time.timeScale = 1f;
+	}
+
+	private void UpdateLocalPlayer(RunRecord runRecord)
+	{
+		bool hasBeatenFinalTiers = runRecord.GameplayConfiguration.HasBeatenFinalTiers;
+		bool flag = localPlayer.SaveData.HasCompletedRun || hasBeatenFinalTiers;
+		if (localPlayer.IsHost)
+		{
+			localPlayer.SaveData.HasCompletedRun = flag;
+		}
+	}
+
+	private void AddCharacterRankProgress(RunRecord runRecord)
+	{
+		if (!localPlayer.IsHost)
+		{
+			ulong playerId = (ulong)localPlayer.Id;
+			int characterRankValueContribution = runRecord.CharacterRankValueContribution;
+			UpdatePlayerCharacterRankOnServerRpc(playerId, characterRankValueContribution);
+		}
+	}
+
+	private void ActivateNewUnusedCharacterBonus()
+	{
+		if (!new EquipmentBonuser().TryActivateNewUnusedCharacterBonus())
+		{
+			Debug.Log("No new character bonus to activate.");
+		}
+	}
+
+	private static bool NetworkManagerHasShutdown()
+	{
+		NetworkManager singleton = NetworkManager.Singleton;
+		if (singleton != null)
+		{
+			return !singleton.ShutdownInProgress;
+		}
+		return true;
+	}
+}

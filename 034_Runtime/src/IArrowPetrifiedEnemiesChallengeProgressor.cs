@@ -1,0 +1,7 @@
+public interface IArrowPetrifiedEnemiesChallengeProgressor
+{
+    /// <summary>
+    /// Called with the target that was hit, once per hit reported.
+    /// </summary>
+    void OnEnemyHit(SpellTarget targetThatWasHit);
+}

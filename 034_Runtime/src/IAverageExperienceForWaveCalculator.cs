@@ -1,0 +1,9 @@
+#nullable disable
+
+/// <summary>
+/// Returns the expected average experience for the given wave number.
+/// </summary>
+public interface IAverageExperienceForWaveCalculator
+{
+    float GetAverageExperienceForWave(int wave);
+}

@@ -1,0 +1,56 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using UnityEngine;
+
+/// <summary>
+/// Managed wrapper over a native interface object; every call is dispatched to the native
+/// implementation through the runtime, so behaviour lives on the native side.
+/// </summary>
+public class IClosestNotCorruptedEnemyTargeter : Il2CppObjectBase
+{
+    private static readonly IntPtr NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_Transform_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetCurrentTargetPosition_Public_Abstract_Virtual_New_Vector3_0;
+
+    static IClosestNotCorruptedEnemyTargeter()
+    {
+        // The class pointer must be stored before the method lookups below, since they resolve
+        // tokens against it.
+        Il2CppClassPointerStore<IClosestNotCorruptedEnemyTargeter>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "", "IClosestNotCorruptedEnemyTargeter");
+        NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IClosestNotCorruptedEnemyTargeter>.NativeClassPtr, 100665942);
+        NativeMethodInfoPtr_GetCurrentTargetPosition_Public_Abstract_Virtual_New_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IClosestNotCorruptedEnemyTargeter>.NativeClassPtr, 100665943);
+    }
+
+    public IClosestNotCorruptedEnemyTargeter(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    [CallerCount(0)]
+    public unsafe virtual void Setup(Transform enemyTransform)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exception = IntPtr.Zero;
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(enemyTransform);
+        // Resolve the override on the actual native object each call, so the implementation behind
+        // the interface is the one run.
+        IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_Transform_0);
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        // Rethrows any native exception as a managed one instead of letting it pass silently.
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    [CallerCount(0)]
+    public unsafe virtual Vector3 GetCurrentTargetPosition()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exception = IntPtr.Zero;
+        IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCurrentTargetPosition_Public_Abstract_Virtual_New_Vector3_0);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        // The native call returns a boxed Vector3; unboxing reads the struct out of that box by
+        // value.
+        return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
+    }
+}

@@ -1,0 +1,232 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common.Attributes;
+using Il2CppSystem.Collections.Generic;
+
+/// <summary>
+/// Managed proxy over a native IL2CPP interface object; every member forwards to the runtime
+/// through a method pointer resolved once in the static constructor, so no game logic lives here.
+/// </summary>
+public class IGameplayPlayerManager : Il2CppObjectBase
+    {
+        /// <summary>
+        /// Method-info handles start at zero and are filled by the static constructor before any
+        /// instance member can run; a zero handle would make the virtual lookup fail.
+        /// </summary>
+        private static readonly nint NativeMethodInfoPtr_get_TargetablePlayers_Public_Abstract_Virtual_New_get_List_1_GameplayPlayer_0;
+
+        private static readonly nint NativeMethodInfoPtr_get_Identities_Public_Abstract_Virtual_New_get_List_1_GameplayPlayerIdentity_0;
+
+        private static readonly nint NativeMethodInfoPtr_get_LocalIdentity_Public_Abstract_Virtual_New_get_IGameplayPlayerIdentity_0;
+
+        private static readonly nint NativeMethodInfoPtr_get_AlivePlayers_Public_Abstract_Virtual_New_get_List_1_GameplayPlayer_0;
+
+        private static readonly nint NativeMethodInfoPtr_GetClientIdentity_Public_Abstract_Virtual_New_IGameplayPlayerIdentity_UInt64_0;
+
+        private static readonly nint NativeMethodInfoPtr_GetStatFor_Public_Abstract_Virtual_New_Single_UInt64_StatType_0;
+
+        private static readonly nint NativeMethodInfoPtr_IsPlayerInGame_Public_Abstract_Virtual_New_Boolean_UInt64_0;
+
+        private static readonly nint NativeMethodInfoPtr_GetClientPlayer_Public_Abstract_Virtual_New_GameplayPlayer_UInt64_0;
+
+        private static readonly nint NativeMethodInfoPtr_IsSinglePlayer_Public_Abstract_Virtual_New_Boolean_0;
+
+        private static readonly nint NativeMethodInfoPtr_GetRandomPlayer_Public_Abstract_Virtual_New_GameplayPlayer_0;
+
+        private static readonly nint NativeMethodInfoPtr_IsPlayerLocalPlayer_Public_Abstract_Virtual_New_Boolean_GameplayPlayer_0;
+
+        /// <summary>
+        /// Returns the list the runtime hands back, wrapped rather than copied; a zero native
+        /// result becomes null, so callers must handle null as well as an empty list.
+        /// </summary>
+        public unsafe virtual List<GameplayPlayer> TargetablePlayers
+        {
+            [CallerCount(0)]
+            get
+            {
+                // Throws before any native call when this proxy's pointer is zero, so a collected
+                // or never-bound wrapper cannot reach the runtime.
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint intPtr;
+                // Resolves the override on the actual native object first, because the stored
+                // handle names the abstract interface slot, not a concrete body.
+                nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IGameplayPlayerManager.NativeMethodInfoPtr_get_TargetablePlayers_Public_Abstract_Virtual_New_get_List_1_GameplayPlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+                // Any managed exception thrown inside the game is rethrown here; checking it
+                // before reading the result keeps a garbage return from being wrapped.
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                nint i = ret;
+                List<GameplayPlayer> r;
+                if (ret == 0)
+                {
+                    r = null;
+                }
+                else
+                {
+                    // The pool may hand back an existing wrapper for the same native pointer, so
+                    // reference equality on results is not a reliable sameness test.
+                    r = Il2CppObjectPool.Get<List<GameplayPlayer>>(i);
+                }
+                return r;
+            }
+        }
+
+        public unsafe virtual List<GameplayPlayerIdentity> Identities
+        {
+            [CallerCount(0)]
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint intPtr;
+                nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IGameplayPlayerManager.NativeMethodInfoPtr_get_Identities_Public_Abstract_Virtual_New_get_List_1_GameplayPlayerIdentity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                nint i = ret;
+                List<GameplayPlayerIdentity> r;
+                if (ret == 0)
+                {
+                    r = null;
+                }
+                else
+                {
+                    r = Il2CppObjectPool.Get<List<GameplayPlayerIdentity>>(i);
+                }
+                return r;
+            }
+        }
+
+        /// <summary>
+        /// Null when the runtime returns no object, for example before a local identity exists.
+        /// </summary>
+        public unsafe virtual IGameplayPlayerIdentity LocalIdentity
+        {
+            [CallerCount(0)]
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint intPtr;
+                nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IGameplayPlayerManager.NativeMethodInfoPtr_get_LocalIdentity_Public_Abstract_Virtual_New_get_IGameplayPlayerIdentity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                nint i = ret;
+                IGameplayPlayerIdentity r;
+                if (ret == 0)
+                {
+                    r = null;
+                }
+                else
+                {
+                    r = Il2CppObjectPool.Get<IGameplayPlayerIdentity>(i);
+                }
+                return r;
+            }
+        }
+
+        /// <summary>
+        /// Same null-versus-list rule as the targetable players list.
+        /// </summary>
+        public unsafe virtual List<GameplayPlayer> AlivePlayers
+        {
+            [CallerCount(0)]
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint intPtr;
+                nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IGameplayPlayerManager.NativeMethodInfoPtr_get_AlivePlayers_Public_Abstract_Virtual_New_get_List_1_GameplayPlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                nint i = ret;
+                List<GameplayPlayer> r;
+                if (ret == 0)
+                {
+                    r = null;
+                }
+                else
+                {
+                    r = Il2CppObjectPool.Get<List<GameplayPlayer>>(i);
+                }
+                return r;
+            }
+        }
+
+        /// <summary>
+        /// Binds the managed type to the native class by assembly, empty namespace and name, then
+        /// looks up each member by metadata token; the tokens must match the loaded game assembly
+        /// or the lookups yield unusable handles.
+        /// </summary>
+        static IGameplayPlayerManager()
+        {
+            Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "", "IGameplayPlayerManager");
+            IGameplayPlayerManager.NativeMethodInfoPtr_get_TargetablePlayers_Public_Abstract_Virtual_New_get_List_1_GameplayPlayer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, 100667399);
+            IGameplayPlayerManager.NativeMethodInfoPtr_get_Identities_Public_Abstract_Virtual_New_get_List_1_GameplayPlayerIdentity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, 100667400);
+            IGameplayPlayerManager.NativeMethodInfoPtr_get_LocalIdentity_Public_Abstract_Virtual_New_get_IGameplayPlayerIdentity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, 100667401);
+            IGameplayPlayerManager.NativeMethodInfoPtr_get_AlivePlayers_Public_Abstract_Virtual_New_get_List_1_GameplayPlayer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, 100667402);
+            // Handles are also resolved for client identity, stat, in-game and client player
+            // lookups that have no wrapper members in this class.
+            IGameplayPlayerManager.NativeMethodInfoPtr_GetClientIdentity_Public_Abstract_Virtual_New_IGameplayPlayerIdentity_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, 100667403);
+            IGameplayPlayerManager.NativeMethodInfoPtr_GetStatFor_Public_Abstract_Virtual_New_Single_UInt64_StatType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, 100667404);
+            IGameplayPlayerManager.NativeMethodInfoPtr_IsPlayerInGame_Public_Abstract_Virtual_New_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, 100667405);
+            IGameplayPlayerManager.NativeMethodInfoPtr_GetClientPlayer_Public_Abstract_Virtual_New_GameplayPlayer_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, 100667406);
+            IGameplayPlayerManager.NativeMethodInfoPtr_IsSinglePlayer_Public_Abstract_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, 100667407);
+            IGameplayPlayerManager.NativeMethodInfoPtr_GetRandomPlayer_Public_Abstract_Virtual_New_GameplayPlayer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, 100667408);
+            IGameplayPlayerManager.NativeMethodInfoPtr_IsPlayerLocalPlayer_Public_Abstract_Virtual_New_Boolean_GameplayPlayer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, 100667409);
+        }
+
+        /// <summary>
+        /// Wraps an existing native pointer; no native object is created.
+        /// </summary>
+        public IGameplayPlayerManager(nint pointer) : base(pointer)
+        {
+        }
+
+        /// <summary>
+        /// The boolean comes back boxed, so the result is unboxed and read as one byte; a null
+        /// return would make the dereference fault rather than yield false.
+        /// </summary>
+        [CallerCount(0)]
+        public unsafe virtual bool IsSinglePlayer()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint intPtr;
+            nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IGameplayPlayerManager.NativeMethodInfoPtr_IsSinglePlayer_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
+        }
+
+        /// <summary>
+        /// Null when the runtime returns no player, which can happen when no player is available.
+        /// </summary>
+        [CallerCount(0)]
+        public unsafe virtual GameplayPlayer GetRandomPlayer()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint intPtr;
+            nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IGameplayPlayerManager.NativeMethodInfoPtr_GetRandomPlayer_Public_Abstract_Virtual_New_GameplayPlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            nint i = ret;
+            GameplayPlayer r;
+            if (ret == 0)
+            {
+                r = null;
+            }
+            else
+            {
+                r = Il2CppObjectPool.Get<GameplayPlayer>(i);
+            }
+            return r;
+        }
+
+        [CallerCount(0)]
+        public unsafe virtual bool IsPlayerLocalPlayer(GameplayPlayer player)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            // Argument array of one slot holding the player's native pointer, matching the single
+            // parameter of the native method.
+            nint* ptr = stackalloc nint[1];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(player);
+            nint intPtr;
+            nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IGameplayPlayerManager.NativeMethodInfoPtr_IsPlayerLocalPlayer_Public_Abstract_Virtual_New_Boolean_GameplayPlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
+        }
+    }

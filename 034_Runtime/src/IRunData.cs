@@ -1,0 +1,144 @@
+#pragma warning disable CS0108
+
+/// <summary>
+/// Only getters for world, difficulty and the two modes are wrapped, although setter method
+/// pointers for all of them are resolved.
+/// </summary>
+public class IRunData : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+{
+    private static readonly nint NativeMethodInfoPtr_get_RunId_Public_Abstract_Virtual_New_get_String_0;
+
+    private static readonly nint NativeMethodInfoPtr_set_RunId_Public_Abstract_Virtual_New_set_Void_String_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_SelectedWorld_Public_Abstract_Virtual_New_get_World_0;
+
+    private static readonly nint NativeMethodInfoPtr_set_SelectedWorld_Public_Abstract_Virtual_New_set_Void_World_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_SelectedDifficulty_Public_Abstract_Virtual_New_get_Difficulty_0;
+
+    private static readonly nint NativeMethodInfoPtr_set_SelectedDifficulty_Public_Abstract_Virtual_New_set_Void_Difficulty_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_IsPeacefulModeEnabled_Public_Abstract_Virtual_New_get_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_set_IsPeacefulModeEnabled_Public_Abstract_Virtual_New_set_Void_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_get_IsEndlessModeEnabled_Public_Abstract_Virtual_New_get_Boolean_0;
+
+    private static readonly nint NativeMethodInfoPtr_set_IsEndlessModeEnabled_Public_Abstract_Virtual_New_set_Void_Boolean_0;
+
+    /// <summary>
+    /// The class pointer is assigned first because every GetIl2CppMethodByToken call below reads
+    /// it.
+    /// </summary>
+    static IRunData()
+    {
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<IRunData>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "IRunData");
+        // The tokens run consecutively from 100667543 to 100667552, one per accessor, in the same
+        // order as the fields.
+        NativeMethodInfoPtr_get_RunId_Public_Abstract_Virtual_New_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IRunData>.NativeClassPtr, 100667543);
+        NativeMethodInfoPtr_set_RunId_Public_Abstract_Virtual_New_set_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IRunData>.NativeClassPtr, 100667544);
+        NativeMethodInfoPtr_get_SelectedWorld_Public_Abstract_Virtual_New_get_World_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IRunData>.NativeClassPtr, 100667545);
+        NativeMethodInfoPtr_set_SelectedWorld_Public_Abstract_Virtual_New_set_Void_World_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IRunData>.NativeClassPtr, 100667546);
+        NativeMethodInfoPtr_get_SelectedDifficulty_Public_Abstract_Virtual_New_get_Difficulty_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IRunData>.NativeClassPtr, 100667547);
+        NativeMethodInfoPtr_set_SelectedDifficulty_Public_Abstract_Virtual_New_set_Void_Difficulty_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IRunData>.NativeClassPtr, 100667548);
+        NativeMethodInfoPtr_get_IsPeacefulModeEnabled_Public_Abstract_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IRunData>.NativeClassPtr, 100667549);
+        NativeMethodInfoPtr_set_IsPeacefulModeEnabled_Public_Abstract_Virtual_New_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IRunData>.NativeClassPtr, 100667550);
+        NativeMethodInfoPtr_get_IsEndlessModeEnabled_Public_Abstract_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IRunData>.NativeClassPtr, 100667551);
+        NativeMethodInfoPtr_set_IsEndlessModeEnabled_Public_Abstract_Virtual_New_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IRunData>.NativeClassPtr, 100667552);
+    }
+
+    public virtual unsafe System.String RunId
+    {
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        get
+        {
+            // This null check runs before the native call; the invoke itself repeats the
+            // conversion for the receiver argument.
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr val = default;
+            var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RunId_Public_Abstract_Virtual_New_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+            // A native exception is reported through val and rethrown here before ptr is read, so
+            // a failed call never converts a bad pointer.
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
+            // The native string is converted into a new managed string, so later changes on the
+            // native side are not reflected in it.
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr);
+        }
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        set
+        {
+            // The receiver is checked before value is converted, so a dead wrapper fails without
+            // creating a native string.
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr val = default;
+            // A setter takes one argument, so a one-slot array on the stack holds the native
+            // string pointer passed as the argument list.
+            System.IntPtr* ptr = stackalloc System.IntPtr[1];
+            *ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
+            // The return pointer is discarded because the native setter returns nothing.
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_RunId_Public_Abstract_Virtual_New_set_Void_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
+        }
+    }
+
+    public virtual unsafe World SelectedWorld
+    {
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        get
+        {
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr val = default;
+            var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SelectedWorld_Public_Abstract_Virtual_New_get_World_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
+            // World is read by unboxing the returned object, so it must be a value type whose
+            // layout matches the native one.
+            return *(World*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
+        }
+    }
+
+    public virtual unsafe Difficulty SelectedDifficulty
+    {
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        get
+        {
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr val = default;
+            var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SelectedDifficulty_Public_Abstract_Virtual_New_get_Difficulty_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
+            // Difficulty is unboxed the same way, so its managed definition must match the native
+            // size.
+            return *(Difficulty*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
+        }
+    }
+
+    public virtual unsafe System.Boolean IsPeacefulModeEnabled
+    {
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        get
+        {
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr val = default;
+            var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsPeacefulModeEnabled_Public_Abstract_Virtual_New_get_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
+            // The boolean arrives boxed and is read straight from the unboxed memory.
+            return *(System.Boolean*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
+        }
+    }
+
+    public virtual unsafe System.Boolean IsEndlessModeEnabled
+    {
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        get
+        {
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr val = default;
+            var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsEndlessModeEnabled_Public_Abstract_Virtual_New_get_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
+            return *(System.Boolean*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
+        }
+    }
+
+    public IRunData(System.IntPtr pointer) : base(pointer)
+    {
+    }
+}

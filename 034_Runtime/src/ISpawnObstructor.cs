@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public interface ISpawnObstructor
+{
+	ObstructionType ObstructionType { get; }
+
+	/// <summary>
+	/// Reports whether this obstructor blocks the given world point.
+	/// </summary>
+	bool IsObstructing(Vector3 point);
+}

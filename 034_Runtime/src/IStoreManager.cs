@@ -1,0 +1,137 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Fields;
+
+/// <summary>
+/// Managed proxy for a native interface object; every member forwards to the native method through
+/// a method pointer resolved once in the static constructor.
+/// </summary>
+public class IStoreManager : Il2CppObjectBase
+{
+    [System.Runtime.CompilerServices.SpecialName]
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public virtual unsafe void add_OnEnterStore(Il2CppSystem.Action value)
+    {
+        // Checked for its side effect only: a collected or null native object fails here before
+        // any pointer is handed to the runtime.
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint num;
+        // The native call takes an array of argument pointers, so one stack slot carries the
+        // delegate's native pointer.
+        nint* ptr = stackalloc nint[1];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+        // Resolved through the object's virtual table rather than called directly, because the
+        // interface method has no body and the concrete class supplies it.
+        nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IStoreManager.NativeMethodInfoPtr_add_OnEnterStore_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+        // Turns a native exception reported through the out pointer into a managed one; without it
+        // a native failure passes silently.
+        Il2CppException.RaiseExceptionIfNecessary(num);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public virtual unsafe void remove_OnEnterStore(Il2CppSystem.Action value)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint num;
+        // Removal passes the delegate's native pointer, so only a delegate whose native object
+        // matches one that was added can be removed.
+        nint* ptr = stackalloc nint[1];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+        nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IStoreManager.NativeMethodInfoPtr_remove_OnEnterStore_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+        Il2CppException.RaiseExceptionIfNecessary(num);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public virtual unsafe void add_OnExitStore(Il2CppSystem.Action value)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint num;
+        nint* ptr = stackalloc nint[1];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+        nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IStoreManager.NativeMethodInfoPtr_add_OnExitStore_Public_Abstract_Virtual_New_add_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+        Il2CppException.RaiseExceptionIfNecessary(num);
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public virtual unsafe void remove_OnExitStore(Il2CppSystem.Action value)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint num;
+        nint* ptr = stackalloc nint[1];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+        nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IStoreManager.NativeMethodInfoPtr_remove_OnExitStore_Public_Abstract_Virtual_New_rem_Void_Action_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
+        Il2CppException.RaiseExceptionIfNecessary(num);
+    }
+
+    /// <summary>
+    /// The native result arrives boxed even for an int, so it must be unboxed before reading.
+    /// </summary>
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public virtual unsafe int GetTotalGoldSpent()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint num;
+        // A null argument array is passed because the method takes no parameters.
+        nint* null2 = null;
+        nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IStoreManager.NativeMethodInfoPtr_GetTotalGoldSpent_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null2, out num);
+        Il2CppException.RaiseExceptionIfNecessary(num);
+        // Reads the boxed value as a 32-bit int; the result is only as valid as the native
+        // method's return.
+        return *(int*)(IL2CPP.il2cpp_object_unbox(num2));
+    }
+
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public virtual unsafe void PreventShopsFromShowing()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint num;
+        nint* null2 = null;
+        nint num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IStoreManager.NativeMethodInfoPtr_PreventShopsFromShowing_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null2, out num);
+        Il2CppException.RaiseExceptionIfNecessary(num);
+    }
+
+    /// <summary>
+    /// Wraps an existing native object; no native constructor runs.
+    /// </summary>
+    public IStoreManager(nint pointer) : base(pointer)
+    {
+    }
+
+    static IStoreManager()
+    {
+        // Class lookup by assembly, empty namespace and type name; if it fails, every method
+        // pointer below is resolved against an invalid class.
+        Il2CppClassPointerStore<IStoreManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "", "IStoreManager");
+        // Methods are resolved by metadata token, so these numbers must match the loaded native
+        // assembly exactly or the wrong method is called.
+        IStoreManager.NativeMethodInfoPtr_add_OnEnterStore_Public_Abstract_Virtual_New_add_Void_Action_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, 100673065);
+        IStoreManager.NativeMethodInfoPtr_remove_OnEnterStore_Public_Abstract_Virtual_New_rem_Void_Action_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, 100673066);
+        IStoreManager.NativeMethodInfoPtr_add_OnExitStore_Public_Abstract_Virtual_New_add_Void_Action_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, 100673067);
+        IStoreManager.NativeMethodInfoPtr_remove_OnExitStore_Public_Abstract_Virtual_New_rem_Void_Action_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, 100673068);
+        IStoreManager.NativeMethodInfoPtr_GetTotalGoldSpent_Public_Abstract_Virtual_New_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, 100673069);
+        IStoreManager.NativeMethodInfoPtr_PreventShopsFromShowing_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, 100673070);
+        // Two resolved pointers have no wrapper method in this class.
+        IStoreManager.NativeMethodInfoPtr_AllowShopsToBeShownWithDelay_Public_Abstract_Virtual_New_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, 100673071);
+        IStoreManager.NativeMethodInfoPtr_OfferStoreToAllPlayers_Public_Abstract_Virtual_New_Void_StoreType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, 100673072);
+    }
+
+    private static readonly nint NativeMethodInfoPtr_add_OnEnterStore_Public_Abstract_Virtual_New_add_Void_Action_0;
+
+    private static readonly nint NativeMethodInfoPtr_remove_OnEnterStore_Public_Abstract_Virtual_New_rem_Void_Action_0;
+
+    private static readonly nint NativeMethodInfoPtr_add_OnExitStore_Public_Abstract_Virtual_New_add_Void_Action_0;
+
+    private static readonly nint NativeMethodInfoPtr_remove_OnExitStore_Public_Abstract_Virtual_New_rem_Void_Action_0;
+
+    private static readonly nint NativeMethodInfoPtr_GetTotalGoldSpent_Public_Abstract_Virtual_New_Int32_0;
+
+    private static readonly nint NativeMethodInfoPtr_PreventShopsFromShowing_Public_Abstract_Virtual_New_Void_0;
+
+    private static readonly nint NativeMethodInfoPtr_AllowShopsToBeShownWithDelay_Public_Abstract_Virtual_New_Void_Single_0;
+
+    private static readonly nint NativeMethodInfoPtr_OfferStoreToAllPlayers_Public_Abstract_Virtual_New_Void_StoreType_0;
+}

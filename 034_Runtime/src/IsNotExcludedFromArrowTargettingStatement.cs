@@ -1,0 +1,35 @@
+public partial class IsNotExcludedFromArrowTargettingStatement : Il2CppSystem.Object
+{
+	// Methods
+	private static readonly nint NativeMethodInfoPtr_GetStatement_Public_Virtual_Final_New_Func_2_SpellTarget_Boolean_0;
+
+	/// <summary>
+	/// Returns the native predicate as a managed Func; the filtering itself runs in native game
+	/// code.
+	/// </summary>
+	[Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+	[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 90534, XrefRangeEnd = 90540, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public virtual unsafe Il2CppSystem.Func<SpellTarget, bool> GetStatement()
+	{
+		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		nint num;
+		var __result = (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IsNotExcludedFromArrowTargettingStatement.NativeMethodInfoPtr_GetStatement_Public_Virtual_Final_New_Func_2_SpellTarget_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out num);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+		var ptr = __result;
+		Il2CppSystem.Func<SpellTarget, bool> result;
+		// A zero pointer means the native side returned no delegate, so the caller gets null
+		// rather than a wrapper around address zero.
+		if (__result == 0)
+		{
+			result = null;
+		}
+		else
+		{
+			// The object pool hands back a managed wrapper for this native pointer instead of
+			// building a fresh one each time.
+			result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Func<SpellTarget, bool>>(ptr);
+		}
+
+		return result;
+	}
+}

@@ -1,0 +1,29 @@
+using Il2CppInterop.Runtime.Attributes;
+using System;
+
+public class MouseOnlySetting : GameSettingBase
+{
+    [method: HideFromIl2Cpp]
+    public MouseOnlySetting()
+    {
+    }
+
+    /// <summary>
+    /// see <see cref="GameSettingBase.Apply(Object)"/>
+    /// </summary>
+    /// <param name="value"></param>
+    public override void Apply(Il2CppSystem.Object value)
+    {
+        $"MouseOnly{PrefsKey}".SaveBool(Il2CppSystem.Convert.ToBoolean(value));
+    }
+
+    /// <summary>
+    /// Reads the same key that Apply writes, and returns false when nothing has been saved.
+    /// </summary>
+    public override Il2CppSystem.Object GetSavedValue() => $"MouseOnly{PrefsKey}".LoadBool(false);
+
+    /// <summary>
+    /// Reads the stored value again on each access, so it reflects the latest Apply.
+    /// </summary>
+    public bool IsOn => $"MouseOnly{PrefsKey}".LoadBool(false);
+}

@@ -1,0 +1,11 @@
+using UnityEngine.Audio;
+
+public class MusicVolumeSetting : VolumeSettingBase
+{
+    /// <summary>
+    /// The mixer is passed to the base class, which holds the volume control for this setting.
+    /// </summary>
+    public MusicVolumeSetting(AudioMixer audioMixer) : base(audioMixer)
+    {
+    }
+}

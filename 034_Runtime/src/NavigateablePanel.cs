@@ -1,0 +1,26 @@
+using UnityEngine;
+using UnityEngine.EventSystems;
+
+public class NavigateablePanel : Panel
+{
+    /// <summary>
+    /// Defaults to firstSelected; subclasses can override to pick a different start element when
+    /// arriving from the settings button.
+    /// </summary>
+    public virtual GameObject GetFirstSelectedWhenNavigatingFromSettingsButton => firstSelected;
+    public GameObject firstSelected;
+
+    public override void Open()
+    {
+        base.Open();
+        SetNavigationStartPoint(); //This is to pass navigation around the tree in a predictable way, utilising a paradigm of the first selectable object inside of a panel as a start point for navigation.        
+    }
+
+    protected void SetNavigationStartPoint()
+    {
+        // Only takes focus when nothing is selected, so an existing controller or keyboard
+        // selection is never overwritten.
+        if (firstSelected != null && EventSystem.current.currentSelectedGameObject == null)
+            EventSystem.current.SetSelectedGameObject(firstSelected);
+    }
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public class NetworkSingleton<T> : Unity.Netcode.NetworkBehaviour where T : MonoBehaviour
+{
+	/// <summary>
+	/// Settable by subclasses only; stays null until a derived Awake assigns it.
+	/// </summary>
+	public static T Instance { get; protected set; }
+
+	public virtual void Awake()
+	{
+	}
+
+	public virtual void OnApplicationQuit()
+	{
+	}
+}

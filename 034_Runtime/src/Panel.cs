@@ -1,0 +1,17 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+
+public class Panel : MonoBehaviour
+{
+    public Action OnPanelClosed;
+
+    public virtual void Cancel() { }
+    public virtual void Open() { }
+    public virtual void Close() { }
+
+    /// <summary>
+    /// Open state is read from hierarchy activity, so an inactive parent makes this false.
+    /// </summary>
+    public bool IsOpen() => gameObject.activeInHierarchy;
+}

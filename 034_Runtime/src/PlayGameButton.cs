@@ -1,0 +1,56 @@
+using System.Collections;
+using System.Collections.Generic;
+using Unity.Netcode;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using VContainer;
+
+/// <summary>
+/// Menu play button: starts the panel transition, then loads TargetSceneName after
+/// sceneTransitionDelay seconds.
+/// </summary>
+public class PlayGameButton : MonoBehaviour
+{
+    public float sceneTransitionDelay = 5f;
+
+    public Animator panelAnimator;
+
+    public static string TargetSceneName = "";
+
+    public Animation cameraAnimation;
+
+    private void Awake()
+	{
+	}
+
+    public void Play()
+    {
+		panelAnimator.SetTrigger("In");
+		// The handler is never removed, so each Play call adds another; every later "Hub" load
+		// runs all of them, starting the client and animation more than once.
+		SceneManager.sceneLoaded += delegate(Scene scene, LoadSceneMode mode)
+		{
+			if (scene.name == "Hub")
+			{
+				Singleton<GameNetworkManager>.instance.StartClient();
+				cameraAnimation.Play();
+				Canvas componentInChildren = transform.parent.GetComponentInChildren<Canvas>();
+				ScenesManager.ui = panelAnimator.transform.parent.gameObject;
+				if (componentInChildren != null)
+				{
+					componentInChildren.enabled = false;
+				}
+			}
+		};
+		StartCoroutine(SceneTransitionSequence());
+		panelAnimator.Play("HubPanelTransIn");
+    }
+
+    private IEnumerator SceneTransitionSequence()
+    {
+        // Waits in scaled time, so a time scale of zero stalls the load.
+        yield return new WaitForSeconds(sceneTransitionDelay);
+		ScenesManager.LoadScene(TargetSceneName);
+    }
+}

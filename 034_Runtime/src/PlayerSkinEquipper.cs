@@ -1,0 +1,54 @@
+using Il2CppSystem.Collections.Generic;
+using UnityEngine;
+
+[RequireComponent(typeof(PlayerCharacter))]
+public class PlayerSkinEquipper : MonoBehaviour
+{
+    public List<SkinEffect> skinEffects;
+
+    private void Awake()
+    {
+        // Only later skin changes trigger SetSkin.
+        GetComponent<PlayerCharacter>().Skin.onValueChanged.AddListener((Il2CppSystem.Action<
+            CharacterSkinResource>)SetSkin);
+    }
+
+    public void SetSkin(CharacterSkinResource skinResource)
+    {
+        // Every effect object is hidden first, so effects from the previous skin do not stay
+        // visible when the new skin lists different ones or none.
+        HideSkinEffects();
+        if (skinResource.skinEffectTypes.Count > 0)
+            ShowSkinEffects(skinResource.skinEffectTypes);
+    }
+
+    private void ShowSkinEffects(List<SkinEffectType> skinEffectTypes)
+    {
+        foreach (var skinEffectType in skinEffectTypes)
+        {
+            var skinEffectObject = GetSkinEffectObject(skinEffectType);
+            skinEffectObject.SetActive(true);
+        }
+    }
+
+    private void HideSkinEffects()
+    {
+        foreach (var skinEffect in skinEffects)
+            skinEffect.SkinEffectObject.SetActive(false);
+    }
+
+    private GameObject GetSkinEffectObject(SkinEffectType skinEffectType)
+    {
+        // With duplicate entries for one type, the first listed wins.
+        var skinEffect = skinEffects.Find((Il2CppSystem.Predicate<SkinEffect>)(skinEffect =>
+            skinEffect.SkinEffectType == skinEffectType));
+        return skinEffect?.SkinEffectObject;
+    }
+}
+
+[System.Serializable]
+public class SkinEffect
+{
+    public GameObject SkinEffectObject;
+    public SkinEffectType SkinEffectType;
+}

@@ -1,0 +1,252 @@
+using System;
+using Unity.Netcode;
+using Unity.Collections;
+using Unity.Services.Analytics;
+using UnityEngine;
+using VContainer;
+using System.Collections;
+using Il2CppSystem.Collections.Generic;
+using Il2CppSystem;
+using UnityEngine.SceneManagement;
+
+public partial class PortalOrchestrator : NetworkBehaviour
+{
+    public int maxAmountOfActivePortals;
+    public float closePortalsAfterUseDelay;
+    public float spawnNewPortalAfterTeleportDelay;
+
+    public TeleportSequencer sequencer;
+    public List<Portal> portals;
+    public Dictionary<ulong, float> lastTeleportTimePerClient = new Dictionary<ulong, float>();
+    public List<PortalConnection> currentConnections = new List<PortalConnection>();
+    public List<int> activePortalIndices = new List<int>();
+    public Il2CppSystem.Object lockObject = new Il2CppSystem.Object();
+    private void Awake()
+    {
+        foreach (Portal portal in portals)
+        {
+            portal.TeleportRequested += (clientId) => OnTeleportRequested(clientId, portal);
+        }
+    }
+
+    public override void OnNetworkSpawn()
+    {
+        if (IsServer)
+        {
+            OpenInitialPortals();
+        }
+    }
+
+
+    private void OpenInitialPortals()
+    {
+        OpenRandomPortals(maxAmountOfActivePortals);
+    }
+
+    private void OpenRandomPortals(int count)
+    {
+        // Ensure the count does not exceed the number of available portals
+        count = Mathf.Min(count, portals.Count);
+
+        for (int i = 0; i < count; i++)
+        {
+            Portal portal = portals[UnityEngine.Random.Range(0, portals.Count)];
+            while (!PortalIsAvailable(portal))
+            {
+                portal = portals[UnityEngine.Random.Range(0, portals.Count)];
+            }
+
+            activePortalIndices.Add(portals.IndexOf(portal));
+        }
+
+        OpenPortalsRpc(activePortalIndices.ToArray());
+    }
+
+
+
+    private bool PortalIsAvailable(Portal portal)
+    {
+        return !currentConnections.Exists(
+            (Il2CppSystem.Predicate<PortalConnection>)
+            (connection => connection.fromPortal == portal ||
+            connection.toPortal == portal)
+            );
+    }
+    [Rpc(SendTo.Everyone)]
+    private void OpenPortalsRpc(int[] portalIndices)
+    {
+        foreach (int index in portalIndices)
+        {
+            if (index < 0 || index >= portals.Count) continue;
+            portals[index].IsActive = true;
+            activePortalIndices.Add(index);
+        }
+        return;
+    }
+
+
+    private void OnTeleportRequested(ulong clientId, Portal fromPortal)
+    {
+        if (!CanClientTeleport(clientId)) return;
+
+        if (!PortalIsActive(fromPortal)) return;
+
+
+        StartTeleport(clientId, fromPortal);
+    }
+
+    private void StartTeleport(ulong clientId, Portal fromPortal)
+    {
+        if (!IsServer) return;
+        PrepareTeleportRpc(clientId, portals.IndexOf(fromPortal));
+
+    }
+
+    
+    [Rpc(SendTo.ClientsAndHost)]
+    private void PrepareTeleportRpc(ulong clientId, int fromPortalIndex)
+    {
+        if (!IsServer) return;
+        if (fromPortalIndex < 0 || fromPortalIndex >= portals.Count) return;
+        var connection = GetOrCreateConnection(portals[fromPortalIndex]);
+        lastTeleportTimePerClient[clientId] = Time.time;
+        connection.clientIds.Add(clientId);
+    }
+    
+
+    private void DetermineTeleportConnection(ulong clientId, Portal fromPortal)
+    {
+        sequencer.ShowUI();
+        Portal toPortal = GetPortalToConnectWith(fromPortal);
+        Debug.Log($"{clientId} connects {fromPortal.portalId} to {toPortal.portalId}");
+
+        ExecuteTeleportRpc(clientId, portals.IndexOf(fromPortal), portals.IndexOf(toPortal));
+    }
+
+    private void SetConnectionToClose(PortalConnection connection)
+    {
+        StartCoroutine(ActivateNewPortalsAfterConnectionClosed(connection));
+    }
+
+    [Rpc(SendTo.ClientsAndHost)]
+    void ExecuteTeleportRpc(ulong clientId, int fromPortal, int toPortal, RpcParams rpcParams = default)
+    {
+        if (fromPortal < 0 || fromPortal >= portals.Count) return;
+        if (toPortal < 0 || toPortal >= portals.Count) return;
+        StartCoroutine(ExecuteTeleport(clientId, portals[fromPortal], portals[toPortal]));
+    }
+
+    IEnumerator ExecuteTeleport(ulong clientId, Portal fromPortal, Portal toPortal)
+    {
+
+        //wait for local client to be ready
+        yield return new WaitUntil((Il2CppSystem.Func<bool>)(() => sequencer.readyToTeleport));
+        yield return new WaitForSeconds(0.1f);
+
+
+        GameManager.netController.TeleportEvent(fromPortal.destination, toPortal.destination);
+
+        CompleteTeleportRpc(clientId, portals.IndexOf(fromPortal));
+    }
+
+    [Rpc(SendTo.Server)]
+    void CompleteTeleportRpc(ulong clientId, int portalIndex)
+    {
+        if (portalIndex < 0 || portalIndex >= portals.Count) return;
+        ClearTeleportConnection(clientId);
+        var connection = GetOrCreateConnection(portals[portalIndex]);
+        StartCoroutine(ActivateNewPortalsAfterConnectionClosed(connection));
+    }
+
+    void ClearTeleportConnection(ulong clientId)
+    {
+        GameManager.netController.isTeleporting = false;
+    }
+
+    private IEnumerator ActivateNewPortalsAfterConnectionClosed(PortalConnection connection)
+    {
+        yield return new WaitForSeconds(spawnNewPortalAfterTeleportDelay);
+
+        while (GameManager.netController.isTeleporting)
+        {
+            yield return null;
+        }
+
+        Portal portal = portals[UnityEngine.Random.Range(0, portals.Count)];
+        while (!PortalIsAvailable(portal))
+        {
+            portal = portals[UnityEngine.Random.Range(0, portals.Count)];
+        }
+        OpenPortalsRpc(new int[] { portals.IndexOf(portal) });
+
+        CloseConnection(connection);
+    }
+
+    private void CloseConnection(PortalConnection connection)
+    {
+        currentConnections.Remove(connection);
+
+        
+    }
+
+    #region Connection Utility
+    PortalConnection GetOrCreateConnection(Portal fromPortal)
+    {
+        var foundConnections = currentConnections.FindAll((Il2CppSystem.Predicate<PortalConnection>)(connection =>
+                    connection.fromPortal == fromPortal));
+        var connection = foundConnections.Find((Il2CppSystem.Predicate<PortalConnection>)(connection =>
+                    connection.clientIds.Count < connection.connectionCount));
+        if (connection == null)
+        {
+            Debug.Log($"{fromPortal} created new connection");
+            connection = new PortalConnection();
+            connection.fromPortal = fromPortal;
+            connection.connectionCount = 1;
+            currentConnections.Add(connection);
+        }
+        return connection;
+    }
+
+    private Portal GetPortalToConnectWith(Portal fromPortal)
+    {
+        var validConnections = currentConnections.FindAll((Il2CppSystem.Predicate<PortalConnection>)(connection =>
+       connection.fromPortal != fromPortal));
+        if (validConnections.Count == 0)
+        {
+            return portals.Find((Il2CppSystem.Predicate<Portal>)(portal =>
+                    portal != fromPortal));
+        }
+        else
+        {
+            return validConnections.Find((Il2CppSystem.Predicate<PortalConnection>)(connection =>
+                    connection.toPortal != fromPortal)).toPortal;
+        }
+    }
+
+    private bool PortalIsActive(Portal portal)
+    {
+        return currentConnections.Exists(
+            (Il2CppSystem.Predicate<PortalConnection>)
+            (connection => connection.fromPortal == portal ||
+            connection.toPortal == portal)
+            );
+    } 
+    #endregion
+
+    #region Utility
+    [Rpc(SendTo.Server)]
+    private void ClosePortalRpc(int index)
+    {
+        if (index < 0 || index >= portals.Count) return;
+        portals[index].IsActive = false;
+    }
+
+    private void OnValidate()
+    {
+        foreach (var portal in portals)
+        {
+            portal.Orchestrator = this;
+        }
+    }
+    #endregion
+}

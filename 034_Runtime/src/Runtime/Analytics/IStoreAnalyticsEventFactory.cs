@@ -1,0 +1,15 @@
+using Assets.Runtime.Analytics.Enum;
+using System.Collections.Generic;
+using Ixmerix_Port_Networks_US.Items;
+
+namespace Runtime.Analytics
+{
+    /// <summary>
+    /// Builds one store event from a generated store, its purchases and a single featured item; the
+    /// purchase list may hold several items.
+    /// </summary>
+    public interface IStoreAnalyticsEventFactory
+    {
+        AnalyticsEvent CreateStoreAnalyticsEvent(StoreGenerationType storeType, string id, List<StoreItem> itemsPurchased, StoreItem featuredItem);
+    }
+}

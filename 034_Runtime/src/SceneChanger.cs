@@ -1,0 +1,145 @@
+using Unity.Netcode;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using System.Collections;
+
+public class SceneChanger : SingletonPersistent<SceneChanger>
+{
+    public float delayBeforeStartSceneLoad;
+    public SceneTransitioner sceneTransitioner;
+    public NetworkManager networkManager;
+
+    UnityEngine.AsyncOperation localLoadingOperation;
+
+    
+    public bool playerIsLoggedIn = false;
+
+    public override void Awake()
+    {
+        base.Awake();
+    }
+
+    private void Start()
+    {
+        SceneManager.sceneLoaded += OnSceneLoaded;
+    }
+
+    private void OnDestroy()
+    {
+        // Unsubscribing stops the static scene event from calling into a destroyed object.
+        SceneManager.sceneLoaded -= OnSceneLoaded;
+    }
+
+    public void SetLogInProcessDone()
+    {
+        playerIsLoggedIn = true;
+    }
+
+    private void OnNetworkingSessionStarted()
+    {
+    }
+
+    private void OnNetworkingSessionEnded(bool slefStopping)
+    {
+    }
+
+    public void LoadSceneUsingNetworkManager(string sceneName)
+    {
+    }
+
+    public void LoadScene(string sceneName)
+    {
+    }
+
+    void StartLocalLoadingSceneOperation(string sceneName)
+    {
+        // Additive keeps the current scene loaded alongside the new one; LoadSceneAsync can return
+        // null, hence the check below.
+        localLoadingOperation = SceneManager.LoadSceneAsync(
+            sceneName,
+            LoadSceneMode.Additive
+        );
+
+        if (localLoadingOperation != null)
+        {
+            // Holding activation means the scene finishes loading but stays inactive until
+            // AllowSceneActivation sets this back to true.
+            localLoadingOperation.allowSceneActivation = false;
+        }
+    }
+
+    private bool CanLoadScene(string sceneName)
+    {
+        // A null or empty name, or the name of the scene already active, is refused so the same
+        // scene is not loaded again.
+        return !(string.IsNullOrEmpty(sceneName) || SceneManager.GetActiveScene().name == sceneName);
+    }
+
+    private IEnumerator LoadSceneWhenPlayerIsLoggedIn(string sceneName)
+    {
+        // Waits without limit; nothing loads until SetLogInProcessDone has been called.
+        yield return new WaitUntil(() => playerIsLoggedIn);
+
+        if (CanLoadScene(sceneName))
+        {
+            // The delay applies only after the checks pass, so a refused name returns at once.
+            yield return new WaitForSeconds(delayBeforeStartSceneLoad);
+
+            LoadScene(sceneName);
+        }
+    }
+
+    private void OnSceneEvent(SceneEvent sceneEvent)
+    {
+        switch (sceneEvent.SceneEventType)
+        {
+            // We want to trigger when the scene load is complete
+            case SceneEventType.LoadEventCompleted:
+                // TargetClientId is an unsigned id, so this test is always true and every
+                // completed load fades out.
+                if (sceneEvent.TargetClientId >= 0)
+                {
+                    SceneTransitioner.Instance.FadeOut();
+                }
+                break;
+        }
+    }
+
+    private void OnSceneLoaded(
+        UnityEngine.SceneManagement.Scene scene,
+        UnityEngine.SceneManagement.LoadSceneMode loadSceneMode
+    )
+    {
+        if (loadSceneMode == LoadSceneMode.Single)
+        {
+            Debug.Log("LANHelper OnSceneLoaded OnClientSceneChanged");
+        }
+    }
+
+    private void AllowSceneActivation()
+    {
+        if (IsNetworkmanagerNotActive() == false)
+        {
+            localLoadingOperation.allowSceneActivation = true;
+        }
+        else
+        {
+            Debug.LogError("Network manager was not active when trying to activate local loaded scene.");
+        }
+    }
+
+    private bool IsNetworkmanagerNotActive()
+    {
+        // The && binds tighter than ||, so this is true when there is no manager, or when it is
+        // neither listening nor a client.
+        return networkManager == null || networkManager.IsListening == false && networkManager.IsClient == false;
+    }
+
+    public void FadeIn()
+    {
+    }
+
+    private void FadeOut()
+    {
+    }
+}

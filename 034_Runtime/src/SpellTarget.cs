@@ -1,0 +1,76 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+public class SpellTarget : MonoBehaviour {
+	public Hitbox Hitbox => hitbox;
+	/// <summary>
+	/// With no setter, this can only be assigned in a constructor.
+	/// </summary>
+	public TargetPriority TargetPriority {
+		get;
+	}
+	public Vector3 Velocity {
+		get;
+		private set;
+	} = Vector3.zero;
+		
+	public HealthContainer HealthContainer {
+		get;
+		private set;
+	}
+	
+	public bool ShowAsSkippedForFriendlyFire {
+		get;
+		set;
+	} = false;
+
+	public bool IsExcludedFromArrowTargeting => isExcludedFromArrowTargeting;
+	
+	[SerializeField]
+	private TargetPriority baseTargetPriority = TargetPriority.GenericTarget; 
+	public Hitbox hitbox;
+	public bool isExcludedFromArrowTargeting = false;
+	/// <summary>
+	/// Static, so one list is shared by every SpellTarget; it has no initializer and stays null
+	/// until something assigns it.
+	/// </summary>
+	public static List<SpellTarget> AllSpellTargets;
+	private List<SpellTargetPriorityZone> priorityZones = new();
+
+	public void Awake() {
+		
+	}
+
+	public void Update() {
+	}
+
+	public void OnEnable() {
+		
+	}
+
+	public void OnDisable() {
+	}
+
+	public void AddPriorityZone(SpellTargetPriorityZone zone) {
+		
+	}
+
+	public void RemovePriorityZone(SpellTargetPriorityZone zone) {
+		
+	}
+
+	Vector3 previousPosition;
+	IPositionProvider positionProvider;
+
+
+	/// <summary>
+	/// Reads the serialized hitbox field directly, so a target with no Hitbox assigned throws here.
+	/// </summary>
+	public Vector3 GetNavigatorPosition() {
+		return hitbox.eyePosition;
+	}
+
+	public void OnDrawGizmos() {
+		
+	}
+}

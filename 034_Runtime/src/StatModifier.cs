@@ -1,0 +1,17 @@
+using UnityEngine;
+
+[System.Serializable]
+public abstract class StatModifier
+{
+    public abstract float GetValue();
+
+    public abstract StatType GetStatType();
+
+    /// <summary>
+    /// Formats as type and value, e.g. "Health: 5".
+    /// </summary>
+    public override string ToString()
+    {
+        return $"{GetStatType()}: {GetValue()}";
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using UnityEngine;
+using Unity.Netcode;
+using Il2CppInterop.Runtime.Attributes;
+
+public partial class StormCircleManager : MonoBehaviour
+{
+    public StormCircleManager(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public NetworkObject stormCirclePrefab;
+    public StormCircle stormCircle;
+
+    public StormCircle GetOrCreate()
+    {
+        // Unity's null check is also true when the stored circle has been destroyed.
+        if (stormCircle == null)
+        {
+            return SpawnStormCircle();
+        }
+
+        return stormCircle;
+    }
+
+    public void DespawnStormCircle()
+    {
+        // Only drops the reference, so the next GetOrCreate spawns a new circle.
+        stormCircle = null;
+    }
+}

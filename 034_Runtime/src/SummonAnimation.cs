@@ -1,0 +1,21 @@
+using UnityEngine;
+
+public class SummonAnimation : MonoBehaviour
+{
+	/// <summary>
+	/// Seconds reported by GetDespawnAnimationDuration; the value set here is returned as is, with
+	/// no check against the animator clip.
+	/// </summary>
+	public float despawnAnimationDuration;
+
+	public Animator summonAnimator;
+
+	public static readonly int CycleOffset;
+
+	public static readonly int Despawn;
+
+	public float GetDespawnAnimationDuration()
+	{
+		return despawnAnimationDuration;
+	}
+}
