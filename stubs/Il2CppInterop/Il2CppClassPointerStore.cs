@@ -1,0 +1,20 @@
+// Stand-in for Il2CppInterop's Il2CppClassPointerStore<T>: the native class handle of each proxy type.
+using System;
+
+namespace Il2CppInterop.Runtime
+{
+    public static class Il2CppClassPointerStore<T>
+    {
+        static IntPtr nativeClassPtr;
+
+        public static IntPtr NativeClassPtr
+        {
+            get => nativeClassPtr;
+            set
+            {
+                nativeClassPtr = value;
+                IL2CPP.BindManaged(value, typeof(T));
+            }
+        }
+    }
+}

@@ -1,0 +1,167 @@
+// Stand-in for UnityEngine.GameObject: active state, tag, layer, scene and components.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+
+namespace UnityEngine
+{
+    public sealed class GameObject : Object
+    {
+        internal static readonly List<GameObject> All = new();
+        internal readonly List<Component> components = new();
+        internal string sceneName;
+        bool active = true;
+
+        public GameObject() : this("New Game Object") { }
+
+        public GameObject(string name)
+        {
+            this.name = name;
+            sceneName = SceneManagement.SceneManager.ActiveSceneName;
+            All.Add(this);
+            AddComponent<Transform>();
+        }
+
+        public GameObject(string name, params Type[] components) : this(name)
+        {
+            foreach (var c in components)
+                AddComponent(c);
+        }
+
+        public GameObject(IntPtr pointer) : base(pointer) { }
+
+        public GameObject gameObject => this;
+
+        public Transform transform => (Transform)components[0];
+
+        public string tag { get; set; } = "Untagged";
+
+        public int layer { get; set; }
+
+        public bool activeSelf => active;
+
+        public bool activeInHierarchy => active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
+
+        public SceneManagement.Scene scene => new SceneManagement.Scene(transform.root.gameObject.sceneName);
+
+        public bool CompareTag(string tag) => this.tag == tag;
+
+        public void SetActive(bool value)
+        {
+            if (active == value)
+                return;
+            bool was = activeInHierarchy;
+            active = value;
+            if (was != activeInHierarchy)
+                PlayerLoop.ActiveChanged(this, !was);
+        }
+
+        public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
+
+        /// <summary>Makes the component (its parameterless constructor, else a new native object for its pointer constructor) and attaches it.</summary>
+        public Component AddComponent(Type type)
+        {
+            Component c;
+            var ctor = type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+            if (ctor != null)
+                c = (Component)ctor.Invoke(null);
+            else
+                c = (Component)Activator.CreateInstance(type, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.IL2CPP.ClassOf(type)));
+            Attach(c);
+            return c;
+        }
+
+        internal void Attach(Component c)
+        {
+            c.owner = this;
+            components.Add(c);
+            PlayerLoop.Added(c);
+        }
+
+        public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
+
+        public Component GetComponent(Type type) => components.FirstOrDefault(type.IsInstanceOfType);
+
+        public bool TryGetComponent<T>(out T component) => (component = GetComponent<T>()) != null;
+
+        public T[] GetComponents<T>() => components.OfType<T>().ToArray();
+
+        public T GetComponentInChildren<T>() => GetComponentInChildren<T>(false);
+
+        public T GetComponentInChildren<T>(bool includeInactive) => GetComponentsInChildren<T>(includeInactive).FirstOrDefault();
+
+        public T[] GetComponentsInChildren<T>() => GetComponentsInChildren<T>(false);
+
+        public T[] GetComponentsInChildren<T>(bool includeInactive)
+        {
+            var found = new List<T>();
+            if (includeInactive || activeInHierarchy)
+            {
+                found.AddRange(components.OfType<T>());
+                foreach (var child in transform.children)
+                    found.AddRange(child.gameObject.GetComponentsInChildren<T>(includeInactive));
+            }
+            return found.ToArray();
+        }
+
+        public T GetComponentInParent<T>()
+        {
+            for (var t = transform; t != null; t = t.parent)
+            {
+                var c = t.gameObject.GetComponent<T>();
+                if (c != null)
+                    return c;
+            }
+            return default;
+        }
+
+        public static GameObject Find(string name) => All.FirstOrDefault(g => g.name == name && g.activeInHierarchy);
+
+        public static GameObject FindWithTag(string tag) => All.FirstOrDefault(g => g.tag == tag && g.activeInHierarchy);
+
+        public static GameObject FindGameObjectWithTag(string tag) => FindWithTag(tag);
+
+        public static GameObject[] FindGameObjectsWithTag(string tag) => All.Where(g => g.tag == tag && g.activeInHierarchy).ToArray();
+
+        internal override void DestroyNow()
+        {
+            if (destroyed)
+                return;
+            foreach (var child in transform.children.ToArray())
+                child.gameObject.DestroyNow();
+            foreach (var c in components.ToArray())
+                c.DestroyNow();
+            transform.SetParent(null);
+            All.Remove(this);
+            base.DestroyNow();
+        }
+
+        /// <summary>Copies the object with its components and children; the copy's behaviours wake as on a new object.</summary>
+        internal override Object Clone(Transform parent)
+        {
+            var copy = (GameObject)base.Clone(null);
+            typeof(GameObject).GetField(nameof(components), BindingFlags.Instance | BindingFlags.NonPublic).SetValue(copy, new List<Component>());
+            All.Add(copy);
+            copy.sceneName = SceneManagement.SceneManager.ActiveSceneName;
+            var map = new Dictionary<Component, Component>();
+            foreach (var c in components)
+            {
+                var cc = (Component)c.Clone(null);
+                map[c] = cc;
+                cc.owner = copy;
+                copy.components.Add(cc);
+            }
+            var t = copy.transform;
+            t.children.Clear();
+            t.parentTransform = null;
+            foreach (var child in transform.children)
+                ((GameObject)child.gameObject.Clone(t)).transform.SetParent(t, false);
+            if (parent != null)
+                t.SetParent(parent, false);
+            foreach (var c in copy.components)
+                PlayerLoop.Added(c);
+            return copy;
+        }
+    }
+}
