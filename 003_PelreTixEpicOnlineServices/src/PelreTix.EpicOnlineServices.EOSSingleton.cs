@@ -107,7 +107,7 @@ public unsafe partial class EOSManager : UnityEngine.MonoBehaviour
                 void** arguments = null;
                 // The constructor takes no arguments, so a null argument array is passed. The
                 // runtime writes any thrown native exception into exception.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
                 // A native exception is rethrown here as a managed one, so a failure is not
                 // silently ignored.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -125,7 +125,7 @@ public unsafe partial class EOSManager : UnityEngine.MonoBehaviour
                 // stack. It stays valid only for the duration of the invoke call.
                 IntPtr* arguments = stackalloc IntPtr[1];
                 *arguments = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__StartLogout_b__0_Internal_Void_byref_LogoutCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__StartLogout_b__0_Internal_Void_byref_LogoutCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
                 // A native exception raised by the logout handler surfaces here as a managed
                 // exception.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -222,7 +222,7 @@ public unsafe partial class EOSManager : UnityEngine.MonoBehaviour
                 // The object is a boxed value type, so the method must receive a pointer to the
                 // unboxed data rather than to the box header. Passing the boxed pointer would make
                 // the native code read its fields at the wrong offset.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), arguments, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), arguments, out exception);
                 // An exception thrown inside the native step is rethrown here instead of being
                 // lost.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -238,7 +238,7 @@ public unsafe partial class EOSManager : UnityEngine.MonoBehaviour
                 *arguments = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 // As in MoveNext, the target is unboxed first so that the native method sees the
                 // struct's own fields.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

@@ -22,7 +22,7 @@ public class ClientNetworkAnimator : NetworkAnimator
         nint exc = default;
         // The method is resolved through the object's virtual table rather than called directly,
         // so an override in a native subclass still runs.
-        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnIsServerAuthoritative_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nint.Zero, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnIsServerAuthoritative_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nint.Zero, out exc);
         // A native exception comes back through exc instead of unwinding, so it is rethrown here
         // as a managed exception.
         if (exc != nint.Zero) throw new Il2CppException(exc);
@@ -38,7 +38,7 @@ public class ClientNetworkAnimator : NetworkAnimator
         nint exc = default;
         // The constructor is invoked directly, not through the virtual table, since constructors
         // are never virtual.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nint.Zero, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nint.Zero, out exc);
         if (exc != nint.Zero) throw new Il2CppException(exc);
     }
 
@@ -48,7 +48,7 @@ public class ClientNetworkAnimator : NetworkAnimator
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default;
-        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr___initializeVariables_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nint.Zero, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr___initializeVariables_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nint.Zero, out exc);
         if (exc != nint.Zero) throw new Il2CppException(exc);
     }
 
@@ -58,7 +58,7 @@ public class ClientNetworkAnimator : NetworkAnimator
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default;
-        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr___initializeRpcs_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nint.Zero, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr___initializeRpcs_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nint.Zero, out exc);
         if (exc != nint.Zero) throw new Il2CppException(exc);
     }
 
@@ -68,7 +68,7 @@ public class ClientNetworkAnimator : NetworkAnimator
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default;
-        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr___getTypeName_FamOrAssem_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nint.Zero, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr___getTypeName_FamOrAssem_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)nint.Zero, out exc);
         if (exc != nint.Zero) throw new Il2CppException(exc);
         // Converts the native string to a managed one; a null native string comes back as null.
         return IL2CPP.Il2CppStringToManaged(ret);

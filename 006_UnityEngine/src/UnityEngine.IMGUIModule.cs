@@ -35,7 +35,7 @@ namespace UnityEngine
             // invoke only runs the constructor body on it.
             IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ExitGUIException.
                 NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.
-                Il2CppObjectBaseToPtrNotNull(this), (void**)IntPtr.Zero, ref ___ex);
+                Il2CppObjectBaseToPtrNotNull(this), (void**)IntPtr.Zero, out ___ex);
             // A native exception thrown by the constructor lands in ___ex and is rethrown here as
             // a managed exception; without this it would be silently ignored.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(___ex);

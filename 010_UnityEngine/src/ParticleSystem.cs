@@ -23,7 +23,7 @@ public sealed partial class ParticleSystem : global::UnityEngine.Component
         IntPtr exc = default;
         // Stop takes no arguments, so a null argument array is passed. A native exception is
         // stored in exc instead of unwinding through native frames.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
         // Must run right after the invoke, so that a native failure becomes a managed exception
         // before the caller goes on.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -46,7 +46,7 @@ public sealed partial class ParticleSystem : global::UnityEngine.Component
             IntPtr exc = default;
             // The returned pointer is handed straight to the module wrapper. The module is read
             // through this system's pointer each time, not copied out.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_main_Public_get_MainModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_main_Public_get_MainModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
             // Checked before wrapping, so that a failed call never yields a module built from an
             // invalid pointer.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -64,7 +64,7 @@ public sealed partial class ParticleSystem : global::UnityEngine.Component
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             // Same pattern as main: one native call per access, plus a new wrapper.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_emission_Public_get_EmissionModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_emission_Public_get_EmissionModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var result = new EmissionModule(intPtr);
             return result;
@@ -80,7 +80,7 @@ public sealed partial class ParticleSystem : global::UnityEngine.Component
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             // Same pattern as main: one native call per access, plus a new wrapper.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_shape_Public_get_ShapeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_shape_Public_get_ShapeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var result = new ShapeModule(intPtr);
             return result;
@@ -95,7 +95,7 @@ public sealed partial class ParticleSystem : global::UnityEngine.Component
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_velocityOverLifetime_Public_get_VelocityOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_velocityOverLifetime_Public_get_VelocityOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var result = new VelocityOverLifetimeModule(intPtr);
             return result;
@@ -110,7 +110,7 @@ public sealed partial class ParticleSystem : global::UnityEngine.Component
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limitVelocityOverLifetime_Public_get_LimitVelocityOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_limitVelocityOverLifetime_Public_get_LimitVelocityOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var result = new LimitVelocityOverLifetimeModule(intPtr);
             return result;
@@ -125,7 +125,7 @@ public sealed partial class ParticleSystem : global::UnityEngine.Component
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inheritVelocity_Public_get_InheritVelocityModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_inheritVelocity_Public_get_InheritVelocityModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var result = new InheritVelocityModule(intPtr);
             return result;
@@ -140,7 +140,7 @@ public sealed partial class ParticleSystem : global::UnityEngine.Component
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_forceOverLifetime_Public_get_ForceOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_forceOverLifetime_Public_get_ForceOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var result = new ForceOverLifetimeModule(intPtr);
             return result;
@@ -155,7 +155,7 @@ public sealed partial class ParticleSystem : global::UnityEngine.Component
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_colorOverLifetime_Public_get_ColorOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_colorOverLifetime_Public_get_ColorOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var result = new ColorOverLifetimeModule(intPtr);
             return result;
@@ -170,7 +170,7 @@ public sealed partial class ParticleSystem : global::UnityEngine.Component
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_colorBySpeed_Public_get_ColorBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_colorBySpeed_Public_get_ColorBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var result = new ColorBySpeedModule(intPtr);
             return result;
@@ -185,7 +185,7 @@ public sealed partial class ParticleSystem : global::UnityEngine.Component
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sizeOverLifetime_Public_get_SizeOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sizeOverLifetime_Public_get_SizeOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var result = new SizeOverLifetimeModule(intPtr);
             return result;
@@ -200,7 +200,7 @@ public sealed partial class ParticleSystem : global::UnityEngine.Component
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sizeBySpeed_Public_get_SizeBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_sizeBySpeed_Public_get_SizeBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var result = new SizeBySpeedModule(intPtr);
             return result;
@@ -215,7 +215,7 @@ public sealed partial class ParticleSystem : global::UnityEngine.Component
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotationOverLifetime_Public_get_RotationOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotationOverLifetime_Public_get_RotationOverLifetimeModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var result = new RotationOverLifetimeModule(intPtr);
             return result;
@@ -230,7 +230,7 @@ public sealed partial class ParticleSystem : global::UnityEngine.Component
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotationBySpeed_Public_get_RotationBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_rotationBySpeed_Public_get_RotationBySpeedModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var result = new RotationBySpeedModule(intPtr);
             return result;
@@ -245,7 +245,7 @@ public sealed partial class ParticleSystem : global::UnityEngine.Component
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_externalForces_Public_get_ExternalForcesModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_externalForces_Public_get_ExternalForcesModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var result = new ExternalForcesModule(intPtr);
             return result;
@@ -260,7 +260,7 @@ public sealed partial class ParticleSystem : global::UnityEngine.Component
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_noise_Public_get_NoiseModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_noise_Public_get_NoiseModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var result = new NoiseModule(intPtr);
             return result;
@@ -275,7 +275,7 @@ public sealed partial class ParticleSystem : global::UnityEngine.Component
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_collision_Public_get_CollisionModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_collision_Public_get_CollisionModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var result = new CollisionModule(intPtr);
             return result;
@@ -290,7 +290,7 @@ public sealed partial class ParticleSystem : global::UnityEngine.Component
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_trigger_Public_get_TriggerModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_trigger_Public_get_TriggerModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var result = new TriggerModule(intPtr);
             return result;
@@ -305,7 +305,7 @@ public sealed partial class ParticleSystem : global::UnityEngine.Component
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_subEmitters_Public_get_SubEmittersModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_subEmitters_Public_get_SubEmittersModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var result = new SubEmittersModule(intPtr);
             return result;
@@ -320,7 +320,7 @@ public sealed partial class ParticleSystem : global::UnityEngine.Component
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_textureSheetAnimation_Public_get_TextureSheetAnimationModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_textureSheetAnimation_Public_get_TextureSheetAnimationModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var result = new TextureSheetAnimationModule(intPtr);
             return result;
@@ -335,7 +335,7 @@ public sealed partial class ParticleSystem : global::UnityEngine.Component
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lights_Public_get_LightsModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_lights_Public_get_LightsModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var result = new LightsModule(intPtr);
             return result;
@@ -352,7 +352,7 @@ public sealed partial class ParticleSystem : global::UnityEngine.Component
             IntPtr exc = default;
             // Same pattern as main. The property is named trails, but the type returned is
             // TrailModule.
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_trails_Public_get_TrailModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_trails_Public_get_TrailModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var result = new TrailModule(intPtr);
             return result;
@@ -441,7 +441,7 @@ public sealed partial class ParticleSystem : global::UnityEngine.Component
         // No null check is needed first: the object was just allocated by the chained constructor.
         IntPtr exc = default;
         // Runs the native parameterless constructor on the object that was just allocated.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), default(void**), out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -460,7 +460,7 @@ public sealed partial class ParticleSystem : global::UnityEngine.Component
         IntPtr exc = default;
         // Pause, like Stop, takes no arguments. Any native exception comes back through exc.
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pause_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-            default(void**), ref exc);
+            default(void**), out exc);
         // Turns a native exception from Pause into a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -36,7 +36,7 @@ namespace Unity.Burst.Intrinsics
 				// slot in args holds the argument itself, not a pointer to it: ptr is an address
 				// the native side reads from, so it must stay valid and readable for the whole
 				// call.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, out exception);
 				// This must run before the result is touched. When the native side threw,
 				// exception is set and result is not a usable box, so unboxing it first could read
 				// invalid memory instead of surfacing the managed exception.
@@ -54,7 +54,7 @@ namespace Unity.Burst.Intrinsics
 				IntPtr exception = default(IntPtr);
 				// With no parameters, null is passed for the argument array instead of an empty
 				// stackalloc; the native signature takes nothing, so nothing is read from it.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setzero_ps_Public_Static_v128_0, IntPtr.Zero, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_setzero_ps_Public_Static_v128_0, IntPtr.Zero, null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(v128*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -74,7 +74,7 @@ namespace Unity.Burst.Intrinsics
 				};
 				// The method pointer named here must match the ptr_Void signature. Passing a
 				// different slot would make the native side read args with the wrong layout.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si16_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(v128*)(void*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -87,7 +87,7 @@ namespace Unity.Burst.Intrinsics
 				{
 					(IntPtr)mem_addr
 				};
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_loadu_si64_Public_Static_v128_ptr_Void_0, IntPtr.Zero, (void**)args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// As in the other wrappers, the exception check above has to come first so a
 				// failed call never reaches this unbox.

@@ -23,7 +23,7 @@ public abstract partial class X86 : Object
 				// The instance argument is IntPtr.Zero because the native getter is static. The
 				// argument array is null because the getter takes no parameters. Any managed
 				// exception thrown natively is written into result rather than thrown here.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref result);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSseSupported_Public_Static_get_Boolean_0, IntPtr.Zero, null, out result);
 				// This check must come before the unbox. If the native call threw, the returned
 				// object pointer is not a valid boxed bool, and unboxing it would read invalid
 				// memory.
@@ -170,7 +170,7 @@ public abstract partial class X86 : Object
 			// unchanged; no null or alignment check happens on the managed side. Whatever the
 			// native load_ps does with a null or misaligned address happens inside the native
 			// call.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, param_, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_load_ps_Public_Static_v128_ptr_Void_0, IntPtr.Zero, param_, out result);
 			// This must come before the unbox below. After a native exception, intPtr does not
 			// point to a boxed v128.
 			Il2CppException.RaiseExceptionIfNecessary(result);

@@ -31,7 +31,7 @@ public class DontDestroyOnLoad : MonoBehaviour
 		IntPtr val = default(IntPtr);
 		// No arguments are passed, so the argument array stays null; an exception raised on the
 		// native side comes back through val rather than being thrown directly.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(dontDestroyOnLoad), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(dontDestroyOnLoad), (void**)ptr, out val);
 		// Rethrows that native exception as a managed one; without this line a failure inside the
 		// native call would go unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(val);
@@ -45,7 +45,7 @@ public class DontDestroyOnLoad : MonoBehaviour
 		DontDestroyOnLoad dontDestroyOnLoad = this;
 		void** ptr = null;
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(dontDestroyOnLoad), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(dontDestroyOnLoad), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

@@ -131,7 +131,7 @@ public class NetcodeHooks : NetworkBehaviour
 		NetcodeHooks netcodeHooks = this;
 		void** ptr = null;
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(netcodeHooks), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(netcodeHooks), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -148,7 +148,7 @@ public class NetcodeHooks : NetworkBehaviour
 		IntPtr val = default(IntPtr);
 		// Forwards to the native event accessor, so adding and removing delegates combine them on
 		// the native side.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnNetworkSpawnHook_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(netcodeHooks), (void**)obj, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnNetworkSpawnHook_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(netcodeHooks), (void**)obj, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -161,7 +161,7 @@ public class NetcodeHooks : NetworkBehaviour
 		void** obj = stackalloc void*[1];
 		*(IntPtr*)obj = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnNetworkSpawnHook_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(netcodeHooks), (void**)obj, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnNetworkSpawnHook_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(netcodeHooks), (void**)obj, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -174,7 +174,7 @@ public class NetcodeHooks : NetworkBehaviour
 		void** obj = stackalloc void*[1];
 		*(IntPtr*)obj = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnNetworkDespawnHook_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(netcodeHooks), (void**)obj, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnNetworkDespawnHook_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(netcodeHooks), (void**)obj, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -187,7 +187,7 @@ public class NetcodeHooks : NetworkBehaviour
 		void** obj = stackalloc void*[1];
 		*(IntPtr*)obj = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnNetworkDespawnHook_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(netcodeHooks), (void**)obj, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnNetworkDespawnHook_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(netcodeHooks), (void**)obj, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -200,7 +200,7 @@ public class NetcodeHooks : NetworkBehaviour
 		IntPtr val = default(IntPtr);
 		// Resolves the virtual slot on the actual native object first, so an override in a native
 		// subclass runs rather than this class's own version.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(netcodeHooks), NativeMethodInfoPtr_OnNetworkSpawn_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(netcodeHooks), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(netcodeHooks), NativeMethodInfoPtr_OnNetworkSpawn_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(netcodeHooks), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -211,7 +211,7 @@ public class NetcodeHooks : NetworkBehaviour
 		NetcodeHooks netcodeHooks = this;
 		void** ptr = null;
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(netcodeHooks), NativeMethodInfoPtr_OnNetworkDespawn_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(netcodeHooks), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(netcodeHooks), NativeMethodInfoPtr_OnNetworkDespawn_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(netcodeHooks), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -224,7 +224,7 @@ public class NetcodeHooks : NetworkBehaviour
 		IntPtr val = default(IntPtr);
 		// Dispatched virtually like the other overrides, which lets a native subclass's version
 		// take part in network variable setup.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(netcodeHooks), NativeMethodInfoPtr___initializeVariables_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(netcodeHooks), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(netcodeHooks), NativeMethodInfoPtr___initializeVariables_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(netcodeHooks), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -235,7 +235,7 @@ public class NetcodeHooks : NetworkBehaviour
 		NetcodeHooks netcodeHooks = this;
 		void** ptr = null;
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(netcodeHooks), NativeMethodInfoPtr___initializeRpcs_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(netcodeHooks), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(netcodeHooks), NativeMethodInfoPtr___initializeRpcs_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(netcodeHooks), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 
@@ -248,7 +248,7 @@ public class NetcodeHooks : NetworkBehaviour
 		IntPtr val = default(IntPtr);
 		// The native method returns a string handle in intPtr; any exception comes back through
 		// val.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(netcodeHooks), NativeMethodInfoPtr___getTypeName_FamOrAssem_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(netcodeHooks), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(netcodeHooks), NativeMethodInfoPtr___getTypeName_FamOrAssem_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(netcodeHooks), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// Converts the native string into a managed string; a zero handle gives null.
 		return IL2CPP.Il2CppStringToManaged(intPtr);

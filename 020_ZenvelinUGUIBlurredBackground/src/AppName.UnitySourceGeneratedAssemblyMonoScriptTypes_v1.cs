@@ -29,7 +29,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
         var il2cppException = IntPtr.Zero;
         // Static call: a zero instance pointer and no argument array. The native result is a boxed
         // struct, so the pointer is wrapped rather than copied field by field.
-        var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, (void**) null, ref il2cppException);
+        var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, (void**) null, out il2cppException);
         // Turn any native exception into a managed one before the result pointer is wrapped and
         // used.
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -41,7 +41,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
     public unsafe UnitySourceGeneratedAssemblyMonoScriptTypes_v1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnitySourceGeneratedAssemblyMonoScriptTypes_v1>.NativeClassPtr))
     {
         var il2cppException = IntPtr.Zero;
-        var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref il2cppException);
+        var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 
@@ -185,7 +185,7 @@ namespace Zenvelin.UGUIBlurredBackground
             var il2cppException = IntPtr.Zero;
             // Unity already sends Start to the component itself. Calling this wrapper runs the
             // native method one more time on the same object.
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref il2cppException);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -197,7 +197,7 @@ namespace Zenvelin.UGUIBlurredBackground
             var il2cppException = IntPtr.Zero;
             // Unity already calls Update every frame. Calling it from managed code adds one extra
             // native step in that frame.
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref il2cppException);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -206,7 +206,7 @@ namespace Zenvelin.UGUIBlurredBackground
         public unsafe CircularMovement() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Zenvelin.UGUIBlurredBackground.CircularMovement>.NativeClassPtr))
         {
             var il2cppException = IntPtr.Zero;
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref il2cppException);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -324,7 +324,7 @@ namespace Zenvelin.UGUIBlurredBackground
             var il2cppException = IntPtr.Zero;
             // Runs the native Awake on this object. Unity calls Awake on its own when the
             // component is created in a scene, so calling this runs it again.
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref il2cppException);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 
@@ -333,7 +333,7 @@ namespace Zenvelin.UGUIBlurredBackground
         public unsafe LimitFps() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Zenvelin.UGUIBlurredBackground.LimitFps>.NativeClassPtr))
         {
             var il2cppException = IntPtr.Zero;
-            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref il2cppException);
+            var __result0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out il2cppException);
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         }
 

@@ -19,7 +19,7 @@ namespace Netcode.Transports.Facepunch
 		public unsafe ReadOnlyAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Netcode.Transports.Facepunch.ReadOnlyAttribute>.NativeClassPtr))
 		{
 			global::System.IntPtr intPtr = default(global::System.IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(global::Netcode.Transports.Facepunch.ReadOnlyAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(global::Netcode.Transports.Facepunch.ReadOnlyAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// A nonzero intPtr holds an exception raised natively, which is rethrown here as a
 			// managed exception.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);

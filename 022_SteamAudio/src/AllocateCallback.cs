@@ -46,7 +46,7 @@ namespace SteamAudio
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
 			// The native result comes back boxed; a native exception is reported through zero
 			// instead.
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			// Must run before unboxing, because after a native exception val is not a usable boxed
 			// result.
 			Il2CppException.RaiseExceptionIfNecessary(zero);

@@ -45,7 +45,7 @@ namespace SteamAudio
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
 			// A null result becomes a zero pointer in the single argument slot.
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			// A native exception reported in zero is rethrown here as a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}

@@ -46,7 +46,7 @@ namespace SteamAudio
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
 			// One argument slot holds the IAsyncResult pointer; a null result is passed as a zero
 			// pointer.
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			// Converts a native exception reported in zero into a managed throw.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}

@@ -46,7 +46,7 @@ public sealed class DistanceAttenuationCallback : Il2CppSystem.MulticastDelegate
 		IntPtr* param = stackalloc IntPtr[1];
 		*param = IL2CPP.Il2CppObjectBaseToPtr(result);
 		// The exception slot is passed by reference and stays zero unless the managed code threw.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg);
 		// Check the exception slot before touching the return value: when the managed side threw,
 		// the returned pointer is not a valid boxed float.
 		Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -119,7 +119,7 @@ public sealed class AirAbsorptionCallback : Il2CppSystem.MulticastDelegate
 		IntPtr arg = default(IntPtr);
 		IntPtr* param = stackalloc IntPtr[1];
 		*param = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -182,7 +182,7 @@ public sealed class DirectivityCallback : Il2CppSystem.MulticastDelegate
 		IntPtr arg = default(IntPtr);
 		IntPtr* param = stackalloc IntPtr[1];
 		*param = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -246,7 +246,7 @@ public sealed class PathingVisualizationCallback : Il2CppSystem.MulticastDelegat
 		IntPtr* param = stackalloc IntPtr[1];
 		*param = IL2CPP.Il2CppObjectBaseToPtr(result);
 		// No return value is read here; only the exception slot matters.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref arg);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 

@@ -45,7 +45,7 @@ namespace SteamAudio
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
 			// Any native exception lands in zero and is rethrown as a managed exception on the
 			// next line.
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 

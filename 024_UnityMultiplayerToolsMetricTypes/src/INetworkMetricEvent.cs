@@ -38,7 +38,7 @@ namespace Unity.Multiplayer.Tools.MetricTypes
                 // Resolves the override on the object's runtime class, so the implementing event
                 // type's getter runs, not the abstract slot.
                 IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Connection_Public_Abstract_Virtual_New_get_ConnectionInfo_0);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
                 // Rethrows a native exception as a managed one before the result pointer is
                 // touched.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -56,7 +56,7 @@ namespace Unity.Multiplayer.Tools.MetricTypes
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
                 IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_BytesCount_Public_Abstract_Virtual_New_get_Int64_0);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // BytesCount is a signed 64-bit count read from the boxed native Int64.
                 return *(long*)IL2CPP.il2cpp_object_unbox(result);

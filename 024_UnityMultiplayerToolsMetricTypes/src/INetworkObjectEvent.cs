@@ -32,7 +32,7 @@ namespace Unity.Multiplayer.Tools.MetricTypes
                 IntPtr exception = IntPtr.Zero;
                 // Virtual lookup picks the concrete event's NetworkId getter.
                 IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_NetworkId_Public_Abstract_Virtual_New_get_NetworkObjectIdentifier_0);
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Copies the unboxed NetworkObjectIdentifier out of native memory; it must keep
                 // the native size and layout.

@@ -39,7 +39,7 @@ public class _NetStats_TypeRegistration_ : Il2CppSystem.Object
     public static unsafe void Run()
     {
         nint exception = default;
-        IL2CPP.il2cpp_runtime_invoke(RunMethodPtr, IntPtr.Zero, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(RunMethodPtr, IntPtr.Zero, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }
@@ -72,7 +72,7 @@ namespace Unity.Multiplayer.Tools.MetricTypes
             // The managed string must be copied into a runtime string first, because the invoke
             // accepts only runtime object pointers.
             arguments[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-            nint result = IL2CPP.il2cpp_runtime_invoke(ConvertToFixedStringPtr, IntPtr.Zero, (void**)arguments, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(ConvertToFixedStringPtr, IntPtr.Zero, (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed struct. It is unboxed and copied out by value, so
             // the result does not depend on that box.

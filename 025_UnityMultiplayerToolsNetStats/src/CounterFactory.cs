@@ -31,7 +31,7 @@ namespace Unity.Multiplayer.Tools.NetStats
             // on success.
             IntPtr exception = default;
             void** arguments = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
             // Turns a native failure during construction into a managed exception instead of
             // returning a half-built object.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

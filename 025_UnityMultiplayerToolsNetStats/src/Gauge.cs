@@ -40,7 +40,7 @@ namespace Unity.Multiplayer.Tools.NetStats
                 IntPtr __exception_local = default(IntPtr);
                 // The getter is resolved through the object's own virtual table, so an override in
                 // a native subclass runs instead of this base getter.
-                var __method_return = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MetricContainerType_Public_Virtual_get_MetricContainerType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception_local);
+                var __method_return = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MetricContainerType_Public_Virtual_get_MetricContainerType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception_local);
                 // A native exception is rethrown here as a managed one, before the line below
                 // reads the result.
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);

@@ -41,7 +41,7 @@ namespace Unity.Multiplayer.Tools.NetStats
         {
             IntPtr __exception_local = default(IntPtr);
             // The constructor takes no arguments, so no argument array is passed.
-            var __method_return = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception_local);
+            var __method_return = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception_local);
             // A failing native constructor is thrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }

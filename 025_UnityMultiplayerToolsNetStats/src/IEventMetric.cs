@@ -24,7 +24,7 @@ namespace Unity.Multiplayer.Tools.NetStats
                 var il2cppException = default(nint);
                 // The getter is abstract natively, so the override on the actual object is
                 // resolved first.
-                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Values_Public_Abstract_Virtual_New_get_IReadOnlyList_1_TValue_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref il2cppException);
+                var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Values_Public_Abstract_Virtual_New_get_IReadOnlyList_1_TValue_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out il2cppException);
                 // A native exception surfaces here as a managed one, before the result is read.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
             

@@ -21,7 +21,7 @@ public class INetStatSerializer : Il2CppInterop.Runtime.InteropTypes.Il2CppObjec
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(metricCollection);
 		IntPtr val = IntPtr.Zero;
 		// The method is dispatched virtually, so the implementing serializer's override runs.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Abstract_Virtual_New_NativeArray_1_Byte_MetricCollection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Abstract_Virtual_New_NativeArray_1_Byte_MetricCollection_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		// The exception check comes before the result is wrapped, so a failed call never yields a
 		// NativeArray.
 		Il2CppException.RaiseExceptionIfNecessary(val);
@@ -41,7 +41,7 @@ public class INetStatSerializer : Il2CppInterop.Runtime.InteropTypes.Il2CppObjec
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(bytes));
 		IntPtr val = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Public_Abstract_Virtual_New_MetricCollection_NativeArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Public_Abstract_Virtual_New_MetricCollection_NativeArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// A zero result maps to null, and otherwise an existing wrapper for that native object is
 		// taken from the pool.

@@ -24,7 +24,7 @@ public class INetworkSerializable : Il2CppInterop.Runtime.InteropTypes.Il2CppObj
 		IntPtr val = IntPtr.Zero;
 		// The generic method closed over T is resolved first, then dispatched virtually on this
 		// object's native class.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_NetworkSerialize_Public_Abstract_Virtual_New_Void_BufferSerializer_1_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_NetworkSerialize_Public_Abstract_Virtual_New_Void_BufferSerializer_1_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		// A native failure is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}

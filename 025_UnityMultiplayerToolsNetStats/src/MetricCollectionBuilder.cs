@@ -133,7 +133,7 @@ public class MetricCollectionBuilder : Il2CppSystem.Object
 		// The single argument is passed as a pointer to a local holding the array pointer, because
 		// the invoke call expects an array of argument pointers. Any managed exception thrown
 		// natively is returned through exc and rethrown on the next line.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WithCounters_Public_MetricCollectionBuilder_Il2CppReferenceArray_1_Counter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WithCounters_Public_MetricCollectionBuilder_Il2CppReferenceArray_1_Counter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Returns the builder the native call hands back, which allows chaining; a zero result is
 		// mapped to null rather than a wrapper around a null pointer.
@@ -152,7 +152,7 @@ public class MetricCollectionBuilder : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(gauges);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WithGauges_Public_MetricCollectionBuilder_Il2CppReferenceArray_1_Gauge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WithGauges_Public_MetricCollectionBuilder_Il2CppReferenceArray_1_Gauge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<MetricCollectionBuilder>(intPtr2) : null;
 	}
@@ -169,7 +169,7 @@ public class MetricCollectionBuilder : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(timers);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WithTimers_Public_MetricCollectionBuilder_Il2CppReferenceArray_1_Timer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WithTimers_Public_MetricCollectionBuilder_Il2CppReferenceArray_1_Timer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<MetricCollectionBuilder>(intPtr2) : null;
 	}
@@ -189,7 +189,7 @@ public class MetricCollectionBuilder : Il2CppSystem.Object
 		// The generic method pointer is resolved per TEvent through the nested store class, so
 		// each closed instantiation is looked up once and cached in that type's static field; the
 		// open pointer from the static constructor cannot be invoked directly.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_WithMetricEvents_Public_MetricCollectionBuilder_Il2CppReferenceArray_1_IEventMetric_1_TEvent_0<TEvent>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_WithMetricEvents_Public_MetricCollectionBuilder_Il2CppReferenceArray_1_IEventMetric_1_TEvent_0<TEvent>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<MetricCollectionBuilder>(intPtr2) : null;
 	}
@@ -202,7 +202,7 @@ public class MetricCollectionBuilder : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// Build takes no arguments, so null is passed as the argument list. A zero result is
 		// returned as null.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Build_Public_MetricCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Build_Public_MetricCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<MetricCollection>(intPtr) : null;
 	}
@@ -213,7 +213,7 @@ public class MetricCollectionBuilder : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MetricCollectionBuilder>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -451,7 +451,7 @@ public class MetricCollectionBuilder : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MetricCollectionBuilder.__c>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -462,7 +462,7 @@ public class MetricCollectionBuilder : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void* intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Build_b__8_0_Internal_MetricId_IMetric_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Build_b__8_0_Internal_MetricId_IMetric_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native result is a boxed MetricId; it is unboxed and copied out. A zero result
 			// pointer is not checked here, so a null return from the native side faults on
@@ -476,7 +476,7 @@ public class MetricCollectionBuilder : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void* intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Build_b__8_1_Internal_IMetric_1_Int64_IMetric_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Build_b__8_1_Internal_IMetric_1_Int64_IMetric_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Reference results are wrapped only when non-zero; a zero pointer returns null.
 			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<IMetric<long>>(intPtr2) : null;
@@ -489,7 +489,7 @@ public class MetricCollectionBuilder : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void* intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Build_b__8_2_Internal_MetricId_IMetric_1_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Build_b__8_2_Internal_MetricId_IMetric_1_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(MetricId*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -500,7 +500,7 @@ public class MetricCollectionBuilder : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void* intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Build_b__8_3_Internal_IMetric_1_Double_IMetric_1_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Build_b__8_3_Internal_IMetric_1_Double_IMetric_1_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<IMetric<double>>(intPtr2) : null;
 		}
@@ -512,7 +512,7 @@ public class MetricCollectionBuilder : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void* intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Build_b__8_4_Internal_MetricId_IMetric_1_TimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Build_b__8_4_Internal_MetricId_IMetric_1_TimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(MetricId*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -523,7 +523,7 @@ public class MetricCollectionBuilder : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void* intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Build_b__8_5_Internal_IMetric_1_TimeSpan_IMetric_1_TimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Build_b__8_5_Internal_IMetric_1_TimeSpan_IMetric_1_TimeSpan_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<IMetric<Il2CppSystem.TimeSpan>>(intPtr2) : null;
 		}
@@ -535,7 +535,7 @@ public class MetricCollectionBuilder : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void* intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Build_b__8_6_Internal_MetricId_IEventMetric_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Build_b__8_6_Internal_MetricId_IEventMetric_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(MetricId*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -546,7 +546,7 @@ public class MetricCollectionBuilder : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			void* intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(x);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Build_b__8_7_Internal_IEventMetric_IEventMetric_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Build_b__8_7_Internal_IEventMetric_IEventMetric_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<IEventMetric>(intPtr2) : null;
 		}

@@ -25,7 +25,7 @@ public class IReaderWriter : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 			IntPtr val = IntPtr.Zero;
 			// The method is looked up on the actual native object, so an implementing class's
 			// override runs rather than the abstract slot.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsReader_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsReader_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 			// A native exception comes back through val and is rethrown here as a managed
 			// exception. This must come before the unbox, because the result pointer cannot be
 			// read once the call has failed.
@@ -45,7 +45,7 @@ public class IReaderWriter : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 			// Same pattern as IsReader: null check, virtual lookup, exception check, then unbox.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsWriter_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsWriter_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -60,7 +60,7 @@ public class IReaderWriter : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val = IntPtr.Zero;
 		// The method takes no arguments, so null is passed as the argument array.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetFastBufferReader_Public_Abstract_Virtual_New_FastBufferReader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetFastBufferReader_Public_Abstract_Virtual_New_FastBufferReader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// The reader comes back boxed, and dereferencing the unboxed pointer copies the struct out
 		// into managed memory.
@@ -75,7 +75,7 @@ public class IReaderWriter : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr val = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetFastBufferWriter_Public_Abstract_Virtual_New_FastBufferWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetFastBufferWriter_Public_Abstract_Virtual_New_FastBufferWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// As with the reader, the boxed writer struct is copied out by value.
 		return *(FastBufferWriter*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

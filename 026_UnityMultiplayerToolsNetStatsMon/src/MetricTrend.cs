@@ -38,7 +38,7 @@ public class MetricTrend : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Metric_Public_get_MetricId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+			IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Metric_Public_get_MetricId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 			// Rethrows any exception raised inside the native call as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// MetricId is a value type, so the native getter returns it boxed; the struct is
@@ -56,7 +56,7 @@ public class MetricTrend : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Trend_Public_get_LogNormalRandomWalk_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Trend_Public_get_LogNormalRandomWalk_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			nint val = intPtr2;
 			// A zero pointer returned by the native getter becomes null rather than a wrapper.
@@ -73,7 +73,7 @@ public class MetricTrend : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtr(value)
 			};
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Trend_Public_set_Void_LogNormalRandomWalk_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Trend_Public_set_Void_LogNormalRandomWalk_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -85,7 +85,7 @@ public class MetricTrend : Il2CppSystem.Object
 	{
 		IntPtr value = default(IntPtr);
 		IntPtr* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 

@@ -30,7 +30,7 @@ namespace Unity.Multiplayer.Tools.NetworkProfiler.Runtime
             // Receives any native exception thrown by the constructor; it is rethrown as a managed
             // exception on the next line.
             IntPtr ptr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(ByteCounterFactory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(ByteCounterFactory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -51,7 +51,7 @@ namespace Unity.Multiplayer.Tools.NetworkProfiler.Runtime
             *intPtr0 = IL2CPP.ManagedStringToIl2Cpp(name);
             // Calls the method pointer directly rather than through the virtual table, so a
             // managed override of Construct is not reached by native callers.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ByteCounterFactory.NativeMethodInfoPtr_Construct_Public_Virtual_Final_New_ICounter_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(ByteCounterFactory.NativeMethodInfoPtr_Construct_Public_Virtual_Final_New_ICounter_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             IntPtr intPtr1 = result;
             // A null native result maps to null; otherwise the pool returns the managed proxy for

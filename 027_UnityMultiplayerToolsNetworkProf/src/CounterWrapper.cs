@@ -34,7 +34,7 @@ namespace Unity.Multiplayer.Tools.NetworkProfiler.Runtime
             IntPtr ptr = default(IntPtr);
             IntPtr* intPtr0 = stackalloc IntPtr[1];
             *intPtr0 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(counter));
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(CounterWrapper.NativeMethodInfoPtr__ctor_Public_Void_ProfilerCounter_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(CounterWrapper.NativeMethodInfoPtr__ctor_Public_Void_ProfilerCounter_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 

@@ -28,7 +28,7 @@ namespace Unity.Multiplayer.Tools.NetworkProfiler.Runtime
         public unsafe EventCounterFactory() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EventCounterFactory>.NativeClassPtr))
         {
             IntPtr ptr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(EventCounterFactory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(EventCounterFactory.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -50,7 +50,7 @@ namespace Unity.Multiplayer.Tools.NetworkProfiler.Runtime
             *intPtr0 = IL2CPP.ManagedStringToIl2Cpp(name);
             // Invokes the concrete method pointer, bypassing virtual dispatch, like the byte
             // factory.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(EventCounterFactory.NativeMethodInfoPtr_Construct_Public_Virtual_Final_New_ICounter_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(EventCounterFactory.NativeMethodInfoPtr_Construct_Public_Virtual_Final_New_ICounter_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             IntPtr intPtr1 = result;
             // A zero pointer means the native factory returned null, and callers must handle a

@@ -29,7 +29,7 @@ namespace Unity.Multiplayer.Tools.NetworkProfiler.Runtime
             *intPtr0 = IL2CPP.ManagedStringToIl2Cpp(name);
             // The interface method is resolved against the object's runtime class, so the
             // implementing factory's Construct is the one that runs.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ICounterFactory.NativeMethodInfoPtr_Construct_Public_Abstract_Virtual_New_ICounter_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, ref ptr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ICounterFactory.NativeMethodInfoPtr_Construct_Public_Abstract_Virtual_New_ICounter_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             IntPtr intPtr1 = result;
             // A null native result becomes null; otherwise the result is wrapped as an ICounter

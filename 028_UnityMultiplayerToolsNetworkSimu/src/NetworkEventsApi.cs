@@ -46,7 +46,7 @@ public class NetworkEventsApi : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(networkSimulator);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(networkTransportApi);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkEventsApi.NativeMethodInfoPtr__ctor_Internal_Void_NetworkSimulator_INetworkTransportApi_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkEventsApi.NativeMethodInfoPtr__ctor_Internal_Void_NetworkSimulator_INetworkTransportApi_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         // A native exception is turned into a managed exception here, so a failed construction
         // throws instead of returning a half-built object.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -97,7 +97,7 @@ public class NetworkEventsApi : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
             // The call is dispatched through the native method handle with no arguments.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkEventsApi.NativeMethodInfoPtr_get_IsAvailable_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkEventsApi.NativeMethodInfoPtr_get_IsAvailable_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The boxed native bool is unboxed and read. This only happens after the exception
             // check, so a failure never reaches the unbox.
@@ -112,7 +112,7 @@ public class NetworkEventsApi : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkEventsApi.NativeMethodInfoPtr_get_IsConnected_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkEventsApi.NativeMethodInfoPtr_get_IsConnected_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Same boxed-bool unwrapping as IsAvailable, and likewise only after the exception
             // check.
@@ -127,7 +127,7 @@ public class NetworkEventsApi : Il2CppSystem.Object
         IntPtr intPtr = IntPtr.Zero;
         // Native exceptions raised by the disconnect surface as managed exceptions on the next
         // line.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkEventsApi.NativeMethodInfoPtr_Disconnect_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkEventsApi.NativeMethodInfoPtr_Disconnect_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -136,7 +136,7 @@ public class NetworkEventsApi : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = IntPtr.Zero;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkEventsApi.NativeMethodInfoPtr_Reconnect_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkEventsApi.NativeMethodInfoPtr_Reconnect_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -147,7 +147,7 @@ public class NetworkEventsApi : Il2CppSystem.Object
         IntPtr intPtr = IntPtr.Zero;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(newNetworkSimulatorPreset);
-        IL2CPP.il2cpp_runtime_invoke(NetworkEventsApi.NativeMethodInfoPtr_ChangeConnectionPreset_Public_Virtual_Final_New_Void_INetworkSimulatorPreset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NetworkEventsApi.NativeMethodInfoPtr_ChangeConnectionPreset_Public_Virtual_Final_New_Void_INetworkSimulatorPreset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -158,7 +158,7 @@ public class NetworkEventsApi : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkEventsApi.NativeMethodInfoPtr_get_CurrentPreset_Public_Virtual_Final_New_get_INetworkSimulatorPreset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkEventsApi.NativeMethodInfoPtr_get_CurrentPreset_Public_Virtual_Final_New_get_INetworkSimulatorPreset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
             // A native null result is mapped to null. Otherwise the object pool returns a wrapper
@@ -265,7 +265,7 @@ public class NetworkEventsApi : Il2CppSystem.Object
             IntPtr intPtr = IntPtr.Zero;
             // MoveNext runs on the unboxed struct data, not on the boxed object header, because
             // the native method is defined on a value type and expects a pointer to its fields.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkEventsApi._RunLagSpikeAsync_d__14.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkEventsApi._RunLagSpikeAsync_d__14.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -278,7 +278,7 @@ public class NetworkEventsApi : Il2CppSystem.Object
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
             // As in MoveNext, the receiver is the unboxed address, so the native method sees the
             // struct's fields directly.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkEventsApi._RunLagSpikeAsync_d__14.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkEventsApi._RunLagSpikeAsync_d__14.NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -24,7 +24,7 @@ public class NetworkScenarioBehaviour : NetworkScenario
         IntPtr arg = default;
         // Native constructor runs on the object already allocated by the chained constructor; a
         // thrown native exception comes back in arg.
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out arg);
         // Turns a native exception from the constructor into a managed one instead of leaving it
         // unchecked.
         Il2CppException.RaiseExceptionIfNecessary(arg);

@@ -19,7 +19,7 @@ public abstract class BuildVersionProvider : Il2CppSystem.Object
         IntPtr exceptionPtr = default(IntPtr);
         // Static native method, so the instance pointer is zero and no argument array is passed;
         // the result pointer is unused because the method returns void.
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(BuildVersionProvider.NativeMethodInfoPtr_Initialize_Public_Static_Void_0, IntPtr.Zero, null, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(BuildVersionProvider.NativeMethodInfoPtr_Initialize_Public_Static_Void_0, IntPtr.Zero, null, out exceptionPtr);
         // Rethrows a native exception as a managed one, so failures surface here rather than being
         // lost in the invoke call.
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -34,7 +34,7 @@ public abstract class BuildVersionProvider : Il2CppSystem.Object
         // managed argument.
         void** args = stackalloc void*[1];
         *args = IL2CPP.ManagedStringToIl2Cpp(fullVersionToMatch);
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(BuildVersionProvider.NativeMethodInfoPtr_IsIncompatibleWith_Public_Static_Boolean_String_0, IntPtr.Zero, args, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(BuildVersionProvider.NativeMethodInfoPtr_IsIncompatibleWith_Public_Static_Boolean_String_0, IntPtr.Zero, args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         // The native call returns a boxed bool, so the result must be unboxed before it is read.
         return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
@@ -49,7 +49,7 @@ public abstract class BuildVersionProvider : Il2CppSystem.Object
         *args = IL2CPP.ManagedStringToIl2Cpp(fullBuildVersion);
         // Calls a method that is private on the native side; only the resolved method pointer
         // makes it reachable from managed code.
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(BuildVersionProvider.NativeMethodInfoPtr_FullVersionToCompatibilityVersion_Private_Static_String_String_0, IntPtr.Zero, args, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(BuildVersionProvider.NativeMethodInfoPtr_FullVersionToCompatibilityVersion_Private_Static_String_String_0, IntPtr.Zero, args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         // The native result is converted to a fresh managed string on every call.
         return IL2CPP.Il2CppStringToManaged(resultPtr);

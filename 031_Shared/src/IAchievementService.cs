@@ -20,7 +20,7 @@ public class IAchievementService : Il2CppObjectBase
         IntPtr exceptionPtr = default(IntPtr);
         // Looks up the implementation of the interface method on the concrete native object, then
         // invokes it with that object as the instance.
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAchievementService.NativeMethodInfoPtr_Sync_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAchievementService.NativeMethodInfoPtr_Sync_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -29,7 +29,7 @@ public class IAchievementService : Il2CppObjectBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exceptionPtr = default(IntPtr);
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAchievementService.NativeMethodInfoPtr_Reset_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAchievementService.NativeMethodInfoPtr_Reset_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
     }
 
@@ -40,7 +40,7 @@ public class IAchievementService : Il2CppObjectBase
         IntPtr exceptionPtr = default(IntPtr);
         void** args = stackalloc void*[1];
         *args = IL2CPP.ManagedStringToIl2Cpp(name);
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAchievementService.NativeMethodInfoPtr_GetProgress_Public_Abstract_Virtual_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAchievementService.NativeMethodInfoPtr_GetProgress_Public_Abstract_Virtual_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
     }
@@ -52,7 +52,7 @@ public class IAchievementService : Il2CppObjectBase
         IntPtr exceptionPtr = default(IntPtr);
         void** args = stackalloc void*[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(identifiers);
-        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAchievementService.NativeMethodInfoPtr_GetUnlockedAchievements_Public_Abstract_Virtual_New_List_1_String_List_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exceptionPtr);
+        IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAchievementService.NativeMethodInfoPtr_GetUnlockedAchievements_Public_Abstract_Virtual_New_List_1_String_List_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         IntPtr objectPtr = resultPtr;
         Il2CppSystem.Collections.Generic.List<string> result;

@@ -76,7 +76,7 @@ public class ILobby : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
         // The handle names an abstract interface slot with no body.
         // il2cpp_object_get_virtual_method swaps it for the override on the object's actual class
         // before il2cpp_runtime_invoke runs it.
-        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_GetWorld_Public_Abstract_Virtual_New_World_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, ref exception);
+        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_GetWorld_Public_Abstract_Virtual_New_World_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, out exception);
         // Must come before the result is read. When the native call threw, the returned pointer
         // cannot be relied on, and the exception surfaces here as a managed one.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -94,7 +94,7 @@ public class ILobby : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         var exception = default(nint);
         var intPtr = (nint *)null;
-        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_GetDifficulty_Public_Abstract_Virtual_New_Difficulty_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, ref exception);
+        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_GetDifficulty_Public_Abstract_Virtual_New_Difficulty_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(Difficulty *)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(unmanagedPointer);
     }
@@ -108,7 +108,7 @@ public class ILobby : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         var exception = default(nint);
         var intPtr = (nint *)null;
-        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_GetBuildVersion_Public_Abstract_Virtual_New_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, ref exception);
+        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_GetBuildVersion_Public_Abstract_Virtual_New_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native string is converted here. Callers get a managed string, not a wrapper around
         // the native one.
@@ -124,7 +124,7 @@ public class ILobby : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         var exception = default(nint);
         var intPtr = (nint *)null;
-        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_GetCreationDate_Public_Abstract_Virtual_New_DateTime_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, ref exception);
+        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_GetCreationDate_Public_Abstract_Virtual_New_DateTime_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(Il2CppSystem.DateTime *)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(unmanagedPointer);
     }
@@ -137,7 +137,7 @@ public class ILobby : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         var exception = default(nint);
         var intPtr = (nint *)null;
-        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_GetOwnerId_Public_Abstract_Virtual_New_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, ref exception);
+        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_GetOwnerId_Public_Abstract_Virtual_New_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(unmanagedPointer);
     }
@@ -151,7 +151,7 @@ public class ILobby : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         var exception = default(nint);
         var intPtr = (nint *)null;
-        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_GetIsGameOngoing_Public_Abstract_Virtual_New_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, ref exception);
+        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_GetIsGameOngoing_Public_Abstract_Virtual_New_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool *)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(unmanagedPointer);
     }
@@ -165,7 +165,7 @@ public class ILobby : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         var exception = default(nint);
         var intPtr = (nint *)null;
-        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_GetPlayers_Public_Abstract_Virtual_New_Int32_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, ref exception);
+        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_GetPlayers_Public_Abstract_Virtual_New_Int32_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // Copies the Int32 out of its box. For example, a box holding 3 yields 3 here.
         return *(int *)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(unmanagedPointer);
@@ -179,7 +179,7 @@ public class ILobby : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         var exception = default(nint);
         var intPtr = (nint *)null;
-        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_GetId_Public_Abstract_Virtual_New_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, ref exception);
+        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_GetId_Public_Abstract_Virtual_New_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(unmanagedPointer);
     }
@@ -192,7 +192,7 @@ public class ILobby : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         var exception = default(nint);
         var intPtr = (nint *)null;
-        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_HasMissingData_Public_Abstract_Virtual_New_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, ref exception);
+        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_HasMissingData_Public_Abstract_Virtual_New_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool *)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(unmanagedPointer);
     }
@@ -206,7 +206,7 @@ public class ILobby : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         var exception = default(nint);
         var intPtr = (nint *)null;
-        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_Leave_Public_Abstract_Virtual_New_Task_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, ref exception);
+        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_Leave_Public_Abstract_Virtual_New_Task_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         var _returnValue = unmanagedPointer;
         // A zero pointer becomes null rather than a wrapper. Callers that await or chain the
@@ -227,7 +227,7 @@ public class ILobby : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
         // Unlike the receiver, the argument goes through the plain conversion with no not-null
         // check here. Handling of a null dictionary is left to the native method.
         intPtr[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)lobbyConfig);
-        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_SetData_Public_Abstract_Virtual_New_Task_Dictionary_2_String_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, ref exception);
+        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_SetData_Public_Abstract_Virtual_New_Task_Dictionary_2_String_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         var _returnValue = unmanagedPointer;
         // Same zero-to-null mapping as Leave.
@@ -243,7 +243,7 @@ public class ILobby : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         var exception = default(nint);
         var intPtr = (nint *)null;
-        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_SetPublic_Public_Abstract_Virtual_New_Task_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, ref exception);
+        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_SetPublic_Public_Abstract_Virtual_New_Task_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         var _returnValue = unmanagedPointer;
         return _returnValue == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>((nint)_returnValue);
@@ -258,7 +258,7 @@ public class ILobby : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         var exception = default(nint);
         var intPtr = (nint *)null;
-        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_SetFriendsOnly_Public_Abstract_Virtual_New_Task_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, ref exception);
+        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_SetFriendsOnly_Public_Abstract_Virtual_New_Task_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         var _returnValue = unmanagedPointer;
         return _returnValue == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>((nint)_returnValue);
@@ -279,7 +279,7 @@ public class ILobby : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
         // string afterwards has no effect on what was sent.
         intPtr[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(key);
         intPtr[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
-        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_SetData_Public_Abstract_Virtual_New_Task_String_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, ref exception);
+        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_SetData_Public_Abstract_Virtual_New_Task_String_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         var _returnValue = unmanagedPointer;
         return _returnValue == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>((nint)_returnValue);
@@ -296,7 +296,7 @@ public class ILobby : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
         // The id is passed as a native string built from the managed one, in the only argument
         // slot.
         intPtr[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(eosLobbyId);
-        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Task_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, ref exception);
+        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Task_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         var _returnValue = unmanagedPointer;
         return _returnValue == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>((nint)_returnValue);
@@ -310,7 +310,7 @@ public class ILobby : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         var exception = default(nint);
         var intPtr = (nint *)null;
-        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_GetIsPeacefulModeEnabled_Public_Abstract_Virtual_New_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, ref exception);
+        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_GetIsPeacefulModeEnabled_Public_Abstract_Virtual_New_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool *)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(unmanagedPointer);
     }
@@ -323,7 +323,7 @@ public class ILobby : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         var exception = default(nint);
         var intPtr = (nint *)null;
-        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_GetIsEndlessModeEnabled_Public_Abstract_Virtual_New_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, ref exception);
+        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_GetIsEndlessModeEnabled_Public_Abstract_Virtual_New_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool *)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(unmanagedPointer);
     }
@@ -336,7 +336,7 @@ public class ILobby : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         var exception = default(nint);
         var intPtr = (nint *)null;
-        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_GetIsSingleSpellModeEnabled_Public_Abstract_Virtual_New_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, ref exception);
+        var unmanagedPointer = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ILobby.NativeMethodInfoPtr_GetIsSingleSpellModeEnabled_Public_Abstract_Virtual_New_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void **)intPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool *)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(unmanagedPointer);
     }

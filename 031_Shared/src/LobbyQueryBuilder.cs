@@ -77,7 +77,7 @@ public class LobbyQueryBuilder : Il2CppSystem.Object
 		};
 		IntPtr ptr2 = NativeMethodInfoPtr_WithMetadata_Public_LobbyQueryBuilder_String_String_0;
 		IntPtr* ptr3 = ptr;
-		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ptr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref intPtr);
+		IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(ptr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, out intPtr);
 		// A native exception is reported through intPtr and rethrown here as a managed exception
 		// before the result is used.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -96,7 +96,7 @@ public class LobbyQueryBuilder : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(metadata) };
 		IntPtr ptr2 = NativeMethodInfoPtr_WithMetadata_Public_LobbyQueryBuilder_Dictionary_2_String_String_0;
 		IntPtr* ptr3 = ptr;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(ptr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, ref intPtr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(ptr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr3, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return (!(value == IntPtr.Zero)) ? Il2CppObjectPool.Get<LobbyQueryBuilder>(value) : null;
 	}
@@ -107,7 +107,7 @@ public class LobbyQueryBuilder : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Build_Public_LobbyQuery_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Build_Public_LobbyQuery_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<LobbyQuery>(intPtr) : null;
 	}
@@ -120,7 +120,7 @@ public class LobbyQueryBuilder : Il2CppSystem.Object
 		// il2cpp_object_new only allocates the object, so the native constructor must run next to
 		// initialise it.
 		IntPtr exc = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -30,7 +30,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
         System.IntPtr exc = default;
         // The method is static, so the native invoke gets a null instance and no argument array;
         // any native exception comes back through exc rather than as a managed throw.
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IL2CPP.NativeNullPtr, (void**)null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IL2CPP.NativeNullPtr, (void**)null, out exc);
         // Turns a native exception into a managed one before the return value is wrapped, so a
         // failed call never yields a MonoScriptData around an invalid pointer.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -43,7 +43,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
     public unsafe UnitySourceGeneratedAssemblyMonoScriptTypes_v1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnitySourceGeneratedAssemblyMonoScriptTypes_v1>.NativeClassPtr))
     { 
         System.IntPtr exc = default;
-        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, ref exc);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

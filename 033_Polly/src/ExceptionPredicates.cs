@@ -50,7 +50,7 @@ public class ExceptionPredicates : Il2CppSystem.Object
 		void* ptr = stackalloc void*[1];
 		*(nint**)ptr = (nint*)IL2CPP.Il2CppObjectBaseToPtr(predicate);
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Internal_Void_ExceptionPredicate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Internal_Void_ExceptionPredicate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		// Turns a native exception reported by the call into a managed throw. Without this check,
 		// native failures would be silently ignored.
 		Il2CppException.RaiseExceptionIfNecessary(num);
@@ -68,7 +68,7 @@ public class ExceptionPredicates : Il2CppSystem.Object
 		void* ptr = stackalloc void*[1];
 		*(nint**)ptr = (nint*)IL2CPP.Il2CppObjectBaseToPtr(ex);
 		nint num = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FirstMatchOrDefault_Public_Exception_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FirstMatchOrDefault_Public_Exception_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		nint num3 = num2;
 		Il2CppSystem.Exception result;
@@ -97,7 +97,7 @@ public class ExceptionPredicates : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExceptionPredicates>.NativeClassPtr))
 	{
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -198,7 +198,7 @@ public class ExceptionPredicates : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Polly.ExceptionPredicates.__c>.NativeClassPtr))
 		{
 			nint num = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -209,7 +209,7 @@ public class ExceptionPredicates : Il2CppSystem.Object
 			void* ptr = stackalloc void*[1];
 			*(nint**)ptr = (nint*)IL2CPP.Il2CppObjectBaseToPtr(e);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FirstMatchOrDefault_b__2_1_Internal_Boolean_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FirstMatchOrDefault_b__2_1_Internal_Boolean_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The native call returns the bool boxed, so it is unboxed before it is read. A null
 			// return here would fault on dereference.
@@ -301,7 +301,7 @@ public class ExceptionPredicates : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Polly.ExceptionPredicates.__c__DisplayClass2_0>.NativeClassPtr))
 		{
 			nint num = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -317,7 +317,7 @@ public class ExceptionPredicates : Il2CppSystem.Object
 			void* ptr = stackalloc void*[1];
 			*(nint**)ptr = (nint*)IL2CPP.Il2CppObjectBaseToPtr(predicate);
 			nint num = default(nint);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FirstMatchOrDefault_b__0_Internal_Exception_ExceptionPredicate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FirstMatchOrDefault_b__0_Internal_Exception_ExceptionPredicate_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			nint num3 = num2;
 			Il2CppSystem.Exception result;

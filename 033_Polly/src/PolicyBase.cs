@@ -30,7 +30,7 @@ public class PolicyBase<TResult> : PolicyBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResultPredicates_FamOrAssem_get_ResultPredicates_1_TResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResultPredicates_FamOrAssem_get_ResultPredicates_1_TResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ResultPredicates<TResult>>(val);
 		}
@@ -79,7 +79,7 @@ public class PolicyBase<TResult> : PolicyBase
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(exceptionPredicates);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(resultPredicates);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ExceptionPredicates_ResultPredicates_1_TResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ExceptionPredicates_ResultPredicates_1_TResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// Turns a native exception thrown by the constructor into a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -92,7 +92,7 @@ public class PolicyBase<TResult> : PolicyBase
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(policyBuilder);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_PolicyBuilder_1_TResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_PolicyBuilder_1_TResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

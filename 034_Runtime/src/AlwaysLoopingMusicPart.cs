@@ -20,7 +20,7 @@ public class AlwaysLoopingMusicPart : MusicPart
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AlwaysLoopingMusicPart.NativeMethodInfoPtr_ShouldRepeat_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AlwaysLoopingMusicPart.NativeMethodInfoPtr_ShouldRepeat_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Unboxes the native bool result; an exception thrown natively is rethrown before this
 		// read.
@@ -32,7 +32,7 @@ public class AlwaysLoopingMusicPart : MusicPart
 	public unsafe AlwaysLoopingMusicPart() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AlwaysLoopingMusicPart>.NativeClassPtr))
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(AlwaysLoopingMusicPart.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(AlwaysLoopingMusicPart.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

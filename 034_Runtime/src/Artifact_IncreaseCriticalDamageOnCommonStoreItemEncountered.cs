@@ -36,7 +36,7 @@ public class Artifact_IncreaseCriticalDamageOnCommonStoreItemEncountered : Il2Cp
 			IL2CPP.Il2CppObjectBaseToPtr(improvementsManager)
 		};
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(Artifact_IncreaseCriticalDamageOnCommonStoreItemEncountered.NativeMethodInfoPtr__ctor_Public_Void_List_1_Single_ICanManageImprovements_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(Artifact_IncreaseCriticalDamageOnCommonStoreItemEncountered.NativeMethodInfoPtr__ctor_Public_Void_List_1_Single_ICanManageImprovements_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
 		// A managed exception raised natively is rethrown here, so a constructor failure surfaces
 		// to the caller rather than leaving a half-built object silently.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -55,7 +55,7 @@ public class Artifact_IncreaseCriticalDamageOnCommonStoreItemEncountered : Il2Cp
 		IntPtr exception = IntPtr.Zero;
 		// Whatever the native method does with the list, including an empty or null list, is
 		// decided on the native side.
-		IL2CPP.il2cpp_runtime_invoke(Artifact_IncreaseCriticalDamageOnCommonStoreItemEncountered.NativeMethodInfoPtr_IncreaseCriticalDamageOnCommonStoreItemEncountered_Public_Void_List_1_StoreItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(Artifact_IncreaseCriticalDamageOnCommonStoreItemEncountered.NativeMethodInfoPtr_IncreaseCriticalDamageOnCommonStoreItemEncountered_Public_Void_List_1_StoreItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -134,7 +134,7 @@ public class Artifact_IncreaseCriticalDamageOnCommonStoreItemEncountered : Il2Cp
 		public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Artifact_IncreaseCriticalDamageOnCommonStoreItemEncountered.__c>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(Artifact_IncreaseCriticalDamageOnCommonStoreItemEncountered.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(Artifact_IncreaseCriticalDamageOnCommonStoreItemEncountered.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -148,7 +148,7 @@ public class Artifact_IncreaseCriticalDamageOnCommonStoreItemEncountered : Il2Cp
 				IL2CPP.Il2CppObjectBaseToPtr(item)
 			};
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Artifact_IncreaseCriticalDamageOnCommonStoreItemEncountered.__c.NativeMethodInfoPtr__IncreaseCriticalDamageOnCommonStoreItemEncountered_b__3_0_Internal_Boolean_StoreItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Artifact_IncreaseCriticalDamageOnCommonStoreItemEncountered.__c.NativeMethodInfoPtr__IncreaseCriticalDamageOnCommonStoreItemEncountered_b__3_0_Internal_Boolean_StoreItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed bool, which is unboxed here; a null item is passed
 			// as a zero pointer.

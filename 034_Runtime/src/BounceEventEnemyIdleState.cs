@@ -45,7 +45,7 @@ public class BounceEventEnemyIdleState : Il2CppSystem.Object
         IntPtr exception = IntPtr.Zero;
         void** arguments = null;
         // The native call takes no arguments, so a null argument array is passed.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enter_Public_Void_0, self, arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enter_Public_Void_0, self, arguments, out exception);
         // A native exception comes back through the out pointer, and is rethrown here as a managed
         // exception after the call returns.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -58,7 +58,7 @@ public class BounceEventEnemyIdleState : Il2CppSystem.Object
         nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
         void** arguments = null;
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IdleCoroutine_Private_IEnumerator_0, self, arguments, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IdleCoroutine_Private_IEnumerator_0, self, arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero result means the native method returned null; otherwise the pointer is wrapped
         // through the object pool.
@@ -104,7 +104,7 @@ public class BounceEventEnemyIdleState : Il2CppSystem.Object
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             void** arguments = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, self, arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, self, arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -115,7 +115,7 @@ public class BounceEventEnemyIdleState : Il2CppSystem.Object
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             void** arguments = null;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, self, arguments, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, self, arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // MoveNext returns a boxed bool, so the result pointer is unboxed and read as one
             // bool; it is not null-checked, so a null result would fault here instead of returning
@@ -136,7 +136,7 @@ public class BounceEventEnemyIdleState : Il2CppSystem.Object
                 nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
                 void** arguments = null;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, self, arguments, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, self, arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
             }
@@ -149,7 +149,7 @@ public class BounceEventEnemyIdleState : Il2CppSystem.Object
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             void** arguments = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, self, arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, self, arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -162,7 +162,7 @@ public class BounceEventEnemyIdleState : Il2CppSystem.Object
                 nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
                 void** arguments = null;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, self, arguments, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, self, arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
             }

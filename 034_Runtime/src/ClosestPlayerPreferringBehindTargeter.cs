@@ -129,7 +129,7 @@ public class ClosestPlayerPreferringBehindTargeter : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)mapPositionProvider);
 		// The native constructor runs on the object allocated by the base call, so the provider
 		// field is set by native code rather than here.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IMapPositionProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IMapPositionProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		// Any exception thrown in native code comes back through intPtr and is rethrown here as a
 		// managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -143,7 +143,7 @@ public class ClosestPlayerPreferringBehindTargeter : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(enemyTransform);
 		// The transform is passed as a raw pointer; a null transform is passed on as a zero
 		// pointer to native code.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Virtual_Final_New_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Virtual_Final_New_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -153,7 +153,7 @@ public class ClosestPlayerPreferringBehindTargeter : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** param = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTargetPosition_Public_Virtual_Final_New_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTargetPosition_Public_Virtual_Final_New_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native call returns the Vector3 boxed, so it is unboxed and copied out here.
 		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -165,7 +165,7 @@ public class ClosestPlayerPreferringBehindTargeter : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** param = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRandomLocation_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRandomLocation_Private_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -176,7 +176,7 @@ public class ClosestPlayerPreferringBehindTargeter : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** param = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetClosestPlayerPreferringBehind_Private_GameplayPlayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetClosestPlayerPreferringBehind_Private_GameplayPlayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A zero pointer from native code means no player was chosen and comes back as null;
 		// callers must handle that case.

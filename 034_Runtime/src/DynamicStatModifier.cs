@@ -46,7 +46,7 @@ public class DynamicStatModifier : StatModifier
 		IntPtr exc = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(parameters);
-		IL2CPP.il2cpp_runtime_invoke(DynamicStatModifier.NativeMethodInfoPtr__ctor_Protected_Void_List_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(DynamicStatModifier.NativeMethodInfoPtr__ctor_Protected_Void_List_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -58,7 +58,7 @@ public class DynamicStatModifier : StatModifier
 		void** ptr = null;
 		// Dispatch is resolved on the native object's virtual slot, so the concrete subclass
 		// decides the returned type.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DynamicStatModifier.NativeMethodInfoPtr_GetModifierType_Public_Abstract_Virtual_New_DynamicStatModifierType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DynamicStatModifier.NativeMethodInfoPtr_GetModifierType_Public_Abstract_Virtual_New_DynamicStatModifierType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The enum comes back boxed and is read by unboxing.
 		return *(DynamicStatModifierType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

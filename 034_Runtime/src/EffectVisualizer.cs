@@ -28,7 +28,7 @@ internal static class NativeInterop
 	{
 		IntPtr exception = IntPtr.Zero;
 		// No argument array is passed, so this suits only parameterless native methods.
-		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(owner), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(owner), null, out exception);
 		// A native exception comes back through the out pointer and is rethrown here as a managed
 		// exception.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

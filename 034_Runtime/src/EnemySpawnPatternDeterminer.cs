@@ -43,7 +43,7 @@ public class EnemySpawnPatternDeterminer : Il2CppSystem.Object
       intPtrPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(allEnemies);
       // The native constructor runs on the object allocated by the chained constructor, with the
       // two lists passed in declaration order: spawn points first, then enemies.
-      IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.NativeMethodInfoPtr__ctor_Public_Void_List_1_EnemySpawnPoint_List_1_Enemy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.NativeMethodInfoPtr__ctor_Public_Void_List_1_EnemySpawnPoint_List_1_Enemy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, out exc);
       // Any exception thrown in native code is only recorded in exc; this call rethrows it on the
       // managed side, so it must follow every invoke.
       Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -64,7 +64,7 @@ public class EnemySpawnPatternDeterminer : Il2CppSystem.Object
       *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr(waveConfiguration);
       // The wave configuration is the only argument; passing null forwards a zero pointer to
       // native code, which decides how to handle it.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.NativeMethodInfoPtr_GetPattern_Public_List_1_EnemySpawnPoint_WaveConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.NativeMethodInfoPtr_GetPattern_Public_List_1_EnemySpawnPoint_WaveConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       IntPtr ptr = num;
       // A zero return maps to null; otherwise the object pool returns a wrapper for the native
@@ -78,7 +78,7 @@ public class EnemySpawnPatternDeterminer : Il2CppSystem.Object
       IntPtr exc = new IntPtr();
       // No arguments are passed, so a null argument array is used instead of a stack buffer.
       void** intPtrPtr = (void**) null;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.NativeMethodInfoPtr_GetUnobstructedSpawnPoints_Private_IEnumerable_1_EnemySpawnPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.NativeMethodInfoPtr_GetUnobstructedSpawnPoints_Private_IEnumerable_1_EnemySpawnPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       IntPtr ptr = num;
       // The result is a native enumerable wrapper; null is returned when the native method returns
@@ -91,7 +91,7 @@ public class EnemySpawnPatternDeterminer : Il2CppSystem.Object
     {
       IntPtr exc = new IntPtr();
       void** intPtrPtr = (void**) null;
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.NativeMethodInfoPtr_GetPatternThatWouldBlockPlayerMovement_Public_List_1_EnemySpawnPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.NativeMethodInfoPtr_GetPatternThatWouldBlockPlayerMovement_Public_List_1_EnemySpawnPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       IntPtr ptr = num;
       // Same null mapping as the other list-returning calls: zero pointer becomes null.
@@ -106,7 +106,7 @@ public class EnemySpawnPatternDeterminer : Il2CppSystem.Object
       IntPtr exc = default(IntPtr);
       void** intPtrPtr = stackalloc void*[1];
       *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr(spawnPoint);
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.NativeMethodInfoPtr__GetQuietSpawnPoints_b__6_0_Private_Single_EnemySpawnPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.NativeMethodInfoPtr__GetQuietSpawnPoints_b__6_0_Private_Single_EnemySpawnPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       // The native float return arrives boxed, so it is unboxed and read as a float; this assumes
       // the invoke returned a non-null box, which holds when no exception was raised.
@@ -203,7 +203,7 @@ public class EnemySpawnPatternDeterminer : Il2CppSystem.Object
         void** intPtrPtr = (void**) null;
         // The returned pointer is unused because a constructor yields no value; only the exception
         // check matters.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
 
@@ -216,7 +216,7 @@ public class EnemySpawnPatternDeterminer : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         void** intPtrPtr = stackalloc void*[1];
         *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr(spawnPoint);
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.__c.NativeMethodInfoPtr__GetUnobstructedSpawnPoints_b__4_0_Internal_Boolean_EnemySpawnPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.__c.NativeMethodInfoPtr__GetUnobstructedSpawnPoints_b__4_0_Internal_Boolean_EnemySpawnPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The boolean result is boxed by the invoke and unboxed here.
         return *(bool*) IL2CPP.il2cpp_object_unbox(num);
@@ -230,7 +230,7 @@ public class EnemySpawnPatternDeterminer : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         void** intPtrPtr = stackalloc void*[1];
         *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr(spawnPoint);
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.__c.NativeMethodInfoPtr__GetPatternThatWouldBlockPlayerMovement_b__5_0_Internal_EnemySpawnPointPattern_EnemySpawnPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.__c.NativeMethodInfoPtr__GetPatternThatWouldBlockPlayerMovement_b__5_0_Internal_EnemySpawnPointPattern_EnemySpawnPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The pattern value comes back boxed and is read as EnemySpawnPointPattern; the wrapper's
         // layout must match the native one for this read to be valid.
@@ -246,7 +246,7 @@ public class EnemySpawnPatternDeterminer : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         void** intPtrPtr = stackalloc void*[1];
         *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr(pattern);
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.__c.NativeMethodInfoPtr__GetPatternThatWouldBlockPlayerMovement_b__5_1_Internal_Single_IGrouping_2_EnemySpawnPointPattern_EnemySpawnPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.__c.NativeMethodInfoPtr__GetPatternThatWouldBlockPlayerMovement_b__5_1_Internal_Single_IGrouping_2_EnemySpawnPointPattern_EnemySpawnPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Takes one grouping of spawn points keyed by pattern and returns its float score, unboxed
         // from the native result.
@@ -261,7 +261,7 @@ public class EnemySpawnPatternDeterminer : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         void** intPtrPtr = stackalloc void*[1];
         *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr(spawnPoint);
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.__c.NativeMethodInfoPtr__GetPatternThatWouldBlockPlayerMovement_b__5_2_Internal_Single_EnemySpawnPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.__c.NativeMethodInfoPtr__GetPatternThatWouldBlockPlayerMovement_b__5_2_Internal_Single_EnemySpawnPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(float*) IL2CPP.il2cpp_object_unbox(num);
       }
@@ -274,7 +274,7 @@ public class EnemySpawnPatternDeterminer : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         void** intPtrPtr = stackalloc void*[1];
         *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr(spawnPoint);
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.__c.NativeMethodInfoPtr__GetGroupPoints_b__7_0_Internal_Single_EnemySpawnPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.__c.NativeMethodInfoPtr__GetGroupPoints_b__7_0_Internal_Single_EnemySpawnPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(float*) IL2CPP.il2cpp_object_unbox(num);
       }
@@ -287,7 +287,7 @@ public class EnemySpawnPatternDeterminer : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         void** intPtrPtr = stackalloc void*[1];
         *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr(spawnPoint);
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.__c.NativeMethodInfoPtr__GetRandomSpawnPoints_b__8_0_Internal_Single_EnemySpawnPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.__c.NativeMethodInfoPtr__GetRandomSpawnPoints_b__8_0_Internal_Single_EnemySpawnPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(float*) IL2CPP.il2cpp_object_unbox(num);
       }
@@ -422,7 +422,7 @@ public class EnemySpawnPatternDeterminer : Il2CppSystem.Object
         void** intPtrPtr = (void**) null;
         // Constructs the native closure object with no arguments; the captured spawn point must be
         // set through the property afterwards.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.__c__DisplayClass6_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
       }
 
@@ -435,7 +435,7 @@ public class EnemySpawnPatternDeterminer : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         void** intPtrPtr = stackalloc void*[1];
         *intPtrPtr = (void*) IL2CPP.Il2CppObjectBaseToPtr(enemy);
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.__c__DisplayClass6_0.NativeMethodInfoPtr__GetQuietSpawnPoints_b__1_Internal_Single_Enemy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, ref exc);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(EnemySpawnPatternDeterminer.__c__DisplayClass6_0.NativeMethodInfoPtr__GetQuietSpawnPoints_b__1_Internal_Single_Enemy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) intPtrPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Scores one enemy against the captured spawn point; the float comes back boxed and is
         // unboxed here.

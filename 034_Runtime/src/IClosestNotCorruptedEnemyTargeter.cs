@@ -36,7 +36,7 @@ public class IClosestNotCorruptedEnemyTargeter : Il2CppObjectBase
         // Resolve the override on the actual native object each call, so the implementation behind
         // the interface is the one run.
         IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_Transform_0);
-        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // Rethrows any native exception as a managed one instead of letting it pass silently.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -47,7 +47,7 @@ public class IClosestNotCorruptedEnemyTargeter : Il2CppObjectBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
         IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetCurrentTargetPosition_Public_Abstract_Virtual_New_Vector3_0);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native call returns a boxed Vector3; unboxing reads the struct out of that box by
         // value.

@@ -32,7 +32,7 @@ public class IClosestPlayerTargeter : Il2CppObjectBase
         // A null navigator marshals to a zero pointer; any check on it is left to the native side.
         args[1] = IL2CPP.Il2CppObjectBaseToPtr(navigator);
         IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_Transform_IEnemyNavigator_0);
-        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // Native exceptions surface here as managed exceptions.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -29,7 +29,7 @@ public class IEnemyTargeter : Il2CppObjectBase
         IntPtr exception = IntPtr.Zero;
         IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetTargetPosition_Public_Abstract_Virtual_New_Vector3_0);
         // No arguments are passed, so the argument array is null.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The result is unboxed and copied out as a Vector3 value.
         return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);

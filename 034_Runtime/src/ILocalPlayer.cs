@@ -92,7 +92,7 @@ public class ILocalPlayer : Il2CppObjectBase
 			// override on the object's runtime class. Invoking the interface slot directly would
 			// have no body to run. The getter takes no arguments, so a null argument array is
 			// passed. Any native exception is written into num rather than thrown.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_SelectedCharacterId_Public_Abstract_Virtual_New_get_CharacterId_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_SelectedCharacterId_Public_Abstract_Virtual_New_get_CharacterId_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, out num);
 			// This must come before the result is read. When the native call fails, the result
 			// pointer is not a valid boxed value, and unboxing it would read invalid memory
 			// instead of surfacing the game's exception.
@@ -111,7 +111,7 @@ public class ILocalPlayer : Il2CppObjectBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			IntPtr* arg_19_0 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_Gold_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_Gold_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// Gold is read as a 32-bit signed value straight from the boxed result. No range is
 			// enforced on this side.
@@ -127,7 +127,7 @@ public class ILocalPlayer : Il2CppObjectBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			IntPtr* arg_19_0 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_NumberOfAttemptedRuns_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_NumberOfAttemptedRuns_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -141,7 +141,7 @@ public class ILocalPlayer : Il2CppObjectBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			IntPtr* arg_19_0 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_LastRunRecord_Public_Abstract_Virtual_New_get_RunRecordWithLocalStats_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_LastRunRecord_Public_Abstract_Virtual_New_get_RunRecordWithLocalStats_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			RunRecordWithLocalStats result;
 			// A zero pointer means the native getter returned null, so the wrapper returns null.
@@ -168,7 +168,7 @@ public class ILocalPlayer : Il2CppObjectBase
 			// the call.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_set_LastRunRecord_Public_Abstract_Virtual_New_set_Void_RunRecordWithLocalStats_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_set_LastRunRecord_Public_Abstract_Virtual_New_set_Void_RunRecordWithLocalStats_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			// Rethrows any exception raised by the native setter. Without this, a failed
 			// assignment would pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -183,7 +183,7 @@ public class ILocalPlayer : Il2CppObjectBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			IntPtr* arg_19_0 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_CharacterRankProgression_Public_Abstract_Virtual_New_get_CharacterRankProgression_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_CharacterRankProgression_Public_Abstract_Virtual_New_get_CharacterRankProgression_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			CharacterRankProgression result;
 			if (!(intPtr == IntPtr.Zero))
@@ -203,7 +203,7 @@ public class ILocalPlayer : Il2CppObjectBase
 			IntPtr num = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_set_CharacterRankProgression_Public_Abstract_Virtual_New_set_Void_CharacterRankProgression_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_set_CharacterRankProgression_Public_Abstract_Virtual_New_set_Void_CharacterRankProgression_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -216,7 +216,7 @@ public class ILocalPlayer : Il2CppObjectBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			IntPtr* arg_19_0 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_ChallengeManager_Public_Abstract_Virtual_New_get_ChallengeManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_ChallengeManager_Public_Abstract_Virtual_New_get_ChallengeManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			ChallengeManager result;
 			if (!(intPtr == IntPtr.Zero))
@@ -236,7 +236,7 @@ public class ILocalPlayer : Il2CppObjectBase
 			IntPtr num = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_set_ChallengeManager_Public_Abstract_Virtual_New_set_Void_ChallengeManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_set_ChallengeManager_Public_Abstract_Virtual_New_set_Void_ChallengeManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -249,7 +249,7 @@ public class ILocalPlayer : Il2CppObjectBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			IntPtr* arg_19_0 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_CharacterBonuses_Public_Abstract_Virtual_New_get_CharacterBonuses_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_CharacterBonuses_Public_Abstract_Virtual_New_get_CharacterBonuses_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			CharacterBonuses result;
 			if (!(intPtr == IntPtr.Zero))
@@ -269,7 +269,7 @@ public class ILocalPlayer : Il2CppObjectBase
 			IntPtr num = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_set_CharacterBonuses_Public_Abstract_Virtual_New_set_Void_CharacterBonuses_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_set_CharacterBonuses_Public_Abstract_Virtual_New_set_Void_CharacterBonuses_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -282,7 +282,7 @@ public class ILocalPlayer : Il2CppObjectBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			IntPtr* arg_19_0 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_UpgradeManager_Public_Abstract_Virtual_New_get_UpgradeManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_UpgradeManager_Public_Abstract_Virtual_New_get_UpgradeManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			UpgradeManager result;
 			if (!(intPtr == IntPtr.Zero))
@@ -302,7 +302,7 @@ public class ILocalPlayer : Il2CppObjectBase
 			IntPtr num = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_set_UpgradeManager_Public_Abstract_Virtual_New_set_Void_UpgradeManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_set_UpgradeManager_Public_Abstract_Virtual_New_set_Void_UpgradeManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -315,7 +315,7 @@ public class ILocalPlayer : Il2CppObjectBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			IntPtr* arg_19_0 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_IsSingleSpellModeEnabled_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_IsSingleSpellModeEnabled_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The boxed native bool is read as one byte through the unboxed pointer.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -330,7 +330,7 @@ public class ILocalPlayer : Il2CppObjectBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			IntPtr* arg_19_0 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_PlayerId_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_PlayerId_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// Converts the returned native string into a new managed string. A null native string
 			// gives a null result.
@@ -343,7 +343,7 @@ public class ILocalPlayer : Il2CppObjectBase
 			IntPtr num = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_set_PlayerId_Public_Abstract_Virtual_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_set_PlayerId_Public_Abstract_Virtual_New_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -356,7 +356,7 @@ public class ILocalPlayer : Il2CppObjectBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			IntPtr* arg_19_0 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_JoinedViaMatchmaking_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_JoinedViaMatchmaking_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -370,7 +370,7 @@ public class ILocalPlayer : Il2CppObjectBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			IntPtr* arg_19_0 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_PlayTimeInMinutes_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_PlayTimeInMinutes_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// Play time is in whole minutes, as a 32-bit signed value read from the boxed result.
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -389,7 +389,7 @@ public class ILocalPlayer : Il2CppObjectBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			IntPtr* arg_19_0 = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_SelectedSkinPerCharacter_Public_Abstract_Virtual_New_get_Dictionary_2_CharacterId_SkinId_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_SelectedSkinPerCharacter_Public_Abstract_Virtual_New_get_Dictionary_2_CharacterId_SkinId_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			Dictionary<CharacterId, SkinId> result;
 			if (!(intPtr == IntPtr.Zero))
@@ -409,7 +409,7 @@ public class ILocalPlayer : Il2CppObjectBase
 			IntPtr num = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_set_SelectedSkinPerCharacter_Public_Abstract_Virtual_New_set_Void_Dictionary_2_CharacterId_SkinId_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_set_SelectedSkinPerCharacter_Public_Abstract_Virtual_New_set_Void_Dictionary_2_CharacterId_SkinId_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 	}
@@ -422,7 +422,7 @@ public class ILocalPlayer : Il2CppObjectBase
 		IntPtr* arg_19_0 = null;
 		// The call takes no arguments, so a null argument array is passed. The total is computed
 		// by the native implementation on each call, and nothing is cached here.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_TotalGoldSpentAndOwned_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_TotalGoldSpentAndOwned_Public_Abstract_Virtual_New_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The result is a 32-bit signed integer copied out of the boxed return value.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -434,7 +434,7 @@ public class ILocalPlayer : Il2CppObjectBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr num = default(IntPtr);
 		IntPtr* arg_19_0 = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_GetDisplayName_Public_Abstract_Virtual_New_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_GetDisplayName_Public_Abstract_Virtual_New_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The name is produced natively on each call. The result is converted to a managed string,
 		// or to null if the native result is null.
@@ -447,7 +447,7 @@ public class ILocalPlayer : Il2CppObjectBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr num = default(IntPtr);
 		IntPtr* arg_19_0 = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_GetSelectedSkin_Public_Abstract_Virtual_New_SkinId_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_GetSelectedSkin_Public_Abstract_Virtual_New_SkinId_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_19_0, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// The skin comes back as a boxed value type and is copied out through the unboxed pointer.
 		return *(SkinId*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

@@ -109,7 +109,7 @@ public class ImprovementsManager : NetworkSingleton<ImprovementsManager>
             IntPtr num = 0;
             // This is a static getter, so the instance pointer is IntPtr.Zero and no argument
             // array is passed.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalClientId_Private_Static_get_UInt64_0, IntPtr.Zero, null, ref num);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalClientId_Private_Static_get_UInt64_0, IntPtr.Zero, null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // The native call returns a boxed UInt64. It is unboxed and copied out, so the caller
             // gets a plain value with no reference into native memory.
@@ -130,7 +130,7 @@ public class ImprovementsManager : NetworkSingleton<ImprovementsManager>
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(gameplayPlayerManager);
         // The returned pointer is unused because the native method returns void. Failure is
         // reported only through num.
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construct_Private_Void_IGameplayPlayerManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construct_Private_Void_IGameplayPlayerManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -141,7 +141,7 @@ public class ImprovementsManager : NetworkSingleton<ImprovementsManager>
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num = 0;
         // Start takes no arguments, so null is passed as the argument array.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -157,7 +157,7 @@ public class ImprovementsManager : NetworkSingleton<ImprovementsManager>
         IntPtr num = 0;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(statModifier);
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddStatModifier_Public_Virtual_Final_New_Void_StaticStatModifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddStatModifier_Public_Virtual_Final_New_Void_StaticStatModifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -173,7 +173,7 @@ public class ImprovementsManager : NetworkSingleton<ImprovementsManager>
         IntPtr num = 0;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(statModifiers);
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddStatModifiers_Public_Virtual_Final_New_Void_List_1_StaticStatModifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddStatModifiers_Public_Virtual_Final_New_Void_List_1_StaticStatModifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -189,7 +189,7 @@ public class ImprovementsManager : NetworkSingleton<ImprovementsManager>
         IntPtr num = 0;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(startingStatModifiers);
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddStartingStatModifiers_Public_Virtual_Final_New_Void_List_1_StartingStatModifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddStartingStatModifiers_Public_Virtual_Final_New_Void_List_1_StartingStatModifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -198,7 +198,7 @@ public class ImprovementsManager : NetworkSingleton<ImprovementsManager>
     public unsafe ImprovementsManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ImprovementsManager>.NativeClassPtr))
     {
         IntPtr num = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -211,7 +211,7 @@ public class ImprovementsManager : NetworkSingleton<ImprovementsManager>
         // Resolves the override on the object's actual native class before invoking. A subclass's
         // override is therefore called, not this class's slot.
         IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr___initializeVariables_Protected_Virtual_Void_0);
-        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -222,7 +222,7 @@ public class ImprovementsManager : NetworkSingleton<ImprovementsManager>
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num = 0;
         IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr___initializeRpcs_Protected_Virtual_Void_0);
-        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -233,7 +233,7 @@ public class ImprovementsManager : NetworkSingleton<ImprovementsManager>
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr num = 0;
         IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr___getTypeName_FamOrAssem_Virtual_String_0);
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         // Converts the returned native string into a managed string. A zero result pointer comes
         // back as null rather than throwing.
@@ -331,7 +331,7 @@ public class ImprovementsManager : NetworkSingleton<ImprovementsManager>
         public unsafe __c__DisplayClass20_0() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ImprovementsManager.__c__DisplayClass20_0>.NativeClassPtr))
         {
             IntPtr obj = 0;
-            IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass20_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass20_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -342,7 +342,7 @@ public class ImprovementsManager : NetworkSingleton<ImprovementsManager>
             IntPtr obj = 0;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(variant);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass20_0.NativeMethodInfoPtr__SendSpellVariantToClientsRpc_b__0_Internal_Boolean_SpellVariantData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass20_0.NativeMethodInfoPtr__SendSpellVariantToClientsRpc_b__0_Internal_Boolean_SpellVariantData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -396,7 +396,7 @@ public class ImprovementsManager : NetworkSingleton<ImprovementsManager>
         public unsafe __c__DisplayClass23_0() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ImprovementsManager.__c__DisplayClass23_0>.NativeClassPtr))
         {
             IntPtr obj = 0;
-            IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass23_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+            IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass23_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
         }
 
@@ -407,7 +407,7 @@ public class ImprovementsManager : NetworkSingleton<ImprovementsManager>
             IntPtr obj = 0;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(artifactData);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass23_0.NativeMethodInfoPtr__SendArtifactToClientsRpc_b__0_Internal_Boolean_ArtifactData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass23_0.NativeMethodInfoPtr__SendArtifactToClientsRpc_b__0_Internal_Boolean_ArtifactData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
             Il2CppException.RaiseExceptionIfNecessary(obj);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }

@@ -82,7 +82,7 @@ public class InviteFriendsButton : MonoBehaviour
 		// Parameterless methods pass a null argument array to the runtime.
 		nint* intPtr = null;
 		var intPtr2 = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 		// Re-throws, on the managed side, any exception the native method reported.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
@@ -92,7 +92,7 @@ public class InviteFriendsButton : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint* intPtr = null;
 		var intPtr2 = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -101,7 +101,7 @@ public class InviteFriendsButton : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint* intPtr = null;
 		var intPtr2 = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnButtonClicked_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnButtonClicked_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -110,7 +110,7 @@ public class InviteFriendsButton : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint* intPtr = null;
 		var intPtr2 = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenFriendInvites_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenFriendInvites_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -122,7 +122,7 @@ public class InviteFriendsButton : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InviteFriendsButton>.NativeClassPtr))
 	{
 		var intPtr = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -14,7 +14,7 @@ public class LineEventEnemyController : Unity.Netcode.NetworkBehaviour
         IntPtr* param = null;
         IntPtr exception = IntPtr.Zero;
 
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
 
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -29,7 +29,7 @@ public class LineEventEnemyController : Unity.Netcode.NetworkBehaviour
 
         // The virtual method is resolved against the runtime type of this object, so an override
         // in a native subclass is the one that runs.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnNetworkSpawn_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnNetworkSpawn_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
 
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -43,7 +43,7 @@ public class LineEventEnemyController : Unity.Netcode.NetworkBehaviour
         IntPtr exception = IntPtr.Zero;
 
         // The Il2CppInvoke returns a pointer to the boxed value if the method returns a primitive type
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShouldDespawn_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShouldDespawn_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
 
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A bool result comes back boxed, and unboxing yields a pointer to the value. If the
@@ -62,7 +62,7 @@ public class LineEventEnemyController : Unity.Netcode.NetworkBehaviour
 
         // The attribute records a single caller. This wrapper invokes the non-virtual native
         // method directly.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEndPositionForDespawn_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEndPositionForDespawn_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
 
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -74,7 +74,7 @@ public class LineEventEnemyController : Unity.Netcode.NetworkBehaviour
         IntPtr* param = null;
         IntPtr exception = IntPtr.Zero;
 
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
 
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -89,7 +89,7 @@ public class LineEventEnemyController : Unity.Netcode.NetworkBehaviour
 
         // The call dispatches through the object's virtual table so that the most derived native
         // override of the initialiser runs.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr___initializeVariables_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr___initializeVariables_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
 
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -103,7 +103,7 @@ public class LineEventEnemyController : Unity.Netcode.NetworkBehaviour
         IntPtr exception = IntPtr.Zero;
 
         // The call dispatches virtually, like the variable initialiser above.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr___initializeRpcs_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr___initializeRpcs_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
 
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -117,7 +117,7 @@ public class LineEventEnemyController : Unity.Netcode.NetworkBehaviour
         IntPtr exception = IntPtr.Zero;
 
         // The Il2CppInvoke returns a pointer to the string object
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr___getTypeName_FamOrAssem_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr___getTypeName_FamOrAssem_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
 
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // This converts the native string to a managed string; the result may be null if the

@@ -133,7 +133,7 @@ public class MeteorDamageArea : MonoBehaviour
             // wrapper no longer refers to a live native object.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea.NativeMethodInfoPtr_get_IsExecuting_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea.NativeMethodInfoPtr_get_IsExecuting_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // A native exception is captured in exc and rethrown here as a managed one. Skipping
             // this step would let the caller go on with a result that was never produced.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -154,7 +154,7 @@ public class MeteorDamageArea : MonoBehaviour
         IntPtr exc = default(IntPtr);
         // Native invoke takes an array of argument pointers. For one reference argument, the
         // address of the local holding the object pointer serves as a one-element array.
-        IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea.NativeMethodInfoPtr_Construct_Private_Void_ISpellTargeter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref exc);
+        IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea.NativeMethodInfoPtr_Construct_Private_Void_ISpellTargeter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -165,7 +165,7 @@ public class MeteorDamageArea : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
 
-        IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -180,7 +180,7 @@ public class MeteorDamageArea : MonoBehaviour
         IntPtr exc = default;
         // This starts the native routine that drives the timed damage ticks. It returns once the
         // routine has been started, not when the damage is done.
-        IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea.NativeMethodInfoPtr_StartDoDamageOverTimeCoroutine_Public_Void_PlayerSpellDamageInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref exc);
+        IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea.NativeMethodInfoPtr_StartDoDamageOverTimeCoroutine_Public_Void_PlayerSpellDamageInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -193,7 +193,7 @@ public class MeteorDamageArea : MonoBehaviour
         IntPtr exc = default;
         // The native method only builds the iterator object. No damage is dealt until something
         // advances it with MoveNext.
-        var pointer = IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea.NativeMethodInfoPtr_DoDamageOverTime_Private_IEnumerator_PlayerSpellDamageInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref exc);
+        var pointer = IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea.NativeMethodInfoPtr_DoDamageOverTime_Private_IEnumerator_PlayerSpellDamageInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero result maps to null instead of a wrapper around an empty address.
         return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(pointer);
@@ -207,7 +207,7 @@ public class MeteorDamageArea : MonoBehaviour
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(damageInfo);
         IntPtr exc = default;
         // One round of damage for the given info, run natively.
-        IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea.NativeMethodInfoPtr_DoDamage_Private_Void_PlayerSpellDamageInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref exc);
+        IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea.NativeMethodInfoPtr_DoDamage_Private_Void_PlayerSpellDamageInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -218,7 +218,7 @@ public class MeteorDamageArea : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         // This returns the native list of targets found for this area.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea.NativeMethodInfoPtr_GetTargets_Private_List_1_SpellTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea.NativeMethodInfoPtr_GetTargets_Private_List_1_SpellTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         Il2CppSystem.Collections.Generic.List<SpellTarget> result2;
         // When the native code returns no list, the caller gets null, not an empty list. Callers
@@ -240,7 +240,7 @@ public class MeteorDamageArea : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea.NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea.NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -251,7 +251,7 @@ public class MeteorDamageArea : MonoBehaviour
         var exc = default(IntPtr);
         // The native constructor runs only after the base wrapper has bound to the freshly
         // allocated pointer, so this call has a valid target.
-        IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -352,7 +352,7 @@ public class MeteorDamageArea : MonoBehaviour
             IntPtr exc = default;
             // Releases the native iterator. It is called through the same native dispatch as the
             // other members.
-            IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea._DoDamageOverTime_d__12.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea._DoDamageOverTime_d__12.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -363,7 +363,7 @@ public class MeteorDamageArea : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             // Advancing this runs the next step of the damage routine natively.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea._DoDamageOverTime_d__12.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea._DoDamageOverTime_d__12.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed result is read only after the exception check. False means the native
             // iterator has run out of steps.
@@ -380,7 +380,7 @@ public class MeteorDamageArea : MonoBehaviour
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
                 // This returns the value from the last step, or null if there is none.
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea._DoDamageOverTime_d__12.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea._DoDamageOverTime_d__12.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 Il2CppSystem.Object result2;
                 if (ptr == IntPtr.Zero)
@@ -402,7 +402,7 @@ public class MeteorDamageArea : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             // This forwards to the native Reset, and any exception it raises is rethrown here.
-            IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea._DoDamageOverTime_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea._DoDamageOverTime_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -414,7 +414,7 @@ public class MeteorDamageArea : MonoBehaviour
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea._DoDamageOverTime_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(MeteorDamageArea._DoDamageOverTime_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 Il2CppSystem.Object result2;
                 if (ptr == IntPtr.Zero)

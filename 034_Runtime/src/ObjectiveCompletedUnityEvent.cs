@@ -33,7 +33,7 @@ public class ObjectiveCompletedUnityEvent : UnityAnalyticsEvent
             *args = IL2CPP.ManagedStringToIl2Cpp(value);
             nint exception = 0;
             // A null value is passed through as a null native string.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Name_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Name_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // A native exception is reported through the out slot rather than unwinding, so this
             // check is what turns it into a managed throw.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -48,7 +48,7 @@ public class ObjectiveCompletedUnityEvent : UnityAnalyticsEvent
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ObjectiveCompletedUnityEvent>.NativeClassPtr))
     {
         nint exception = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -58,7 +58,7 @@ public class ObjectiveCompletedUnityEvent : UnityAnalyticsEvent
         *args = IL2CPP.Il2CppObjectBaseToPtr(objectiveCompletedEvent);
         nint exception = 0;
         // Static method, so the instance pointer is zero.
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromAnalyticsEvent_Public_Static_ObjectiveCompletedUnityEvent_ObjectiveCompletedEvent_0, 0, (void**)args, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromAnalyticsEvent_Public_Static_ObjectiveCompletedUnityEvent_ObjectiveCompletedEvent_0, 0, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero result maps to null; otherwise the pooled wrapper for that pointer is returned.
         return result == 0 ? null : Il2CppObjectPool.Get<ObjectiveCompletedUnityEvent>(result);

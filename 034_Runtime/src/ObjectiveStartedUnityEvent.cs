@@ -30,7 +30,7 @@ public class ObjectiveStartedUnityEvent : UnityAnalyticsEvent
             nint* args = stackalloc nint[1];
             *args = IL2CPP.ManagedStringToIl2Cpp(value);
             nint exception = 0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Name_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Name_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Native exceptions come back through the out slot and are raised here as managed
             // ones.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -45,7 +45,7 @@ public class ObjectiveStartedUnityEvent : UnityAnalyticsEvent
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ObjectiveStartedUnityEvent>.NativeClassPtr))
     {
         nint exception = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -55,7 +55,7 @@ public class ObjectiveStartedUnityEvent : UnityAnalyticsEvent
         *args = IL2CPP.Il2CppObjectBaseToPtr(objectiveStartedEvent);
         nint exception = 0;
         // Zero is passed as the instance because the target method is static.
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromAnalyticsEvent_Public_Static_ObjectiveStartedUnityEvent_ObjectiveStartedEvent_0, 0, (void**)args, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromAnalyticsEvent_Public_Static_ObjectiveStartedUnityEvent_ObjectiveStartedEvent_0, 0, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero pointer yields null instead of a wrapper around nothing.
         return result == 0 ? null : Il2CppObjectPool.Get<ObjectiveStartedUnityEvent>(result);

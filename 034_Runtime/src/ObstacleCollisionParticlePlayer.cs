@@ -90,7 +90,7 @@ public class ObstacleCollisionParticlePlayer : MonoBehaviour
 
         // The method takes no arguments, so a null argument array is passed. Any native exception
         // is written into exception, not thrown.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
 
         // This turns a native exception into a managed one. Without it, failures inside the native
         // FixedUpdate would pass silently.
@@ -108,7 +108,7 @@ public class ObstacleCollisionParticlePlayer : MonoBehaviour
 
         // This invokes the native method directly by its method info, with no virtual lookup, so
         // an override in a subclass is not reached through this wrapper.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckObstacleCollisions_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckObstacleCollisions_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
 
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -122,7 +122,7 @@ public class ObstacleCollisionParticlePlayer : MonoBehaviour
         IntPtr* param = null;
         IntPtr exception = IntPtr.Zero;
 
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exception);
 
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -33,7 +33,7 @@ public class PickUpItemUnityEvent : UnityAnalyticsEvent
             *args = IL2CPP.ManagedStringToIl2Cpp(value);
             nint exception = 0;
             // A null value is marshalled as a null native string.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PlayerId_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PlayerId_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Without this check a native failure in the setter would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -48,7 +48,7 @@ public class PickUpItemUnityEvent : UnityAnalyticsEvent
             *args = IL2CPP.ManagedStringToIl2Cpp(value);
             nint exception = 0;
             // Same marshalling and exception handling as PlayerId.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PickUpItem_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PickUpItem_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -61,7 +61,7 @@ public class PickUpItemUnityEvent : UnityAnalyticsEvent
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PickUpItemUnityEvent>.NativeClassPtr))
     {
         nint exception = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -71,7 +71,7 @@ public class PickUpItemUnityEvent : UnityAnalyticsEvent
         *args = IL2CPP.Il2CppObjectBaseToPtr(pickUpItemEvent);
         nint exception = 0;
         // Static call, so no instance pointer is given; exceptions surface through the out slot.
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromAnalyticsEvent_Public_Static_PickUpItemUnityEvent_PickUpItemEvent_0, 0, (void**)args, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromAnalyticsEvent_Public_Static_PickUpItemUnityEvent_PickUpItemEvent_0, 0, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero result maps to null; otherwise the pool returns the wrapper for that native
         // object.

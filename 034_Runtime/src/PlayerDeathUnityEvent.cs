@@ -29,7 +29,7 @@ public class PlayerDeathUnityEvent : UnityAnalyticsEvent
             *args = IL2CPP.ManagedStringToIl2Cpp(value);
             nint exception = 0;
             // A null PlayerId is forwarded as a null native string.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PlayerId_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PlayerId_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Turns an exception reported by the native setter into a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -45,7 +45,7 @@ public class PlayerDeathUnityEvent : UnityAnalyticsEvent
             nint exception = 0;
             // Same contract as PlayerId: a null value is marshalled as null, and failures are
             // raised after the call.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CauseOfDeath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CauseOfDeath_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -58,7 +58,7 @@ public class PlayerDeathUnityEvent : UnityAnalyticsEvent
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerDeathUnityEvent>.NativeClassPtr))
     {
         nint exception = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -68,7 +68,7 @@ public class PlayerDeathUnityEvent : UnityAnalyticsEvent
         *args = IL2CPP.Il2CppObjectBaseToPtr(playerDeathEvent);
         nint exception = 0;
         // Invoked as a static method with a zero instance.
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromAnalyticsEvent_Public_Static_PlayerDeathUnityEvent_PlayerDeathEvent_0, 0, (void**)args, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FromAnalyticsEvent_Public_Static_PlayerDeathUnityEvent_PlayerDeathEvent_0, 0, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Null when the native method returns zero, otherwise the pooled wrapper.
         return result == 0 ? null : Il2CppObjectPool.Get<PlayerDeathUnityEvent>(result);

@@ -77,7 +77,7 @@ public class PlayerDirectionPointer : BaseDirectionPointer
 		// pointer.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(icon);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayerDirectionPointer.NativeMethodInfoPtr_SetIcon_Public_PlayerDirectionPointer_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PlayerDirectionPointer.NativeMethodInfoPtr_SetIcon_Public_PlayerDirectionPointer_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// Native exceptions come back through exc and are rethrown here; checking is required
 		// before the result is used.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -104,7 +104,7 @@ public class PlayerDirectionPointer : BaseDirectionPointer
 		void** ptr = null;
 		// The virtual slot is resolved on the actual native object, so a subclass override of
 		// OnTargetSet runs instead of this class's body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerDirectionPointer.NativeMethodInfoPtr_OnTargetSet_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerDirectionPointer.NativeMethodInfoPtr_OnTargetSet_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -115,7 +115,7 @@ public class PlayerDirectionPointer : BaseDirectionPointer
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = IntPtr.Zero;
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerDirectionPointer.NativeMethodInfoPtr_AllowedToShow_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlayerDirectionPointer.NativeMethodInfoPtr_AllowedToShow_Protected_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed bool, so the value is read by unboxing the returned
 		// object.
@@ -128,7 +128,7 @@ public class PlayerDirectionPointer : BaseDirectionPointer
 	{
 		IntPtr exc = IntPtr.Zero;
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(PlayerDirectionPointer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(PlayerDirectionPointer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

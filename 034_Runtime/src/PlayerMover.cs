@@ -79,7 +79,7 @@ public class PlayerMover : Il2CppSystem.Object
         {
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSliding_Public_Virtual_Final_New_get_Boolean_0, instance, null, ref exc);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSliding_Public_Virtual_Final_New_get_Boolean_0, instance, null, out exc);
             // Must follow every invoke. Without it, a native exception would be lost silently and
             // the return value read anyway.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -110,7 +110,7 @@ public class PlayerMover : Il2CppSystem.Object
         ptr[5] = (void*)IL2CPP.Il2CppObjectBaseToPtr(elementEffectHandler);
         // Any native exception is stored in exc rather than thrown across the boundary. The next
         // line rethrows it as a managed exception, so the object may be left partly constructed.
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IInputProvider_IPlayerStats_ISettingsManager_Rigidbody_Animator_ElementEffectHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IInputProvider_IPlayerStats_ISettingsManager_Rigidbody_Animator_ElementEffectHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -123,7 +123,7 @@ public class PlayerMover : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         // Calls a method that is private on the native side. Runtime invoke does not enforce
         // access, and the call takes no arguments.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartIdleAnimation_Private_Void_0, instance, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartIdleAnimation_Private_Void_0, instance, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -135,7 +135,7 @@ public class PlayerMover : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         // Takes no arguments and returns nothing. Any effect is visible only through the native
         // object's state.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetSpeed_Private_Void_0, instance, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetSpeed_Private_Void_0, instance, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -145,7 +145,7 @@ public class PlayerMover : Il2CppSystem.Object
     {
         IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartMovingAnimation_Private_Void_0, instance, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartMovingAnimation_Private_Void_0, instance, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -23,7 +23,7 @@ public class RerollInformationProvider : MonoBehaviour
         {
             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Parameter_Public_get_String_0, thisPtr, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Parameter_Public_get_String_0, thisPtr, null, out exception);
             // Any native exception is rethrown here as a managed one, so a failure never returns
             // silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -38,7 +38,7 @@ public class RerollInformationProvider : MonoBehaviour
             args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
             // The setter is private on the native side, so this goes through runtime invoke rather
             // than a direct field write; native setter logic runs as a result.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Parameter_Private_set_Void_String_0, thisPtr, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Parameter_Private_set_Void_String_0, thisPtr, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -53,7 +53,7 @@ public class RerollInformationProvider : MonoBehaviour
         // The interface is cast to the interop base type to get its native pointer; a null
         // reroller is passed on as a zero pointer, and the native method decides how to handle it.
         args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)reroller);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetInfo_Public_Void_IReroller_0, thisPtr, (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetInfo_Public_Void_IReroller_0, thisPtr, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -62,7 +62,7 @@ public class RerollInformationProvider : MonoBehaviour
     public unsafe RerollInformationProvider() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RerollInformationProvider>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

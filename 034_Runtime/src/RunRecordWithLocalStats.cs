@@ -48,7 +48,7 @@ public class RunRecordWithLocalStats : Il2CppSystem.Object
 			// The getter takes no arguments, so a null argument array is passed.
 			IntPtr* args = null;
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RunRecord_Public_get_RunRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RunRecord_Public_get_RunRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// Any exception thrown inside the native getter is rethrown here as a managed
 			// exception, before the returned pointer is trusted.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -71,7 +71,7 @@ public class RunRecordWithLocalStats : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = null;
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalSpellStats_Public_get_Dictionary_2_SpellType_SpellAttributes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalSpellStats_Public_get_Dictionary_2_SpellType_SpellAttributes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<SpellType, SpellAttributes>>(intPtr);
 		}
@@ -89,7 +89,7 @@ public class RunRecordWithLocalStats : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = null;
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalPlayerStats_Public_get_List_1_Stat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalPlayerStats_Public_get_List_1_Stat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Stat>>(intPtr);
 		}
@@ -108,7 +108,7 @@ public class RunRecordWithLocalStats : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = null;
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalCompletedChallenges_Public_get_List_1_ChallengeKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LocalCompletedChallenges_Public_get_List_1_ChallengeKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ChallengeKey>>(intPtr);
 		}
@@ -123,7 +123,7 @@ public class RunRecordWithLocalStats : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = null;
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GoldEarned_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GoldEarned_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native invoke returns the int boxed, so it is unboxed and the first four bytes
 			// are read. This getter has no zero-pointer branch like the reference getters have.
@@ -143,7 +143,7 @@ public class RunRecordWithLocalStats : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* args = null;
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UnusedCharacterExtraGoldBonus_Public_get_UnusedCharacterExtraGoldBonus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UnusedCharacterExtraGoldBonus_Public_get_UnusedCharacterExtraGoldBonus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<UnusedCharacterExtraGoldBonus>(intPtr);
 		}

@@ -25,7 +25,7 @@ public class SpellInfusionCard : StoreCard
 			// unwinding, so it starts at zero and is checked right after the call.
 			nint exception = 0;
 			// The native getter takes no arguments, so the argument array is null.
-			nint result = IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_get_FirstElementHexadecimal_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_get_FirstElementHexadecimal_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Turns a native exception into a managed one before the result is used, so a failed
 			// call never returns a stale or zero pointer.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -44,7 +44,7 @@ public class SpellInfusionCard : StoreCard
 			nint exception = 0;
 			// The native setter is private, so this public setter calls a member that game code
 			// itself treats as internal.
-			IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_set_FirstElementHexadecimal_Private_set_Void_String_0, pointer, (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_set_FirstElementHexadecimal_Private_set_Void_String_0, pointer, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -55,7 +55,7 @@ public class SpellInfusionCard : StoreCard
 		get
 		{
 			nint exception = 0;
-			nint result = IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_get_FirstElement_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_get_FirstElement_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -66,7 +66,7 @@ public class SpellInfusionCard : StoreCard
 			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
 			nint exception = 0;
-			IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_set_FirstElement_Private_set_Void_String_0, pointer, (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_set_FirstElement_Private_set_Void_String_0, pointer, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -78,7 +78,7 @@ public class SpellInfusionCard : StoreCard
 		get
 		{
 			nint exception = 0;
-			nint result = IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_get_SecondElementHexadecimal_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_get_SecondElementHexadecimal_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -89,7 +89,7 @@ public class SpellInfusionCard : StoreCard
 			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
 			nint exception = 0;
-			IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_set_SecondElementHexadecimal_Private_set_Void_String_0, pointer, (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_set_SecondElementHexadecimal_Private_set_Void_String_0, pointer, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -101,7 +101,7 @@ public class SpellInfusionCard : StoreCard
 		get
 		{
 			nint exception = 0;
-			nint result = IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_get_SecondElement_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_get_SecondElement_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -112,7 +112,7 @@ public class SpellInfusionCard : StoreCard
 			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
 			nint exception = 0;
-			IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_set_SecondElement_Private_set_Void_String_0, pointer, (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_set_SecondElement_Private_set_Void_String_0, pointer, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -124,7 +124,7 @@ public class SpellInfusionCard : StoreCard
 		get
 		{
 			nint exception = 0;
-			nint result = IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_get_ResultElementHexadecimal_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_get_ResultElementHexadecimal_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -135,7 +135,7 @@ public class SpellInfusionCard : StoreCard
 			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
 			nint exception = 0;
-			IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_set_ResultElementHexadecimal_Private_set_Void_String_0, pointer, (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_set_ResultElementHexadecimal_Private_set_Void_String_0, pointer, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -146,7 +146,7 @@ public class SpellInfusionCard : StoreCard
 		get
 		{
 			nint exception = 0;
-			nint result = IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_get_ResultElement_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_get_ResultElement_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -157,7 +157,7 @@ public class SpellInfusionCard : StoreCard
 			nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
 			nint exception = 0;
-			IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_set_ResultElement_Private_set_Void_String_0, pointer, (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_set_ResultElement_Private_set_Void_String_0, pointer, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -168,7 +168,7 @@ public class SpellInfusionCard : StoreCard
 		get
 		{
 			nint exception = 0;
-			nint obj = IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_get_Spell_Public_get_SpellType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint obj = IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_get_Spell_Public_get_SpellType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// SpellType comes back boxed; the value is unboxed and copied out here, so the
 			// returned enum does not follow later changes to the card.
@@ -184,7 +184,7 @@ public class SpellInfusionCard : StoreCard
 		nint exception = 0;
 		// The call is resolved through the object's virtual method table, so a native subclass
 		// override of Awake runs, matching managed override semantics.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SpellInfusionCard.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), pointer, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SpellInfusionCard.NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), pointer, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -210,7 +210,7 @@ public class SpellInfusionCard : StoreCard
 		nint exception = 0;
 		// Argument order in ptr must match the native signature; swapping the two slots would hand
 		// the native method pointers of the wrong types.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SpellInfusionCard.NativeMethodInfoPtr_Show_Public_Virtual_Void_StoreItem_IProvideSpellInformation_0), pointer, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SpellInfusionCard.NativeMethodInfoPtr_Show_Public_Virtual_Void_StoreItem_IProvideSpellInformation_0), pointer, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -222,7 +222,7 @@ public class SpellInfusionCard : StoreCard
 		nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(titleEntry);
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_SetTitle_Private_Void_String_0, pointer, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_SetTitle_Private_Void_String_0, pointer, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -234,7 +234,7 @@ public class SpellInfusionCard : StoreCard
 		nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(item);
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_SetDescription_Private_Void_SpellInfusionItem_0, pointer, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_SetDescription_Private_Void_SpellInfusionItem_0, pointer, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -246,7 +246,7 @@ public class SpellInfusionCard : StoreCard
 		nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(item);
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_SetColors_Private_Void_SpellInfusionItem_0, pointer, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_SetColors_Private_Void_SpellInfusionItem_0, pointer, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -261,7 +261,7 @@ public class SpellInfusionCard : StoreCard
 		nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(item);
 		nint exception = 0;
-		nint obj = IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_GetColor_Private_Color_SpellInfusionItem_0, pointer, (void**)ptr, ref exception);
+		nint obj = IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_GetColor_Private_Color_SpellInfusionItem_0, pointer, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Reads the boxed Color struct; the returned copy is independent of the native object.
 		return *(Color*)IL2CPP.il2cpp_object_unbox(obj);
@@ -275,7 +275,7 @@ public class SpellInfusionCard : StoreCard
 		nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(item);
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_SetTooltips_Private_Void_SpellInfusionItem_0, pointer, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr_SetTooltips_Private_Void_SpellInfusionItem_0, pointer, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -287,7 +287,7 @@ public class SpellInfusionCard : StoreCard
 		nint exception = 0;
 		// Allocation alone does not run the native constructor, so field initialisers and
 		// constructor logic of the native class happen only through this call.
-		IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SpellInfusionCard.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -24,7 +24,7 @@ public class SpellSlot : MonoBehaviour
         IntPtr exc = IntPtr.Zero;
         // Arguments go to the runtime as an array of object pointers, one slot per parameter, in
         // declaration order.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construct_Private_Void_IIsStatApplicableChecker_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construct_Private_Void_IIsStatApplicableChecker_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
         // A native exception is only recorded in exc by the invoke; without this check it would be
         // silently dropped and the call would look successful.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -40,7 +40,7 @@ public class SpellSlot : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -50,7 +50,7 @@ public class SpellSlot : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -60,7 +60,7 @@ public class SpellSlot : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -74,7 +74,7 @@ public class SpellSlot : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCooldownProgress_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCooldownProgress_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -84,7 +84,7 @@ public class SpellSlot : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetCooldownProgress_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetCooldownProgress_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -97,7 +97,7 @@ public class SpellSlot : MonoBehaviour
         // slot itself.
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(spell);
         IntPtr exc = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Link_Public_Void_PlayerSpell_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Link_Public_Void_PlayerSpell_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -114,7 +114,7 @@ public class SpellSlot : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateFrame_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateFrame_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -128,7 +128,7 @@ public class SpellSlot : MonoBehaviour
         // indicator is made in native code.
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(highlightedStoreCard);
         IntPtr exc = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowIndicatorIfAffectedByStoreCard_Public_Void_StoreCard_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowIndicatorIfAffectedByStoreCard_Public_Void_StoreCard_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -142,7 +142,7 @@ public class SpellSlot : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HideAffectedByStoreItemIndicator_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HideAffectedByStoreItemIndicator_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -156,7 +156,7 @@ public class SpellSlot : MonoBehaviour
         IntPtr exc = IntPtr.Zero;
         // This is the private check that the public show method relies on; exposing it here lets
         // callers test a card without changing the indicator.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAffectedByStoreCard_Private_Boolean_StoreCard_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsAffectedByStoreCard_Private_Boolean_StoreCard_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native invoke returns the bool boxed as an object, so it is unboxed and read in
         // place; a null result from a failed call is never reached because the exception check
@@ -176,7 +176,7 @@ public class SpellSlot : MonoBehaviour
         IntPtr* __args = stackalloc IntPtr[1];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventArgs);
         IntPtr exc = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSpellImproved_Private_Void_SpellImprovedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSpellImproved_Private_Void_SpellImprovedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -188,7 +188,7 @@ public class SpellSlot : MonoBehaviour
         IntPtr* __args = stackalloc IntPtr[1];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventArgs);
         IntPtr exc = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSpellInfused_Private_Void_SpellInfusedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSpellInfused_Private_Void_SpellInfusedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -197,7 +197,7 @@ public class SpellSlot : MonoBehaviour
     public unsafe SpellSlot() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpellSlot>.NativeClassPtr))
     {
         IntPtr exc = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -213,7 +213,7 @@ public class SpellSlot : MonoBehaviour
         public unsafe ShowClosure() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpellSlot.ShowClosure>.NativeClassPtr))
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -226,7 +226,7 @@ public class SpellSlot : MonoBehaviour
             IntPtr exc = IntPtr.Zero;
             // Runs the captured lambda, which compares a configuration against the captured spell
             // field.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Show_b__0_Internal_Boolean_SpellConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Show_b__0_Internal_Boolean_SpellConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
         }

@@ -58,7 +58,7 @@ public class SpellTargeterConfig : Il2CppSystem.Object
 			IntPtr exception = default(IntPtr);
 			// Virtual calls resolve the method on the object's runtime class first, so a native
 			// subclass's override is the one invoked.
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_EqualityContract_Protected_Virtual_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_EqualityContract_Protected_Virtual_New_get_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			// Any native exception is rethrown as a managed one here, before the result pointer is
 			// read.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -86,7 +86,7 @@ public class SpellTargeterConfig : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AmountOfTargets_Public_get_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AmountOfTargets_Public_get_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return new Il2CppSystem.Nullable<int>(result);
 		}
@@ -101,7 +101,7 @@ public class SpellTargeterConfig : Il2CppSystem.Object
 			// pointer to its raw payload. Passing null as the value throws here, before any native
 			// call; use an empty Nullable to mean "no target count".
 			args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AmountOfTargets_Public_set_Void_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AmountOfTargets_Public_set_Void_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -116,7 +116,7 @@ public class SpellTargeterConfig : Il2CppSystem.Object
 			IntPtr exception = default(IntPtr);
 			// The returned list is the native object itself, not a copy, so adding to it changes
 			// this config's filters.
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WhereStatements_Public_get_List_1_IWhereStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WhereStatements_Public_get_List_1_IWhereStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr objectPtr = resultPtr;
 			List<IWhereStatement> result;
@@ -139,7 +139,7 @@ public class SpellTargeterConfig : Il2CppSystem.Object
 			IntPtr* args = stackalloc IntPtr[1];
 			// A null list passes as a zero pointer, with no check on the managed side.
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WhereStatements_Public_set_Void_List_1_IWhereStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_WhereStatements_Public_set_Void_List_1_IWhereStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -154,7 +154,7 @@ public class SpellTargeterConfig : Il2CppSystem.Object
 			IntPtr exception = default(IntPtr);
 			// As with WhereStatements, the caller gets the live native list, so edits change the
 			// ranking rules.
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OrderStatements_Public_get_List_1_IOrderStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OrderStatements_Public_get_List_1_IOrderStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr objectPtr = resultPtr;
 			List<IOrderStatement> result;
@@ -176,7 +176,7 @@ public class SpellTargeterConfig : Il2CppSystem.Object
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OrderStatements_Public_set_Void_List_1_IOrderStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_OrderStatements_Public_set_Void_List_1_IOrderStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -187,7 +187,7 @@ public class SpellTargeterConfig : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = default(IntPtr);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return IL2CPP.Il2CppStringToManaged(value);
 	}
@@ -200,7 +200,7 @@ public class SpellTargeterConfig : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(builder);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PrintMembers_Protected_Virtual_New_Boolean_StringBuilder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PrintMembers_Protected_Virtual_New_Boolean_StringBuilder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native return is boxed; unboxing yields a pointer to the raw bool.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -216,7 +216,7 @@ public class SpellTargeterConfig : Il2CppSystem.Object
 		// Static native call: there is no instance, so the target is IntPtr.Zero. Either operand
 		// may be null and is passed as a zero pointer, leaving null handling to the native
 		// operator.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_SpellTargeterConfig_SpellTargeterConfig_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_SpellTargeterConfig_SpellTargeterConfig_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -230,7 +230,7 @@ public class SpellTargeterConfig : Il2CppSystem.Object
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(right);
 		// Equality is decided by the native operator, not by managed reference comparison, so two
 		// different wrappers can compare equal.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_SpellTargeterConfig_SpellTargeterConfig_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_SpellTargeterConfig_SpellTargeterConfig_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -243,7 +243,7 @@ public class SpellTargeterConfig : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		// The hash comes from the native override, so it agrees with the native Equals and not
 		// with managed identity.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -258,7 +258,7 @@ public class SpellTargeterConfig : Il2CppSystem.Object
 		// A null or foreign object is passed through unchanged; the native Equals decides the
 		// result.
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -273,7 +273,7 @@ public class SpellTargeterConfig : Il2CppSystem.Object
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(other);
 		// Typed overload; it goes through virtual dispatch so that a derived type's
 		// EqualityContract can take part in the comparison.
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_New_Boolean_SpellTargeterConfig_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_New_Boolean_SpellTargeterConfig_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
@@ -286,7 +286,7 @@ public class SpellTargeterConfig : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		// The copy is a new native object; whether its lists are shared with the source is up to
 		// the native copy constructor.
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clone_Public_Virtual_New_SpellTargeterConfig_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clone_Public_Virtual_New_SpellTargeterConfig_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr objectPtr = resultPtr;
 		SpellTargeterConfig result;
@@ -313,7 +313,7 @@ public class SpellTargeterConfig : Il2CppSystem.Object
 		// A null original passes as a zero pointer; what happens then is up to the native
 		// constructor.
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(original);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SpellTargeterConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SpellTargeterConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -442,7 +442,7 @@ public class SpellTargeterConfig : Il2CppSystem.Object
 		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(AmountOfTargets));
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(WhereStatements);
 		args[2] = IL2CPP.Il2CppObjectBaseToPtr(OrderStatements);
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Nullable_1_Int32_List_1_IWhereStatement_List_1_IOrderStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Nullable_1_Int32_List_1_IWhereStatement_List_1_IOrderStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

@@ -49,7 +49,7 @@ public class SpellUIVisualizer : MonoBehaviour
 		var intPtr2 = default(nint);
 		// Any native exception is written to intPtr2 rather than thrown, so the following check is
 		// what surfaces it.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Visualize_Public_Void_SpellData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Visualize_Public_Void_SpellData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -59,7 +59,7 @@ public class SpellUIVisualizer : MonoBehaviour
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(statModifiers);
 		var intPtr2 = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VisualizeStartingStats_Private_Void_List_1_StartingStatModifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VisualizeStartingStats_Private_Void_List_1_StartingStatModifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -69,7 +69,7 @@ public class SpellUIVisualizer : MonoBehaviour
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(text);
 		var intPtr2 = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateStatEntry_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateStatEntry_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 	}
 
@@ -81,7 +81,7 @@ public class SpellUIVisualizer : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpellUIVisualizer>.NativeClassPtr))
 	{
 		var intPtr = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -49,7 +49,7 @@ public class UnusedCharacterExtraGoldBonus : Il2CppSystem.Object
 			IntPtr exc = default(IntPtr);
 			// A value-type result comes back boxed; it is unboxed and copied out, so the caller
 			// gets a copy, not a live view.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetCharacterId_Public_Virtual_Final_New_get_CharacterId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetCharacterId_Public_Virtual_Final_New_get_CharacterId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Any native exception is rethrown here before the result pointer is used.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(CharacterId*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -63,7 +63,7 @@ public class UnusedCharacterExtraGoldBonus : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BonusType_Public_Virtual_Final_New_get_CharacterBonusType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BonusType_Public_Virtual_Final_New_get_CharacterBonusType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(CharacterBonusType*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -75,7 +75,7 @@ public class UnusedCharacterExtraGoldBonus : Il2CppSystem.Object
 	{
 		IntPtr exc = default(IntPtr);
 		// Null receivers fail in the pointer conversion before the native call is made.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToSaveData_Public_Virtual_Final_New_CharacterBonusSaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToSaveData_Public_Virtual_Final_New_CharacterBonusSaveData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		// A null native result maps to a null managed object instead of a wrapper around a zero
@@ -95,7 +95,7 @@ public class UnusedCharacterExtraGoldBonus : Il2CppSystem.Object
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MultiplierValue_Private_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MultiplierValue_Private_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
@@ -106,7 +106,7 @@ public class UnusedCharacterExtraGoldBonus : Il2CppSystem.Object
 	public unsafe string GetShortText()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetShortText_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetShortText_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(obj);
 	}
@@ -116,7 +116,7 @@ public class UnusedCharacterExtraGoldBonus : Il2CppSystem.Object
 	public unsafe string GetDescriptionText()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDescriptionText_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDescriptionText_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(obj);
 	}
@@ -130,7 +130,7 @@ public class UnusedCharacterExtraGoldBonus : Il2CppSystem.Object
 		// converted key string.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*(ptr) = IL2CPP.ManagedStringToIl2Cpp(key);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLocalizedString_Private_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLocalizedString_Private_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(obj);
 	}

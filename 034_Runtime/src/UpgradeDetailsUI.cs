@@ -211,7 +211,7 @@ public class UpgradeDetailsUI : MonoBehaviour
 	{
 		// Receives any native exception raised by the constructor; it stays zero on success.
 		IntPtr num = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(UpgradeDetailsUI.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(UpgradeDetailsUI.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		// Turns a native exception into a managed one, so a failed native constructor surfaces
 		// here rather than leaving a half-built object.
 		Il2CppException.RaiseExceptionIfNecessary(num);

@@ -33,7 +33,7 @@ public class SpellTestStarter : TestStarter
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr intPtr = default(IntPtr);
     IntPtr* intPtr2 = null;
-    IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+    IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
     // A native exception arrives through intPtr rather than being thrown; this rethrows it on the
     // managed side.
     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -50,7 +50,7 @@ public class SpellTestStarter : TestStarter
     reference = IL2CPP.Il2CppObjectBaseToPtr(identity);
     // The override is resolved on the live object, so a native subclass's InfuseSpell runs instead
     // of this class's body.
-    IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InfuseSpell_Protected_Virtual_Void_GameplayPlayerIdentity_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+    IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InfuseSpell_Protected_Virtual_Void_GameplayPlayerIdentity_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
     Il2CppException.RaiseExceptionIfNecessary(intPtr);
   }
   [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -60,7 +60,7 @@ public class SpellTestStarter : TestStarter
   {
     IntPtr intPtr = default(IntPtr);
     IntPtr* intPtr2 = null;
-    IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+    IntPtr value = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
     Il2CppException.RaiseExceptionIfNecessary(intPtr);
   }
   /// <summary>

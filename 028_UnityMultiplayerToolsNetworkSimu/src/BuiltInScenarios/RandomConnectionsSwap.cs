@@ -55,7 +55,7 @@ public sealed class RandomConnectionsSwap : NetworkScenarioTask
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* intPtr = null;
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Configurations_Public_get_ICollection_1_Configuration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Configurations_Public_get_ICollection_1_Configuration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr value = val;
             return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.ICollection<Configuration>>(value);
@@ -77,7 +77,7 @@ public sealed class RandomConnectionsSwap : NetworkScenarioTask
         *(nint*)((nuint)intPtr + (nuint)1u * (nuint)sizeof(nint)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
         // Any native exception lands in exc instead of unwinding through native frames. The next
         // line rethrows it as a managed exception, so nothing after it runs on failure.
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Run_Protected_Virtual_Task_INetworkEventsApi_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Run_Protected_Virtual_Task_INetworkEventsApi_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr value = val;
         // A zero return maps to null. Any other pointer is wrapped through the object pool, which
@@ -92,7 +92,7 @@ public sealed class RandomConnectionsSwap : NetworkScenarioTask
     {
         IntPtr exc = default(IntPtr);
         IntPtr* param = null;
-        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+        IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -174,7 +174,7 @@ public sealed class RandomConnectionsSwap : NetworkScenarioTask
         {
             IntPtr exc = default(IntPtr);
             IntPtr* param = null;
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -223,7 +223,7 @@ public sealed class RandomConnectionsSwap : NetworkScenarioTask
             IntPtr* param = null;
             // The box is unboxed so the native method runs on the struct data inside this box.
             // State changes made by MoveNext persist in this wrapper's box and nowhere else.
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exc);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -237,7 +237,7 @@ public sealed class RandomConnectionsSwap : NetworkScenarioTask
             *intPtr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
             // A null state machine is passed as a zero pointer. The native method receives the
             // unboxed struct as its instance, the same way MoveNext does.
-            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+            IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

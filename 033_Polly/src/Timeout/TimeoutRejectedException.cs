@@ -43,7 +43,7 @@ public class TimeoutRejectedException : ExecutionRejectedException
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = null;
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// Any exception thrown by the native constructor comes back in exc and is rethrown here as
 		// a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -62,7 +62,7 @@ public class TimeoutRejectedException : ExecutionRejectedException
 		// converted string.
 		IntPtr* ptr = stackalloc IntPtr[checked(1 * sizeof(IntPtr) / sizeof(IntPtr))];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(message);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -80,7 +80,7 @@ public class TimeoutRejectedException : ExecutionRejectedException
 		IntPtr* ptr = stackalloc IntPtr[checked(2 * sizeof(IntPtr) / sizeof(IntPtr))];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(message);
 		*(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(innerException);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -95,7 +95,7 @@ public class TimeoutRejectedException : ExecutionRejectedException
 		IntPtr* ptr = stackalloc IntPtr[checked(2 * sizeof(IntPtr) / sizeof(IntPtr))];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(info);
 		*(IntPtr*)(ptr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_SerializationInfo_StreamingContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

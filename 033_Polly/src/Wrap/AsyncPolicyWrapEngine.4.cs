@@ -47,7 +47,7 @@ namespace Polly.Wrap
 				// Receives any native exception raised by the call; it is checked right after so a
 				// failure surfaces as a managed exception.
 				IntPtr ParmValue = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref ParmValue);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out ParmValue);
 				Il2CppException.RaiseExceptionIfNecessary(ParmValue);
 			}
 
@@ -65,7 +65,7 @@ namespace Polly.Wrap
 				// CancellationToken is a value type, so native code expects the address of its
 				// unboxed data, not the box; a null token wrapper throws here.
 				intPtr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)ct));
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ImplementationAsync_b__0_Internal_Task_1_TResult_Context_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref ParmValue);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ImplementationAsync_b__0_Internal_Task_1_TResult_Context_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out ParmValue);
 				Il2CppException.RaiseExceptionIfNecessary(ParmValue);
 				// A zero return is mapped to null instead of being wrapped.
 				return (ptr != IntPtr.Zero) ? Il2CppObjectPool.Get<Task<TResult>>(ptr) : null;
@@ -183,7 +183,7 @@ namespace Polly.Wrap
 					// Unboxing passes the address of the struct inside the box, so state changes
 					// made by the native MoveNext persist in this boxed instance rather than in a
 					// copy.
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, ref num);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)null, out num);
 					Il2CppException.RaiseExceptionIfNecessary(num);
 				}
 
@@ -195,7 +195,7 @@ namespace Polly.Wrap
 					IntPtr num = default(IntPtr);
 					void** intPtr = stackalloc void*[1];
 					intPtr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stateMachine);
-					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)intPtr, ref num);
+					IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)intPtr, out num);
 					Il2CppException.RaiseExceptionIfNecessary(num);
 				}
 

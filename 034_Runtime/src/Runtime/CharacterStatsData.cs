@@ -232,7 +232,7 @@ public class CharacterStatsData : ScriptableObject
         IntPtr exc = default(IntPtr);
         // Instance call with no arguments; any native exception comes back through exc rather than
         // being thrown.
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCharacterStats_Public_List_1_Stat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCharacterStats_Public_List_1_Stat_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // Rethrows the native exception as a managed one, so the null check below only runs after
         // a normal return.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -256,7 +256,7 @@ public class CharacterStatsData : ScriptableObject
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CharacterStatsData>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // If the native constructor throws, the native object is already allocated but this
         // wrapper is never returned.
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -54,7 +54,7 @@ public class LobbyQuery : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = default(System.IntPtr);
             System.IntPtr* intPtr = null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(LobbyQuery.NativeMethodInfoPtr_get_Metadata_Public_get_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(LobbyQuery.NativeMethodInfoPtr_get_Metadata_Public_get_Dictionary_2_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out il2CppException);
             // A native exception is rethrown as a managed one before the result is used.
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             var intPtr3 = intPtr2;
@@ -85,7 +85,7 @@ public class LobbyQuery : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = default(System.IntPtr);
             System.IntPtr* intPtr = null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(LobbyQuery.NativeMethodInfoPtr_get_MaxResults_Public_get_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(LobbyQuery.NativeMethodInfoPtr_get_MaxResults_Public_get_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             // The native getter returns a boxed Nullable, and the wrapper is built around that
             // boxed object.
@@ -98,7 +98,7 @@ public class LobbyQuery : Il2CppSystem.Object
             var il2CppException = default(System.IntPtr);
             System.IntPtr* intPtr = stackalloc System.IntPtr[1];
             *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(LobbyQuery.NativeMethodInfoPtr_set_MaxResults_Public_set_Void_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(LobbyQuery.NativeMethodInfoPtr_set_MaxResults_Public_set_Void_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         }
     }
@@ -114,7 +114,7 @@ public class LobbyQuery : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var il2CppException = default(System.IntPtr);
             System.IntPtr* intPtr = null;
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(LobbyQuery.NativeMethodInfoPtr_get_SlotsAvailable_Public_get_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(LobbyQuery.NativeMethodInfoPtr_get_SlotsAvailable_Public_get_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
             return new Il2CppSystem.Nullable<int>(intPtr2);
         }
@@ -125,7 +125,7 @@ public class LobbyQuery : Il2CppSystem.Object
             var il2CppException = default(System.IntPtr);
             System.IntPtr* intPtr = stackalloc System.IntPtr[1];
             *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(LobbyQuery.NativeMethodInfoPtr_set_SlotsAvailable_Public_set_Void_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref il2CppException);
+            var intPtr2 = IL2CPP.il2cpp_runtime_invoke(LobbyQuery.NativeMethodInfoPtr_set_SlotsAvailable_Public_set_Void_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out il2CppException);
             Il2CppException.RaiseExceptionIfNecessary(il2CppException);
         }
     }
@@ -138,7 +138,7 @@ public class LobbyQuery : Il2CppSystem.Object
         System.IntPtr* intPtr = null;
         // il2cpp_object_new only allocates memory. The native constructor must still run, or
         // members such as Metadata would stay unset.
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(LobbyQuery.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref il2CppException);
+        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(LobbyQuery.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out il2CppException);
         Il2CppException.RaiseExceptionIfNecessary(il2CppException);
     }
 

@@ -28,7 +28,7 @@ public class CheckInsideAttribute : Il2CppSystem.Attribute
 		void** ptr = null;
 		// The native constructor takes no arguments, so the argument array is null; a native
 		// exception comes back through arg instead of being thrown.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref arg);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 

@@ -22,7 +22,7 @@ public class GreaterThanAttribute : Il2CppSystem.Attribute
 			IntPtr obj = default(IntPtr);
 			// The getter runs the native accessor and gets back a boxed double, which is then
 			// unboxed; this is slower than reading the backing field directly.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}

@@ -22,7 +22,7 @@ public class GreaterThanOrEqualsAttribute : Il2CppSystem.Attribute
 			IntPtr obj = default(IntPtr);
 			// The native getter returns a boxed value, so the result is unboxed as a double; an
 			// exception is raised before the unbox is reached.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}

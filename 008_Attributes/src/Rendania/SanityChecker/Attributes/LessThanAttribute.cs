@@ -22,7 +22,7 @@ public class LessThanAttribute : Il2CppSystem.Attribute
 			IntPtr obj = default(IntPtr);
 			// The value is fetched through the native getter and comes back boxed; any managed
 			// exception is rethrown before the unbox.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref obj);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 			return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}

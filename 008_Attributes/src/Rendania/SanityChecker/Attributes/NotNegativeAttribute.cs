@@ -14,7 +14,7 @@ public unsafe class NotNegativeAttribute : Il2CppSystem.Attribute
 	{
 		System.IntPtr ex = default;
 		// Allocation alone leaves the native object unconstructed; this call runs its constructor.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -16,7 +16,7 @@ public unsafe class NotNullOrEmptyAttribute : Il2CppSystem.Attribute
 	public NotNullOrEmptyAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NotNullOrEmptyAttribute>.NativeClassPtr))
 	{
 		System.IntPtr ex = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 		// A native exception comes back through ex and is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}

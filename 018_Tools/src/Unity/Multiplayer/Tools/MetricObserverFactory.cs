@@ -32,7 +32,7 @@ namespace Unity.Multiplayer.Tools
             System.IntPtr* args = null;
             // Static native call with no arguments, so both the instance pointer and the argument
             // array are null.
-            System.IntPtr returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MetricObserverFactory.NativeMethodInfoPtr_Construct_Internal_Static_IMetricObserver_0, System.IntPtr.Zero, (void**)args, ref exception);
+            System.IntPtr returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(MetricObserverFactory.NativeMethodInfoPtr_Construct_Internal_Static_IMetricObserver_0, System.IntPtr.Zero, (void**)args, out exception);
             // Native exceptions are raised here, before the returned pointer is used.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             System.IntPtr objectPtr = returned;

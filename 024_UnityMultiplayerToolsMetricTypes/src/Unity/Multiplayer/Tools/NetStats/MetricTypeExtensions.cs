@@ -22,7 +22,7 @@ namespace Unity.Multiplayer.Tools.NetStats
             // passed as the one-element argument array.
             var metricTypePtr = IL2CPP.ManagedStringToIl2Cpp(metricType);
             // IntPtr.Zero is the instance argument because the target method is static.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDisplayNameString_Internal_Static_String_String_0, IntPtr.Zero, (void**) &metricTypePtr, ref exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDisplayNameString_Internal_Static_String_String_0, IntPtr.Zero, (void**) &metricTypePtr, out exception);
             // This must run before ret is converted, because after a native throw ret holds no
             // usable string.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -35,7 +35,7 @@ namespace Unity.Multiplayer.Tools.NetStats
         {
             IntPtr exception = default;
             var metricTypePtr = IL2CPP.ManagedStringToIl2Cpp(metricType);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTypeNameString_Internal_Static_String_String_0, IntPtr.Zero, (void**) &metricTypePtr, ref exception);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTypeNameString_Internal_Static_String_String_0, IntPtr.Zero, (void**) &metricTypePtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(ret);
         }
