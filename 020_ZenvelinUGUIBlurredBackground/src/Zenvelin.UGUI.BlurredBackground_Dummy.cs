@@ -41,12 +41,12 @@ namespace Zenvelin.UGUIBlurredBackground
         /// These getters are hidden from IL2CPP, so native code sees only the fields above. There
         /// are no setters, so values change only through the fields.
         /// </summary>
-        public float Strength { [HideFromIl2Cpp] get; }
-        public ShaderQuality Quality { [HideFromIl2Cpp] get; }
-        public SquareResolution Resolution { [HideFromIl2Cpp] get; }
-        public int Iterations { [HideFromIl2Cpp] get; }
-        public UnityEngine.Color AdditiveColor { [HideFromIl2Cpp] get; }
-        public UnityEngine.Vector2 FOVScale { [HideFromIl2Cpp] get; }
+        public float Strength { [HideFromIl2Cpp] get => _strength; }
+        public ShaderQuality Quality { [HideFromIl2Cpp] get => _quality; }
+        public SquareResolution Resolution { [HideFromIl2Cpp] get => _resolution; }
+        public int Iterations { [HideFromIl2Cpp] get => _iterations; }
+        public UnityEngine.Color AdditiveColor { [HideFromIl2Cpp] get => _additiveColor; }
+        public UnityEngine.Vector2 FOVScale { [HideFromIl2Cpp] get => _FOVScale; }
 
         /// <summary>
         /// This overrides Image.mainTexture and has no setter.

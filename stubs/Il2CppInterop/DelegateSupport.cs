@@ -1,5 +1,6 @@
 // Stand-in for Il2CppInterop's DelegateSupport: a native delegate object that runs a managed delegate.
 using System;
+using Il2CppInterop.Runtime.Runtime;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.CompilerServices;

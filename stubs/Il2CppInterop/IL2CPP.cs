@@ -2,6 +2,7 @@
 // The game's native code is not here: classes, fields, objects, statics, strings and boxes are kept
 // in process memory, and il2cpp_runtime_invoke runs a body registered for the method, or returns zero.
 using System;
+using Il2CppInterop.Runtime.Runtime;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;

@@ -1,5 +1,6 @@
 // Stand-in for Il2CppInterop's Il2CppObjectBase: a managed proxy of one native object.
 using System;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppInterop.Runtime.InteropTypes
 {

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using Il2CppInterop.Runtime.InteropTypes;
 
-namespace Il2CppInterop.Runtime
+namespace Il2CppInterop.Runtime.Runtime
 {
     public static class Il2CppObjectPool
     {

@@ -2,7 +2,6 @@
 namespace Il2CppInterop { internal static class NamespaceAnchor { } }
 namespace Il2CppInterop.Common { internal static class NamespaceAnchor { } }
 namespace Il2CppInterop.Common.XrefScans { internal static class NamespaceAnchor { } }
-namespace Il2CppInterop.Runtime.Runtime { internal static class NamespaceAnchor { } }
 namespace Il2CppInterop.Runtime.XrefScans { internal static class NamespaceAnchor { } }
 namespace Il2CppInterop.Runtime.InteropTypes.Fields { internal static class NamespaceAnchor { } }
 namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo { internal static class NamespaceAnchor { } }

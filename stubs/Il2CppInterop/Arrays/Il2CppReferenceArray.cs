@@ -1,5 +1,6 @@
 // Stand-in for Il2CppInterop's Il2CppReferenceArray<T>: a native array of object pointers.
 using System;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 {

@@ -130,9 +130,9 @@ namespace UnityEngine
                 return;
             foreach (var child in transform.children.ToArray())
                 child.gameObject.DestroyNow();
+            transform.SetParent(null);
             foreach (var c in components.ToArray())
                 c.DestroyNow();
-            transform.SetParent(null);
             All.Remove(this);
             base.DestroyNow();
         }
