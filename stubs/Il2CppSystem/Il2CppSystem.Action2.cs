@@ -1,0 +1,9 @@
+// Stand-in for x: skeleton
+using System;
+namespace Il2CppSystem
+{
+    public class Action<T1, T2> : MulticastDelegate
+    {
+        public Action(IntPtr pointer) : base(pointer) { }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for Il2CppSystem.Nullable<T>: a proxy of a boxed native nullable struct.
+using System;
+
+namespace Il2CppSystem
+{
+    public class Nullable<T> : ValueType
+    {
+        public Nullable(IntPtr pointer) : base(pointer) { }
+    }
+}
