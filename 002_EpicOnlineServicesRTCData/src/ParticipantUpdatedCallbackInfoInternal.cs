@@ -3,6 +3,7 @@ namespace Epic.OnlineServices.RTCData;
 using Epic.OnlineServices;
 using Il2CppInterop.Runtime;
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 /// <summary>
@@ -117,5 +118,28 @@ public struct ParticipantUpdatedCallbackInfoInternal
 		NativeMethodInfoPtr_Set_Public_Void_byref_Nullable_1_ParticipantUpdatedCallbackInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665824);
 		NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665825);
 		NativeMethodInfoPtr_Get_Public_Virtual_Final_New_Void_byref_ParticipantUpdatedCallbackInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665826);
+	}
+
+	public unsafe void Set(ref ParticipantUpdatedCallbackInfo other)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)Unsafe.AsPointer(ref other);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Set_Public_Virtual_Final_New_Void_byref_ParticipantUpdatedCallbackInfo_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void Get(out ParticipantUpdatedCallbackInfo output)
+	{
+		output = default;
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)Unsafe.AsPointer(ref output);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Virtual_Final_New_Void_byref_ParticipantUpdatedCallbackInfo_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void Dispose()
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, (IntPtr)Unsafe.AsPointer(ref this), null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 
@@ -105,6 +106,29 @@ namespace Epic.OnlineServices.RTCData
 			NativeMethodInfoPtr_Set_Public_Void_byref_Nullable_1_UpdateReceivingCallbackInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateReceivingCallbackInfoInternal>.NativeClassPtr, 100665882);
 			NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateReceivingCallbackInfoInternal>.NativeClassPtr, 100665883);
 			NativeMethodInfoPtr_Get_Public_Virtual_Final_New_Void_byref_UpdateReceivingCallbackInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UpdateReceivingCallbackInfoInternal>.NativeClassPtr, 100665884);
+		}
+
+		public unsafe void Set(ref UpdateReceivingCallbackInfo other)
+		{
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = (IntPtr)Unsafe.AsPointer(ref other);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Set_Public_Virtual_Final_New_Void_byref_UpdateReceivingCallbackInfo_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)args, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public unsafe void Get(out UpdateReceivingCallbackInfo output)
+		{
+			output = default;
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = (IntPtr)Unsafe.AsPointer(ref output);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Virtual_Final_New_Void_byref_UpdateReceivingCallbackInfo_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)args, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		public unsafe void Dispose()
+		{
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, (IntPtr)Unsafe.AsPointer(ref this), null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
 }

@@ -70,6 +70,10 @@ namespace Unity.Multiplayer.Samples.Utilities
         {
             // Empty at startup until StartLoadingScreen supplies a scene name.
             UpdateLoadingScreen("");
+            if (m_LoadingProgressManager != null)
+            {
+                m_LoadingProgressManager.ServerLoadingProgressTracker.ProgressTrackersUpdated += OnProgressTrackersUpdated;
+            }
         }
 
         void OnDestroy()
@@ -124,6 +128,11 @@ namespace Unity.Multiplayer.Samples.Utilities
         {
             //Stop first if the loading screen is already running
             StopLoadingScreen();
+            // A fade still running would hide the new screen.
+            if (m_FadeOutCoroutine != null)
+            {
+                //StopCoroutine(m_FadeOutCoroutine);
+            }
 
             UpdateLoadingScreen(sceneName);
 

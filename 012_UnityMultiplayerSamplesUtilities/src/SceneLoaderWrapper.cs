@@ -42,6 +42,10 @@ namespace Unity.Multiplayer.Samples.Utilities
             // The wrapper survives scene changes so it can keep reporting progress across the
             // loads it starts.
             DontDestroyOnLoad(gameObject);
+            NetworkManager.OnServerStarted += OnNetworkingSessionStarted;
+            NetworkManager.OnClientStarted += OnNetworkingSessionStarted;
+            NetworkManager.OnServerStopped += OnNetworkingSessionEnded;
+            NetworkManager.OnClientStopped += OnNetworkingSessionEnded;
         }
 
         void OnNetworkingSessionStarted()
@@ -67,6 +71,13 @@ namespace Unity.Multiplayer.Samples.Utilities
 
         public override void OnDestroy()
         {
+            if (NetworkManager != null)
+            {
+                NetworkManager.OnServerStarted -= OnNetworkingSessionStarted;
+                NetworkManager.OnClientStarted -= OnNetworkingSessionStarted;
+                NetworkManager.OnServerStopped -= OnNetworkingSessionEnded;
+                NetworkManager.OnClientStopped -= OnNetworkingSessionEnded;
+            }
             base.OnDestroy();
         }
 
@@ -144,7 +155,8 @@ namespace Unity.Multiplayer.Samples.Utilities
         void OnSceneLoaded(Scene scene, LoadSceneMode loadSceneMode)
         {
             // A value of 1 marks this client's loading as complete in the shared progress tracker.
-            m_LoadingProgressManager.LocalProgress.Value = 1;//finished scene loading
+            m_LoadingProgressManager.LocalLoadingProgress.Progress.Value = 1;//finished scene loading
+            ClientStopLoadingScreenRpc();
             
             if (IsNetworkSceneManagementEnabled)
             {

@@ -24,5 +24,14 @@ namespace Unity.Netcode
         /// Wraps an existing native instance without creating one.
         /// </summary>
         public INetworkUpdateSystem(IntPtr pointer) : base(pointer) { }
+
+        public unsafe void NetworkUpdate(NetworkUpdateStage updateStage)
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &updateStage;
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_NetworkUpdate_Public_Abstract_Virtual_New_Void_NetworkUpdateStage_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
     }
 }

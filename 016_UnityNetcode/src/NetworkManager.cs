@@ -91,6 +91,67 @@ namespace Unity.Netcode
             set => InvokeNativeWithObject(NativeMethodInfoPtr_set_ConnectionApprovalCallback_Public_set_Void_Action_2_ConnectionApprovalRequest_ConnectionApprovalResponse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value);
         }
 
+        // The native class and methods. The first commit gives no tokens for them, so they are resolved by name.
+        private static readonly IntPtr NativeMethodInfoPtr_add_OnInstantiated_Public_Static_add_Void_Action_1_NetworkManager_0;
+        private static readonly IntPtr NativeMethodInfoPtr_remove_OnInstantiated_Public_Static_rem_Void_Action_1_NetworkManager_0;
+        private static readonly IntPtr NativeMethodInfoPtr_add_OnDestroying_Public_Static_add_Void_Action_1_NetworkManager_0;
+        private static readonly IntPtr NativeMethodInfoPtr_remove_OnDestroying_Public_Static_rem_Void_Action_1_NetworkManager_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ProcessServerShutdown_Internal_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_LocalClientId_Public_get_UInt64_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_ConnectedClients_Public_get_IReadOnlyDictionary_2_UInt64_NetworkClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_ConnectedClientsList_Public_get_IReadOnlyList_1_NetworkClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_ConnectedClientsIds_Public_get_IReadOnlyList_1_UInt64_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_LocalClient_Public_get_NetworkClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsServer_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_ServerIsHost_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsClient_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsHost_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_DisconnectReason_Public_get_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsListening_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsConnectedClient_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsApproved_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_add_OnTransportFailure_Public_add_Void_Action_0;
+        private static readonly IntPtr NativeMethodInfoPtr_remove_OnTransportFailure_Public_rem_Void_Action_0;
+        private static readonly IntPtr NativeMethodInfoPtr_add_OnReanticipate_Public_add_Void_ReanticipateDelegate_0;
+        private static readonly IntPtr NativeMethodInfoPtr_remove_OnReanticipate_Public_rem_Void_ReanticipateDelegate_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_ConnectionApprovalCallback_Public_get_Action_2_ConnectionApprovalRequest_ConnectionApprovalResponse_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_ConnectionApprovalCallback_Public_set_Void_Action_2_ConnectionApprovalRequest_ConnectionApprovalResponse_0;
+
+        static NetworkManager()
+        {
+            Il2CppClassPointerStore<NetworkManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Netcode.Runtime.dll", "Unity.Netcode", "NetworkManager");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NetworkManager>.NativeClassPtr);
+            IntPtr c = Il2CppClassPointerStore<NetworkManager>.NativeClassPtr;
+            NativeMethodInfoPtr_add_OnInstantiated_Public_Static_add_Void_Action_1_NetworkManager_0 = IL2CPP.GetIl2CppMethod(c, false, "add_OnInstantiated", "System.Void", "System.Action<Unity.Netcode.NetworkManager>");
+            NativeMethodInfoPtr_remove_OnInstantiated_Public_Static_rem_Void_Action_1_NetworkManager_0 = IL2CPP.GetIl2CppMethod(c, false, "remove_OnInstantiated", "System.Void", "System.Action<Unity.Netcode.NetworkManager>");
+            NativeMethodInfoPtr_add_OnDestroying_Public_Static_add_Void_Action_1_NetworkManager_0 = IL2CPP.GetIl2CppMethod(c, false, "add_OnDestroying", "System.Void", "System.Action<Unity.Netcode.NetworkManager>");
+            NativeMethodInfoPtr_remove_OnDestroying_Public_Static_rem_Void_Action_1_NetworkManager_0 = IL2CPP.GetIl2CppMethod(c, false, "remove_OnDestroying", "System.Void", "System.Action<Unity.Netcode.NetworkManager>");
+            NativeMethodInfoPtr_ProcessServerShutdown_Internal_Void_0 = IL2CPP.GetIl2CppMethod(c, false, "ProcessServerShutdown", "System.Void");
+            NativeMethodInfoPtr_get_LocalClientId_Public_get_UInt64_0 = IL2CPP.GetIl2CppMethod(c, false, "get_LocalClientId", "System.UInt64");
+            NativeMethodInfoPtr_get_ConnectedClients_Public_get_IReadOnlyDictionary_2_UInt64_NetworkClient_0 = IL2CPP.GetIl2CppMethod(c, false, "get_ConnectedClients", "System.Collections.Generic.IReadOnlyDictionary<System.UInt64,Unity.Netcode.NetworkClient>");
+            NativeMethodInfoPtr_get_ConnectedClientsList_Public_get_IReadOnlyList_1_NetworkClient_0 = IL2CPP.GetIl2CppMethod(c, false, "get_ConnectedClientsList", "System.Collections.Generic.IReadOnlyList<Unity.Netcode.NetworkClient>");
+            NativeMethodInfoPtr_get_ConnectedClientsIds_Public_get_IReadOnlyList_1_UInt64_0 = IL2CPP.GetIl2CppMethod(c, false, "get_ConnectedClientsIds", "System.Collections.Generic.IReadOnlyList<System.UInt64>");
+            NativeMethodInfoPtr_get_LocalClient_Public_get_NetworkClient_0 = IL2CPP.GetIl2CppMethod(c, false, "get_LocalClient", "Unity.Netcode.NetworkClient");
+            NativeMethodInfoPtr_get_IsServer_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(c, false, "get_IsServer", "System.Boolean");
+            NativeMethodInfoPtr_get_ServerIsHost_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(c, false, "get_ServerIsHost", "System.Boolean");
+            NativeMethodInfoPtr_get_IsClient_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(c, false, "get_IsClient", "System.Boolean");
+            NativeMethodInfoPtr_get_IsHost_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(c, false, "get_IsHost", "System.Boolean");
+            NativeMethodInfoPtr_get_DisconnectReason_Public_get_String_0 = IL2CPP.GetIl2CppMethod(c, false, "get_DisconnectReason", "System.String");
+            NativeMethodInfoPtr_get_IsListening_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(c, false, "get_IsListening", "System.Boolean");
+            NativeMethodInfoPtr_get_IsConnectedClient_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(c, false, "get_IsConnectedClient", "System.Boolean");
+            NativeMethodInfoPtr_get_IsApproved_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(c, false, "get_IsApproved", "System.Boolean");
+            NativeMethodInfoPtr_add_OnTransportFailure_Public_add_Void_Action_0 = IL2CPP.GetIl2CppMethod(c, false, "add_OnTransportFailure", "System.Void", "System.Action");
+            NativeMethodInfoPtr_remove_OnTransportFailure_Public_rem_Void_Action_0 = IL2CPP.GetIl2CppMethod(c, false, "remove_OnTransportFailure", "System.Void", "System.Action");
+            NativeMethodInfoPtr_add_OnReanticipate_Public_add_Void_ReanticipateDelegate_0 = IL2CPP.GetIl2CppMethod(c, false, "add_OnReanticipate", "System.Void", "Unity.Netcode.NetworkManager.ReanticipateDelegate");
+            NativeMethodInfoPtr_remove_OnReanticipate_Public_rem_Void_ReanticipateDelegate_0 = IL2CPP.GetIl2CppMethod(c, false, "remove_OnReanticipate", "System.Void", "Unity.Netcode.NetworkManager.ReanticipateDelegate");
+            NativeMethodInfoPtr_get_ConnectionApprovalCallback_Public_get_Action_2_ConnectionApprovalRequest_ConnectionApprovalResponse_0 = IL2CPP.GetIl2CppMethod(c, false, "get_ConnectionApprovalCallback", "System.Action<Unity.Netcode.NetworkManager.ConnectionApprovalRequest,Unity.Netcode.NetworkManager.ConnectionApprovalResponse>");
+            NativeMethodInfoPtr_set_ConnectionApprovalCallback_Public_set_Void_Action_2_ConnectionApprovalRequest_ConnectionApprovalResponse_0 = IL2CPP.GetIl2CppMethod(c, false, "set_ConnectionApprovalCallback", "System.Void", "System.Action<Unity.Netcode.NetworkManager.ConnectionApprovalRequest,Unity.Netcode.NetworkManager.ConnectionApprovalResponse>");
+        }
+
+        public NetworkManager(IntPtr pointer) : base(pointer) { }
+
+        public NetworkManager() : base() { }
+
         private static unsafe IntPtr InvokeNative(IntPtr method, IntPtr instance, void** args)
         {
             IntPtr exception;

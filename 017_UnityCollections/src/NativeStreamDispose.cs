@@ -28,6 +28,13 @@ namespace Unity.Collections
             // match that image; it is looked up here but not invoked in this file.
             NativeMethodInfoPtr_Dispose_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeStreamDispose>.NativeClassPtr, 100665705);
         }
+
+        public unsafe void Dispose()
+        {
+            // A blittable struct: the native method runs on this struct's own memory.
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Void_0, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out nint exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
     }
 
     [StructLayout(LayoutKind.Explicit)]
@@ -47,6 +54,12 @@ namespace Unity.Collections
             // Token lookup as above; the job's Execute entry point, resolved once per type on
             // first use.
             NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeStreamDisposeJob>.NativeClassPtr, 100665706);
+        }
+
+        public unsafe void Execute()
+        {
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, (nint)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), null, out nint exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
+using Unity.Multiplayer.Tools.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -29,6 +30,18 @@ namespace Unity.Multiplayer.Tools.Adapters
         /// SpecialName marks this as the event's add accessor. It pairs with
         /// remove_OnRpcCountUpdated.
         /// </summary>
+        [CallerCount(0)]
+        public virtual unsafe int GetRpcCount(ObjectId objectId)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc;
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = (IntPtr)(&objectId);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetRpcCount_Public_Abstract_Virtual_New_Int32_ObjectId_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(int*)IL2CPP.il2cpp_object_unbox(ret);
+        }
+
         [SpecialName]
         [CallerCount(0)]
         public virtual unsafe void add_OnRpcCountUpdated(Il2CppSystem.Action value)

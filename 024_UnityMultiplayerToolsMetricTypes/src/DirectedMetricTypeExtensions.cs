@@ -14,6 +14,21 @@ namespace Unity.Multiplayer.Tools.MetricTypes
         private static readonly IntPtr NativeMethodInfoPtr_GetDirection_Internal_Static_NetworkDirection_DirectedMetricType_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetId_Internal_Static_MetricId_DirectedMetricType_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetDisplayName_Internal_Static_String_DirectedMetricType_0;
+
+        static DirectedMetricTypeExtensions()
+        {
+            // A static class can't be a type argument of the pointer store, so the class is kept
+            // local; the methods are found by name, as no tokens are known for them.
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("Unity.Multiplayer.Tools.MetricTypes.dll", "Unity.Multiplayer.Tools.MetricTypes", "DirectedMetricTypeExtensions");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeFieldInfoPtr_s_Identifiers = IL2CPP.GetIl2CppField(classPtr, "s_Identifiers");
+            NativeFieldInfoPtr_s_DisplayNames = IL2CPP.GetIl2CppField(classPtr, "s_DisplayNames");
+            NativeMethodInfoPtr_GetDirectedMetric_Internal_Static_DirectedMetricType_MetricType_NetworkDirection_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetDirectedMetric", "Unity.Multiplayer.Tools.MetricTypes.DirectedMetricType", "Unity.Multiplayer.Tools.MetricTypes.MetricType", "Unity.Multiplayer.Tools.Common.NetworkDirection");
+            NativeMethodInfoPtr_GetMetric_Internal_Static_MetricType_DirectedMetricType_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetMetric", "Unity.Multiplayer.Tools.MetricTypes.MetricType", "Unity.Multiplayer.Tools.MetricTypes.DirectedMetricType");
+            NativeMethodInfoPtr_GetDirection_Internal_Static_NetworkDirection_DirectedMetricType_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetDirection", "Unity.Multiplayer.Tools.Common.NetworkDirection", "Unity.Multiplayer.Tools.MetricTypes.DirectedMetricType");
+            NativeMethodInfoPtr_GetId_Internal_Static_MetricId_DirectedMetricType_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetId", "Unity.Multiplayer.Tools.NetStats.MetricId", "Unity.Multiplayer.Tools.MetricTypes.DirectedMetricType");
+            NativeMethodInfoPtr_GetDisplayName_Internal_Static_String_DirectedMetricType_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetDisplayName", "System.String", "Unity.Multiplayer.Tools.MetricTypes.DirectedMetricType");
+        }
         
         /// <summary>
         /// Every get reads the native static field again, so changes made on the native side are

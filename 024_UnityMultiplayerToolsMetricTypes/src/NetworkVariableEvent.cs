@@ -10,6 +10,15 @@ namespace Unity.Multiplayer.Tools.MetricTypes
     [StructLayout(LayoutKind.Explicit), Serializable]
     public readonly unsafe struct NetworkVariableEvent
     {
+        public NetworkVariableEvent(ConnectionInfo connection, NetworkObjectIdentifier networkId, string name, string networkBehaviourName, long bytesCount)
+        {
+            Connection = connection;
+            NetworkId = networkId;
+            Name = name;
+            NetworkBehaviourName = networkBehaviourName;
+            BytesCount = bytesCount;
+        }
+
         /// <summary>
         /// Explicit offsets fix the byte layout, so every field must keep its offset for records
         /// written and read with this layout to agree.

@@ -10,6 +10,13 @@ namespace Unity.Multiplayer.Tools.MetricTypes
     [StructLayout(LayoutKind.Explicit), Serializable]
     public readonly struct ObjectDestroyedEvent
     {
+        public ObjectDestroyedEvent(ConnectionInfo connection, NetworkObjectIdentifier networkId, long bytesCount)
+        {
+            Connection = connection;
+            NetworkId = networkId;
+            BytesCount = bytesCount;
+        }
+
         /// <summary>
         /// Shares the first 80 bytes of layout with the other event records, so the common fields
         /// sit at the same offsets.

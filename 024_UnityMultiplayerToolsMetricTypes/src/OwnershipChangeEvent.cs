@@ -10,6 +10,13 @@ namespace Unity.Multiplayer.Tools.MetricTypes
     [StructLayout(LayoutKind.Explicit), Serializable]
     public readonly struct OwnershipChangeEvent
     {
+        public OwnershipChangeEvent(ConnectionInfo connection, NetworkObjectIdentifier networkId, long bytesCount)
+        {
+            Connection = connection;
+            NetworkId = networkId;
+            BytesCount = bytesCount;
+        }
+
         /// <summary>
         /// Same opening layout as the other event records: connection at 0, identity at 8.
         /// </summary>

@@ -11,6 +11,15 @@ namespace Unity.Multiplayer.Tools.MetricTypes
     [StructLayout(LayoutKind.Explicit), Serializable]
     public readonly unsafe struct RpcEvent
     {
+        public RpcEvent(ConnectionInfo connection, NetworkObjectIdentifier networkId, string name, string networkBehaviourName, long bytesCount)
+        {
+            Connection = connection;
+            NetworkId = networkId;
+            Name = name;
+            NetworkBehaviourName = networkBehaviourName;
+            BytesCount = bytesCount;
+        }
+
         /// <summary>
         /// Same layout as NetworkVariableEvent, so changing an offset in one leaves the two records
         /// out of step.

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace Unity.Multiplayer.Tools.NetStats
 {
-    public class CounterFactory : Il2CppSystem.Object
+    public class CounterFactory : IMetricFactory
     {
         private static readonly IntPtr NativeMethodInfoPtr_TryConstruct_Public_Virtual_Final_New_Boolean_MetricHeader_byref_IMetric_0;
 

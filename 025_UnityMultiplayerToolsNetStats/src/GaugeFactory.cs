@@ -8,7 +8,7 @@ using Object = Il2CppSystem.Object;
 
 namespace Unity.Multiplayer.Tools.NetStats
 {
-    public class GaugeFactory : Object
+    public class GaugeFactory : IMetricFactory
     {
         private static readonly nint NativeMethodInfoPtr_TryConstruct_Public_Virtual_Final_New_Boolean_MetricHeader_byref_IMetric_0;
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -1,5 +1,20 @@
 namespace Unity.Multiplayer.Tools.NetStats
 {
+    /// <summary>
+    /// Proxy for the native non-generic IEventMetric interface, whatever the event type.
+    /// </summary>
+    public class IEventMetric : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+    {
+        static IEventMetric()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<IEventMetric>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.Multiplayer.Tools.NetStats.dll", "Unity.Multiplayer.Tools.NetStats", "IEventMetric");
+        }
+
+        public IEventMetric(nint pointer) : base(pointer)
+        {
+        }
+    }
+
     public class IEventMetric<TValue> : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     {
         private static readonly nint NativeMethodInfoPtr_get_Values_Public_Abstract_Virtual_New_get_IReadOnlyList_1_TValue_0;

@@ -1,5 +1,12 @@
 namespace Unity.Multiplayer.Tools.NetStats
 {
+    /// <summary>
+    /// What every metric is, whatever its value type: a factory hands one out as this.
+    /// </summary>
+    public interface IMetric
+    {
+    }
+
     public class IMetric<TValue> : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     {
         private static readonly nint NativeMethodInfoPtr_get_Value_Public_Abstract_Virtual_New_get_TValue_0;

@@ -25,8 +25,8 @@ public class INetStatSerializer : Il2CppInterop.Runtime.InteropTypes.Il2CppObjec
 		// The exception check comes before the result is wrapped, so a failed call never yields a
 		// NativeArray.
 		Il2CppException.RaiseExceptionIfNecessary(val);
-		// The returned pointer is wrapped without unboxing.
-		return new NativeArray<byte>(intPtr);
+		// The array handle comes back boxed, and is copied out of the box.
+		return *(NativeArray<byte>*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Abstract_Virtual_New_NativeArray_1_Byte_MetricCollection_0;
@@ -36,10 +36,9 @@ public class INetStatSerializer : Il2CppInterop.Runtime.InteropTypes.Il2CppObjec
 	public unsafe virtual MetricCollection Deserialize(NativeArray<byte> bytes)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		// The bytes argument must not be null. Its unboxed data pointer is what is passed, not the
-		// boxed object.
+		// The array handle is a value type, so its address is what is passed.
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(bytes));
+		*ptr = (IntPtr)(&bytes);
 		IntPtr val = IntPtr.Zero;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Public_Abstract_Virtual_New_MetricCollection_NativeArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);

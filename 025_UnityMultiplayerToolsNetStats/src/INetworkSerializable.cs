@@ -20,7 +20,7 @@ public class INetworkSerializable : Il2CppInterop.Runtime.InteropTypes.Il2CppObj
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The buffer has one slot, matching the single argument of NetworkSerialize.
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(serializer));
+		*ptr = (IntPtr)(&serializer);
 		IntPtr val = IntPtr.Zero;
 		// The generic method closed over T is resolved first, then dispatched virtually on this
 		// object's native class.

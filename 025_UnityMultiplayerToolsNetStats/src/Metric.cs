@@ -13,9 +13,24 @@ namespace Unity.Multiplayer.Tools.NetStats
     /// </summary>
     [Serializable]
     public abstract class Metric<TValue>
-        : IMetric
+        : Il2CppSystem.Object, IMetric
         where TValue : new()
     {
+        /// <summary>
+        /// Wraps a native metric; its id and values stay at their defaults on this side.
+        /// </summary>
+        protected Metric(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>
+        /// A new metric holding defaultValue until it is read or set.
+        /// </summary>
+        protected Metric(MetricId id, TValue defaultValue = default)
+        {
+            Id = id;
+            DefaultValue = defaultValue;
+            Value = defaultValue;
+        }
+
         public string Name => Id.ToString();
         public MetricId Id { get; }
 
@@ -29,8 +44,8 @@ namespace Unity.Multiplayer.Tools.NetStats
 
         public void Write(FastBufferWriter writer)
         {
-            writer.WriteValueSafe(Id);
             writer.WriteValueSafe<TValue>(Value);
+            writer.WriteValueSafe(Id);
         }
 
         public void Read(FastBufferReader reader)

@@ -7,13 +7,14 @@ namespace Unity.Multiplayer.Tools.NetStats
 	public class MetricFactory
 	{
 		/// <summary>
-		/// Only Scalar and Sequential kinds can be built; other kinds always fail.
+		/// Only Counter, Gauge and Timer kinds can be built; other kinds always fail.
 		/// </summary>
 		readonly Dictionary<MetricContainerType, IMetricFactory> k_Factories
 			= new()
 			{
-				{ MetricContainerType.Scalar,     new ScalarMetricFactory() },
-				{ MetricContainerType.Sequential, new SequentialMetricFactory() }
+				{ MetricContainerType.Counter, new CounterFactory() },
+				{ MetricContainerType.Gauge,   new GaugeFactory() },
+				{ MetricContainerType.Timer,   new TimerFactory() }
 			};
 
 		/// <summary>
@@ -23,7 +24,7 @@ namespace Unity.Multiplayer.Tools.NetStats
 		{
 			metric = null;
 
-			if (k_Factories.TryGetValue(header.metricContainerType, out var factory) is false)
+			if (k_Factories.TryGetValue(header._MetricContainerType_k__BackingField, out var factory) is false)
 			{
 				return false;
 			}

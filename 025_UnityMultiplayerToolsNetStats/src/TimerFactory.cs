@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Unity.Multiplayer.Tools.NetStats;
 
-public class TimerFactory : Il2CppSystem.Object
+public class TimerFactory : IMetricFactory
 {
     private static readonly IntPtr NativeMethodInfoPtr_TryConstruct_Public_Virtual_Final_New_Boolean_MetricHeader_byref_IMetric_0;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -33,7 +33,7 @@ namespace Unity.Multiplayer.Tools.NetworkProfiler.Runtime
         {
             IntPtr ptr = default(IntPtr);
             IntPtr* intPtr0 = stackalloc IntPtr[1];
-            *intPtr0 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(counter));
+            *intPtr0 = (IntPtr)(&counter);
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(CounterWrapper.NativeMethodInfoPtr__ctor_Public_Void_ProfilerCounter_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr0, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
@@ -49,9 +49,9 @@ namespace Unity.Multiplayer.Tools.NetworkProfiler.Runtime
                 // Address of the field inside the native object: object base plus the
                 // runtime-reported field offset.
                 IntPtr ptr = new IntPtr((void*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(CounterWrapper.NativeFieldInfoPtr_m_Counter)));
-                // Boxing copies the struct out, so the returned counter is a snapshot and changes
-                // to it do not write back into m_Counter.
-                return new Unity.Profiling.ProfilerCounter<Int64>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Unity.Profiling.ProfilerCounter<System.Int64>>.NativeClassPtr, (IntPtr) ptr));
+                // The struct is copied out, so the returned counter is a snapshot and changes to it
+                // do not write back into m_Counter.
+                return *(Unity.Profiling.ProfilerCounter<Int64>*)ptr;
             }
         }
     }

@@ -10,7 +10,7 @@ namespace Unity.Multiplayer.Tools.NetworkSimulator.Runtime;
 /// Managed view of a native object. Every member forwards to the native implementation or to its
 /// memory, so behaviour and state live on the native side.
 /// </summary>
-public class NetworkEventsApi : Il2CppSystem.Object
+public class NetworkEventsApi : INetworkEventsApi
 {
     static NetworkEventsApi()
     {
@@ -141,7 +141,7 @@ public class NetworkEventsApi : Il2CppSystem.Object
     }
 
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 962321, XrefRangeEnd = 962327, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public virtual unsafe void ChangeConnectionPreset(INetworkSimulatorPreset newNetworkSimulatorPreset)
+    public override unsafe void ChangeConnectionPreset(INetworkSimulatorPreset newNetworkSimulatorPreset)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = IntPtr.Zero;

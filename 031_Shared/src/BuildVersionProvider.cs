@@ -33,7 +33,7 @@ public abstract class BuildVersionProvider : Il2CppSystem.Object
         // One slot per native parameter; the slot holds a native string pointer built from the
         // managed argument.
         void** args = stackalloc void*[1];
-        *args = IL2CPP.ManagedStringToIl2Cpp(fullVersionToMatch);
+        *args = (void*)IL2CPP.ManagedStringToIl2Cpp(fullVersionToMatch);
         IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(BuildVersionProvider.NativeMethodInfoPtr_IsIncompatibleWith_Public_Static_Boolean_String_0, IntPtr.Zero, args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         // The native call returns a boxed bool, so the result must be unboxed before it is read.
@@ -46,7 +46,7 @@ public abstract class BuildVersionProvider : Il2CppSystem.Object
     {
         IntPtr exceptionPtr = default(IntPtr);
         void** args = stackalloc void*[1];
-        *args = IL2CPP.ManagedStringToIl2Cpp(fullBuildVersion);
+        *args = (void*)IL2CPP.ManagedStringToIl2Cpp(fullBuildVersion);
         // Calls a method that is private on the native side; only the resolved method pointer
         // makes it reachable from managed code.
         IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(BuildVersionProvider.NativeMethodInfoPtr_FullVersionToCompatibilityVersion_Private_Static_String_String_0, IntPtr.Zero, args, out exceptionPtr);

@@ -39,7 +39,7 @@ public class IAchievementService : Il2CppObjectBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exceptionPtr = default(IntPtr);
         void** args = stackalloc void*[1];
-        *args = IL2CPP.ManagedStringToIl2Cpp(name);
+        *args = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
         IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAchievementService.NativeMethodInfoPtr_GetProgress_Public_Abstract_Virtual_New_Int32_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         return *(int*)IL2CPP.il2cpp_object_unbox(resultPtr);
@@ -51,7 +51,7 @@ public class IAchievementService : Il2CppObjectBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exceptionPtr = default(IntPtr);
         void** args = stackalloc void*[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr(identifiers);
+        *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(identifiers);
         IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IAchievementService.NativeMethodInfoPtr_GetUnlockedAchievements_Public_Abstract_Virtual_New_List_1_String_List_1_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         IntPtr objectPtr = resultPtr;

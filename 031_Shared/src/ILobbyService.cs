@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using Networking.Shared;
 
 /// <summary>
 /// Managed proxy over a native lobby service object. It holds only the native pointer from its base

@@ -30,6 +30,12 @@ public abstract class LobbyDataKeys : Il2CppSystem.Object
 
 	private static readonly nint NativeFieldInfoPtr_IsMatchmaking;
 
+	private static readonly nint NativeFieldInfoPtr_GameName;
+
+	private static readonly nint NativeFieldInfoPtr_AppChecksum;
+
+	private static readonly nint NativeFieldInfoPtr_SpellSanity;
+
 	/// <summary>
 	/// The lookups are keyed by field name. Renaming a native field leaves its pointer unresolved,
 	/// and only the property that uses it is affected.
@@ -54,6 +60,9 @@ public abstract class LobbyDataKeys : Il2CppSystem.Object
 		NativeFieldInfoPtr_IsGameOngoing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LobbyDataKeys>.NativeClassPtr, "IsGameOngoing");
 		NativeFieldInfoPtr_EOSLobbyId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LobbyDataKeys>.NativeClassPtr, "EOSLobbyId");
 		NativeFieldInfoPtr_IsMatchmaking = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LobbyDataKeys>.NativeClassPtr, "IsMatchmaking");
+		NativeFieldInfoPtr_GameName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LobbyDataKeys>.NativeClassPtr, "GameName");
+		NativeFieldInfoPtr_AppChecksum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LobbyDataKeys>.NativeClassPtr, "AppChecksum");
+		NativeFieldInfoPtr_SpellSanity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LobbyDataKeys>.NativeClassPtr, "SpellSanity");
 	}
 
 	public LobbyDataKeys(nint pointer)
@@ -155,5 +164,23 @@ public abstract class LobbyDataKeys : Il2CppSystem.Object
 	{
 		get => GetStaticString(NativeFieldInfoPtr_IsMatchmaking);
 		set => SetStaticString(NativeFieldInfoPtr_IsMatchmaking, value);
+	}
+
+	public static string GameName
+	{
+		get => GetStaticString(NativeFieldInfoPtr_GameName);
+		set => SetStaticString(NativeFieldInfoPtr_GameName, value);
+	}
+
+	public static string AppChecksum
+	{
+		get => GetStaticString(NativeFieldInfoPtr_AppChecksum);
+		set => SetStaticString(NativeFieldInfoPtr_AppChecksum, value);
+	}
+
+	public static string SpellSanity
+	{
+		get => GetStaticString(NativeFieldInfoPtr_SpellSanity);
+		set => SetStaticString(NativeFieldInfoPtr_SpellSanity, value);
 	}
 }

@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using Networking.Shared;
 
 public class LobbyQueryBuilder : Il2CppSystem.Object
 {

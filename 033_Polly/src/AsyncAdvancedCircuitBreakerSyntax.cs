@@ -10,6 +10,20 @@ namespace Polly
     /// </summary>
     public static class AsyncAdvancedCircuitBreakerSyntax
     {
+        private static readonly System.IntPtr NativeClassPtr;
+
+        static AsyncAdvancedCircuitBreakerSyntax()
+        {
+            NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Polly.dll", "Polly", "AsyncAdvancedCircuitBreakerSyntax");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_AdvancedCircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_PolicyBuilder_Double_TimeSpan_Int32_TimeSpan_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AdvancedCircuitBreakerAsync", "Polly.CircuitBreaker.AsyncCircuitBreakerPolicy", "Polly.PolicyBuilder", "System.Double", "System.TimeSpan", "System.Int32", "System.TimeSpan");
+            NativeMethodInfoPtr_AdvancedCircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_PolicyBuilder_Double_TimeSpan_Int32_TimeSpan_Action_2_Exception_TimeSpan_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AdvancedCircuitBreakerAsync", "Polly.CircuitBreaker.AsyncCircuitBreakerPolicy", "Polly.PolicyBuilder", "System.Double", "System.TimeSpan", "System.Int32", "System.TimeSpan", "System.Action`2<System.Exception,System.TimeSpan>", "System.Action");
+            NativeMethodInfoPtr_AdvancedCircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_PolicyBuilder_Double_TimeSpan_Int32_TimeSpan_Action_3_Exception_TimeSpan_Context_Action_1_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AdvancedCircuitBreakerAsync", "Polly.CircuitBreaker.AsyncCircuitBreakerPolicy", "Polly.PolicyBuilder", "System.Double", "System.TimeSpan", "System.Int32", "System.TimeSpan", "System.Action`3<System.Exception,System.TimeSpan,Polly.Context>", "System.Action`1<Polly.Context>");
+            NativeMethodInfoPtr_AdvancedCircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_PolicyBuilder_Double_TimeSpan_Int32_TimeSpan_Action_2_Exception_TimeSpan_Action_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AdvancedCircuitBreakerAsync", "Polly.CircuitBreaker.AsyncCircuitBreakerPolicy", "Polly.PolicyBuilder", "System.Double", "System.TimeSpan", "System.Int32", "System.TimeSpan", "System.Action`2<System.Exception,System.TimeSpan>", "System.Action", "System.Action");
+            NativeMethodInfoPtr_AdvancedCircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_PolicyBuilder_Double_TimeSpan_Int32_TimeSpan_Action_3_Exception_TimeSpan_Context_Action_1_Context_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AdvancedCircuitBreakerAsync", "Polly.CircuitBreaker.AsyncCircuitBreakerPolicy", "Polly.PolicyBuilder", "System.Double", "System.TimeSpan", "System.Int32", "System.TimeSpan", "System.Action`3<System.Exception,System.TimeSpan,Polly.Context>", "System.Action`1<Polly.Context>", "System.Action");
+            NativeMethodInfoPtr_AdvancedCircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_PolicyBuilder_Double_TimeSpan_Int32_TimeSpan_Action_4_Exception_CircuitState_TimeSpan_Context_Action_1_Context_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "AdvancedCircuitBreakerAsync", "Polly.CircuitBreaker.AsyncCircuitBreakerPolicy", "Polly.PolicyBuilder", "System.Double", "System.TimeSpan", "System.Int32", "System.TimeSpan", "System.Action`4<System.Exception,Polly.CircuitBreaker.CircuitState,System.TimeSpan,Polly.Context>", "System.Action`1<Polly.Context>", "System.Action");
+        }
+
         private static readonly nint NativeMethodInfoPtr_AdvancedCircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_PolicyBuilder_Double_TimeSpan_Int32_TimeSpan_0;
 
         private static readonly nint NativeMethodInfoPtr_AdvancedCircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_PolicyBuilder_Double_TimeSpan_Int32_TimeSpan_Action_2_Exception_TimeSpan_Action_0;

@@ -2,6 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using Polly.CircuitBreaker;
 
 namespace Polly
 {
@@ -12,6 +13,22 @@ namespace Polly
 	/// </summary>
 	public static class AsyncCircuitBreakerTResultSyntax
 	{
+		private static readonly System.IntPtr NativeClassPtr;
+
+		static AsyncCircuitBreakerTResultSyntax()
+		{
+			NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Polly.dll", "Polly", "AsyncCircuitBreakerTResultSyntax");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+			NativeMethodInfoPtr_CircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "CircuitBreakerAsync", "Polly.CircuitBreaker.AsyncCircuitBreakerPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Int32", "System.TimeSpan");
+			NativeMethodInfoPtr_CircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_2_DelegateResult_1_TResult_TimeSpan_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "CircuitBreakerAsync", "Polly.CircuitBreaker.AsyncCircuitBreakerPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Int32", "System.TimeSpan", "System.Action`2<Polly.DelegateResult`1<TResult>,System.TimeSpan>", "System.Action");
+			NativeMethodInfoPtr_CircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_Action_1_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "CircuitBreakerAsync", "Polly.CircuitBreaker.AsyncCircuitBreakerPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Int32", "System.TimeSpan", "System.Action`3<Polly.DelegateResult`1<TResult>,System.TimeSpan,Polly.Context>", "System.Action`1<Polly.Context>");
+			NativeMethodInfoPtr_CircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_2_DelegateResult_1_TResult_TimeSpan_Action_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "CircuitBreakerAsync", "Polly.CircuitBreaker.AsyncCircuitBreakerPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Int32", "System.TimeSpan", "System.Action`2<Polly.DelegateResult`1<TResult>,System.TimeSpan>", "System.Action", "System.Action");
+			NativeMethodInfoPtr_CircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_Action_1_Context_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "CircuitBreakerAsync", "Polly.CircuitBreaker.AsyncCircuitBreakerPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Int32", "System.TimeSpan", "System.Action`3<Polly.DelegateResult`1<TResult>,System.TimeSpan,Polly.Context>", "System.Action`1<Polly.Context>", "System.Action");
+			NativeMethodInfoPtr_CircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_4_DelegateResult_1_TResult_CircuitState_TimeSpan_Context_Action_1_Context_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "CircuitBreakerAsync", "Polly.CircuitBreaker.AsyncCircuitBreakerPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Int32", "System.TimeSpan", "System.Action`4<Polly.DelegateResult`1<TResult>,Polly.CircuitBreaker.CircuitState,System.TimeSpan,Polly.Context>", "System.Action`1<Polly.Context>", "System.Action");
+		}
+
+		private static System.IntPtr MakeGenericMethodPointer<TResult>(System.IntPtr method) => Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(method, NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TResult>.NativeClassPtr)) }))));
+
 		private static readonly IntPtr NativeMethodInfoPtr_CircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_CircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_2_DelegateResult_1_TResult_TimeSpan_Action_0;
@@ -479,32 +496,32 @@ namespace Polly
 		/// </summary>
 		private sealed class MethodInfoStoreGeneric_CircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_0<TResult>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_CircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_0);
 		}
 
 		private sealed class MethodInfoStoreGeneric_CircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_2_DelegateResult_1_TResult_TimeSpan_Action_0<TResult>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_CircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_2_DelegateResult_1_TResult_TimeSpan_Action_0);
 		}
 
 		private sealed class MethodInfoStoreGeneric_CircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_Action_1_Context_0<TResult>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_CircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_Action_1_Context_0);
 		}
 
 		private sealed class MethodInfoStoreGeneric_CircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_2_DelegateResult_1_TResult_TimeSpan_Action_Action_0<TResult>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_CircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_2_DelegateResult_1_TResult_TimeSpan_Action_Action_0);
 		}
 
 		private sealed class MethodInfoStoreGeneric_CircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_Action_1_Context_Action_0<TResult>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_CircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_Action_1_Context_Action_0);
 		}
 
 		private sealed class MethodInfoStoreGeneric_CircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_4_DelegateResult_1_TResult_CircuitState_TimeSpan_Context_Action_1_Context_Action_0<TResult>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_CircuitBreakerAsync_Public_Static_AsyncCircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_4_DelegateResult_1_TResult_CircuitState_TimeSpan_Context_Action_1_Context_Action_0);
 		}
 	}
 }

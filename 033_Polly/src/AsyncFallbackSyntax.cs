@@ -10,6 +10,18 @@ namespace Polly;
 
 public static partial class AsyncFallbackSyntax
 {
+    private static readonly System.IntPtr NativeClassPtr;
+
+    static AsyncFallbackSyntax()
+    {
+        NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Polly.dll", "Polly", "AsyncFallbackSyntax");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+        NativeMethodInfoPtr_FallbackAsync_Public_Static_AsyncFallbackPolicy_PolicyBuilder_Func_2_CancellationToken_Task_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "FallbackAsync", "Polly.Fallback.AsyncFallbackPolicy", "Polly.PolicyBuilder", "System.Func`2<System.Threading.CancellationToken,System.Threading.Tasks.Task>");
+        NativeMethodInfoPtr_FallbackAsync_Public_Static_AsyncFallbackPolicy_PolicyBuilder_Func_2_CancellationToken_Task_Func_2_Exception_Task_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "FallbackAsync", "Polly.Fallback.AsyncFallbackPolicy", "Polly.PolicyBuilder", "System.Func`2<System.Threading.CancellationToken,System.Threading.Tasks.Task>", "System.Func`2<System.Exception,System.Threading.Tasks.Task>");
+        NativeMethodInfoPtr_FallbackAsync_Public_Static_AsyncFallbackPolicy_PolicyBuilder_Func_3_Context_CancellationToken_Task_Func_3_Exception_Context_Task_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "FallbackAsync", "Polly.Fallback.AsyncFallbackPolicy", "Polly.PolicyBuilder", "System.Func`3<Polly.Context,System.Threading.CancellationToken,System.Threading.Tasks.Task>", "System.Func`3<System.Exception,Polly.Context,System.Threading.Tasks.Task>");
+        NativeMethodInfoPtr_FallbackAsync_Public_Static_AsyncFallbackPolicy_PolicyBuilder_Func_4_Exception_Context_CancellationToken_Task_Func_3_Exception_Context_Task_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "FallbackAsync", "Polly.Fallback.AsyncFallbackPolicy", "Polly.PolicyBuilder", "System.Func`4<System.Exception,Polly.Context,System.Threading.CancellationToken,System.Threading.Tasks.Task>", "System.Func`3<System.Exception,Polly.Context,System.Threading.Tasks.Task>");
+    }
+
     private static readonly IntPtr NativeMethodInfoPtr_FallbackAsync_Public_Static_AsyncFallbackPolicy_PolicyBuilder_Func_2_CancellationToken_Task_0;
     private static readonly IntPtr NativeMethodInfoPtr_FallbackAsync_Public_Static_AsyncFallbackPolicy_PolicyBuilder_Func_2_CancellationToken_Task_Func_2_Exception_Task_0;
     private static readonly IntPtr NativeMethodInfoPtr_FallbackAsync_Public_Static_AsyncFallbackPolicy_PolicyBuilder_Func_3_Context_CancellationToken_Task_Func_3_Exception_Context_Task_0;

@@ -12,6 +12,23 @@ namespace Polly;
 /// </summary>
 public static class AsyncFallbackTResultSyntax
 {
+	private static readonly System.IntPtr NativeClassPtr;
+
+	static AsyncFallbackTResultSyntax()
+	{
+		NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Polly.dll", "Polly", "AsyncFallbackTResultSyntax");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+		NativeMethodInfoPtr_FallbackAsync_Public_Static_AsyncFallbackPolicy_1_TResult_PolicyBuilder_1_TResult_TResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FallbackAsync", "Polly.Fallback.AsyncFallbackPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "TResult");
+		NativeMethodInfoPtr_FallbackAsync_Public_Static_AsyncFallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_CancellationToken_Task_1_TResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FallbackAsync", "Polly.Fallback.AsyncFallbackPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Func`2<System.Threading.CancellationToken,System.Threading.Tasks.Task`1<TResult>>");
+		NativeMethodInfoPtr_FallbackAsync_Public_Static_AsyncFallbackPolicy_1_TResult_PolicyBuilder_1_TResult_TResult_Func_2_DelegateResult_1_TResult_Task_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FallbackAsync", "Polly.Fallback.AsyncFallbackPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "TResult", "System.Func`2<Polly.DelegateResult`1<TResult>,System.Threading.Tasks.Task>");
+		NativeMethodInfoPtr_FallbackAsync_Public_Static_AsyncFallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_CancellationToken_Task_1_TResult_Func_2_DelegateResult_1_TResult_Task_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FallbackAsync", "Polly.Fallback.AsyncFallbackPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Func`2<System.Threading.CancellationToken,System.Threading.Tasks.Task`1<TResult>>", "System.Func`2<Polly.DelegateResult`1<TResult>,System.Threading.Tasks.Task>");
+		NativeMethodInfoPtr_FallbackAsync_Public_Static_AsyncFallbackPolicy_1_TResult_PolicyBuilder_1_TResult_TResult_Func_3_DelegateResult_1_TResult_Context_Task_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FallbackAsync", "Polly.Fallback.AsyncFallbackPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "TResult", "System.Func`3<Polly.DelegateResult`1<TResult>,Polly.Context,System.Threading.Tasks.Task>");
+		NativeMethodInfoPtr_FallbackAsync_Public_Static_AsyncFallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_Context_CancellationToken_Task_1_TResult_Func_3_DelegateResult_1_TResult_Context_Task_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FallbackAsync", "Polly.Fallback.AsyncFallbackPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Func`3<Polly.Context,System.Threading.CancellationToken,System.Threading.Tasks.Task`1<TResult>>", "System.Func`3<Polly.DelegateResult`1<TResult>,Polly.Context,System.Threading.Tasks.Task>");
+		NativeMethodInfoPtr_FallbackAsync_Public_Static_AsyncFallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_4_DelegateResult_1_TResult_Context_CancellationToken_Task_1_TResult_Func_3_DelegateResult_1_TResult_Context_Task_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "FallbackAsync", "Polly.Fallback.AsyncFallbackPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Func`4<Polly.DelegateResult`1<TResult>,Polly.Context,System.Threading.CancellationToken,System.Threading.Tasks.Task`1<TResult>>", "System.Func`3<Polly.DelegateResult`1<TResult>,Polly.Context,System.Threading.Tasks.Task>");
+	}
+
+	private static System.IntPtr MakeGenericMethodPointer<TResult>(System.IntPtr method) => Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(method, NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TResult>.NativeClassPtr)) }))));
+
 	private static readonly IntPtr NativeMethodInfoPtr_FallbackAsync_Public_Static_AsyncFallbackPolicy_1_TResult_PolicyBuilder_1_TResult_TResult_0;
 	private static readonly IntPtr NativeMethodInfoPtr_FallbackAsync_Public_Static_AsyncFallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_CancellationToken_Task_1_TResult_0;
 	private static readonly IntPtr NativeMethodInfoPtr_FallbackAsync_Public_Static_AsyncFallbackPolicy_1_TResult_PolicyBuilder_1_TResult_TResult_Func_2_DelegateResult_1_TResult_Task_0;
@@ -105,7 +122,7 @@ public static class AsyncFallbackTResultSyntax
 
 	private sealed class MethodInfoStoreGeneric_FallbackAsync_Public_Static_AsyncFallbackPolicy_1_TResult_PolicyBuilder_1_TResult_TResult_0<TResult>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_FallbackAsync_Public_Static_AsyncFallbackPolicy_1_TResult_PolicyBuilder_1_TResult_TResult_0);
 	}
 
 	/// <summary>
@@ -115,32 +132,32 @@ public static class AsyncFallbackTResultSyntax
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_FallbackAsync_Public_Static_AsyncFallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_CancellationToken_Task_1_TResult_0<TResult>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_FallbackAsync_Public_Static_AsyncFallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_CancellationToken_Task_1_TResult_0);
 	}
 
 	private sealed class MethodInfoStoreGeneric_FallbackAsync_Public_Static_AsyncFallbackPolicy_1_TResult_PolicyBuilder_1_TResult_TResult_Func_2_DelegateResult_1_TResult_Task_0<TResult>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_FallbackAsync_Public_Static_AsyncFallbackPolicy_1_TResult_PolicyBuilder_1_TResult_TResult_Func_2_DelegateResult_1_TResult_Task_0);
 	}
 
 	private sealed class MethodInfoStoreGeneric_FallbackAsync_Public_Static_AsyncFallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_CancellationToken_Task_1_TResult_Func_2_DelegateResult_1_TResult_Task_0<TResult>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_FallbackAsync_Public_Static_AsyncFallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_CancellationToken_Task_1_TResult_Func_2_DelegateResult_1_TResult_Task_0);
 	}
 
 	private sealed class MethodInfoStoreGeneric_FallbackAsync_Public_Static_AsyncFallbackPolicy_1_TResult_PolicyBuilder_1_TResult_TResult_Func_3_DelegateResult_1_TResult_Context_Task_0<TResult>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_FallbackAsync_Public_Static_AsyncFallbackPolicy_1_TResult_PolicyBuilder_1_TResult_TResult_Func_3_DelegateResult_1_TResult_Context_Task_0);
 	}
 
 	private sealed class MethodInfoStoreGeneric_FallbackAsync_Public_Static_AsyncFallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_Context_CancellationToken_Task_1_TResult_Func_3_DelegateResult_1_TResult_Context_Task_0<TResult>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_FallbackAsync_Public_Static_AsyncFallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_Context_CancellationToken_Task_1_TResult_Func_3_DelegateResult_1_TResult_Context_Task_0);
 	}
 
 	private sealed class MethodInfoStoreGeneric_FallbackAsync_Public_Static_AsyncFallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_4_DelegateResult_1_TResult_Context_CancellationToken_Task_1_TResult_Func_3_DelegateResult_1_TResult_Context_Task_0<TResult>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_FallbackAsync_Public_Static_AsyncFallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_4_DelegateResult_1_TResult_Context_CancellationToken_Task_1_TResult_Func_3_DelegateResult_1_TResult_Context_Task_0);
 	}
 
 	/// <summary>

@@ -18,7 +18,7 @@ namespace Polly
     /// Pass delegates (without return values or with return values) to the <c>ExecuteAsync(...)</c> method of the policy.
     /// Polly will invoke the delegate applying the configured resilience strategy: for example a Retry or Circuit-Breaker strategy in the case of an <see cref="AsyncRetryPolicy"/> or <see cref="AsyncCircuitBreakerPolicy"/>.
     /// </remarks>
-    public partial class AsyncPolicy : PolicyBase, IAsyncPolicy
+    public partial class AsyncPolicy : PolicyBase
     {
         #region ExecuteAsync overloads
 
@@ -60,7 +60,7 @@ namespace Polly
         /// - If a fault occurs, but is successfully handled by the policy, the policy-specific output value that signifies that a fault occurred (for example <see cref="CircuitState.Open"/>), unless configured otherwise;
         /// - If the executed delegate faults, the fault produced by delegate execution.
         /// </returns>
-        public Task ExecuteAsync(Func<Context, CancellationToken, Task> action, IDictionary<string, object> contextData)
+        public Task ExecuteAsync(Func<Context, CancellationToken, Task> action, Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object> contextData)
             => ExecuteAsync(action, new Context(contextData), CancellationToken.None, true);
 
         /// <summary>
@@ -77,7 +77,7 @@ namespace Polly
         /// - If the executed delegate faults, the fault produced by delegate execution.
         /// </returns>
         public Task ExecuteAsync(Func<Context, CancellationToken, Task> action,
-            IDictionary<string, object> contextData, CancellationToken cancellationToken,
+            Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object> contextData, CancellationToken cancellationToken,
             bool continueOnCapturedContext)
             => ExecuteAsync(action, new Context(contextData), cancellationToken, continueOnCapturedContext);
 
@@ -125,7 +125,7 @@ namespace Polly
                 // A prior value is kept only if it is a string. Any other type, or a null stored
                 // under the key, gives null here. The restore step then treats it as absent and
                 // removes the key instead of writing it back.
-                priorPolicyWrapKey = context[policyWrapKey] as string;
+                priorPolicyWrapKey = Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(context[policyWrapKey]));
             }
             // This overwrites unconditionally, so for the duration of the action the context
             // always holds this policy's WrapKey. The write happens before the action is invoked
@@ -137,7 +137,7 @@ namespace Polly
             string priorPolicyKey = null;
             if (context.ContainsKey(policyKey))
             {
-                priorPolicyKey = context[policyKey] as string;
+                priorPolicyKey = Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(context[policyKey]));
             }
             // The policy key is set only after the wrap key has been captured and replaced. The
             // two keys are saved, set and restored independently of each other, in the same order.
@@ -281,7 +281,7 @@ namespace Polly
         /// - If the executed delegate faults, the fault produced by delegate execution.
         /// </returns>
         public Task<TResult> ExecuteAsync<TResult>(Func<Context, CancellationToken, Task<TResult>> action,
-            IDictionary<string, object> contextData)
+            Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object> contextData)
             => ExecuteAsync(action, new Context(contextData), CancellationToken.None, true);
 
         /// <summary>
@@ -298,7 +298,7 @@ namespace Polly
         /// - If the executed delegate faults, the fault produced by delegate execution.
         /// </returns>
         public Task<TResult> ExecuteAsync<TResult>(Func<Context, CancellationToken, Task<TResult>> action,
-            IDictionary<string, object> contextData, CancellationToken cancellationToken, bool continueOnCapturedContext)
+            Il2CppSystem.Collections.Generic.IDictionary<string, Il2CppSystem.Object> contextData, CancellationToken cancellationToken, bool continueOnCapturedContext)
             => ExecuteAsync(action, new Context(contextData), cancellationToken, continueOnCapturedContext);
 
         /// <summary>
@@ -341,7 +341,7 @@ namespace Polly
             // absent and leads to removal of the key after the run.
             if (context.ContainsKey(policyWrapKey))
             {
-                priorPolicyWrapKey = context[policyWrapKey] as string;
+                priorPolicyWrapKey = Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(context[policyWrapKey]));
             }
             // This is set before the action runs so the delegate observes this policy's WrapKey in
             // the context.
@@ -351,7 +351,7 @@ namespace Polly
             string priorPolicyKey = null;
             if (context.ContainsKey(policyKey))
             {
-                priorPolicyKey = context[policyKey] as string;
+                priorPolicyKey = Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(context[policyKey]));
             }
             // The policy key is set after the wrap key, matching the non-generic method.
             context[policyKey] = PolicyKey;

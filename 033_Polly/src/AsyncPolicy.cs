@@ -2,6 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
 namespace Polly {
@@ -189,6 +190,73 @@ namespace Polly {
             // object may be only partly initialised. Callers should not keep it after the
             // exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        private static nint MakeGenericMethodPointer<TResult>(nint method) => IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(method, Il2CppClassPointerStore<AsyncPolicy>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) }))));
+
+        private sealed class MethodInfoStoreGeneric_ExecuteAndCaptureAsync_Public_Virtual_Final_New_Task_1_PolicyResult_1_TResult_Func_1_Task_1_TResult_0<TResult>
+        {
+            internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_ExecuteAndCaptureAsync_Public_Virtual_Final_New_Task_1_PolicyResult_1_TResult_Func_1_Task_1_TResult_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_ExecuteAndCaptureAsync_Public_Virtual_Final_New_Task_1_PolicyResult_1_TResult_Func_2_CancellationToken_Task_1_TResult_CancellationToken_0<TResult>
+        {
+            internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_ExecuteAndCaptureAsync_Public_Virtual_Final_New_Task_1_PolicyResult_1_TResult_Func_2_CancellationToken_Task_1_TResult_CancellationToken_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_ExecuteAndCaptureAsync_Public_Virtual_Final_New_Task_1_PolicyResult_1_TResult_Func_2_Context_Task_1_TResult_Context_0<TResult>
+        {
+            internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_ExecuteAndCaptureAsync_Public_Virtual_Final_New_Task_1_PolicyResult_1_TResult_Func_2_Context_Task_1_TResult_Context_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_ExecuteAndCaptureAsync_Public_Virtual_Final_New_Task_1_PolicyResult_1_TResult_Func_2_Context_Task_1_TResult_IDictionary_2_String_Object_0<TResult>
+        {
+            internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_ExecuteAndCaptureAsync_Public_Virtual_Final_New_Task_1_PolicyResult_1_TResult_Func_2_Context_Task_1_TResult_IDictionary_2_String_Object_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_ExecuteAndCaptureAsync_Public_Virtual_Final_New_Task_1_PolicyResult_1_TResult_Func_3_Context_CancellationToken_Task_1_TResult_Context_CancellationToken_0<TResult>
+        {
+            internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_ExecuteAndCaptureAsync_Public_Virtual_Final_New_Task_1_PolicyResult_1_TResult_Func_3_Context_CancellationToken_Task_1_TResult_Context_CancellationToken_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_ExecuteAndCaptureAsync_Public_Virtual_Final_New_Task_1_PolicyResult_1_TResult_Func_3_Context_CancellationToken_Task_1_TResult_IDictionary_2_String_Object_CancellationToken_0<TResult>
+        {
+            internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_ExecuteAndCaptureAsync_Public_Virtual_Final_New_Task_1_PolicyResult_1_TResult_Func_3_Context_CancellationToken_Task_1_TResult_IDictionary_2_String_Object_CancellationToken_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_ExecuteAsync_Public_Virtual_Final_New_Task_1_TResult_Func_1_Task_1_TResult_0<TResult>
+        {
+            internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_ExecuteAsync_Public_Virtual_Final_New_Task_1_TResult_Func_1_Task_1_TResult_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_ExecuteAsync_Public_Virtual_Final_New_Task_1_TResult_Func_2_CancellationToken_Task_1_TResult_CancellationToken_0<TResult>
+        {
+            internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_ExecuteAsync_Public_Virtual_Final_New_Task_1_TResult_Func_2_CancellationToken_Task_1_TResult_CancellationToken_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_ExecuteAsync_Public_Virtual_Final_New_Task_1_TResult_Func_2_Context_Task_1_TResult_Context_0<TResult>
+        {
+            internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_ExecuteAsync_Public_Virtual_Final_New_Task_1_TResult_Func_2_Context_Task_1_TResult_Context_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_ExecuteAsync_Public_Virtual_Final_New_Task_1_TResult_Func_2_Context_Task_1_TResult_IDictionary_2_String_Object_0<TResult>
+        {
+            internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_ExecuteAsync_Public_Virtual_Final_New_Task_1_TResult_Func_2_Context_Task_1_TResult_IDictionary_2_String_Object_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_ExecuteAsync_Public_Virtual_Final_New_Task_1_TResult_Func_3_Context_CancellationToken_Task_1_TResult_Context_CancellationToken_0<TResult>
+        {
+            internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_ExecuteAsync_Public_Virtual_Final_New_Task_1_TResult_Func_3_Context_CancellationToken_Task_1_TResult_Context_CancellationToken_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_ExecuteAsync_Public_Virtual_Final_New_Task_1_TResult_Func_3_Context_CancellationToken_Task_1_TResult_IDictionary_2_String_Object_CancellationToken_0<TResult>
+        {
+            internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_ExecuteAsync_Public_Virtual_Final_New_Task_1_TResult_Func_3_Context_CancellationToken_Task_1_TResult_IDictionary_2_String_Object_CancellationToken_0);
+        }
+
+        private sealed class MethodInfoStoreGeneric_WrapAsync_Public_AsyncPolicyWrap_1_TResult_IAsyncPolicy_1_TResult_0<TResult>
+        {
+            internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WrapAsync_Public_AsyncPolicyWrap_1_TResult_IAsyncPolicy_1_TResult_0);
         }
     }
 }

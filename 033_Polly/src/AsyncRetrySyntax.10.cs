@@ -262,6 +262,8 @@ public static partial class AsyncRetrySyntax
 
 	public sealed partial class __c__DisplayClass46_0 : Object
 	{
+		private static readonly System.IntPtr NativeFieldInfoPtr_sleepDurationProvider;
+
 		public unsafe Func<int, Context, TimeSpan> sleepDurationProvider
 		{
 			get

@@ -14,7 +14,7 @@ namespace Polly
 		/// and the Context before each retry.
 		/// </summary>
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 811493UL, XrefRangeEnd = 811511UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 811493, XrefRangeEnd = 811511, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static AsyncRetryPolicy RetryForeverAsync(this PolicyBuilder policyBuilder, Il2CppSystem.Action<Il2CppSystem.Exception, int, Context> onRetry)
 		{
 			IntPtr exceptionPtr;
@@ -53,7 +53,7 @@ namespace Polly
 		/// Retries without limit. The Task returned by onRetryAsync is awaited before the next
 		/// attempt.
 		/// </summary>
-		[CachedScanResults(RefRangeStart = 811525UL, RefRangeEnd = 811529UL, XrefRangeStart = 811511UL, XrefRangeEnd = 811525UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 811525, RefRangeEnd = 811529, XrefRangeStart = 811511, XrefRangeEnd = 811525, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(4)]
 		public unsafe static AsyncRetryPolicy RetryForeverAsync(this PolicyBuilder policyBuilder, Il2CppSystem.Func<Il2CppSystem.Exception, Context, Il2CppSystem.Threading.Tasks.Task> onRetryAsync)
 		{
@@ -83,7 +83,7 @@ namespace Polly
 		/// Retries without limit. onRetryAsync also receives the retry count, and its Task is
 		/// awaited before the next attempt.
 		/// </summary>
-		[CachedScanResults(RefRangeStart = 811543UL, RefRangeEnd = 811546UL, XrefRangeStart = 811529UL, XrefRangeEnd = 811543UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 811543, RefRangeEnd = 811546, XrefRangeStart = 811529, XrefRangeEnd = 811543, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(3)]
 		public unsafe static AsyncRetryPolicy RetryForeverAsync(this PolicyBuilder policyBuilder, Il2CppSystem.Func<Il2CppSystem.Exception, int, Context, Il2CppSystem.Threading.Tasks.Task> onRetryAsync)
 		{
@@ -111,7 +111,7 @@ namespace Polly
 		/// first. An empty sequence gives a policy that never retries.
 		/// </summary>
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 811749UL, XrefRangeEnd = 811763UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 811749, XrefRangeEnd = 811763, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static AsyncRetryPolicy WaitAndRetryAsync(this PolicyBuilder policyBuilder, Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.TimeSpan> sleepDurations)
 		{
 			IntPtr exceptionPtr;
@@ -138,7 +138,7 @@ namespace Polly
 		/// be taken.
 		/// </summary>
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 811763UL, XrefRangeEnd = 811777UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 811763, XrefRangeEnd = 811777, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static AsyncRetryPolicy WaitAndRetryAsync(this PolicyBuilder policyBuilder, Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.TimeSpan> sleepDurations, Il2CppSystem.Action<Il2CppSystem.Exception, Il2CppSystem.TimeSpan> onRetry)
 		{
 			IntPtr exceptionPtr;
@@ -167,7 +167,7 @@ namespace Polly
 		/// Async form of the overload above. The returned Task is awaited before the wait begins.
 		/// </summary>
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 811777UL, XrefRangeEnd = 811791UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 811777, XrefRangeEnd = 811791, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static AsyncRetryPolicy WaitAndRetryAsync(this PolicyBuilder policyBuilder, Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.TimeSpan> sleepDurations, Il2CppSystem.Func<Il2CppSystem.Exception, Il2CppSystem.TimeSpan, Il2CppSystem.Threading.Tasks.Task> onRetryAsync)
 		{
 			IntPtr exceptionPtr;
@@ -194,7 +194,7 @@ namespace Polly
 		/// onRetry additionally receives the Context passed to the execution.
 		/// </summary>
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 811791UL, XrefRangeEnd = 811805UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 811791, XrefRangeEnd = 811805, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static AsyncRetryPolicy WaitAndRetryAsync(this PolicyBuilder policyBuilder, Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.TimeSpan> sleepDurations, Il2CppSystem.Action<Il2CppSystem.Exception, Il2CppSystem.TimeSpan, Context> onRetry)
 		{
 			IntPtr exceptionPtr;
@@ -221,7 +221,7 @@ namespace Polly
 		/// Async form taking the exception, the wait and the Context.
 		/// </summary>
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 811805UL, XrefRangeEnd = 811819UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 811805, XrefRangeEnd = 811819, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static AsyncRetryPolicy WaitAndRetryAsync(this PolicyBuilder policyBuilder, Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.TimeSpan> sleepDurations, Il2CppSystem.Func<Il2CppSystem.Exception, Il2CppSystem.TimeSpan, Context, Il2CppSystem.Threading.Tasks.Task> onRetryAsync)
 		{
 			IntPtr exceptionPtr;
@@ -249,7 +249,7 @@ namespace Polly
 		/// order.
 		/// </summary>
 		[CallerCount(1)]
-		[CachedScanResults(RefRangeStart = 811833UL, RefRangeEnd = 811834UL, XrefRangeStart = 811819UL, XrefRangeEnd = 811833UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 811833, RefRangeEnd = 811834, XrefRangeStart = 811819, XrefRangeEnd = 811833, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static AsyncRetryPolicy WaitAndRetryAsync(this PolicyBuilder policyBuilder, Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.TimeSpan> sleepDurations, Il2CppSystem.Action<Il2CppSystem.Exception, Il2CppSystem.TimeSpan, int, Context> onRetry)
 		{
 			IntPtr exceptionPtr;
@@ -276,7 +276,7 @@ namespace Polly
 		/// Async form of the overload above, with the same argument order.
 		/// </summary>
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 811834UL, XrefRangeEnd = 811838UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 811834, XrefRangeEnd = 811838, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static AsyncRetryPolicy WaitAndRetryAsync(this PolicyBuilder policyBuilder, Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.TimeSpan> sleepDurations, Il2CppSystem.Func<Il2CppSystem.Exception, Il2CppSystem.TimeSpan, int, Context, Il2CppSystem.Threading.Tasks.Task> onRetryAsync)
 		{
 			IntPtr exceptionPtr;
@@ -307,7 +307,7 @@ namespace Polly
 		/// 2^40 seconds exceeds TimeSpan.MaxValue.
 		/// </summary>
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 811838UL, XrefRangeEnd = 811858UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 811838, XrefRangeEnd = 811858, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static AsyncRetryPolicy WaitAndRetryForeverAsync(this PolicyBuilder policyBuilder, Il2CppSystem.Func<int, Il2CppSystem.TimeSpan> sleepDurationProvider)
 		{
 			IntPtr exceptionPtr;
@@ -334,7 +334,7 @@ namespace Polly
 		/// execution.
 		/// </summary>
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 811858UL, XrefRangeEnd = 811895UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 811858, XrefRangeEnd = 811895, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static AsyncRetryPolicy WaitAndRetryForeverAsync(this PolicyBuilder policyBuilder, Il2CppSystem.Func<int, Context, Il2CppSystem.TimeSpan> sleepDurationProvider)
 		{
 			IntPtr exceptionPtr;
@@ -360,7 +360,7 @@ namespace Polly
 		/// Retries without limit using the provider's waits. onRetry gets the exception and the
 		/// wait just computed.
 		/// </summary>
-		[CachedScanResults(RefRangeStart = 811947UL, RefRangeEnd = 811948UL, XrefRangeStart = 811895UL, XrefRangeEnd = 811947UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 811947, RefRangeEnd = 811948, XrefRangeStart = 811895, XrefRangeEnd = 811947, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(1)]
 		public unsafe static AsyncRetryPolicy WaitAndRetryForeverAsync(this PolicyBuilder policyBuilder, Il2CppSystem.Func<int, Il2CppSystem.TimeSpan> sleepDurationProvider, Il2CppSystem.Action<Il2CppSystem.Exception, Il2CppSystem.TimeSpan> onRetry)
 		{
@@ -388,7 +388,7 @@ namespace Polly
 		/// The callback's parameter order here is exception, attempt number, wait. The wait-list
 		/// overloads that take an int put the wait before it.
 		/// </summary>
-		[CachedScanResults(RefRangeStart = 0UL, RefRangeEnd = 0UL, XrefRangeStart = 811948UL, XrefRangeEnd = 812000UL, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 811948, XrefRangeEnd = 812000, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
 		public unsafe static AsyncRetryPolicy WaitAndRetryForeverAsync(this PolicyBuilder policyBuilder, Il2CppSystem.Func<int, Il2CppSystem.TimeSpan> sleepDurationProvider, Il2CppSystem.Action<Il2CppSystem.Exception, int, Il2CppSystem.TimeSpan> onRetry)
 		{

@@ -11,6 +11,15 @@ namespace Polly
         {
             public sealed partial class __WaitAndRetryAsync_b__0_d : Il2CppSystem.ValueType
             {
+                private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+                private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+                private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+                private static readonly System.IntPtr NativeFieldInfoPtr_outcome;
+                private static readonly System.IntPtr NativeFieldInfoPtr_span;
+                private static readonly System.IntPtr NativeFieldInfoPtr_ctx;
+                private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+                private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
                 static __WaitAndRetryAsync_b__0_d()
                 {
                     // The nested type can only be found once the enclosing closure class pointer

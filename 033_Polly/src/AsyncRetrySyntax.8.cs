@@ -18,6 +18,9 @@ namespace Polly;
 
 public static partial class AsyncRetrySyntax {
   public sealed partial class __c__DisplayClass36_0 : Object {
+    private static readonly System.IntPtr NativeFieldInfoPtr_onRetry;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     [CallerCount(2235)]
     [CachedScanResults(RefRangeStart = 427, RefRangeEnd = 2662, XrefRangeStart = 427, XrefRangeEnd = 2662, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe __c__DisplayClass36_0()

@@ -13,6 +13,13 @@ public static partial class AsyncRetryTResultSyntax
 	{
 		public sealed partial class __RetryForeverAsync_b__0_d : Il2CppSystem.ValueType
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+			private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+			private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly System.IntPtr NativeFieldInfoPtr_outcome;
+			private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 812191, XrefRangeEnd = 812197, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe void MoveNext()

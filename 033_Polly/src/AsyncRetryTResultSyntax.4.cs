@@ -17,6 +17,14 @@ public static partial class AsyncRetryTResultSyntax
 	{
 		public sealed partial class __WaitAndRetryAsync_b__0_d : Il2CppSystem.ValueType
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+			private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+			private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly System.IntPtr NativeFieldInfoPtr_outcome;
+			private static readonly System.IntPtr NativeFieldInfoPtr_span;
+			private static readonly System.IntPtr NativeFieldInfoPtr_ctx;
+			private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 812272, XrefRangeEnd = 812276)]
 			[CallerCount(0)]
 			public unsafe void SetStateMachine(IAsyncStateMachine stateMachine)

@@ -17,6 +17,14 @@ public static partial class AsyncRetryTResultSyntax
 	{
 		public sealed partial class __RetryAsync_b__0_d : Il2CppSystem.ValueType
 		{
+			private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+			private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+			private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly System.IntPtr NativeFieldInfoPtr_outcome;
+			private static readonly System.IntPtr NativeFieldInfoPtr_i;
+			private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+			private static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
 			static __RetryAsync_b__0_d()
 			{
 				// Resolves the nested state-machine type by its native name inside the enclosing

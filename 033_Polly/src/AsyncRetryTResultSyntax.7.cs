@@ -216,61 +216,61 @@ public static partial class AsyncRetryTResultSyntax
         /// This is zero until something assigns it. A zero value means no native method handle has
         /// been recorded for this TResult.
         /// </summary>
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_RetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_RetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_RetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_RetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Action_2_DelegateResult_1_TResult_Int32_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_RetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Action_2_DelegateResult_1_TResult_Int32_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_RetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_DelegateResult_1_TResult_Int32_Task_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_RetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_DelegateResult_1_TResult_Int32_Task_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_RetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Action_2_DelegateResult_1_TResult_Int32_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_RetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Action_2_DelegateResult_1_TResult_Int32_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_RetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_3_DelegateResult_1_TResult_Int32_Task_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_RetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_3_DelegateResult_1_TResult_Int32_Task_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_RetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Action_3_DelegateResult_1_TResult_Int32_Context_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_RetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Action_3_DelegateResult_1_TResult_Int32_Context_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_RetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_4_DelegateResult_1_TResult_Int32_Context_Task_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_RetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_4_DelegateResult_1_TResult_Int32_Context_Task_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_RetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Action_3_DelegateResult_1_TResult_Int32_Context_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_RetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Action_3_DelegateResult_1_TResult_Int32_Context_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_RetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_4_DelegateResult_1_TResult_Int32_Context_Task_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_RetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_4_DelegateResult_1_TResult_Int32_Context_Task_0);
     }
 
 
@@ -280,55 +280,55 @@ public static partial class AsyncRetryTResultSyntax
     /// </summary>
     private sealed class MethodInfoStoreGeneric_RetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_RetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_RetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Action_1_DelegateResult_1_TResult_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_RetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Action_1_DelegateResult_1_TResult_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_RetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Action_2_DelegateResult_1_TResult_Int32_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_RetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Action_2_DelegateResult_1_TResult_Int32_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_RetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_DelegateResult_1_TResult_Task_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_RetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_DelegateResult_1_TResult_Task_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_RetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_DelegateResult_1_TResult_Int32_Task_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_RetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_DelegateResult_1_TResult_Int32_Task_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_RetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Action_2_DelegateResult_1_TResult_Context_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_RetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Action_2_DelegateResult_1_TResult_Context_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_RetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Action_3_DelegateResult_1_TResult_Int32_Context_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_RetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Action_3_DelegateResult_1_TResult_Int32_Context_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_RetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_DelegateResult_1_TResult_Context_Task_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_RetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_DelegateResult_1_TResult_Context_Task_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_RetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_4_DelegateResult_1_TResult_Int32_Context_Task_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_RetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_4_DelegateResult_1_TResult_Int32_Context_Task_0);
     }
 
 
@@ -338,115 +338,115 @@ public static partial class AsyncRetryTResultSyntax
     /// </summary>
     private sealed class MethodInfoStoreGeneric_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_2_Int32_TimeSpan_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_2_Int32_TimeSpan_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_2_Int32_TimeSpan_Action_2_DelegateResult_1_TResult_TimeSpan_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_2_Int32_TimeSpan_Action_2_DelegateResult_1_TResult_TimeSpan_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_2_Int32_TimeSpan_Func_3_DelegateResult_1_TResult_TimeSpan_Task_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_2_Int32_TimeSpan_Func_3_DelegateResult_1_TResult_TimeSpan_Task_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_2_Int32_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_2_Int32_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_2_Int32_TimeSpan_Func_4_DelegateResult_1_TResult_TimeSpan_Context_Task_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_2_Int32_TimeSpan_Func_4_DelegateResult_1_TResult_TimeSpan_Context_Task_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_2_Int32_TimeSpan_Action_4_DelegateResult_1_TResult_TimeSpan_Int32_Context_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_2_Int32_TimeSpan_Action_4_DelegateResult_1_TResult_TimeSpan_Int32_Context_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_2_Int32_TimeSpan_Func_5_DelegateResult_1_TResult_TimeSpan_Int32_Context_Task_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_2_Int32_TimeSpan_Func_5_DelegateResult_1_TResult_TimeSpan_Int32_Context_Task_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_3_Int32_Context_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_3_Int32_Context_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_3_Int32_Context_TimeSpan_Func_4_DelegateResult_1_TResult_TimeSpan_Context_Task_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_3_Int32_Context_TimeSpan_Func_4_DelegateResult_1_TResult_TimeSpan_Context_Task_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_3_Int32_Context_TimeSpan_Action_4_DelegateResult_1_TResult_TimeSpan_Int32_Context_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_3_Int32_Context_TimeSpan_Action_4_DelegateResult_1_TResult_TimeSpan_Int32_Context_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_3_Int32_Context_TimeSpan_Func_5_DelegateResult_1_TResult_TimeSpan_Int32_Context_Task_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_3_Int32_Context_TimeSpan_Func_5_DelegateResult_1_TResult_TimeSpan_Int32_Context_Task_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_4_Int32_DelegateResult_1_TResult_Context_TimeSpan_Func_5_DelegateResult_1_TResult_TimeSpan_Int32_Context_Task_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_4_Int32_DelegateResult_1_TResult_Context_TimeSpan_Func_5_DelegateResult_1_TResult_TimeSpan_Int32_Context_Task_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_IEnumerable_1_TimeSpan_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_IEnumerable_1_TimeSpan_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_IEnumerable_1_TimeSpan_Action_2_DelegateResult_1_TResult_TimeSpan_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_IEnumerable_1_TimeSpan_Action_2_DelegateResult_1_TResult_TimeSpan_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_IEnumerable_1_TimeSpan_Func_3_DelegateResult_1_TResult_TimeSpan_Task_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_IEnumerable_1_TimeSpan_Func_3_DelegateResult_1_TResult_TimeSpan_Task_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_IEnumerable_1_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_IEnumerable_1_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_IEnumerable_1_TimeSpan_Func_4_DelegateResult_1_TResult_TimeSpan_Context_Task_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_IEnumerable_1_TimeSpan_Func_4_DelegateResult_1_TResult_TimeSpan_Context_Task_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_IEnumerable_1_TimeSpan_Action_4_DelegateResult_1_TResult_TimeSpan_Int32_Context_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_IEnumerable_1_TimeSpan_Action_4_DelegateResult_1_TResult_TimeSpan_Int32_Context_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_IEnumerable_1_TimeSpan_Func_5_DelegateResult_1_TResult_TimeSpan_Int32_Context_Task_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_IEnumerable_1_TimeSpan_Func_5_DelegateResult_1_TResult_TimeSpan_Int32_Context_Task_0);
     }
 
 
@@ -456,72 +456,72 @@ public static partial class AsyncRetryTResultSyntax
     /// </summary>
     private sealed class MethodInfoStoreGeneric_WaitAndRetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_Int32_TimeSpan_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_Int32_TimeSpan_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_Int32_Context_TimeSpan_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_Int32_Context_TimeSpan_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_Int32_TimeSpan_Action_2_DelegateResult_1_TResult_TimeSpan_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_Int32_TimeSpan_Action_2_DelegateResult_1_TResult_TimeSpan_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_Int32_TimeSpan_Action_3_DelegateResult_1_TResult_Int32_TimeSpan_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_Int32_TimeSpan_Action_3_DelegateResult_1_TResult_Int32_TimeSpan_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_Int32_TimeSpan_Func_3_DelegateResult_1_TResult_TimeSpan_Task_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_Int32_TimeSpan_Func_3_DelegateResult_1_TResult_TimeSpan_Task_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_Int32_TimeSpan_Func_4_DelegateResult_1_TResult_Int32_TimeSpan_Task_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_Int32_TimeSpan_Func_4_DelegateResult_1_TResult_Int32_TimeSpan_Task_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_Int32_Context_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_Int32_Context_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_Int32_Context_TimeSpan_Action_4_DelegateResult_1_TResult_Int32_TimeSpan_Context_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_Int32_Context_TimeSpan_Action_4_DelegateResult_1_TResult_Int32_TimeSpan_Context_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_Int32_Context_TimeSpan_Func_4_DelegateResult_1_TResult_TimeSpan_Context_Task_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_Int32_Context_TimeSpan_Func_4_DelegateResult_1_TResult_TimeSpan_Context_Task_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_Int32_Context_TimeSpan_Func_5_DelegateResult_1_TResult_Int32_TimeSpan_Context_Task_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_Int32_Context_TimeSpan_Func_5_DelegateResult_1_TResult_Int32_TimeSpan_Context_Task_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_4_Int32_DelegateResult_1_TResult_Context_TimeSpan_Func_4_DelegateResult_1_TResult_TimeSpan_Context_Task_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_4_Int32_DelegateResult_1_TResult_Context_TimeSpan_Func_4_DelegateResult_1_TResult_TimeSpan_Context_Task_0);
     }
 
 
     private sealed class MethodInfoStoreGeneric_WaitAndRetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_4_Int32_DelegateResult_1_TResult_Context_TimeSpan_Func_5_DelegateResult_1_TResult_Int32_TimeSpan_Context_Task_0<TResult>
     {
-        internal static nint Pointer;
+        internal static nint Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryForeverAsync_Public_Static_AsyncRetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_4_Int32_DelegateResult_1_TResult_Context_TimeSpan_Func_5_DelegateResult_1_TResult_Int32_TimeSpan_Context_Task_0);
     }
 }

@@ -11,6 +11,22 @@ namespace Polly {
     /// method handles per result type.
     /// </summary>
     public static class CircuitBreakerTResultSyntax {
+        private static readonly System.IntPtr NativeClassPtr;
+
+        static CircuitBreakerTResultSyntax()
+        {
+            NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Polly.dll", "Polly", "CircuitBreakerTResultSyntax");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_CircuitBreaker_Public_Static_CircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "CircuitBreaker", "Polly.CircuitBreaker.CircuitBreakerPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Int32", "System.TimeSpan");
+            NativeMethodInfoPtr_CircuitBreaker_Public_Static_CircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_2_DelegateResult_1_TResult_TimeSpan_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "CircuitBreaker", "Polly.CircuitBreaker.CircuitBreakerPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Int32", "System.TimeSpan", "System.Action`2<Polly.DelegateResult`1<TResult>,System.TimeSpan>", "System.Action");
+            NativeMethodInfoPtr_CircuitBreaker_Public_Static_CircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_Action_1_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "CircuitBreaker", "Polly.CircuitBreaker.CircuitBreakerPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Int32", "System.TimeSpan", "System.Action`3<Polly.DelegateResult`1<TResult>,System.TimeSpan,Polly.Context>", "System.Action`1<Polly.Context>");
+            NativeMethodInfoPtr_CircuitBreaker_Public_Static_CircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_2_DelegateResult_1_TResult_TimeSpan_Action_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "CircuitBreaker", "Polly.CircuitBreaker.CircuitBreakerPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Int32", "System.TimeSpan", "System.Action`2<Polly.DelegateResult`1<TResult>,System.TimeSpan>", "System.Action", "System.Action");
+            NativeMethodInfoPtr_CircuitBreaker_Public_Static_CircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_Action_1_Context_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "CircuitBreaker", "Polly.CircuitBreaker.CircuitBreakerPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Int32", "System.TimeSpan", "System.Action`3<Polly.DelegateResult`1<TResult>,System.TimeSpan,Polly.Context>", "System.Action`1<Polly.Context>", "System.Action");
+            NativeMethodInfoPtr_CircuitBreaker_Public_Static_CircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_4_DelegateResult_1_TResult_CircuitState_TimeSpan_Context_Action_1_Context_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "CircuitBreaker", "Polly.CircuitBreaker.CircuitBreakerPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Int32", "System.TimeSpan", "System.Action`4<Polly.DelegateResult`1<TResult>,Polly.CircuitBreaker.CircuitState,System.TimeSpan,Polly.Context>", "System.Action`1<Polly.Context>", "System.Action");
+        }
+
+        private static System.IntPtr MakeGenericMethodPointer<TResult>(System.IntPtr method) => Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(method, NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TResult>.NativeClassPtr)) }))));
+
         [Serializable]
         [ObfuscatedName("Polly.CircuitBreakerTResultSyntax+<>c__0`1")]
         public sealed class __c__0<TResult> : Il2CppSystem.Object {
@@ -492,7 +508,7 @@ namespace Polly {
         /// method handle looked up for one result type is never reused for another.
         /// </summary>
         private sealed class MethodInfoStoreGeneric_CircuitBreaker_Public_Static_CircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_0<TResult> {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_CircuitBreaker_Public_Static_CircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_0);
         }
 
         /// <summary>
@@ -501,7 +517,7 @@ namespace Polly {
         private sealed class
             MethodInfoStoreGeneric_CircuitBreaker_Public_Static_CircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_2_DelegateResult_1_TResult_TimeSpan_Action_0<
                 TResult> {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_CircuitBreaker_Public_Static_CircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_2_DelegateResult_1_TResult_TimeSpan_Action_0);
         }
 
         /// <summary>
@@ -510,7 +526,7 @@ namespace Polly {
         private sealed class
             MethodInfoStoreGeneric_CircuitBreaker_Public_Static_CircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_Action_1_Context_0<
                 TResult> {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_CircuitBreaker_Public_Static_CircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_Action_1_Context_0);
         }
 
         /// <summary>
@@ -519,7 +535,7 @@ namespace Polly {
         private sealed class
             MethodInfoStoreGeneric_CircuitBreaker_Public_Static_CircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_2_DelegateResult_1_TResult_TimeSpan_Action_Action_0<
                 TResult> {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_CircuitBreaker_Public_Static_CircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_2_DelegateResult_1_TResult_TimeSpan_Action_Action_0);
         }
 
         /// <summary>
@@ -528,7 +544,7 @@ namespace Polly {
         private sealed class
             MethodInfoStoreGeneric_CircuitBreaker_Public_Static_CircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_Action_1_Context_Action_0<
                 TResult> {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_CircuitBreaker_Public_Static_CircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_Action_1_Context_Action_0);
         }
 
         /// <summary>
@@ -537,7 +553,7 @@ namespace Polly {
         private sealed class
             MethodInfoStoreGeneric_CircuitBreaker_Public_Static_CircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_4_DelegateResult_1_TResult_CircuitState_TimeSpan_Context_Action_1_Context_Action_0<
                 TResult> {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_CircuitBreaker_Public_Static_CircuitBreakerPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_TimeSpan_Action_4_DelegateResult_1_TResult_CircuitState_TimeSpan_Context_Action_1_Context_Action_0);
         }
 
         /// <summary>

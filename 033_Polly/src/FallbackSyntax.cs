@@ -14,6 +14,21 @@ namespace Polly;
 /// </summary>
 public static class FallbackSyntax
 {
+    private static readonly System.IntPtr NativeClassPtr;
+
+    static FallbackSyntax()
+    {
+        NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Polly.dll", "Polly", "FallbackSyntax");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+        NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_PolicyBuilder_Action_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Fallback", "Polly.Fallback.FallbackPolicy", "Polly.PolicyBuilder", "System.Action");
+        NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_PolicyBuilder_Action_1_CancellationToken_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Fallback", "Polly.Fallback.FallbackPolicy", "Polly.PolicyBuilder", "System.Action`1<System.Threading.CancellationToken>");
+        NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_PolicyBuilder_Action_Action_1_Exception_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Fallback", "Polly.Fallback.FallbackPolicy", "Polly.PolicyBuilder", "System.Action", "System.Action`1<System.Exception>");
+        NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_PolicyBuilder_Action_1_CancellationToken_Action_1_Exception_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Fallback", "Polly.Fallback.FallbackPolicy", "Polly.PolicyBuilder", "System.Action`1<System.Threading.CancellationToken>", "System.Action`1<System.Exception>");
+        NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_PolicyBuilder_Action_1_Context_Action_2_Exception_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Fallback", "Polly.Fallback.FallbackPolicy", "Polly.PolicyBuilder", "System.Action`1<Polly.Context>", "System.Action`2<System.Exception,Polly.Context>");
+        NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_PolicyBuilder_Action_2_Context_CancellationToken_Action_2_Exception_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Fallback", "Polly.Fallback.FallbackPolicy", "Polly.PolicyBuilder", "System.Action`2<Polly.Context,System.Threading.CancellationToken>", "System.Action`2<System.Exception,Polly.Context>");
+        NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_PolicyBuilder_Action_3_Exception_Context_CancellationToken_Action_2_Exception_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "Fallback", "Polly.Fallback.FallbackPolicy", "Polly.PolicyBuilder", "System.Action`3<System.Exception,Polly.Context,System.Threading.CancellationToken>", "System.Action`2<System.Exception,Polly.Context>");
+    }
+
     /// <summary>
     /// Each field holds the native method handle for one overload, named by its parameter types.
     /// The invoke in each method must use the handle whose signature matches the pointers it packs,
@@ -43,7 +58,7 @@ public static class FallbackSyntax
         // Native invoke takes an array of argument pointers in parameter order: slot 0 is the
         // builder, slot 1 the fallback action. Swapping slots passes objects of the wrong type to
         // the native method.
-        void** ptr = stackalloc void*[2];
+        IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(policyBuilder);
         *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(fallbackAction);
         // The second argument is the instance pointer; it is zero because the native Fallback is
@@ -66,7 +81,7 @@ public static class FallbackSyntax
         IntPtr exc = default(IntPtr);
         // Same layout as the first overload; only the fallback action's type and the native handle
         // differ, so the native side may pass a cancellation token to the action.
-        void** ptr = stackalloc void*[2];
+        IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(policyBuilder);
         *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(fallbackAction);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_PolicyBuilder_Action_1_CancellationToken_0, IntPtr.Zero, (void**)ptr, out exc);
@@ -82,7 +97,7 @@ public static class FallbackSyntax
         IntPtr exc = default(IntPtr);
         // Three slots here: builder, fallback action, then onFallback, which receives the
         // exception that triggered the fallback.
-        void** ptr = stackalloc void*[3];
+        IntPtr* ptr = stackalloc IntPtr[3];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(policyBuilder);
         *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(fallbackAction);
         *(ptr + 2) = IL2CPP.Il2CppObjectBaseToPtr(onFallback);
@@ -97,7 +112,7 @@ public static class FallbackSyntax
     public unsafe static FallbackPolicy Fallback(this PolicyBuilder policyBuilder, Il2CppSystem.Action<Il2CppSystem.Threading.CancellationToken> fallbackAction, Il2CppSystem.Action<Il2CppSystem.Exception> onFallback)
     {
         IntPtr exc = default(IntPtr);
-        void** ptr = stackalloc void*[3];
+        IntPtr* ptr = stackalloc IntPtr[3];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(policyBuilder);
         *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(fallbackAction);
         *(ptr + 2) = IL2CPP.Il2CppObjectBaseToPtr(onFallback);
@@ -114,7 +129,7 @@ public static class FallbackSyntax
         // In this overload and the next two, onFallback also receives the Context, and the
         // fallback action's own type decides which native overload runs.
         IntPtr exc = default(IntPtr);
-        void** ptr = stackalloc void*[3];
+        IntPtr* ptr = stackalloc IntPtr[3];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(policyBuilder);
         *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(fallbackAction);
         *(ptr + 2) = IL2CPP.Il2CppObjectBaseToPtr(onFallback);
@@ -129,7 +144,7 @@ public static class FallbackSyntax
     public unsafe static FallbackPolicy Fallback(this PolicyBuilder policyBuilder, Il2CppSystem.Action<Context, Il2CppSystem.Threading.CancellationToken> fallbackAction, Il2CppSystem.Action<Il2CppSystem.Exception, Context> onFallback)
     {
         IntPtr exc = default(IntPtr);
-        void** ptr = stackalloc void*[3];
+        IntPtr* ptr = stackalloc IntPtr[3];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(policyBuilder);
         *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(fallbackAction);
         *(ptr + 2) = IL2CPP.Il2CppObjectBaseToPtr(onFallback);
@@ -146,7 +161,7 @@ public static class FallbackSyntax
         IntPtr exc = default(IntPtr);
         // The fallback action here receives the exception, the Context and a cancellation token,
         // in that order, matching the handle used below.
-        void** ptr = stackalloc void*[3];
+        IntPtr* ptr = stackalloc IntPtr[3];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(policyBuilder);
         *(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(fallbackAction);
         *(ptr + 2) = IL2CPP.Il2CppObjectBaseToPtr(onFallback);

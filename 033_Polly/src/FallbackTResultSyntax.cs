@@ -21,6 +21,26 @@ namespace Polly
     /// </summary>
     public static class FallbackTResultSyntax
     {
+        private static readonly System.IntPtr NativeClassPtr;
+
+        static FallbackTResultSyntax()
+        {
+            NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Polly.dll", "Polly", "FallbackTResultSyntax");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_TResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Fallback", "Polly.Fallback.FallbackPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "TResult");
+            NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_1_TResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Fallback", "Polly.Fallback.FallbackPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Func`1<TResult>");
+            NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_CancellationToken_TResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Fallback", "Polly.Fallback.FallbackPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Func`2<System.Threading.CancellationToken,TResult>");
+            NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_TResult_Action_1_DelegateResult_1_TResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Fallback", "Polly.Fallback.FallbackPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "TResult", "System.Action`1<Polly.DelegateResult`1<TResult>>");
+            NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_1_TResult_Action_1_DelegateResult_1_TResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Fallback", "Polly.Fallback.FallbackPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Func`1<TResult>", "System.Action`1<Polly.DelegateResult`1<TResult>>");
+            NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_CancellationToken_TResult_Action_1_DelegateResult_1_TResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Fallback", "Polly.Fallback.FallbackPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Func`2<System.Threading.CancellationToken,TResult>", "System.Action`1<Polly.DelegateResult`1<TResult>>");
+            NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_TResult_Action_2_DelegateResult_1_TResult_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Fallback", "Polly.Fallback.FallbackPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "TResult", "System.Action`2<Polly.DelegateResult`1<TResult>,Polly.Context>");
+            NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_Context_TResult_Action_2_DelegateResult_1_TResult_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Fallback", "Polly.Fallback.FallbackPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Func`2<Polly.Context,TResult>", "System.Action`2<Polly.DelegateResult`1<TResult>,Polly.Context>");
+            NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_Context_CancellationToken_TResult_Action_2_DelegateResult_1_TResult_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Fallback", "Polly.Fallback.FallbackPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Func`3<Polly.Context,System.Threading.CancellationToken,TResult>", "System.Action`2<Polly.DelegateResult`1<TResult>,Polly.Context>");
+            NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_4_DelegateResult_1_TResult_Context_CancellationToken_TResult_Action_2_DelegateResult_1_TResult_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Fallback", "Polly.Fallback.FallbackPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Func`4<Polly.DelegateResult`1<TResult>,Polly.Context,System.Threading.CancellationToken,TResult>", "System.Action`2<Polly.DelegateResult`1<TResult>,Polly.Context>");
+        }
+
+        private static System.IntPtr MakeGenericMethodPointer<TResult>(System.IntPtr method) => Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(method, NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TResult>.NativeClassPtr)) }))));
+
         /// <summary>
         /// Overload taking a fallback that receives no arguments and no notification delegate.
         /// Native exceptions surface as managed exceptions from this call.
@@ -1154,47 +1174,47 @@ namespace Polly
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_TResult_0<TResult>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_TResult_0);
         }
 
         private sealed class MethodInfoStoreGeneric_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_1_TResult_0<TResult>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_1_TResult_0);
         }
 
         private sealed class MethodInfoStoreGeneric_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_CancellationToken_TResult_0<TResult>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_CancellationToken_TResult_0);
         }
 
         private sealed class MethodInfoStoreGeneric_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_TResult_Action_1_DelegateResult_1_TResult_0<TResult>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_TResult_Action_1_DelegateResult_1_TResult_0);
         }
 
         private sealed class MethodInfoStoreGeneric_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_1_TResult_Action_1_DelegateResult_1_TResult_0<TResult>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_1_TResult_Action_1_DelegateResult_1_TResult_0);
         }
 
         private sealed class MethodInfoStoreGeneric_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_CancellationToken_TResult_Action_1_DelegateResult_1_TResult_0<TResult>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_CancellationToken_TResult_Action_1_DelegateResult_1_TResult_0);
         }
 
         private sealed class MethodInfoStoreGeneric_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_TResult_Action_2_DelegateResult_1_TResult_Context_0<TResult>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_TResult_Action_2_DelegateResult_1_TResult_Context_0);
         }
 
         private sealed class MethodInfoStoreGeneric_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_Context_TResult_Action_2_DelegateResult_1_TResult_Context_0<TResult>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_Context_TResult_Action_2_DelegateResult_1_TResult_Context_0);
         }
 
         private sealed class MethodInfoStoreGeneric_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_Context_CancellationToken_TResult_Action_2_DelegateResult_1_TResult_Context_0<TResult>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_Context_CancellationToken_TResult_Action_2_DelegateResult_1_TResult_Context_0);
         }
 
         /// <summary>
@@ -1203,7 +1223,7 @@ namespace Polly
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_4_DelegateResult_1_TResult_Context_CancellationToken_TResult_Action_2_DelegateResult_1_TResult_Context_0<TResult>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_Fallback_Public_Static_FallbackPolicy_1_TResult_PolicyBuilder_1_TResult_Func_4_DelegateResult_1_TResult_Context_CancellationToken_TResult_Action_2_DelegateResult_1_TResult_Context_0);
         }
     }
 }

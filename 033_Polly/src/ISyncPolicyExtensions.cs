@@ -8,6 +8,17 @@ namespace Polly
 {
     public static class ISyncPolicyExtensions
     {
+        private static readonly System.IntPtr NativeClassPtr;
+
+        static ISyncPolicyExtensions()
+        {
+            NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Polly.dll", "Polly", "ISyncPolicyExtensions");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_AsPolicy_Public_Static_ISyncPolicy_1_TResult_ISyncPolicy_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "AsPolicy", "Polly.ISyncPolicy`1<TResult>", "Polly.ISyncPolicy");
+        }
+
+        private static System.IntPtr MakeGenericMethodPointer<TResult>(System.IntPtr method) => Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(method, NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TResult>.NativeClassPtr)) }))));
+
         private static readonly IntPtr NativeMethodInfoPtr_AsPolicy_Public_Static_ISyncPolicy_1_TResult_ISyncPolicy_0;
 
         [CallerCount(0)]
@@ -33,7 +44,7 @@ namespace Polly
         
         private sealed class MethodInfoStoreGeneric_AsPolicy_Public_Static_ISyncPolicy_1_TResult_ISyncPolicy_0<TResult>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_AsPolicy_Public_Static_ISyncPolicy_1_TResult_ISyncPolicy_0);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using Exception = Il2CppSystem.Exception;
 
 namespace Polly
 {
@@ -6,7 +7,7 @@ namespace Polly
     /// Fluent API for defining a <see cref="Policy"/>.
     /// </summary>
     /// <typeparam name="TResult">The return type of delegates which may be handled by this policy.</typeparam>
-    public sealed class PolicyBuilder<TResult>
+    public sealed class PolicyBuilder<TResult> : Il2CppSystem.Object
     {
         /// <summary>
         /// Gets the exception predicates mapped by this policy builder.
@@ -39,7 +40,7 @@ namespace Polly
         {
             // A null resultPredicate is not rejected here. The lambda throws
             // NullReferenceException only later, when a result is checked.
-            this.ResultPredicates.Add(result => resultPredicate(result));
+            this.ResultPredicates.Add((Func<TResult, bool>)(result => resultPredicate(result)));
         }
 
         /// <summary>
@@ -62,6 +63,16 @@ namespace Polly
             // The passed-in collection is used as is, replacing the empty one from the private
             // constructor.
             this.ExceptionPredicates = exceptionPredicates;
+        }
+
+        /// <summary>
+        /// Wraps a builder the runtime hands back; its rule sets start empty, as in the private
+        /// constructor.
+        /// </summary>
+        public PolicyBuilder(IntPtr pointer) : base(pointer)
+        {
+            this.ExceptionPredicates = new ExceptionPredicates();
+            this.ResultPredicates = new ResultPredicates<TResult>();
         }
 
         /// <summary>
@@ -115,7 +126,7 @@ namespace Polly
         {
             // As in the constructor, a null predicate fails only when a result is evaluated, not
             // when it is added.
-            this.ResultPredicates.Add(result => resultPredicate(result));
+            this.ResultPredicates.Add((Func<TResult, bool>)(result => resultPredicate(result)));
 
             // Returning this instance lets chained calls accumulate on one builder instead of
             // creating copies.
@@ -132,7 +143,7 @@ namespace Polly
         {
             // Exception predicates return the matched exception, or null for no match, rather than
             // a bool.
-            this.ExceptionPredicates.Add(exception => exception is TException ? exception : null);
+            this.ExceptionPredicates.Add((Func<Exception, Exception>)(exception => exception is TException ? exception : null));
 
             return this;
         }
@@ -149,7 +160,7 @@ namespace Polly
             // A null exceptionPredicate makes ?.Invoke yield null, and null == true is false, so
             // the rule then matches nothing rather than throwing. A match returns the exception
             // itself; anything else returns null.
-            this.ExceptionPredicates.Add(exception => exception is TException && exceptionPredicate?.Invoke((TException)exception) == true ? exception : null);
+            this.ExceptionPredicates.Add((Func<Exception, Exception>)(exception => exception is TException && exceptionPredicate?.Invoke((TException)exception) == true ? exception : null));
 
             return this;
         }
@@ -162,7 +173,7 @@ namespace Polly
         public PolicyBuilder<TResult> OrInner<TException>()
             where TException : Exception
         {
-            this.ExceptionPredicates.Add(PolicyBuilder.HandleInner(ex => ex is TException));
+            this.ExceptionPredicates.Add(PolicyBuilder.HandleInner((Func<Exception, bool>)(ex => ex is TException)));
 
             return this;
         }
@@ -178,7 +189,7 @@ namespace Polly
         {
             // A null exceptionPredicate matches nothing, as in Or, because ?.Invoke gives null and
             // null == true is false.
-            this.ExceptionPredicates.Add(PolicyBuilder.HandleInner(ex => ex is TException && exceptionPredicate?.Invoke((TException)ex) == true));
+            this.ExceptionPredicates.Add(PolicyBuilder.HandleInner((Func<Exception, bool>)(ex => ex is TException && exceptionPredicate?.Invoke((TException)ex) == true)));
 
             return this;
         }

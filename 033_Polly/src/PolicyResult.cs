@@ -58,6 +58,32 @@ namespace Polly
 		/// Wraps an existing native object; no native constructor is run. The pointer must refer to
 		/// a PolicyResult of the same closed type.
 		/// </summary>
+		public static unsafe PolicyResult<TResult> Successful(TResult result, Context context)
+		{
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = typeof(TResult).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref result) : result is string text ? IL2CPP.ManagedStringToIl2Cpp(text) : IL2CPP.Il2CppObjectBaseToPtr(result as Il2CppObjectBase);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(context);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(PolicyResult<TResult>.NativeMethodInfoPtr_Successful_Public_Static_PolicyResult_1_TResult_TResult_Context_0, IntPtr.Zero, (void**)args, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return (ret == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PolicyResult<TResult>>(ret);
+		}
+
+		public static unsafe PolicyResult<TResult> Failure(Il2CppSystem.Exception exception, Polly.ExceptionType exceptionType, Context context)
+		{
+			IntPtr* args = stackalloc IntPtr[3];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
+			args[1] = (IntPtr)(&exceptionType);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(context);
+			IntPtr ret = IL2CPP.il2cpp_runtime_invoke(PolicyResult<TResult>.NativeMethodInfoPtr_Failure_Public_Static_PolicyResult_1_TResult_Exception_ExceptionType_Context_0, IntPtr.Zero, (void**)args, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return (ret == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PolicyResult<TResult>>(ret);
+		}
+
+		/// <summary>
+		/// The failure of an execution whose exception escaped it, so the policy did not handle it.
+		/// </summary>
+		public static PolicyResult<TResult> Failure(System.Exception exception, Context context) => Failure(PolicyResult.ToIl2Cpp(exception), Polly.ExceptionType.Unhandled, context);
+
 		public unsafe PolicyResult(IntPtr pointer) : base(pointer)
 		{
 		}

@@ -105,6 +105,30 @@ public unsafe class PolicyResult : global::Il2CppSystem.Object
         return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<PolicyResult>(ret);
     }
 
+    public static PolicyResult Failure(global::Il2CppSystem.Exception exception, ExceptionType exceptionType, Context context)
+    {
+        void** args = stackalloc void*[3];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(exception);
+        args[1] = &exceptionType;
+        args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(context);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Failure_Public_Static_PolicyResult_Exception_ExceptionType_Context_0, (IntPtr) 0, args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<PolicyResult>(ret);
+    }
+
+    /// <summary>
+    /// The failure of an execution whose exception escaped it, so the policy did not handle it.
+    /// </summary>
+    public static PolicyResult Failure(System.Exception exception, Context context) => Failure(ToIl2Cpp(exception), Polly.ExceptionType.Unhandled, context);
+
+    /// <summary>
+    /// The native exception behind a managed one: the native object a raised native exception
+    /// came from, else a new native exception with the same message.
+    /// </summary>
+    internal static global::Il2CppSystem.Exception ToIl2Cpp(System.Exception exception) => exception is Il2CppException native
+        ? Il2CppObjectPool.Get<global::Il2CppSystem.Exception>(native.Il2CppExceptionPtr)
+        : new global::Il2CppSystem.Exception(exception.Message);
+
     // Constructors
     public PolicyResult(IntPtr pointer) : base(pointer) { }
 

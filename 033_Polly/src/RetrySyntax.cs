@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Polly.Retry;
+using Exception = Il2CppSystem.Exception;
+using TimeSpan = Il2CppSystem.TimeSpan;
 
 namespace Polly
 {
@@ -46,6 +48,33 @@ namespace Polly
         {
             // Delegates with a retry count of 1. The Context-aware handler is passed unchanged.
             return policyBuilder.Retry(1, onRetry);
+        }
+
+        /// <summary>
+        /// Builds a <see cref="T:Polly.Retry.RetryPolicy" /> that will retry retryCount times.
+        /// </summary>
+        public static RetryPolicy Retry(this PolicyBuilder policyBuilder, int retryCount)
+            => policyBuilder.Retry(retryCount, (Action<Exception, int, Context>) ((e, i, ctx) => { }));
+
+        /// <summary>
+        /// Builds a <see cref="T:Polly.Retry.RetryPolicy" /> that will retry retryCount times,
+        /// calling onRetry with the exception and retry number.
+        /// </summary>
+        public static RetryPolicy Retry(this PolicyBuilder policyBuilder, int retryCount, Action<Exception, int> onRetry)
+        {
+            if (onRetry == null) throw new ArgumentNullException(nameof(onRetry));
+            return policyBuilder.Retry(retryCount, (Action<Exception, int, Context>) ((e, i, ctx) => onRetry(e, i)));
+        }
+
+        /// <summary>
+        /// Builds a <see cref="T:Polly.Retry.RetryPolicy" /> that will retry retryCount times,
+        /// calling onRetry with the exception, retry number and context.
+        /// </summary>
+        public static RetryPolicy Retry(this PolicyBuilder policyBuilder, int retryCount, Action<Exception, int, Context> onRetry)
+        {
+            if (retryCount < 0) throw new ArgumentOutOfRangeException(nameof(retryCount), "Value must be greater than or equal to zero.");
+            if (onRetry == null) throw new ArgumentNullException(nameof(onRetry));
+            return new RetryPolicy(policyBuilder, (Action<Exception, TimeSpan, int, Context>) ((e, ts, i, ctx) => onRetry(e, i, ctx)), retryCount);
         }
 
         /// <summary>
@@ -133,7 +162,7 @@ namespace Polly
         /// <param name="sleepDurations">An enumerable of TimeSpans; corresponding to the sleep time after each retry.</param>
         public static RetryPolicy WaitAndRetry(
             this PolicyBuilder policyBuilder,
-            IEnumerable<TimeSpan> sleepDurations)
+            Il2CppSystem.Collections.Generic.IEnumerable<TimeSpan> sleepDurations)
         {
             // A do-nothing handler. The cast selects the (Exception, TimeSpan) overload, which
             // wraps it into the four-argument form.
@@ -152,7 +181,7 @@ namespace Polly
         /// <param name="onRetry">The onRetry action to perform when a retry is made.</param>
         public static RetryPolicy WaitAndRetry(
             this PolicyBuilder policyBuilder,
-            IEnumerable<TimeSpan> sleepDurations,
+            Il2CppSystem.Collections.Generic.IEnumerable<TimeSpan> sleepDurations,
             Action<Exception, TimeSpan> onRetry)
         {
             // Unlike the Context overload, onRetry is wrapped without a null test, so a null here
@@ -172,7 +201,7 @@ namespace Polly
         /// <param name="onRetry">The onRetry action to perform when a retry is made.</param>
         public static RetryPolicy WaitAndRetry(
             this PolicyBuilder policyBuilder,
-            IEnumerable<TimeSpan> sleepDurations,
+            Il2CppSystem.Collections.Generic.IEnumerable<TimeSpan> sleepDurations,
             Action<Exception, TimeSpan, Context> onRetry)
         {
             // A null onRetry stays null instead of being wrapped, so the constructor receives null
@@ -193,7 +222,7 @@ namespace Polly
         /// <param name="onRetry">The onRetry action to perform when a retry is made.</param>
         public static RetryPolicy WaitAndRetry(
             this PolicyBuilder policyBuilder,
-            IEnumerable<TimeSpan> sleepDurations,
+            Il2CppSystem.Collections.Generic.IEnumerable<TimeSpan> sleepDurations,
             Action<Exception, TimeSpan, int, Context> onRetry)
         {
             // Only a null sequence is rejected. An empty sequence, and a null onRetry, are passed
@@ -204,7 +233,7 @@ namespace Polly
             }
 
             // The sequence is handed over as given and is not enumerated in this method.
-            return new RetryPolicy(policyBuilder, onRetry, sleepDurations);
+            return new RetryPolicy(policyBuilder, onRetry, sleepDurationsEnumerable: sleepDurations);
         }
 
         /// <summary>
@@ -345,7 +374,7 @@ namespace Polly
             // is made on the provider or onRetry here.
             return new RetryPolicy(policyBuilder,
                 (Action<Exception, TimeSpan, int, Context>) ((ex, timeSpan, retryAttempt, context) => onRetry(ex, timeSpan, context)),
-                sleepDurationProvider);
+                sleepDurationProvider: sleepDurationProvider);
         }
 
         /// <summary>
@@ -375,7 +404,7 @@ namespace Polly
             // TimeSpan differ, a wrong order fails to compile rather than passing values silently.
             return new RetryPolicy(policyBuilder,
                 (Action<Exception, TimeSpan, int, Context>) ((ex, timeSpan, retryAttempt, context) => onRetry(ex, retryAttempt, timeSpan, context)),
-                sleepDurationProvider);
+                sleepDurationProvider: sleepDurationProvider);
         }
     }
 }

@@ -15,6 +15,49 @@ namespace Polly;
 /// </summary>
 public static class RetryTResultSyntax
 {
+    private static readonly System.IntPtr NativeClassPtr;
+
+    static RetryTResultSyntax()
+    {
+        NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Polly.dll", "Polly", "RetryTResultSyntax");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+        NativeMethodInfoPtr_Retry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Retry", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>");
+        NativeMethodInfoPtr_Retry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Retry", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Int32");
+        NativeMethodInfoPtr_Retry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Action_2_DelegateResult_1_TResult_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Retry", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Action`2<Polly.DelegateResult`1<TResult>,System.Int32>");
+        NativeMethodInfoPtr_Retry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Action_2_DelegateResult_1_TResult_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Retry", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Int32", "System.Action`2<Polly.DelegateResult`1<TResult>,System.Int32>");
+        NativeMethodInfoPtr_Retry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Action_3_DelegateResult_1_TResult_Int32_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Retry", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Action`3<Polly.DelegateResult`1<TResult>,System.Int32,Polly.Context>");
+        NativeMethodInfoPtr_Retry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Action_3_DelegateResult_1_TResult_Int32_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Retry", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Int32", "System.Action`3<Polly.DelegateResult`1<TResult>,System.Int32,Polly.Context>");
+        NativeMethodInfoPtr_RetryForever_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "RetryForever", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>");
+        NativeMethodInfoPtr_RetryForever_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Action_1_DelegateResult_1_TResult_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "RetryForever", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Action`1<Polly.DelegateResult`1<TResult>>");
+        NativeMethodInfoPtr_RetryForever_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Action_2_DelegateResult_1_TResult_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "RetryForever", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Action`2<Polly.DelegateResult`1<TResult>,System.Int32>");
+        NativeMethodInfoPtr_RetryForever_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Action_2_DelegateResult_1_TResult_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "RetryForever", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Action`2<Polly.DelegateResult`1<TResult>,Polly.Context>");
+        NativeMethodInfoPtr_RetryForever_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Action_3_DelegateResult_1_TResult_Int32_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "RetryForever", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Action`3<Polly.DelegateResult`1<TResult>,System.Int32,Polly.Context>");
+        NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_2_Int32_TimeSpan_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "WaitAndRetry", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Int32", "System.Func`2<System.Int32,System.TimeSpan>");
+        NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_2_Int32_TimeSpan_Action_2_DelegateResult_1_TResult_TimeSpan_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "WaitAndRetry", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Int32", "System.Func`2<System.Int32,System.TimeSpan>", "System.Action`2<Polly.DelegateResult`1<TResult>,System.TimeSpan>");
+        NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_2_Int32_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "WaitAndRetry", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Int32", "System.Func`2<System.Int32,System.TimeSpan>", "System.Action`3<Polly.DelegateResult`1<TResult>,System.TimeSpan,Polly.Context>");
+        NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_2_Int32_TimeSpan_Action_4_DelegateResult_1_TResult_TimeSpan_Int32_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "WaitAndRetry", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Int32", "System.Func`2<System.Int32,System.TimeSpan>", "System.Action`4<Polly.DelegateResult`1<TResult>,System.TimeSpan,System.Int32,Polly.Context>");
+        NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_3_Int32_Context_TimeSpan_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "WaitAndRetry", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Int32", "System.Func`3<System.Int32,Polly.Context,System.TimeSpan>");
+        NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_3_Int32_Context_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "WaitAndRetry", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Int32", "System.Func`3<System.Int32,Polly.Context,System.TimeSpan>", "System.Action`3<Polly.DelegateResult`1<TResult>,System.TimeSpan,Polly.Context>");
+        NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_3_Int32_Context_TimeSpan_Action_4_DelegateResult_1_TResult_TimeSpan_Int32_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "WaitAndRetry", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Int32", "System.Func`3<System.Int32,Polly.Context,System.TimeSpan>", "System.Action`4<Polly.DelegateResult`1<TResult>,System.TimeSpan,System.Int32,Polly.Context>");
+        NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_4_Int32_DelegateResult_1_TResult_Context_TimeSpan_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "WaitAndRetry", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Int32", "System.Func`4<System.Int32,Polly.DelegateResult`1<TResult>,Polly.Context,System.TimeSpan>");
+        NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_4_Int32_DelegateResult_1_TResult_Context_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "WaitAndRetry", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Int32", "System.Func`4<System.Int32,Polly.DelegateResult`1<TResult>,Polly.Context,System.TimeSpan>", "System.Action`3<Polly.DelegateResult`1<TResult>,System.TimeSpan,Polly.Context>");
+        NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_4_Int32_DelegateResult_1_TResult_Context_TimeSpan_Action_4_DelegateResult_1_TResult_TimeSpan_Int32_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "WaitAndRetry", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Int32", "System.Func`4<System.Int32,Polly.DelegateResult`1<TResult>,Polly.Context,System.TimeSpan>", "System.Action`4<Polly.DelegateResult`1<TResult>,System.TimeSpan,System.Int32,Polly.Context>");
+        NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_IEnumerable_1_TimeSpan_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "WaitAndRetry", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Collections.Generic.IEnumerable`1<System.TimeSpan>");
+        NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_IEnumerable_1_TimeSpan_Action_2_DelegateResult_1_TResult_TimeSpan_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "WaitAndRetry", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Collections.Generic.IEnumerable`1<System.TimeSpan>", "System.Action`2<Polly.DelegateResult`1<TResult>,System.TimeSpan>");
+        NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_IEnumerable_1_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "WaitAndRetry", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Collections.Generic.IEnumerable`1<System.TimeSpan>", "System.Action`3<Polly.DelegateResult`1<TResult>,System.TimeSpan,Polly.Context>");
+        NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_IEnumerable_1_TimeSpan_Action_4_DelegateResult_1_TResult_TimeSpan_Int32_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "WaitAndRetry", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Collections.Generic.IEnumerable`1<System.TimeSpan>", "System.Action`4<Polly.DelegateResult`1<TResult>,System.TimeSpan,System.Int32,Polly.Context>");
+        NativeMethodInfoPtr_WaitAndRetryForever_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_Int32_TimeSpan_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "WaitAndRetryForever", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Func`2<System.Int32,System.TimeSpan>");
+        NativeMethodInfoPtr_WaitAndRetryForever_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_Int32_Context_TimeSpan_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "WaitAndRetryForever", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Func`3<System.Int32,Polly.Context,System.TimeSpan>");
+        NativeMethodInfoPtr_WaitAndRetryForever_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_Int32_TimeSpan_Action_2_DelegateResult_1_TResult_TimeSpan_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "WaitAndRetryForever", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Func`2<System.Int32,System.TimeSpan>", "System.Action`2<Polly.DelegateResult`1<TResult>,System.TimeSpan>");
+        NativeMethodInfoPtr_WaitAndRetryForever_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_Int32_TimeSpan_Action_3_DelegateResult_1_TResult_Int32_TimeSpan_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "WaitAndRetryForever", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Func`2<System.Int32,System.TimeSpan>", "System.Action`3<Polly.DelegateResult`1<TResult>,System.Int32,System.TimeSpan>");
+        NativeMethodInfoPtr_WaitAndRetryForever_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_Int32_Context_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "WaitAndRetryForever", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Func`3<System.Int32,Polly.Context,System.TimeSpan>", "System.Action`3<Polly.DelegateResult`1<TResult>,System.TimeSpan,Polly.Context>");
+        NativeMethodInfoPtr_WaitAndRetryForever_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_Int32_Context_TimeSpan_Action_4_DelegateResult_1_TResult_Int32_TimeSpan_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "WaitAndRetryForever", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Func`3<System.Int32,Polly.Context,System.TimeSpan>", "System.Action`4<Polly.DelegateResult`1<TResult>,System.Int32,System.TimeSpan,Polly.Context>");
+        NativeMethodInfoPtr_WaitAndRetryForever_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_4_Int32_DelegateResult_1_TResult_Context_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "WaitAndRetryForever", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Func`4<System.Int32,Polly.DelegateResult`1<TResult>,Polly.Context,System.TimeSpan>", "System.Action`3<Polly.DelegateResult`1<TResult>,System.TimeSpan,Polly.Context>");
+        NativeMethodInfoPtr_WaitAndRetryForever_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_4_Int32_DelegateResult_1_TResult_Context_TimeSpan_Action_4_DelegateResult_1_TResult_Int32_TimeSpan_Context_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "WaitAndRetryForever", "Polly.Retry.RetryPolicy`1<TResult>", "Polly.PolicyBuilder`1<TResult>", "System.Func`4<System.Int32,Polly.DelegateResult`1<TResult>,Polly.Context,System.TimeSpan>", "System.Action`4<Polly.DelegateResult`1<TResult>,System.Int32,System.TimeSpan,Polly.Context>");
+    }
+
+    private static System.IntPtr MakeGenericMethodPointer<TResult>(System.IntPtr method) => Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(method, NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TResult>.NativeClassPtr)) }))));
+
     private static readonly IntPtr NativeMethodInfoPtr_Retry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_0;
     private static readonly IntPtr NativeMethodInfoPtr_Retry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_0;
     private static readonly IntPtr NativeMethodInfoPtr_Retry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Action_2_DelegateResult_1_TResult_Int32_0;
@@ -90,7 +133,7 @@ public static class RetryTResultSyntax
         /// the value for int and the value for string are stored apart. It must hold that
         /// instantiation's method info before the matching wrapper runs.
         /// </summary>
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_Retry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_0);
     }
 
     /// <summary>
@@ -128,7 +171,7 @@ public static class RetryTResultSyntax
         /// Read by the Retry overload whose callback takes the outcome and an int; one value per
         /// TResult.
         /// </summary>
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_Retry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Action_2_DelegateResult_1_TResult_Int32_0);
     }
 
     /// <summary>
@@ -161,7 +204,7 @@ public static class RetryTResultSyntax
     // Helper type for the generic method
     private static class MethodInfoStoreGeneric_Retry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_0<TResult>
     {
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_Retry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_0);
     }
 
     // Helper type for the generic method
@@ -170,19 +213,19 @@ public static class RetryTResultSyntax
         /// <summary>
         /// Read by the Retry overload whose callback takes the outcome, an int and a Context.
         /// </summary>
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_Retry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Action_3_DelegateResult_1_TResult_Int32_Context_0);
     }
 
     // Helper type for the generic method
     private static class MethodInfoStoreGeneric_Retry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Action_2_DelegateResult_1_TResult_Int32_0<TResult>
     {
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_Retry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Action_2_DelegateResult_1_TResult_Int32_0);
     }
 
     // Helper type for the generic method
     private static class MethodInfoStoreGeneric_Retry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Action_3_DelegateResult_1_TResult_Int32_Context_0<TResult>
     {
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_Retry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Action_3_DelegateResult_1_TResult_Int32_Context_0);
     }
 
     /// <summary>
@@ -212,7 +255,7 @@ public static class RetryTResultSyntax
         /// <summary>
         /// Method info for parameterless RetryForever, kept per TResult.
         /// </summary>
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_RetryForever_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_0);
     }
 
     /// <summary>
@@ -247,7 +290,7 @@ public static class RetryTResultSyntax
         /// <summary>
         /// Per-TResult method info for RetryForever with a one-argument callback.
         /// </summary>
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_RetryForever_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Action_1_DelegateResult_1_TResult_0);
     }
 
     /// <summary>
@@ -280,7 +323,7 @@ public static class RetryTResultSyntax
         /// <summary>
         /// Per-TResult method info for RetryForever with an outcome-and-int callback.
         /// </summary>
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_RetryForever_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Action_2_DelegateResult_1_TResult_Int32_0);
     }
 
     /// <summary>
@@ -314,7 +357,7 @@ public static class RetryTResultSyntax
         /// <summary>
         /// Per-TResult method info for RetryForever with an outcome-and-Context callback.
         /// </summary>
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_RetryForever_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Action_2_DelegateResult_1_TResult_Context_0);
     }
 
     /// <summary>
@@ -347,7 +390,7 @@ public static class RetryTResultSyntax
         /// <summary>
         /// Per-TResult method info for RetryForever with a three-argument callback.
         /// </summary>
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_RetryForever_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Action_3_DelegateResult_1_TResult_Int32_Context_0);
     }
 
     /// <summary>
@@ -382,7 +425,7 @@ public static class RetryTResultSyntax
         /// <summary>
         /// Per-TResult method info for WaitAndRetry with durations only.
         /// </summary>
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_IEnumerable_1_TimeSpan_0);
     }
 
     /// <summary>
@@ -422,7 +465,7 @@ public static class RetryTResultSyntax
         /// Per-TResult method info for WaitAndRetry with durations and an outcome-and-TimeSpan
         /// callback.
         /// </summary>
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_IEnumerable_1_TimeSpan_Action_2_DelegateResult_1_TResult_TimeSpan_0);
     }
 
     /// <summary>
@@ -459,7 +502,7 @@ public static class RetryTResultSyntax
         /// Per-TResult method info for WaitAndRetry with durations and an outcome, TimeSpan and
         /// Context callback.
         /// </summary>
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_IEnumerable_1_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_0);
     }
 
     /// <summary>
@@ -496,67 +539,67 @@ public static class RetryTResultSyntax
         /// <summary>
         /// Per-TResult method info for WaitAndRetry with durations and a four-argument callback.
         /// </summary>
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_IEnumerable_1_TimeSpan_Action_4_DelegateResult_1_TResult_TimeSpan_Int32_Context_0);
     }
 
     // Helper type for the generic method
     private static class MethodInfoStoreGeneric_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_2_Int32_TimeSpan_0<TResult>
     {
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_2_Int32_TimeSpan_0);
     }
 
     // Helper type for the generic method
     private static class MethodInfoStoreGeneric_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_2_Int32_TimeSpan_Action_2_DelegateResult_1_TResult_TimeSpan_0<TResult>
     {
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_2_Int32_TimeSpan_Action_2_DelegateResult_1_TResult_TimeSpan_0);
     }
 
     // Helper type for the generic method
     private static class MethodInfoStoreGeneric_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_2_Int32_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_0<TResult>
     {
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_2_Int32_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_0);
     }
 
     // Helper type for the generic method
     private static class MethodInfoStoreGeneric_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_2_Int32_TimeSpan_Action_4_DelegateResult_1_TResult_TimeSpan_Int32_Context_0<TResult>
     {
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_2_Int32_TimeSpan_Action_4_DelegateResult_1_TResult_TimeSpan_Int32_Context_0);
     }
 
     // Helper type for the generic method
     private static class MethodInfoStoreGeneric_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_3_Int32_Context_TimeSpan_0<TResult>
     {
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_3_Int32_Context_TimeSpan_0);
     }
 
     // Helper type for the generic method
     private static class MethodInfoStoreGeneric_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_3_Int32_Context_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_0<TResult>
     {
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_3_Int32_Context_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_0);
     }
 
     // Helper type for the generic method
     private static class MethodInfoStoreGeneric_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_3_Int32_Context_TimeSpan_Action_4_DelegateResult_1_TResult_TimeSpan_Int32_Context_0<TResult>
     {
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_3_Int32_Context_TimeSpan_Action_4_DelegateResult_1_TResult_TimeSpan_Int32_Context_0);
     }
 
     // Helper type for the generic method
     private static class MethodInfoStoreGeneric_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_4_Int32_DelegateResult_1_TResult_Context_TimeSpan_0<TResult>
     {
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_4_Int32_DelegateResult_1_TResult_Context_TimeSpan_0);
     }
 
     // Helper type for the generic method
     private static class MethodInfoStoreGeneric_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_4_Int32_DelegateResult_1_TResult_Context_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_0<TResult>
     {
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_4_Int32_DelegateResult_1_TResult_Context_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_0);
     }
 
     // Helper type for the generic method
     private static class MethodInfoStoreGeneric_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_4_Int32_DelegateResult_1_TResult_Context_TimeSpan_Action_4_DelegateResult_1_TResult_TimeSpan_Int32_Context_0<TResult>
     {
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetry_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Int32_Func_4_Int32_DelegateResult_1_TResult_Context_TimeSpan_Action_4_DelegateResult_1_TResult_TimeSpan_Int32_Context_0);
     }
 
     /// <summary>
@@ -590,7 +633,7 @@ public static class RetryTResultSyntax
         /// <summary>
         /// Per-TResult method info for WaitAndRetryForever with an int-to-TimeSpan provider.
         /// </summary>
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryForever_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_Int32_TimeSpan_0);
     }
 
     /// <summary>
@@ -623,7 +666,7 @@ public static class RetryTResultSyntax
         /// <summary>
         /// Per-TResult method info for WaitAndRetryForever with an int-and-Context provider.
         /// </summary>
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryForever_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_Int32_Context_TimeSpan_0);
     }
 
     /// <summary>
@@ -659,7 +702,7 @@ public static class RetryTResultSyntax
         /// <summary>
         /// Per-TResult method info for this provider-and-callback overload.
         /// </summary>
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryForever_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_Int32_TimeSpan_Action_2_DelegateResult_1_TResult_TimeSpan_0);
     }
 
     /// <summary>
@@ -696,7 +739,7 @@ public static class RetryTResultSyntax
         /// <summary>
         /// Per-TResult method info for the outcome, int, TimeSpan callback overload.
         /// </summary>
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryForever_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_2_Int32_TimeSpan_Action_3_DelegateResult_1_TResult_Int32_TimeSpan_0);
     }
 
     /// <summary>
@@ -733,7 +776,7 @@ public static class RetryTResultSyntax
         /// <summary>
         /// Per-TResult method info for this Context overload.
         /// </summary>
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryForever_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_Int32_Context_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_0);
     }
 
     /// <summary>
@@ -769,7 +812,7 @@ public static class RetryTResultSyntax
         /// <summary>
         /// Per-TResult method info for the four-argument callback overload.
         /// </summary>
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryForever_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_3_Int32_Context_TimeSpan_Action_4_DelegateResult_1_TResult_Int32_TimeSpan_Context_0);
     }
 
     /// <summary>
@@ -806,7 +849,7 @@ public static class RetryTResultSyntax
         /// <summary>
         /// Per-TResult method info for the outcome-aware provider with a three-argument callback.
         /// </summary>
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryForever_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_4_Int32_DelegateResult_1_TResult_Context_TimeSpan_Action_3_DelegateResult_1_TResult_TimeSpan_Context_0);
     }
 
     /// <summary>
@@ -842,7 +885,7 @@ public static class RetryTResultSyntax
         /// <summary>
         /// Per-TResult method info for the outcome-aware provider with a four-argument callback.
         /// </summary>
-        public static IntPtr Pointer;
+        public static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_WaitAndRetryForever_Public_Static_RetryPolicy_1_TResult_PolicyBuilder_1_TResult_Func_4_Int32_DelegateResult_1_TResult_Context_TimeSpan_Action_4_DelegateResult_1_TResult_Int32_TimeSpan_Context_0);
     }
 
     // Nested type: <>c__1

@@ -14,7 +14,7 @@ public static class ISyncPolicyPolicyWrapExtensions
     /// <param name="innerPolicy">The inner policy.</param>
     /// <returns>A PolicyWrap representing the two policies.</returns>
     public static PolicyWrap Wrap(this ISyncPolicy outerPolicy, ISyncPolicy innerPolicy) =>
-        ((Policy)outerPolicy).Wrap(innerPolicy);
+        outerPolicy.Cast<Policy>().Wrap(innerPolicy);
 
     /// <summary>
     /// Wraps <paramref name="outerPolicy" /> around <paramref name="innerPolicy" />, to create a single PolicyWrap policy, which may subsequently be further wrapped or executed.
@@ -24,7 +24,7 @@ public static class ISyncPolicyPolicyWrapExtensions
     /// <param name="innerPolicy">The inner policy.</param>
     /// <returns>A PolicyWrap representing the two policies.</returns>
     public static PolicyWrap<TResult> Wrap<TResult>(this ISyncPolicy outerPolicy, ISyncPolicy<TResult> innerPolicy) =>
-        ((Policy)outerPolicy).Wrap(innerPolicy);
+        outerPolicy.Cast<Policy>().Wrap(innerPolicy);
 
     /// <summary>
     /// Wraps <paramref name="outerPolicy" /> around <paramref name="innerPolicy" />, to create a single PolicyWrap policy, which may subsequently be further wrapped or executed.
@@ -34,7 +34,7 @@ public static class ISyncPolicyPolicyWrapExtensions
     /// <param name="innerPolicy">The inner policy.</param>
     /// <returns>A PolicyWrap representing the two policies.</returns>
     public static PolicyWrap<TResult> Wrap<TResult>(this ISyncPolicy<TResult> outerPolicy, ISyncPolicy innerPolicy) =>
-        ((Policy<TResult>)outerPolicy).Wrap(innerPolicy);
+        outerPolicy.Cast<Policy<TResult>>().Wrap(innerPolicy);
 
     /// <summary>
     /// Wraps <paramref name="outerPolicy" /> around <paramref name="innerPolicy" />, to create a single PolicyWrap policy, which may subsequently be further wrapped or executed.
@@ -44,7 +44,7 @@ public static class ISyncPolicyPolicyWrapExtensions
     /// <param name="innerPolicy">The inner policy.</param>
     /// <returns>A PolicyWrap representing the two policies.</returns>
     public static PolicyWrap<TResult> Wrap<TResult>(this ISyncPolicy<TResult> outerPolicy, ISyncPolicy<TResult> innerPolicy) =>
-        ((Policy<TResult>)outerPolicy).Wrap(innerPolicy);
+        outerPolicy.Cast<Policy<TResult>>().Wrap(innerPolicy);
 }
 
 /// <summary>
@@ -59,7 +59,7 @@ public static class IAsyncPolicyPolicyWrapExtensions
     /// <param name="innerPolicy">The inner policy.</param>
     /// <returns>A PolicyWrap representing the two policies.</returns>
     public static AsyncPolicyWrap WrapAsync(this IAsyncPolicy outerPolicy, IAsyncPolicy innerPolicy) =>
-        ((AsyncPolicy)outerPolicy).WrapAsync(innerPolicy);
+        outerPolicy.Cast<AsyncPolicy>().WrapAsync(innerPolicy);
 
     /// <summary>
     /// Wraps <paramref name="outerPolicy" /> around <paramref name="innerPolicy" />, to create a single AsyncPolicyWrap policy, which may subsequently be further wrapped or executed.
@@ -69,7 +69,7 @@ public static class IAsyncPolicyPolicyWrapExtensions
     /// <param name="innerPolicy">The inner policy.</param>
     /// <returns>A PolicyWrap representing the two policies.</returns>
     public static AsyncPolicyWrap<TResult> WrapAsync<TResult>(this IAsyncPolicy outerPolicy, IAsyncPolicy<TResult> innerPolicy) =>
-        ((AsyncPolicy)outerPolicy).WrapAsync(innerPolicy);
+        outerPolicy.Cast<AsyncPolicy>().WrapAsync(innerPolicy);
 
     /// <summary>
     /// Wraps <paramref name="outerPolicy" /> around <paramref name="innerPolicy" />, to create a single AsyncPolicyWrap policy, which may subsequently be further wrapped or executed.
@@ -79,7 +79,7 @@ public static class IAsyncPolicyPolicyWrapExtensions
     /// <param name="innerPolicy">The inner policy.</param>
     /// <returns>A PolicyWrap representing the two policies.</returns>
     public static AsyncPolicyWrap<TResult> WrapAsync<TResult>(this IAsyncPolicy<TResult> outerPolicy, IAsyncPolicy innerPolicy) =>
-        ((AsyncPolicy<TResult>)outerPolicy).WrapAsync(innerPolicy);
+        outerPolicy.Cast<AsyncPolicy<TResult>>().WrapAsync(innerPolicy);
 
     /// <summary>
     /// Wraps <paramref name="outerPolicy" /> around <paramref name="innerPolicy" />, to create a single AsyncPolicyWrap policy, which may subsequently be further wrapped or executed.
@@ -89,5 +89,5 @@ public static class IAsyncPolicyPolicyWrapExtensions
     /// <param name="innerPolicy">The inner policy.</param>
     /// <returns>A PolicyWrap representing the two policies.</returns>
     public static AsyncPolicyWrap<TResult> WrapAsync<TResult>(this IAsyncPolicy<TResult> outerPolicy, IAsyncPolicy<TResult> innerPolicy) =>
-        ((AsyncPolicy<TResult>)outerPolicy).WrapAsync(innerPolicy);
+        outerPolicy.Cast<AsyncPolicy<TResult>>().WrapAsync(innerPolicy);
 }

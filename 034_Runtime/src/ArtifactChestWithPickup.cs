@@ -5,6 +5,8 @@ using Unity.Services.Analytics;
 using UnityEngine;
 using UnityEngine.Localization;
 using VContainer;
+using Runtime;
+using Runtime.Analytics.Service;
 
 public class ArtifactChestWithPickup : NetworkBehaviour, IPickup
 {

@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Networking;
 using Unity.Netcode;
+using Runtime;
 
 public class ArtifactManager : NetworkSingleton<ArtifactManager>
 {

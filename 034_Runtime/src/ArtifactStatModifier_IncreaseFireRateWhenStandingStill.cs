@@ -16,6 +16,7 @@ using TextMeshPro = TMPro.TextMeshPro;
 using TextMeshProUGUI = TMPro.TextMeshProUGUI;
 using RuntimeHelpers = System.Runtime.CompilerServices.RuntimeHelpers;
 using RenderPipelineManager = UnityEngine.Rendering.RenderPipelineManager;
+using Runtime.Player;
 
 /// <summary>
 /// Managed wrapper over a native game object; every member forwards to the native runtime, so this

@@ -3,6 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using Runtime;
 
 /// <summary>
 /// Managed view of a native BombLauncherBomb. Every property and method reads or calls through the

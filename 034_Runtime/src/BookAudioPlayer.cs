@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using Object = UnityEngine.Object;
+using Il2Cpp;
 
 /// <summary>
 /// Managed wrapper over the native BookAudioPlayer component. It keeps no state of its own: every

@@ -1,6 +1,7 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using Runtime;
 
 /// <summary>
 /// Proxy for the event payload raised when a boss is defeated; the boss type is fixed at

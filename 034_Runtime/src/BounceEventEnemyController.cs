@@ -4,6 +4,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Rendering;
 using Random = System.Random;
+using Runtime;
 
 [RequireComponent(typeof(BounceEventEnemyAnimationPlayer))]
 [RequireComponent(typeof(BounceEventEnemyEffectPlayer))]

@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
+using Runtime.Combat.Gameplay;
 
 /// <summary>
 /// Managed proxy for the native factory that turns a pattern config into a pattern object.

@@ -35,7 +35,7 @@ public abstract class CatchupBehaviour : NetworkBehaviour, IMobilityBehaviour
         StopAllCoroutines();
     }
     
-    protected abstract bool AllPlayersOutOfRange();
+    public abstract bool AllPlayersOutOfRange();
 
     private IEnumerator CatchUpToPlayer()
     {

@@ -11,6 +11,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Localization.Components;
 using UnityEngine.UI;
+using DalroNia.Runtime.GameData;
 
 /// <summary>
 /// Managed view of a native store card that offers a character stat upgrade. Every member reads or

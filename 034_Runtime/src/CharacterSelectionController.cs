@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Game.Scripts.Audio.Sound;
 using UnityEngine;
 using UnityEngine.InputSystem;
 

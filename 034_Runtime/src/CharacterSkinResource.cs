@@ -2,8 +2,6 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using ProjectV.Challenges;
-using ProjectV.Interaction;
 using Il2CppSystem.Collections.Generic;
 
 public class CharacterSkinResource : UnityEngine.ScriptableObject

@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Unity.Netcode;
 using UnityEngine;
+using Il2CppPhasmophobia.Objectives;
 
 /// <summary>
 /// Managed proxy for the native CleanObjectiveManager component. Every member here forwards to the

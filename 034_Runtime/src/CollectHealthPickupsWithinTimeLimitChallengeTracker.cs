@@ -12,6 +12,7 @@ using UnityEngine;
 using UnityEngine.Diagnostics;
 using UnityEngine.Localization;
 using VContainer;
+using Runtime;
 
 public partial class CollectHealthPickupsWithinTimeLimitChallengeTracker : Il2CppSystem.Object
 {

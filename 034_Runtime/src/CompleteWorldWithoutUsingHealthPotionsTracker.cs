@@ -3,6 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Runtime;
 
 /// <summary>
 /// Managed proxy for the native class of the same name; every member forwards to the IL2CPP

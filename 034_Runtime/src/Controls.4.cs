@@ -42,12 +42,6 @@ public partial class Controls : Object
 
 	public sealed partial class GameplayActions : Il2CppSystem.ValueType
 	{
-		public Controls m_Wrapper
-		{
-			get;
-			set;
-		}
-
 		/// <summary>
 		/// Stores the given Controls so Move can read its gameplay move action; a null wrapper is
 		/// kept and only fails when Move is read.

@@ -312,6 +312,55 @@ public partial class Controls : Il2CppSystem.Object
 				IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr) (void*) ((byte*) value2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Wrapper)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+
+		private static readonly IntPtr NativeFieldInfoPtr_m_Wrapper;
+		private static readonly IntPtr NativeMethodInfoPtr_get_MousePosition_Public_get_InputAction_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_OpenPauseMenu_Public_get_InputAction_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_FastForward_Public_get_InputAction_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_PerformanceStress_Public_get_InputAction_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_QuickChat_Public_get_InputAction_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_QuickChatCancel_Public_get_InputAction_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_ShowStats_Public_get_InputAction_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_ShowTooltips_Public_get_InputAction_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_SkipToNextObjective_Public_get_InputAction_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Get_Public_InputActionMap_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Enable_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Disable_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_GameplayActions_0;
+		private static readonly IntPtr NativeMethodInfoPtr_AddCallbacks_Public_Void_IGameplayActions_0;
+		private static readonly IntPtr NativeMethodInfoPtr_UnregisterCallbacks_Private_Void_IGameplayActions_0;
+		private static readonly IntPtr NativeMethodInfoPtr_RemoveCallbacks_Public_Void_IGameplayActions_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetCallbacks_Public_Void_IGameplayActions_0;
+
+		/// <summary>
+		/// No method tokens are known for this struct, so its members are resolved by name.
+		/// </summary>
+		static GameplayActions()
+		{
+			Il2CppClassPointerStore<GameplayActions>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controls>.NativeClassPtr, "GameplayActions");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameplayActions>.NativeClassPtr);
+			IntPtr classPtr = Il2CppClassPointerStore<GameplayActions>.NativeClassPtr;
+			NativeFieldInfoPtr_m_Wrapper = IL2CPP.GetIl2CppField(classPtr, "m_Wrapper");
+			NativeMethodInfoPtr_get_MousePosition_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_MousePosition", "");
+			NativeMethodInfoPtr_get_OpenPauseMenu_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_OpenPauseMenu", "");
+			NativeMethodInfoPtr_get_FastForward_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_FastForward", "");
+			NativeMethodInfoPtr_get_PerformanceStress_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_PerformanceStress", "");
+			NativeMethodInfoPtr_get_QuickChat_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_QuickChat", "");
+			NativeMethodInfoPtr_get_QuickChatCancel_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_QuickChatCancel", "");
+			NativeMethodInfoPtr_get_ShowStats_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_ShowStats", "");
+			NativeMethodInfoPtr_get_ShowTooltips_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_ShowTooltips", "");
+			NativeMethodInfoPtr_get_SkipToNextObjective_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_SkipToNextObjective", "");
+			NativeMethodInfoPtr_Get_Public_InputActionMap_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Get", "");
+			NativeMethodInfoPtr_Enable_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Enable", "");
+			NativeMethodInfoPtr_Disable_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Disable", "");
+			NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_enabled", "");
+			NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_GameplayActions_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "op_Implicit", "");
+			NativeMethodInfoPtr_AddCallbacks_Public_Void_IGameplayActions_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "AddCallbacks", "");
+			NativeMethodInfoPtr_UnregisterCallbacks_Private_Void_IGameplayActions_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UnregisterCallbacks", "");
+			NativeMethodInfoPtr_RemoveCallbacks_Public_Void_IGameplayActions_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RemoveCallbacks", "");
+			NativeMethodInfoPtr_SetCallbacks_Public_Void_IGameplayActions_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetCallbacks", "");
+		}
 	}
 	public sealed partial class UIActions : Il2CppSystem.ValueType
 	{

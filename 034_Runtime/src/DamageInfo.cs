@@ -1,12 +1,15 @@
 using System;
 using Object = UnityEngine.Object;
-using FxEditor.Scripts;
 using UnityEngine;
 using UnityEngine.Scripting;
 
-public class DamageInfo
+public class DamageInfo : Il2CppSystem.Object
 {
     protected DamageInfo()
+    {
+    }
+
+    protected DamageInfo(IntPtr pointer) : base(pointer)
     {
     }
 

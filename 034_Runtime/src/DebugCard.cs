@@ -8,6 +8,8 @@ using Il2CppInterop.Runtime.Runtime;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using DalroNia.Runtime.GameData;
+using TorroDex.Runtime;
 
 public class DebugCard : StoreCard
 {

@@ -64,6 +64,26 @@ public class DynamicStatModifier : StatModifier
 		return *(DynamicStatModifierType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
+	/// <summary>
+	/// StatModifier's value and stat type, resolved by name on the object's own class (no tokens
+	/// are known for them here).
+	/// </summary>
+	public unsafe override float GetValue()
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_GetValue), self, null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(float*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public unsafe override StatType GetStatType()
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_GetStatType), self, null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(StatType*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
 	public DynamicStatModifier(IntPtr pointer) : base(pointer)
 	{
 	}
@@ -76,6 +96,8 @@ public class DynamicStatModifier : StatModifier
 		DynamicStatModifier.NativeFieldInfoPtr_Parameters = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DynamicStatModifier>.NativeClassPtr, "Parameters");
 		DynamicStatModifier.NativeMethodInfoPtr__ctor_Protected_Void_List_1_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicStatModifier>.NativeClassPtr, 100664791);
 		DynamicStatModifier.NativeMethodInfoPtr_GetModifierType_Public_Abstract_Virtual_New_DynamicStatModifierType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicStatModifier>.NativeClassPtr, 100664792);
+		DynamicStatModifier.NativeMethodInfoPtr_GetValue = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DynamicStatModifier>.NativeClassPtr, false, "GetValue", "System.Single");
+		DynamicStatModifier.NativeMethodInfoPtr_GetStatType = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DynamicStatModifier>.NativeClassPtr, false, "GetStatType", "StatType");
 	}
 
 	private static readonly IntPtr NativeFieldInfoPtr_Parameters;
@@ -83,4 +105,8 @@ public class DynamicStatModifier : StatModifier
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_List_1_Single_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetModifierType_Public_Abstract_Virtual_New_DynamicStatModifierType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetValue;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetStatType;
 }

@@ -9,6 +9,7 @@ using Il2CppSystem.Linq;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Reflection;
 using Il2CppObject = System.IntPtr;
+using Runtime.Menu.GameSettings;
 
 
 /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using Enemies.Rogue;
 using UnityEngine;
 
 [CreateAssetMenu]

@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using Il2CppSystem.Collections;
 using Unity.Netcode;
+using Il2CppPhasmophobia.Objectives;
 
 public class EndBossObjective : NetworkBehaviour
 {

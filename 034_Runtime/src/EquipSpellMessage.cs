@@ -32,7 +32,7 @@ public class EquipSpellMessage : Il2CppSystem.Object
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe virtual void NetworkSerialize<T>(Unity.Netcode.BufferSerializer<T> serializer)
+	public unsafe virtual void NetworkSerialize<T>(Unity.Netcode.BufferSerializer<T> serializer) where T : Unity.Netcode.IReaderWriter
 	{
 		var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 		var __args = stackalloc IntPtr[1];

@@ -1,4 +1,5 @@
 using System;
+using Runtime;
 
 /// <summary>
 /// Managed proxy for the native FriendlyFireDamageTakenEventArgs; all state lives in the native

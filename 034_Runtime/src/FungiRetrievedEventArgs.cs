@@ -1,4 +1,5 @@
 using System;
+using Runtime;
 
 /// <summary>
 /// Managed proxy for the native FungiRetrievedEventArgs, with the same layout and construction

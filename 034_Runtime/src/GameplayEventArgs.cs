@@ -1,17 +1,6 @@
-using Menu;
-using Menu.Shop;
-using Menu.Track;
-using Runtime.Abilities;
-using Runtime.Creatures;
-using Runtime.DataBank;
-using Runtime.Enemy;
-using Runtime.InputSystem;
-using Runtime.Interactables;
 using Runtime.Player;
-using Runtime.Summons;
-using Runtime.Utilities;
-using Runtime.World;
 using UnityEngine;
+using Runtime;
 
 /// <summary>
 /// Carries no data; the event itself is the signal.

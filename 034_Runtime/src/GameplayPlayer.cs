@@ -2,6 +2,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Unity.Netcode;
+using Runtime.Player;
 
 public class GameplayPlayer : NetworkBehaviour
 {

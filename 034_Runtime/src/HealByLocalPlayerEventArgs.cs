@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
+using Runtime;
 
 /// <summary>
 /// Proxy for native heal event data that carries the spell and element used by the local player.

@@ -3,9 +3,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem;
-using Runtime.Combat.ElementEffects;
-using Runtime.Gameplay.Analytics;
-using Runtime.Gameplay.EventBus;
 using Unity.Netcode;
 using UnityEngine;
 using Action = Il2CppSystem.Action;
@@ -13,6 +10,7 @@ using Array = Il2CppSystem.Array;
 using Delegate = Il2CppSystem.Delegate;
 using IAsyncResult = Il2CppSystem.IAsyncResult;
 using Type = Il2CppSystem.Type;
+using Runtime.Analytics.Service;
 
 /// <summary>
 /// Managed proxy for the native HealthContainer component. Every member forwards to the IL2CPP

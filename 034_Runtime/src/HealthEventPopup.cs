@@ -3,6 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using DalroNia.Runtime.GameData;
 
 /// <summary>
 /// Managed view of a native popup that shows a health change at a world position. Its scale limits,

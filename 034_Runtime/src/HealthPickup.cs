@@ -22,6 +22,8 @@ using UnityEngine.InputSystem.Layouts;
 using UnityEngine.Pool;
 using Il2CppSystem.Reflection;
 using UnityEngine.InputSystem.Utilities;
+using Runtime.Analytics.Service;
+using Runtime;
 
 /// <summary>
 /// Managed view of the native HealthPickup object. Every member forwards to the native runtime

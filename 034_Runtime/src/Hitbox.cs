@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Unity.Netcode;
 using UnityEngine;
 using VContainer;
+using Runtime;
 
 public partial class Hitbox : NetworkBehaviour {
 	public HitboxType hitboxType;

@@ -1,9 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
-using Netcode.Extensions;
-using Netcode.Extensions.Gameplay;
 using Unity.Netcode;
 using UnityEngine;
+using Runtime;
 
 public class HomingProjectile : NetworkBehaviour
 {

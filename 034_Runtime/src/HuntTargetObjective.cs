@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Unity.Netcode;
 using Il2CppSystem.Collections;
+using Il2CppPhasmophobia.Objectives;
 
 /// <summary>
 /// Managed wrapper over the native HuntTargetObjective object. Every member reads or writes native

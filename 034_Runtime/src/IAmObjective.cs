@@ -1,7 +1,7 @@
-using _0_WaveSpawner;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Serialization;
+using Il2CppPhasmophobia.Objectives;
 
 public interface IAmObjective
 {

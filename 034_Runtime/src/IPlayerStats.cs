@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using Data.Items.Spells;
 
 /// <summary>
 /// Managed proxy for the native IPlayerStats interface. Every member forwards to the native runtime

@@ -2,6 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using Data.Items.Spells;
 
 /// <summary>
 /// Proxy for the native abstract type; each call is dispatched to the implementation of the

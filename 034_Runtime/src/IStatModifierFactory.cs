@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using Il2CppSystem.Collections.Generic;
+using Data.Items.Spells;
 
 /// <summary>
 /// Managed proxy for a native interface; each method forwards to the object's native override and

@@ -2,6 +2,8 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using System;
+using Data.Items.Spells;
+using TorroDex.Runtime;
 
 public class ImprovementsManager : NetworkSingleton<ImprovementsManager>
 {

@@ -2,6 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using Runtime.Analytics.Service;
 
 /// <summary>
 /// A managed wrapper over the native LevelStarter component. All state lives in the native object.

@@ -3,6 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
+using Runtime;
 
 /// <summary>
 /// Managed wrapper over a native IL2CPP object of the same name; every member forwards to the

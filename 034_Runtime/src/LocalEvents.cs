@@ -1,6 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using Runtime;
 
 /// <summary>
 /// Static-only view over one native class: every property reads or writes the game's own static

@@ -1,9 +1,9 @@
 using System;
-using ProgressionData;
 using UnityEngine;
 using VContainer;
 using Unity.Netcode;
-using PlayerCharacter;
+using Runtime;
+using Runtime.Analytics.Service;
 
 /// <summary>
 /// Used to encapsulate all a magnet pickup, makes the player magnetized. 

@@ -348,13 +348,13 @@ public class MatchmakingActivityMeter : Singleton<MatchmakingActivityMeter>
     /// The lobby amount getter held across steps of the coroutine. It is null until the coroutine
     /// assigns it.
     /// </summary>
-    public unsafe LobbyAmountGetter _lobbyAmountGetter_5__2
+    public unsafe ICanGetLobbyAmounts _lobbyAmountGetter_5__2
     {
       get
       {
         IntPtr num = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(MatchmakingActivityMeter._InitCoroutine_d__6.NativeFieldInfoPtr__lobbyAmountGetter_5__2));
         IntPtr fieldValue = *(IntPtr*) (void*) num;
-        return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<LobbyAmountGetter>(fieldValue);
+        return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICanGetLobbyAmounts>(fieldValue);
       }
       set
       {

@@ -159,7 +159,7 @@ public class MeteorDamageArea : MonoBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 86302U, XrefRangeEnd = 86313U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 86302, XrefRangeEnd = 86313, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Awake()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -170,7 +170,7 @@ public class MeteorDamageArea : MonoBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 86313U, XrefRangeEnd = 86322U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 86313, XrefRangeEnd = 86322, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void StartDoDamageOverTimeCoroutine(PlayerSpellDamageInfo damageInfo)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -185,7 +185,7 @@ public class MeteorDamageArea : MonoBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 86322U, XrefRangeEnd = 86326U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 86322, XrefRangeEnd = 86326, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe Il2CppSystem.Collections.IEnumerator DoDamageOverTime(PlayerSpellDamageInfo damageInfo)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -200,7 +200,7 @@ public class MeteorDamageArea : MonoBehaviour
     }
 
     [CallerCount(1)]
-    [CachedScanResults(RefRangeStart = 86355U, RefRangeEnd = 86356U, XrefRangeStart = 86326U, XrefRangeEnd = 86355U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 86355, RefRangeEnd = 86356, XrefRangeStart = 86326, XrefRangeEnd = 86355, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void DoDamage(PlayerSpellDamageInfo damageInfo)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -212,7 +212,7 @@ public class MeteorDamageArea : MonoBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 86356U, XrefRangeEnd = 86371U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 86356, XrefRangeEnd = 86371, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe Il2CppSystem.Collections.Generic.List<SpellTarget> GetTargets()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -235,7 +235,7 @@ public class MeteorDamageArea : MonoBehaviour
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 86371U, XrefRangeEnd = 86376U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 86371, XrefRangeEnd = 86376, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void OnDrawGizmosSelected()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -245,7 +245,7 @@ public class MeteorDamageArea : MonoBehaviour
     }
 
     [CallerCount(104)]
-    [CachedScanResults(RefRangeStart = 322U, RefRangeEnd = 426U, XrefRangeStart = 322U, XrefRangeEnd = 426U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    [CachedScanResults(RefRangeStart = 322, RefRangeEnd = 426, XrefRangeStart = 322, XrefRangeEnd = 426, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe MeteorDamageArea() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MeteorDamageArea>.NativeClassPtr))
     {
         var exc = default(IntPtr);
@@ -345,7 +345,7 @@ public class MeteorDamageArea : MonoBehaviour
         private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 
         [CallerCount(13961)]
-        [CachedScanResults(RefRangeStart = 4739U, RefRangeEnd = 18700U, XrefRangeStart = 4739U, XrefRangeEnd = 18700U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 4739, RefRangeEnd = 18700, XrefRangeStart = 4739, XrefRangeEnd = 18700, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void System_IDisposable_Dispose()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -357,7 +357,7 @@ public class MeteorDamageArea : MonoBehaviour
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 86291U, XrefRangeEnd = 86297U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 86291, XrefRangeEnd = 86297, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe bool MoveNext()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -374,7 +374,7 @@ public class MeteorDamageArea : MonoBehaviour
         public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
         {
             [CallerCount(14)]
-            [CachedScanResults(RefRangeStart = 2773U, RefRangeEnd = 2787U, XrefRangeStart = 2773U, XrefRangeEnd = 2787U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            [CachedScanResults(RefRangeStart = 2773, RefRangeEnd = 2787, XrefRangeStart = 2773, XrefRangeEnd = 2787, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -396,7 +396,7 @@ public class MeteorDamageArea : MonoBehaviour
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 86297U, XrefRangeEnd = 86302U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 86297, XrefRangeEnd = 86302, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void System_Collections_IEnumerator_Reset()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -409,7 +409,7 @@ public class MeteorDamageArea : MonoBehaviour
         public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
         {
             [CallerCount(14)]
-            [CachedScanResults(RefRangeStart = 2773U, RefRangeEnd = 2787U, XrefRangeStart = 2773U, XrefRangeEnd = 2787U, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            [CachedScanResults(RefRangeStart = 2773, RefRangeEnd = 2787, XrefRangeStart = 2773, XrefRangeEnd = 2787, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             get
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

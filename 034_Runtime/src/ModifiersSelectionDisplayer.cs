@@ -8,6 +8,7 @@ using Il2CppSystem.Runtime.CompilerServices;
 using System;
 using UnityEngine;
 using UnityEngine.UI;
+using Runtime;
 
 public class ModifiersSelectionDisplayer : MonoBehaviour
 {

@@ -1,4 +1,5 @@
 using UnityEngine.Audio;
+using Runtime.Menu.GameSettings;
 
 public class MusicVolumeSetting : VolumeSettingBase
 {

@@ -72,7 +72,7 @@ public sealed class NetworkPlayerStats : Il2CppSystem.ValueType
 	/// nested store classes.
 	/// </summary>
 	[CallerCount(1), CachedScanResults(RefRangeStart = 46790, RefRangeEnd = 46791, XrefRangeStart = 46787, XrefRangeEnd = 46790, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void NetworkSerialize<T>(BufferSerializer<T> serializer)
+	public unsafe void NetworkSerialize<T>(BufferSerializer<T> serializer) where T : Unity.Netcode.IReaderWriter
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
@@ -85,7 +85,7 @@ public sealed class NetworkPlayerStats : Il2CppSystem.ValueType
 	/// Same calling pattern as NetworkSerialize, specialized for reading the values from the
 	/// serializer.
 	/// </summary>
-	public unsafe void ReadStatsFromSerializer<T>(BufferSerializer<T> serializer)
+	public unsafe void ReadStatsFromSerializer<T>(BufferSerializer<T> serializer) where T : Unity.Netcode.IReaderWriter
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
@@ -98,7 +98,7 @@ public sealed class NetworkPlayerStats : Il2CppSystem.ValueType
 	/// Same calling pattern as NetworkSerialize, specialized for writing the values into the
 	/// serializer.
 	/// </summary>
-	public unsafe void WriteStatsToSerializer<T>(BufferSerializer<T> serializer)
+	public unsafe void WriteStatsToSerializer<T>(BufferSerializer<T> serializer) where T : Unity.Netcode.IReaderWriter
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;

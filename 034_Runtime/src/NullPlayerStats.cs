@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using Data.Items.Spells;
 
 /// <summary>
 /// This is a managed wrapper over the native NullPlayerStats object. It keeps no state of its own

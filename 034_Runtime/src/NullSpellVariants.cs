@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Scripting;
+using Data.Items.Spells;
 
 /// <summary>
 /// Managed wrapper over a native runtime class; every call marshals arguments as native object

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using Unity.Netcode;
 using Unity.Services.Analytics;
+using Runtime.Analytics.Service;
 
 
 /// <summary>

@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using Unity.Netcode;
+using Il2CppPhasmophobia.Objectives;
 
 /// <summary>
 /// Managed wrapper for the native objective behaviour. Every property and method reads or calls

@@ -50,7 +50,7 @@ public class PetrifiedEnemy : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 75865U, XrefRangeEnd = 75873U)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 75865, XrefRangeEnd = 75873)]
 	public unsafe void OnEnable()
 	{
 		// Invokes the native OnEnable on this instance with no arguments. Any setup it does
@@ -62,7 +62,7 @@ public class PetrifiedEnemy : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 75873U, XrefRangeEnd = 75881U)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 75873, XrefRangeEnd = 75881)]
 	public unsafe void OnDisable()
 	{
 		// Invokes the native OnDisable. Whatever OnEnable set up natively is undone there, if at
@@ -72,7 +72,7 @@ public class PetrifiedEnemy : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 75886U, XrefRangeEnd = 75887U)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 75886, XrefRangeEnd = 75887)]
 	public unsafe void ReplaceWithRegularEnemy()
 	{
 		// Public entry point for swapping this enemy for a regular one. The native body decides
@@ -82,7 +82,7 @@ public class PetrifiedEnemy : NetworkBehaviour
 	}
 
 	[CallerCount(3)]
-	[CachedScanResults(RefRangeStart = 75892U, RefRangeEnd = 75895U, XrefRangeStart = 75887U, XrefRangeEnd = 75892U)]
+	[CachedScanResults(RefRangeStart = 75892, RefRangeEnd = 75895, XrefRangeStart = 75887, XrefRangeEnd = 75892)]
 	public unsafe void ReplaceWithRegularEnemyOnServerRpc()
 	{
 		// Calls the native server RPC method directly on this instance. Any routing to the server
@@ -92,7 +92,7 @@ public class PetrifiedEnemy : NetworkBehaviour
 	}
 
 	[CallerCount(2)]
-	[CachedScanResults(RefRangeStart = 75904U, RefRangeEnd = 75906U, XrefRangeStart = 75895U, XrefRangeEnd = 75904U)]
+	[CachedScanResults(RefRangeStart = 75904, RefRangeEnd = 75906, XrefRangeStart = 75895, XrefRangeEnd = 75904)]
 	public unsafe void ReplaceWithRegularEnemyOnClientsRpc()
 	{
 		// Calls the native clients RPC method directly on this instance. Delivery to clients is
@@ -102,7 +102,7 @@ public class PetrifiedEnemy : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 75906U, XrefRangeEnd = 75910U)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 75906, XrefRangeEnd = 75910)]
 	public unsafe Il2CppSystem.Collections.IEnumerator ReplaceWithRegularEnemySequence()
 	{
 		// Returns the native iterator object. As with any C# iterator, the sequence body does not
@@ -121,7 +121,7 @@ public class PetrifiedEnemy : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 75910U, XrefRangeEnd = 75914U)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 75910, XrefRangeEnd = 75914)]
 	public unsafe Il2CppSystem.Collections.IEnumerator SpawnRegularEnemy()
 	{
 		// Like ReplaceWithRegularEnemySequence, this only creates the iterator. Nothing is spawned
@@ -136,7 +136,7 @@ public class PetrifiedEnemy : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 75914U, XrefRangeEnd = 75918U)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 75914, XrefRangeEnd = 75918)]
 	public unsafe PetrifiedEnemy() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PetrifiedEnemy>.NativeClassPtr))
 	{
 		IL2CPP.il2cpp_runtime_invoke(PetrifiedEnemy.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out var exc);
@@ -154,7 +154,7 @@ public class PetrifiedEnemy : NetworkBehaviour
 	}
 
 	[CallerCount(2235)]
-	[CachedScanResults(RefRangeStart = 427U, RefRangeEnd = 2662U, XrefRangeStart = 427U, XrefRangeEnd = 2662U)]
+	[CachedScanResults(RefRangeStart = 427, RefRangeEnd = 2662, XrefRangeStart = 427, XrefRangeEnd = 2662)]
 	public unsafe override void __initializeVariables()
 	{
 		// The method is looked up on the object's actual class first, so an override in a subclass
@@ -165,7 +165,7 @@ public class PetrifiedEnemy : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 75918U, XrefRangeEnd = 75936U)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 75918, XrefRangeEnd = 75936)]
 	public unsafe override void __initializeRpcs()
 	{
 		// Same virtual lookup as __initializeVariables, so a subclass's RPC registration is the
@@ -175,7 +175,7 @@ public class PetrifiedEnemy : NetworkBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 75946U, XrefRangeEnd = 75948U)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 75946, XrefRangeEnd = 75948)]
 	public unsafe override string __getTypeName()
 	{
 		// Virtual lookup here too, so the name returned is the one supplied by the most derived
@@ -348,7 +348,7 @@ public class PetrifiedEnemy : NetworkBehaviour
 		}
 
 		[CallerCount(13961)]
-		[CachedScanResults(RefRangeStart = 4739U, RefRangeEnd = 18700U, XrefRangeStart = 4739U, XrefRangeEnd = 18700U)]
+		[CachedScanResults(RefRangeStart = 4739, RefRangeEnd = 18700, XrefRangeStart = 4739, XrefRangeEnd = 18700)]
 		public unsafe void System_IDisposable_Dispose()
 		{
 			// Disposing ends the native iterator. Later MoveNext calls are then expected to return
@@ -361,7 +361,7 @@ public class PetrifiedEnemy : NetworkBehaviour
 		/// Advances the native sequence by one step and reports whether it yielded again.
 		/// </summary>
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 75827U, XrefRangeEnd = 75831U)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 75827, XrefRangeEnd = 75831)]
 		public unsafe bool MoveNext()
 		{
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PetrifiedEnemy._ReplaceWithRegularEnemySequence_d__11.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, base.Pointer, null, out var exc);
@@ -379,7 +379,7 @@ public class PetrifiedEnemy : NetworkBehaviour
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
 		{
 			[CallerCount(14)]
-			[CachedScanResults(RefRangeStart = 2773U, RefRangeEnd = 2787U, XrefRangeStart = 2773U, XrefRangeEnd = 2787U)]
+			[CachedScanResults(RefRangeStart = 2773, RefRangeEnd = 2787, XrefRangeStart = 2773, XrefRangeEnd = 2787)]
 			get
 			{
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PetrifiedEnemy._ReplaceWithRegularEnemySequence_d__11.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, base.Pointer, null, out var exc);
@@ -393,7 +393,7 @@ public class PetrifiedEnemy : NetworkBehaviour
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 75831U, XrefRangeEnd = 75836U)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 75831, XrefRangeEnd = 75836)]
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			// For C# iterators, Reset throws NotSupportedException. That native exception is
@@ -405,7 +405,7 @@ public class PetrifiedEnemy : NetworkBehaviour
 		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
 		{
 			[CallerCount(14)]
-			[CachedScanResults(RefRangeStart = 2773U, RefRangeEnd = 2787U, XrefRangeStart = 2773U, XrefRangeEnd = 2787U)]
+			[CachedScanResults(RefRangeStart = 2773, RefRangeEnd = 2787, XrefRangeStart = 2773, XrefRangeEnd = 2787)]
 			get
 			{
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PetrifiedEnemy._ReplaceWithRegularEnemySequence_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, base.Pointer, null, out var exc);
@@ -519,7 +519,7 @@ public class PetrifiedEnemy : NetworkBehaviour
 		}
 
 		[CallerCount(13961)]
-		[CachedScanResults(RefRangeStart = 4739U, RefRangeEnd = 18700U, XrefRangeStart = 4739U, XrefRangeEnd = 18700U)]
+		[CachedScanResults(RefRangeStart = 4739, RefRangeEnd = 18700, XrefRangeStart = 4739, XrefRangeEnd = 18700)]
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IL2CPP.il2cpp_runtime_invoke(PetrifiedEnemy._SpawnRegularEnemy_d__12.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, base.Pointer, null, out var exc);
@@ -527,7 +527,7 @@ public class PetrifiedEnemy : NetworkBehaviour
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 75836U, XrefRangeEnd = 75860U)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 75836, XrefRangeEnd = 75860)]
 		public unsafe bool MoveNext()
 		{
 			// Steps the spawn sequence. Each call may run further spawn work before the next
@@ -542,7 +542,7 @@ public class PetrifiedEnemy : NetworkBehaviour
 		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
 		{
 			[CallerCount(14)]
-			[CachedScanResults(RefRangeStart = 2773U, RefRangeEnd = 2787U, XrefRangeStart = 2773U, XrefRangeEnd = 2787U)]
+			[CachedScanResults(RefRangeStart = 2773, RefRangeEnd = 2787, XrefRangeStart = 2773, XrefRangeEnd = 2787)]
 			get
 			{
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PetrifiedEnemy._SpawnRegularEnemy_d__12.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, base.Pointer, null, out var exc);
@@ -556,7 +556,7 @@ public class PetrifiedEnemy : NetworkBehaviour
 		}
 
 		[CallerCount(0)]
-		[CachedScanResults(RefRangeStart = 0U, RefRangeEnd = 0U, XrefRangeStart = 75860U, XrefRangeEnd = 75865U)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 75860, XrefRangeEnd = 75865)]
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IL2CPP.il2cpp_runtime_invoke(PetrifiedEnemy._SpawnRegularEnemy_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, base.Pointer, null, out var exc);
@@ -566,7 +566,7 @@ public class PetrifiedEnemy : NetworkBehaviour
 		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
 		{
 			[CallerCount(14)]
-			[CachedScanResults(RefRangeStart = 2773U, RefRangeEnd = 2787U, XrefRangeStart = 2773U, XrefRangeEnd = 2787U)]
+			[CachedScanResults(RefRangeStart = 2773, RefRangeEnd = 2787, XrefRangeStart = 2773, XrefRangeEnd = 2787)]
 			get
 			{
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PetrifiedEnemy._SpawnRegularEnemy_d__12.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, base.Pointer, null, out var exc);

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Runtime.Enemy;
-using Runtime.WeaponSystem.Health;
 using Unity.Netcode;
 using UnityEngine;
 

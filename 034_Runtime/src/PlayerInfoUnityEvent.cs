@@ -10,7 +10,7 @@ using VContainer;
 /// Flat form of PlayerInfoEvent with one property per enchantment level, for sending to Unity
 /// Services Analytics.
 /// </summary>
-public class PlayerInfoUnityEvent : UnityAnalyticsEvent
+public class PlayerInfoUnityEvent : AnalyticsEvent
 {
 	public string PlayerId { get; set; }
 	public string Wizard { get; set; }

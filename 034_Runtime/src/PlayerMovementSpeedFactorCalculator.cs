@@ -2,6 +2,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using Runtime;
 
 /// <summary>
 /// Managed proxy over a native object of the same name; every member forwards to the native

@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using Runtime;
 
 /// <summary>
 /// Each property and method here forwards to the native object that this wrapper points to. Field

@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppBomberman.Network;
 
 /// <summary>
 /// Managed proxy over a native PlayerRecord; every property reads or writes native memory directly

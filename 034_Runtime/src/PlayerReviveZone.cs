@@ -7,6 +7,7 @@ using Unity.Netcode;
 using UnityEngine.Serialization;
 using VContainer;
 using ColorUtility = UnityEngine.ColorUtility;
+using Runtime.Analytics.Service;
 
 public class PlayerReviveZone : NetworkBehaviour
 {

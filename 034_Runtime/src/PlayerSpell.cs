@@ -9,6 +9,7 @@ using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common.XrefScans;
 using Unity.Netcode;
+using Runtime;
 
 /// <summary>
 /// Managed wrapper around a native PlayerSpell object. Every member forwards to the native runtime,

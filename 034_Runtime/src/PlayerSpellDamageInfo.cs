@@ -1,3 +1,4 @@
+using Runtime;
 public partial class PlayerSpellDamageInfo : PlayerDamageInfo
 {
     public SpellType Spell { get; }

@@ -65,7 +65,7 @@ public sealed class RunRecordMessage : Il2CppSystem.ValueType
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 77696, XrefRangeEnd = 77708, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe void NetworkSerialize<T>(BufferSerializer<T> serializer)
+	public unsafe void NetworkSerialize<T>(BufferSerializer<T> serializer) where T : Unity.Netcode.IReaderWriter
 	{
 		// Fails early with a managed exception if this wrapper has no native object, before any
 		// native memory is touched.
@@ -87,7 +87,7 @@ public sealed class RunRecordMessage : Il2CppSystem.ValueType
 
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 77742, RefRangeEnd = 77743, XrefRangeStart = 77708, XrefRangeEnd = 77742, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-	public unsafe void SerializePlayerRecords<T>(BufferSerializer<T> serializer)
+	public unsafe void SerializePlayerRecords<T>(BufferSerializer<T> serializer) where T : Unity.Netcode.IReaderWriter
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default(IntPtr);

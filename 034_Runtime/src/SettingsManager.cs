@@ -3,6 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using UnityEngine.Audio;
+using Runtime.Menu.GameSettings;
 
 public class SettingsManager : SingletonPersistent<SettingsManager>
 {

@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using Runtime.Game.Character.Spell;
-using Runtime.Game.Upgrades;
-using Runtime.Player.Stats;
 
 /// <summary>
 ///     Interface for objects to indiciate use of spells, and providing some basic information about currently equipped spells.

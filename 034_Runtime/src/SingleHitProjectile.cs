@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
+using Il2Cpp;
 
 /// <summary>
 /// Managed proxy for the native SingleHitProjectile, a ProjectileController whose damage step is

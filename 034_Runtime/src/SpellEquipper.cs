@@ -227,13 +227,13 @@ public class SpellEquipper : NetworkBehaviour
 		}
 	}
 
-	public unsafe global::PlayerStats stats
+	public unsafe global::Runtime.PlayerStats stats
 	{
 		get
 		{
 			IntPtr fieldValue = *(IntPtr*) (unchecked ((IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stats))));
 			// A null result means the native stats field has not been assigned.
-			return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::PlayerStats>(fieldValue);
+			return fieldValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Runtime.PlayerStats>(fieldValue);
 		}
 		set
 		{

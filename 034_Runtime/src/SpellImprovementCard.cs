@@ -12,6 +12,7 @@ using UnityEngine.Localization.Components;
 using UnityEngine.UI;
 using Unity.Netcode;
 using VContainer;
+using DalroNia.Runtime.GameData;
 
 /// <summary>
 /// This is a managed view of the native SpellImprovementCard. Properties and methods forward to the

@@ -7,6 +7,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.Localization.Components;
 using UnityEngine.UI;
+using DalroNia.Runtime.GameData;
 
 /// <summary>
 /// Managed proxy over a native SpellInfusionCard object: every member forwards to the native method

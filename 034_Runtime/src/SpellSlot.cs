@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using Object = UnityEngine.Object;
+using Runtime;
 
 #pragma warning disable CS0109 // Disable warning about redundant 'new' keyword
 

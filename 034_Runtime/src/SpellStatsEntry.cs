@@ -1,5 +1,3 @@
-using Gameplay.GameFramework.Action;
-using Gameplay.GameFramework.Action.Spell;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Localization;

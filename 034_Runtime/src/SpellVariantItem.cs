@@ -3,6 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
+using Data.Items.Spells;
 
 public class SpellVariantItem : StoreItem
 {

@@ -11,7 +11,7 @@ public class SpellVariantMessage : global::Il2CppSystem.Object
 	{
 	}
 
-	public virtual unsafe void NetworkSerialize<T>(global::Unity.Netcode.BufferSerializer<T> serializer)
+	public virtual unsafe void NetworkSerialize<T>(global::Unity.Netcode.BufferSerializer<T> serializer) where T : Unity.Netcode.IReaderWriter
 	{
 		// Its only job is the check: it throws before any native call if this wrapper has no
 		// native object.

@@ -3,6 +3,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Object = UnityEngine.Object;
+using Runtime.Player;
 
 /// <summary>
 /// Managed wrapper over a native modifier that tracks the player's motor; all state is native and

@@ -3,6 +3,8 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
+using Data.Items.Spells;
+using Runtime;
 
 /// <summary>
 /// Managed proxy over the native per-player store of chosen spell variants; Get, Contains, Count

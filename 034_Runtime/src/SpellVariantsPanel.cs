@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using UnityEngine.Localization.Components;
 using UnityEngine.Localization.Events;
+using Data.Items.Spells;
 
 public class SpellVariantsPanel : UnityEngine.MonoBehaviour
 {

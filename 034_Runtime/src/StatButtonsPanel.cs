@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using System;
 using UnityEngine;
+using DalroNia.Runtime.GameData;
 /// <summary>
 /// Managed wrapper over a native Unity component; every member reads or writes the native object's
 /// memory or invokes its native method, and no logic of the panel itself runs on the managed side.

@@ -1,8 +1,16 @@
 using UnityEngine;
 
 [System.Serializable]
-public abstract class StatModifier
+public abstract class StatModifier : Il2CppSystem.Object
 {
+    protected StatModifier()
+    {
+    }
+
+    protected StatModifier(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public abstract float GetValue();
 
     public abstract StatType GetStatType();

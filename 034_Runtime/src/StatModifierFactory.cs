@@ -1,6 +1,7 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using Data.Items.Spells;
 
 /// <summary>
 /// Managed proxy for the native StatModifierFactory, which holds a motor locator and a health

@@ -15,7 +15,7 @@ public class StatModifierMessage : Il2CppSystem.Object
 {
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 96318, XrefRangeEnd = 96322, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe virtual void NetworkSerialize<T>(BufferSerializer<T> serializer)
+	public unsafe virtual void NetworkSerialize<T>(BufferSerializer<T> serializer) where T : Unity.Netcode.IReaderWriter
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;

@@ -3,6 +3,9 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using System;
+using Runtime.Analytics.Events;
+using Runtime.Analytics.Service;
+using TorroDex.Runtime;
 
 /// <summary>
 /// Managed wrapper over the native store analytics factory. Every member forwards to native code

@@ -3,6 +3,7 @@ using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using Il2CppSystem.Linq;
+using DalroNia.Runtime.GameData;
 
 // ReSharper disable once CheckNamespace
 public class StoreCardTooltipsPanel : MonoBehaviour

@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Unity.Collections.LowLevel.Unsafe;
+using Assets.Scripts.Inventory__Items.Scripts;
 
 /// <summary>
 /// Managed proxy over a native game object; every member forwards to the native class found by name

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public abstract class StoreItem
+public abstract class StoreItem : Il2CppSystem.Object
 {
     /// <summary>
     /// Get-only, so both localization keys stay fixed after construction.
@@ -11,6 +11,10 @@ public abstract class StoreItem
     {
         TitleEntry = titleEntry;
         DescriptionEntry = descriptionEntry;
+    }
+
+    protected StoreItem(System.IntPtr pointer) : base(pointer)
+    {
     }
 
     public abstract bool IsEquivalentIgnoringRarity(StoreItem itemToCompare);

@@ -1,6 +1,8 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using Data.Items.Spells;
+using TorroDex.Runtime;
 
 public class StoreItemDatabase
 {

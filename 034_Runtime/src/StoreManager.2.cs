@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime.CompilerServices;
 using Unity.Netcode;
+using TorroDex.Runtime;
 
 public partial class StoreManager : NetworkSingleton<StoreManager>
 {
@@ -157,7 +158,7 @@ public partial class StoreManager : NetworkSingleton<StoreManager>
 
     [CallerCount(2)]
     [CachedScanResults(RefRangeStart = 97185, RefRangeEnd = 97187, XrefRangeStart = 97180, XrefRangeEnd = 97185, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void ForceChoiceOnClientsRpc(RpcParams rpcParams = null)
+    public unsafe void ForceChoiceOnClientsRpc(RpcParams rpcParams = default)
     {
         IntPtr exception;
         IntPtr* args = stackalloc IntPtr[1];
@@ -213,7 +214,7 @@ public partial class StoreManager : NetworkSingleton<StoreManager>
 
     [CallerCount(2)]
     [CachedScanResults(RefRangeStart = 97259, RefRangeEnd = 97261, XrefRangeStart = 97254, XrefRangeEnd = 97259, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void WarnAboutKickOnClientsRpc(RpcParams rpcParams = null)
+    public unsafe void WarnAboutKickOnClientsRpc(RpcParams rpcParams = default)
     {
         IntPtr exception;
         // As in ForceChoiceOnClientsRpc, the args slot holds the address of the unboxed RpcParams
@@ -226,7 +227,7 @@ public partial class StoreManager : NetworkSingleton<StoreManager>
 
     [CallerCount(3)]
     [CachedScanResults(RefRangeStart = 97284, RefRangeEnd = 97287, XrefRangeStart = 97269, XrefRangeEnd = 97284, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void ShutdownOnClientsRpc(RpcParams rpcParams = null)
+    public unsafe void ShutdownOnClientsRpc(RpcParams rpcParams = default)
     {
         IntPtr exception;
         // The args slot holds the address of the unboxed RpcParams struct inside its native box,

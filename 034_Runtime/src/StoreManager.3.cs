@@ -1,5 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
+using Runtime.Analytics;
+using Runtime.Analytics.Service;
 
 public partial class StoreManager : NetworkSingleton<StoreManager>
 {

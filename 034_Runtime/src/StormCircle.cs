@@ -8,20 +8,7 @@ using Il2CppInterop.Common.Attributes;
 using UnityEngine;
 using System;
 using Unity.Netcode;
-using Internal;
-using Systems.CameraManagement;
 using Networking;
-using Networking.Config;
-using Networking.Models.SpellSystems;
-using Networking.Shared.Config;
-using Points;
-using Points.Scaling;
-using Scripts;
-using Systems.GlobalAssets;
-using Systems.PointsSystems;
-using Systems.SpellSystems;
-using Systems.WebSockets;
-using Systems.Wizards.SpellManagement.Selection.AreaAffecting;
 using UnityEngine.Serialization;
 
 /// <summary>

@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common;
+using Attributes = Il2CppInterop.Common.Attributes;
 using UnityEngine.AI;
 using UnityEngine.Events;
 

@@ -7,10 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using VampireSurvivors.Gameplay;
-using VampireSurvivors.Gameplay.Spells.Ingenuity;
-using VampireSurvivors.Gameplay.Spells.Types;
-using VampireSurvivors.Utils;
 
 /// <summary>
 /// MonoBehaviour wrapper whose state lives in the native object: every property reads or writes

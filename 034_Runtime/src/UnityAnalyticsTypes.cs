@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 // ReSharper disable InconsistentNaming
 
-public class PlayerLeaveUnityEvent : UnityAnalyticsEvent
+public class PlayerLeaveUnityEvent : AnalyticsEvent
 {
     private static readonly IntPtr SetPlayerIdMethod;
     private static readonly IntPtr SetLeaveReasonMethod;
@@ -108,7 +108,7 @@ public class PlayerLeaveUnityEvent : UnityAnalyticsEvent
     }
 }
 
-public class QuestCompletedUnityEvent : UnityAnalyticsEvent
+public class QuestCompletedUnityEvent : AnalyticsEvent
 {
     private static readonly IntPtr SetNameMethod;
     private static readonly IntPtr SetPlayTimeMethod;
@@ -177,7 +177,7 @@ public class QuestCompletedUnityEvent : UnityAnalyticsEvent
     }
 }
 
-public class ReviveUnityEvent : UnityAnalyticsEvent
+public class ReviveUnityEvent : AnalyticsEvent
 {
     private static readonly IntPtr SetDeadPlayerIdMethod;
     private static readonly IntPtr SetRevivingPlayer1IdMethod;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using Runtime;
 
 /// <summary>
 /// ScriptableObject asset; the serialized fields are base values, and the derived properties scale

@@ -4,6 +4,8 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Unity.Netcode;
 using UnityEngine;
+using Runtime;
+using Runtime.Player;
 
 /// <summary>
 /// Managed wrapper over a native WindForceBehaviour object. Every member either reads or writes

@@ -3,6 +3,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using System;
+using Runtime;
 
 public class WorldEndedEventArgs : LocalEventArgs
 {

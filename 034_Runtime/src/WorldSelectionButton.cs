@@ -19,7 +19,7 @@ public class WorldSelectionButton : SelectableButton
 	/// <summary>
 	/// Calls base.Awake so the SelectableButton setup still runs when Unity wakes this button.
 	/// </summary>
-	protected override void Awake()
+	public override void Awake()
 	{
 		base.Awake();
 	}

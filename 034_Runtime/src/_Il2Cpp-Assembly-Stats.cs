@@ -1201,3 +1201,114 @@ public enum SpellType
     Meteor = 18,
     Book = 19
 }
+
+/*
+   ----------------------------------------
+   file: StatModifiersType
+   ----------------------------------------
+*/
+public enum StatModifiersType
+{
+    /// <summary>
+    /// These enums were missing from the list; their members are the ones the code names, numbered
+    /// in that order.
+    /// </summary>
+    BasePercentageDamage = 0,
+    FlatDamage = 1
+}
+
+/*
+   ----------------------------------------
+   file: StatCalculationType
+   ----------------------------------------
+*/
+public enum StatCalculationType
+{
+}
+
+/*
+   ----------------------------------------
+   file: StatPanelType
+   ----------------------------------------
+*/
+public enum StatPanelType
+{
+}
+
+/*
+   ----------------------------------------
+   file: StatType
+   ----------------------------------------
+*/
+public enum StatType
+{
+    Damage = 0,
+    Element = 1
+}
+
+/*
+   ----------------------------------------
+   file: StoreGenerationType
+   ----------------------------------------
+*/
+public enum StoreGenerationType
+{
+}
+
+/*
+   ----------------------------------------
+   file: StoreType
+   ----------------------------------------
+*/
+public enum StoreType
+{
+    Spell = 0,
+    VariantImprovement = 1
+}
+
+/*
+   ----------------------------------------
+   file: SpellVariant
+   ----------------------------------------
+*/
+public enum SpellVariant
+{
+}
+
+/*
+   ----------------------------------------
+   file: TargetPriority
+   ----------------------------------------
+*/
+public enum TargetPriority
+{
+    GenericTarget = 0
+}
+
+/*
+   ----------------------------------------
+   file: TeamAwardType
+   ----------------------------------------
+*/
+public enum TeamAwardType
+{
+}
+
+/*
+   ----------------------------------------
+   file: UniqueModifier
+   ----------------------------------------
+*/
+public enum UniqueModifier
+{
+}
+
+/*
+   ----------------------------------------
+   file: VariantItemType
+   ----------------------------------------
+*/
+public enum VariantItemType
+{
+    Improvement = 0
+}

@@ -309,6 +309,28 @@ namespace Il2CppInterop.Runtime
             return obj.Pointer;
         }
 
+        static readonly Dictionary<object, IntPtr> ManagedPtrs = new(ReferenceEqualityComparer.Instance);
+        static readonly Dictionary<IntPtr, object> PtrManaged = new();
+
+        /// <summary>A managed object that is no proxy (such as a real Newtonsoft.Json settings object) is handed on as one native object standing for it; null is zero.</summary>
+        public static IntPtr ManagedObjectToPtr(object obj)
+        {
+            if (obj == null || obj is Il2CppObjectBase)
+                return Il2CppObjectBaseToPtr(obj as Il2CppObjectBase);
+            lock (Gate)
+            {
+                if (!ManagedPtrs.TryGetValue(obj, out var ptr))
+                    PtrManaged[ManagedPtrs[obj] = ptr = il2cpp_object_new(IntPtr.Zero)] = obj;
+                return ptr;
+            }
+        }
+
+        /// <summary>The managed object a native object stands for, or null.</summary>
+        public static object ManagedObjectOf(IntPtr ptr)
+        {
+            lock (Gate) return PtrManaged.TryGetValue(ptr, out var obj) ? obj : null;
+        }
+
         public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool isFieldPointer, bool valueTypeWasBoxed)
         {
             if (isFieldPointer)

@@ -7,6 +7,9 @@ namespace Il2CppInterop.Runtime
     {
         static IntPtr nativeClassPtr;
 
+        /// <summary>As Il2CppInterop does, the proxy's static constructor runs first: it is what resolves the class.</summary>
+        static Il2CppClassPointerStore() => System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
+
         public static IntPtr NativeClassPtr
         {
             get => nativeClassPtr;

@@ -9,6 +9,8 @@ namespace Il2CppSystem
 
         public static implicit operator Guid(System.Guid g) => new Guid { value = g };
 
+        public static Guid NewGuid() => System.Guid.NewGuid();
+
         public override string ToString() => value.ToString();
     }
 }

@@ -9,5 +9,11 @@ namespace Il2CppSystem
         public Object(IntPtr pointer) : base(pointer) { }
 
         public Object() : base() { }
+
+        /// <summary>Il2CppSystem.Object's Equals, which proxies override: the same native object.</summary>
+        public virtual bool Equals(Object obj) => obj is not null && obj.Pointer == Pointer;
+
+        /// <summary>A managed string as a native string object; null stays null.</summary>
+        public static implicit operator Object(string value) => value == null ? null : new Object(Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
     }
 }

@@ -62,7 +62,7 @@ public abstract class CacheEngine : Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The invoke call returns value-type results boxed, so they are unboxed here; reference
 		// types come back as wrapper objects.
-		return IL2CPP.PointerToValueGeneric<TResult>(num, isFieldPointer: false, valueTypeWouldBeBoxed: true);
+		return IL2CPP.PointerToValueGeneric<TResult>(num, false, true);
 	}
 
 	/// <summary>

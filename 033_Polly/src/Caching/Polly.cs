@@ -332,6 +332,17 @@ namespace Polly.Caching
 
     public static class TtlStrategyExtensions
     {
+        private static readonly System.IntPtr NativeClassPtr;
+
+        static TtlStrategyExtensions()
+        {
+            NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Polly.dll", "Polly.Caching", "TtlStrategyExtensions");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_For_Internal_Static_ITtlStrategy_1_TResult_ITtlStrategy_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "For", "Polly.Caching.ITtlStrategy`1<TResult>", "Polly.Caching.ITtlStrategy");
+        }
+
+        private static System.IntPtr MakeGenericMethodPointer<TResult>(System.IntPtr method) => Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(method, NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TResult>.NativeClassPtr)) }))));
+
         private static readonly System.IntPtr NativeMethodInfoPtr_For_Internal_Static_ITtlStrategy_1_TResult_ITtlStrategy_0;
 
         [CallerCount(2)]
@@ -356,7 +367,7 @@ namespace Polly.Caching
         /// </summary>
         private sealed class MethodInfoStoreGeneric_For_Internal_Static_ITtlStrategy_1_TResult_ITtlStrategy_0<TResult>
         {
-            internal static System.IntPtr Pointer;
+            internal static System.IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_For_Internal_Static_ITtlStrategy_1_TResult_ITtlStrategy_0);
         }
     }
 }

@@ -23,6 +23,8 @@ namespace Polly.CircuitBreaker
 	// Namespace: Polly.CircuitBreaker
 	public class AsyncCircuitBreakerEngine : Il2CppSystem.Object
 	{
+		private static System.IntPtr MakeGenericMethodPointer<TResult>(System.IntPtr method) => Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(method, Il2CppInterop.Runtime.Il2CppClassPointerStore<AsyncCircuitBreakerEngine>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TResult>.NativeClassPtr)) }))));
+
 		// Fields
 		private static readonly IntPtr NativeMethodInfoPtr_ImplementationAsync_Internal_Static_Task_1_TResult_Func_3_Context_CancellationToken_Task_1_TResult_Context_CancellationToken_Boolean_ExceptionPredicates_ResultPredicates_1_TResult_ICircuitController_1_TResult_0;
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -291,7 +293,7 @@ namespace Polly.CircuitBreaker
 		private sealed class MethodInfoStoreGeneric_ImplementationAsync_Internal_Static_Task_1_TResult_Func_3_Context_CancellationToken_Task_1_TResult_Context_CancellationToken_Boolean_ExceptionPredicates_ResultPredicates_1_TResult_ICircuitController_1_TResult_0<TResult>
 		{
 			// Fields
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = MakeGenericMethodPointer<TResult>(NativeMethodInfoPtr_ImplementationAsync_Internal_Static_Task_1_TResult_Func_3_Context_CancellationToken_Task_1_TResult_Context_CancellationToken_Boolean_ExceptionPredicates_ResultPredicates_1_TResult_ICircuitController_1_TResult_0);
 
 			// Static constructors
 			static MethodInfoStoreGeneric_ImplementationAsync_Internal_Static_Task_1_TResult_Func_3_Context_CancellationToken_Task_1_TResult_Context_CancellationToken_Boolean_ExceptionPredicates_ResultPredicates_1_TResult_ICircuitController_1_TResult_0()

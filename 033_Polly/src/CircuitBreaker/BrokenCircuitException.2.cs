@@ -41,7 +41,7 @@ public class BrokenCircuitException<TResult> : BrokenCircuitException
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// runtime_invoke returns value-type results boxed, so the pointer is read as a boxed
 			// object.
-			return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TResult>(intPtr2, isFieldPointer: false, valueTypeWouldBeBoxed: true);
+			return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TResult>(intPtr2, false, true);
 		}
 	}
 
@@ -72,7 +72,7 @@ public class BrokenCircuitException<TResult> : BrokenCircuitException
 			IntPtr fieldPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_result);
 			// The pointer addresses the field storage itself, and value types sit inline there, so
 			// they are not boxed.
-			return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TResult>(fieldPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
+			return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TResult>(fieldPtr, true, false);
 		}
 	}
 

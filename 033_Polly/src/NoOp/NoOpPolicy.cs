@@ -58,6 +58,6 @@ public class NoOpPolicy<TResult> : Policy<TResult>
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Reference results are wrapped without allocating a new managed object, while value-type
 		// results arrive boxed and are unboxed into TResult.
-		return IL2CPP.PointerToValueGeneric<TResult>(value, returnNewGcObject: false, unboxNewGcObject: true);
+		return IL2CPP.PointerToValueGeneric<TResult>(value, false, true);
 	}
 }

@@ -91,7 +91,7 @@ namespace Polly.RateLimit
             [NonSerialized]
             static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
 
-            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 814815, XrefRangeEnd = 814836, MetadataInitTokenRva = 0LU, MetadataInitFlagRva = 0LU)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 814815, XrefRangeEnd = 814836, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             [CallerCount(0)]
             public unsafe void MoveNext()
             {
@@ -110,7 +110,7 @@ namespace Polly.RateLimit
             [NonSerialized]
             static readonly System.IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
 
-            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 814836, XrefRangeEnd = 814848, MetadataInitTokenRva = 0LU, MetadataInitFlagRva = 0LU)]
+            [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 814836, XrefRangeEnd = 814848, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             [CallerCount(0)]
             public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
             {

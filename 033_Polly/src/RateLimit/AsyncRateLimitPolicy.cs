@@ -37,7 +37,7 @@ namespace Polly.RateLimit
             NativeMethodInfoPtr_ImplementationAsync_Protected_Virtual_Task_1_TResult_Func_3_Context_CancellationToken_Task_1_TResult_Context_CancellationToken_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AsyncRateLimitPolicy>.NativeClassPtr, 100665332);
         }
         
-        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 814854, XrefRangeEnd = 814855, MetadataInitTokenRva = 0LU, MetadataInitFlagRva = 0LU)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 814854, XrefRangeEnd = 814855, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         [CallerCount(0)]
         public unsafe AsyncRateLimitPolicy(IRateLimiter rateLimiter) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AsyncRateLimitPolicy>.NativeClassPtr))
         {

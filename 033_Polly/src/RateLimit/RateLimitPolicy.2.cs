@@ -45,7 +45,7 @@ public class RateLimitPolicy<TResult> : Policy<TResult>
 	/// straight from the class lookup with no per-type instantiation.
 	/// </summary>
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 814948L, XrefRangeEnd = 814950L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 814948, XrefRangeEnd = 814950, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe TResult Implementation(Il2CppSystem.Func<Context, Il2CppSystem.Threading.CancellationToken, TResult> action, Context context, Il2CppSystem.Threading.CancellationToken cancellationToken)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -60,7 +60,7 @@ public class RateLimitPolicy<TResult> : Policy<TResult>
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Implementation_Protected_Virtual_TResult_Func_3_Context_CancellationToken_TResult_Context_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Wraps the native result as TResult, creating a new wrapper if the cast fails.
-		return IL2CPP.PointerToValueGeneric<TResult>(intPtr, attemptUnbox: false, createNewObjectOnFailedCast: true);
+		return IL2CPP.PointerToValueGeneric<TResult>(intPtr, false, true);
 	}
 
 	public RateLimitPolicy(IntPtr pointer)

@@ -35,7 +35,7 @@ public class RateLimitPolicy : Policy
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 814932L, XrefRangeEnd = 814933L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 814932, XrefRangeEnd = 814933, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe RateLimitPolicy(IRateLimiter rateLimiter)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RateLimitPolicy>.NativeClassPtr))
 	{
@@ -49,7 +49,7 @@ public class RateLimitPolicy : Policy
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 814933L, XrefRangeEnd = 814948L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 814933, XrefRangeEnd = 814948, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public override unsafe TResult Implementation<TResult>(Il2CppSystem.Func<Context, Il2CppSystem.Threading.CancellationToken, TResult> action, Context context, Il2CppSystem.Threading.CancellationToken cancellationToken)
 	{
 		// Fails early on a wrapper whose native pointer has been cleared, before any argument is
@@ -68,7 +68,7 @@ public class RateLimitPolicy : Policy
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Converts the native result into TResult, creating a new wrapper when the pointer doesn't
 		// map to an existing one.
-		return IL2CPP.PointerToValueGeneric<TResult>(intPtr, attemptUnbox: false, createNewObjectOnFailedCast: true);
+		return IL2CPP.PointerToValueGeneric<TResult>(intPtr, false, true);
 	}
 
 	/// <summary>

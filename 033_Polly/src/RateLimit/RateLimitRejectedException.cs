@@ -41,7 +41,7 @@ public class RateLimitRejectedException : ExecutionRejectedException
 	public unsafe Il2CppSystem.TimeSpan RetryAfter
 	{
 		[CallerCount(7)]
-		[CachedScanResults(RefRangeStart = 30088L, RefRangeEnd = 30095L, XrefRangeStart = 30088L, XrefRangeEnd = 30095L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		[CachedScanResults(RefRangeStart = 30088, RefRangeEnd = 30095, XrefRangeStart = 30088, XrefRangeEnd = 30095, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -73,7 +73,7 @@ public class RateLimitRejectedException : ExecutionRejectedException
 	}
 
 	[CallerCount(2)]
-	[CachedScanResults(RefRangeStart = 809800L, RefRangeEnd = 809802L, XrefRangeStart = 809800L, XrefRangeEnd = 809802L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	[CachedScanResults(RefRangeStart = 809800, RefRangeEnd = 809802, XrefRangeStart = 809800, XrefRangeEnd = 809802, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe RateLimitRejectedException(SerializationInfo info, StreamingContext context)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RateLimitRejectedException>.NativeClassPtr))
 	{

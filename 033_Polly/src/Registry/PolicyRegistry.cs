@@ -10,7 +10,7 @@ namespace Polly.Registry
     /// <summary>
     /// A policy registry which is backed by a <see cref="ConcurrentDictionary{String, Policy}"/>.
     /// </summary>
-    public partial class PolicyRegistry : IPolicyRegistry<string>
+    public partial class PolicyRegistry : IPolicyRegistry<string>, IEnumerable<KeyValuePair<string, IsPolicy>>
     {
         /// <summary>
         /// Any IDictionary may back the registry, but GetOrAdd and AddOrUpdate work only when it is
@@ -32,6 +32,7 @@ namespace Polly.Registry
         /// </summary>
         /// <param name="registry">The registry.</param>
         internal PolicyRegistry(IDictionary<string, IsPolicy> registry)
+            : base(Il2CppInterop.Runtime.Injection.ClassInjector.DerivedConstructorPointer<PolicyRegistry>())
         {
             // The given dictionary is kept as is, not copied, so whoever created it shares this
             // registry's contents. No null check is made, so a null dictionary fails only when the
@@ -88,7 +89,7 @@ namespace Polly.Registry
         /// <summary>
         /// Clears this policy registry.
         /// </summary>
-        public virtual void Clear() => _registry.Clear();
+        public override void Clear() => _registry.Clear();
 
         /// <summary>
         /// Determines whether this policy registry contains a <see cref="Policy"/> with the specified key (policyId).
@@ -101,6 +102,16 @@ namespace Polly.Registry
         /// </summary>
         /// <param name="key">The key (policyId) of the policy to remove.</param>
         public virtual bool Remove(string key) => _registry.Remove(key);
+
+        /// <summary>
+        /// Tries to get the policy stored under the key (policyId), cast to TPolicy.
+        /// </summary>
+        public virtual bool TryGet<TPolicy>(string key, out TPolicy policy) where TPolicy : IsPolicy
+        {
+            bool got = _registry.TryGetValue(key, out IsPolicy value);
+            policy = got ? (TPolicy) value : default;
+            return got;
+        }
 
         /// <summary>
         /// Retrieves the <see cref="Policy" /> with the specified key (policyId),

@@ -9,6 +9,15 @@ namespace Polly.Utilities
 {
     public static class ExceptionExtensions
     {
+        private static readonly System.IntPtr NativeClassPtr;
+
+        static ExceptionExtensions()
+        {
+            NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Polly.dll", "Polly.Utilities", "ExceptionExtensions");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_RethrowWithOriginalStackTraceIfDiffersFrom_Public_Static_Void_Exception_Exception_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RethrowWithOriginalStackTraceIfDiffersFrom", "System.Void", "System.Exception", "System.Exception");
+        }
+
         private static readonly IntPtr NativeMethodInfoPtr_RethrowWithOriginalStackTraceIfDiffersFrom_Public_Static_Void_Exception_Exception_0;
 
         [CallerCount(0)]

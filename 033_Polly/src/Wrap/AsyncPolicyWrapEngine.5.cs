@@ -9,7 +9,6 @@ namespace Polly.Wrap;
 
 public abstract partial class AsyncPolicyWrapEngine : Il2CppSystem.Object
 {
-    [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Polly.Wrap.AsyncPolicyWrapEngine+<>c__DisplayClass4_0")]
     public sealed partial class __c__DisplayClass4_0 : Il2CppSystem.Object
     {
         public unsafe IAsyncPolicy innerPolicy

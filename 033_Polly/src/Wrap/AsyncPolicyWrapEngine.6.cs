@@ -52,7 +52,7 @@ public abstract partial class AsyncPolicyWrapEngine : Il2CppSystem.Object
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 813581L, XrefRangeEnd = 813616L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 813581, XrefRangeEnd = 813616, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void MoveNext()
         {
             // Fails fast on a wrapper whose native pointer is gone, before any native call is
@@ -71,7 +71,7 @@ public abstract partial class AsyncPolicyWrapEngine : Il2CppSystem.Object
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 813616L, XrefRangeEnd = 813631L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 813616, XrefRangeEnd = 813631, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -333,7 +333,7 @@ public abstract partial class AsyncPolicyWrapEngine : Il2CppSystem.Object
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 813631L, XrefRangeEnd = 813666L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 813631, XrefRangeEnd = 813666, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void MoveNext()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -347,7 +347,7 @@ public abstract partial class AsyncPolicyWrapEngine : Il2CppSystem.Object
         }
 
         [CallerCount(0)]
-        [CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0L, XrefRangeEnd = 0L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -12,6 +12,16 @@ public abstract partial class AsyncPolicyWrapEngine : Il2CppSystem.Object
     [ObfuscatedName("Polly.Wrap.AsyncPolicyWrapEngine+<ImplementationAsync>d__4")]
     public sealed partial class _ImplementationAsync_d__4 : Il2CppSystem.ValueType
     {
+        private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly System.IntPtr NativeFieldInfoPtr___t__builder;
+        private static readonly System.IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly System.IntPtr NativeFieldInfoPtr_action;
+        private static readonly System.IntPtr NativeFieldInfoPtr_cancellationToken;
+        private static readonly System.IntPtr NativeFieldInfoPtr_context;
+        private static readonly System.IntPtr NativeFieldInfoPtr_continueOnCapturedContext;
+        private static readonly System.IntPtr NativeFieldInfoPtr_innerPolicy;
+        private static readonly System.IntPtr NativeFieldInfoPtr_outerPolicy;
+
         /// <summary>
         /// Reads and writes the state machine's int state slot in place in native memory, at the
         /// offset the runtime reports for that field.

@@ -109,12 +109,12 @@ public abstract partial class AsyncPolicyWrapEngine : Il2CppSystem.Object
             {
                 get
                 {
-                    nint num=IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)+ IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                    nint num=IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)+ (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
                     return *(int*)num;
                 }
                 set
                 {
-                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)+ IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state))=value;
+                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)+ (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state))=value;
                 }
             }
 
@@ -122,13 +122,13 @@ public abstract partial class AsyncPolicyWrapEngine : Il2CppSystem.Object
             /// Boxes a copy of the builder taken from the field's current bytes, so changes made
             /// through the returned object are not written back into this state machine.
             /// </summary>
-            public unsafe Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<TResult> __t__builder=>new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<TResult>>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)+ IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)));
+            public unsafe Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<TResult> __t__builder=>new(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<TResult>>.NativeClassPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)+ (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)));
 
             public unsafe AsyncPolicyWrapEngine.__c__DisplayClass0_0<TResult>? __4__this
             {
                 get
                 {
-                    nint num=IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)+ IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                    nint num=IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)+ (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
                     nint objectPtr=*(nint*)num;
                     // A zero pointer maps to null; otherwise the object pool returns the managed
                     // wrapper for that native object.
@@ -139,7 +139,7 @@ public abstract partial class AsyncPolicyWrapEngine : Il2CppSystem.Object
                     // Reference fields are written through the GC write barrier so the collector
                     // sees the new reference; a plain pointer store could let the target be
                     // collected or moved unnoticed.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)+ IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)+ (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
                 }
             }
 
@@ -147,13 +147,13 @@ public abstract partial class AsyncPolicyWrapEngine : Il2CppSystem.Object
             {
                 get
                 {
-                    nint num=IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)+ IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ctx);
+                    nint num=IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)+ (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ctx);
                     nint objectPtr=*(nint*)num;
                     return objectPtr==0?null:Il2CppObjectPool.Get<Context>(objectPtr);
                 }
                 set
                 {
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)+ IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ctx), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)+ (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ctx), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
                 }
             }
         }
@@ -223,13 +223,13 @@ public abstract partial class AsyncPolicyWrapEngine : Il2CppSystem.Object
         {
             get
             {
-                nint num=IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)+ IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_innerPolicy);
+                nint num=IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)+ (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_innerPolicy);
                 nint objectPtr=*(nint*)num;
                 return objectPtr==0?null:Il2CppObjectPool.Get<IAsyncPolicy<TResult>>(objectPtr);
             }
             set
             {
-                IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)+ IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_innerPolicy), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)+ (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_innerPolicy), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
             }
         }
 
@@ -237,13 +237,13 @@ public abstract partial class AsyncPolicyWrapEngine : Il2CppSystem.Object
         {
             get
             {
-                nint num=IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)+ IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_func);
+                nint num=IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)+ (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_func);
                 nint objectPtr=*(nint*)num;
                 return objectPtr==0?null:Il2CppObjectPool.Get<Il2CppSystem.Func<Context, Il2CppSystem.Threading.CancellationToken, Il2CppSystem.Threading.Tasks.Task<TResult>>>(objectPtr);
             }
             set
             {
-                IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)+ IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_func), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)+ (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_func), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
             }
         }
 
@@ -259,7 +259,7 @@ public abstract partial class AsyncPolicyWrapEngine : Il2CppSystem.Object
             }
             set
             {
-                *(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)+ IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_continueOnCapturedContext))=(byte)(value ? 1u : 0u);
+                *(byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)+ (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_continueOnCapturedContext))=(byte)(value ? 1u : 0u);
             }
         }
     }

@@ -19,6 +19,21 @@ namespace Polly.Wrap
     /// </summary>
     public static class IPolicyWrapExtension
     {
+        private static readonly System.IntPtr NativeClassPtr;
+
+        static IPolicyWrapExtension()
+        {
+            NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Polly.dll", "Polly.Wrap", "IPolicyWrapExtension");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_GetPolicies_Public_Static_IEnumerable_1_IsPolicy_IPolicyWrap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "GetPolicies", "System.Collections.Generic.IEnumerable`1<Polly.IsPolicy>", "Polly.Wrap.IPolicyWrap");
+            NativeMethodInfoPtr_GetPolicies_Public_Static_IEnumerable_1_TPolicy_IPolicyWrap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "GetPolicies", "System.Collections.Generic.IEnumerable`1<TPolicy>", "Polly.Wrap.IPolicyWrap");
+            NativeMethodInfoPtr_GetPolicies_Public_Static_IEnumerable_1_TPolicy_IPolicyWrap_Func_2_TPolicy_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "GetPolicies", "System.Collections.Generic.IEnumerable`1<TPolicy>", "Polly.Wrap.IPolicyWrap", "System.Func`2<TPolicy,System.Boolean>");
+            NativeMethodInfoPtr_GetPolicy_Public_Static_TPolicy_IPolicyWrap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "GetPolicy", "TPolicy", "Polly.Wrap.IPolicyWrap");
+            NativeMethodInfoPtr_GetPolicy_Public_Static_TPolicy_IPolicyWrap_Func_2_TPolicy_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "GetPolicy", "TPolicy", "Polly.Wrap.IPolicyWrap", "System.Func`2<TPolicy,System.Boolean>");
+        }
+
+        private static System.IntPtr MakeGenericMethodPointer<TResult>(System.IntPtr method) => Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(method, NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TResult>.NativeClassPtr)) }))));
+
         /// <summary>
         /// Native method handle for the non-generic GetPolicies, used directly as the method
         /// argument of il2cpp_runtime_invoke.
@@ -461,22 +476,22 @@ namespace Polly.Wrap
             /// Native method handle for this TPolicy instantiation. It must be set before the
             /// matching extension method is called.
             /// </summary>
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer<TPolicy>(NativeMethodInfoPtr_GetPolicies_Public_Static_IEnumerable_1_TPolicy_IPolicyWrap_0);
         }
 
         private sealed class MethodInfoStoreGeneric_GetPolicies_Public_Static_IEnumerable_1_TPolicy_IPolicyWrap_Func_2_TPolicy_Boolean_0<TPolicy>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer<TPolicy>(NativeMethodInfoPtr_GetPolicies_Public_Static_IEnumerable_1_TPolicy_IPolicyWrap_Func_2_TPolicy_Boolean_0);
         }
 
         private sealed class MethodInfoStoreGeneric_GetPolicy_Public_Static_TPolicy_IPolicyWrap_0<TPolicy>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer<TPolicy>(NativeMethodInfoPtr_GetPolicy_Public_Static_TPolicy_IPolicyWrap_0);
         }
 
         private sealed class MethodInfoStoreGeneric_GetPolicy_Public_Static_TPolicy_IPolicyWrap_Func_2_TPolicy_Boolean_0<TPolicy>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = MakeGenericMethodPointer<TPolicy>(NativeMethodInfoPtr_GetPolicy_Public_Static_TPolicy_IPolicyWrap_Func_2_TPolicy_Boolean_0);
         }
     }
 }

@@ -10,6 +10,7 @@ using UnityEngine;
 using Il2CppSystem.Collections;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppSystem.Collections.Generic;
+using Runtime;
 
 namespace Il2Cpp;
 

@@ -31,7 +31,7 @@ namespace Runtime
         /// native pointer and is not rejected here.
         /// </summary>
         [CallerCount(0)]
-        public unsafe virtual UnityEngine.Vector3 RequestDropPosition(Runtime.BounceEventEnemyController bouncer)
+        public unsafe virtual UnityEngine.Vector3 RequestDropPosition(BounceEventEnemyController bouncer)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __args = stackalloc IntPtr[1];
@@ -49,7 +49,7 @@ namespace Runtime
         /// Same dispatch as RequestDropPosition, but asks for the bounce target position.
         /// </summary>
         [CallerCount(0)]
-        public unsafe virtual UnityEngine.Vector3 RequestBouncePosition(Runtime.BounceEventEnemyController bouncer)
+        public unsafe virtual UnityEngine.Vector3 RequestBouncePosition(BounceEventEnemyController bouncer)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __args = stackalloc IntPtr[1];
@@ -64,7 +64,7 @@ namespace Runtime
         /// return value is ignored because the method is void.
         /// </summary>
         [CallerCount(0)]
-        public unsafe virtual void FreePosition(Runtime.BounceEventEnemyController bouncer)
+        public unsafe virtual void FreePosition(BounceEventEnemyController bouncer)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var __args = stackalloc IntPtr[1];

@@ -109,7 +109,7 @@ public static class ICanBeLockedExtensions {
     
     [global::Il2CppInterop.Common.Attributes.CallerCount(21)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 51702, RefRangeEnd = 51723, XrefRangeStart = 51678, XrefRangeEnd = 51702, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
-    public static unsafe global::Il2CppSystem.Collections.Generic.List<global::Runtime.LockReason> GetReasonsToLock(this global::Runtime.ICanBeLocked lockable) {
+    public static unsafe global::Il2CppSystem.Collections.Generic.List<global::LockReason> GetReasonsToLock(this global::Runtime.ICanBeLocked lockable) {
         global::System.IntPtr exceptionContainer;
         global::System.IntPtr* __args_native = stackalloc global::System.IntPtr[1];
         __args_native[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(lockable);
@@ -118,6 +118,6 @@ public static class ICanBeLockedExtensions {
         global::System.IntPtr result = __ret_native_ptr;
         // A zero native result maps to a managed null, so callers must handle a null list. A
         // non-zero result is wrapped through Il2CppObjectPool.
-        return result == default(global::System.IntPtr) ? default(global::Il2CppSystem.Collections.Generic.List<global::Runtime.LockReason>) : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Runtime.LockReason>>(result);
+        return result == default(global::System.IntPtr) ? default(global::Il2CppSystem.Collections.Generic.List<global::LockReason>) : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::LockReason>>(result);
     }
 }

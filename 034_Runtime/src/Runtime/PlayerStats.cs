@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Runtime.Common;
-using Runtime.Gameplay.Attributes;
-using Runtime.GameplayEvents;
-using Runtime.ScriptableObjects;
 using Unity.Netcode;
 using UnityEngine;
 using VContainer;
+using Data.Items.Spells;
 
 namespace Runtime
 {

@@ -9,7 +9,7 @@ namespace Runtime;
 /// Proxy for the native SkinButton component. Fields are accessed by raw offset into the native
 /// object, and methods are invoked through IL2CPP.
 /// </summary>
-public class SkinButton : global::Runtime.ButtonInteractionHook {
+public class SkinButton : global::ButtonInteractionHook {
     private static readonly global::System.IntPtr NativeFieldInfoPtr_animator;
     private static readonly global::System.IntPtr NativeFieldInfoPtr_portraitImage;
     private static readonly global::System.IntPtr NativeFieldInfoPtr_portraitLockedImage;
@@ -97,13 +97,13 @@ public class SkinButton : global::Runtime.ButtonInteractionHook {
         }
     }
 
-    public unsafe global::Runtime.CharacterSkinResource skinResource {
+    public unsafe global::CharacterSkinResource skinResource {
         get {
             global::System.IntPtr fieldPtr = (IntPtr) ((byte*) global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Runtime.SkinButton.NativeFieldInfoPtr_skinResource));
             global::System.IntPtr objectPointer = *(IntPtr*) fieldPtr;
             // Reads the raw field with no native call. Any logic in the native GetSkinResource is
             // bypassed here.
-            return objectPointer == default(global::System.IntPtr) ? default(global::Runtime.CharacterSkinResource) : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Runtime.CharacterSkinResource>(objectPointer);
+            return objectPointer == default(global::System.IntPtr) ? default(global::CharacterSkinResource) : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::CharacterSkinResource>(objectPointer);
         }
         set {
             global::System.IntPtr thisPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -118,7 +118,7 @@ public class SkinButton : global::Runtime.ButtonInteractionHook {
     /// </summary>
     [global::Il2CppInterop.Common.Attributes.CallerCount(1)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 51744, RefRangeEnd = 51745, XrefRangeStart = 51723, XrefRangeEnd = 51744, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]
-    public unsafe void Set(global::Runtime.CharacterSkinResource skinResource) {
+    public unsafe void Set(global::CharacterSkinResource skinResource) {
         global::System.IntPtr objectPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr exceptionContainer;
         global::System.IntPtr* __args_native = stackalloc global::System.IntPtr[1];
@@ -134,7 +134,7 @@ public class SkinButton : global::Runtime.ButtonInteractionHook {
     /// <para>Token metadata: 100667842</para>
     /// </summary>
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public unsafe global::Runtime.CharacterSkinResource GetSkinResource() {
+    public unsafe global::CharacterSkinResource GetSkinResource() {
         global::System.IntPtr objectPointer = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr exceptionContainer;
         global::System.IntPtr* __args_native = stackalloc global::System.IntPtr[0];
@@ -142,7 +142,7 @@ public class SkinButton : global::Runtime.ButtonInteractionHook {
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionContainer);
         global::System.IntPtr result = __ret_native_ptr;
         // The result is a native call rather than a field read. A zero pointer maps to null.
-        return result == default(global::System.IntPtr) ? default(global::Runtime.CharacterSkinResource) : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Runtime.CharacterSkinResource>(result);
+        return result == default(global::System.IntPtr) ? default(global::CharacterSkinResource) : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::CharacterSkinResource>(result);
     }
     
     /// <summary>

@@ -10,7 +10,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public Il2CppReferenceArray(long size) : base(Allocate(size, IntPtr.Size, IntPtr.Zero)) { }
 
-        public Il2CppReferenceArray(T[] values) : this(values.Length)
+        public Il2CppReferenceArray(T[] values) : this((long)values.Length)
         {
             for (int i = 0; i < values.Length; i++)
                 this[i] = values[i];

@@ -9,7 +9,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public Il2CppStringArray(long size) : base(Allocate(size, IntPtr.Size, IntPtr.Zero)) { }
 
-        public Il2CppStringArray(string[] values) : this(values.Length)
+        public Il2CppStringArray(string[] values) : this((long)values.Length)
         {
             for (int i = 0; i < values.Length; i++)
                 this[i] = values[i];

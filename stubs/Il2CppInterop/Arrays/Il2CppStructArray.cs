@@ -10,7 +10,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public Il2CppStructArray(long size) : base(Allocate(size, sizeof(T), IntPtr.Zero)) { }
 
-        public Il2CppStructArray(T[] values) : this(values.Length)
+        public Il2CppStructArray(T[] values) : this((long)values.Length)
         {
             for (int i = 0; i < values.Length; i++)
                 this[i] = values[i];

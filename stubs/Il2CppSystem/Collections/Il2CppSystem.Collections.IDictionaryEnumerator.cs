@@ -1,8 +1,9 @@
-// Stand-in for Il2CppSystem.Collections.IDictionaryEnumerator: skeleton
+// Stand-in for Il2CppSystem.Collections.IDictionaryEnumerator: the proxy of a native dictionary enumerator (the project only passes it around).
 using System;
+
 namespace Il2CppSystem.Collections
 {
-    public class IDictionaryEnumerator : Il2CppSystem.Object
+    public class IDictionaryEnumerator : IEnumerator
     {
         public IDictionaryEnumerator(IntPtr pointer) : base(pointer) { }
     }

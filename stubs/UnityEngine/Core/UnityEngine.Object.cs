@@ -57,13 +57,13 @@ namespace UnityEngine
                 go.transform.root.gameObject.sceneName = SceneManagement.SceneManager.DontDestroyOnLoadScene;
         }
 
-        public static T Instantiate<T>(T original) where T : Object => (T)original.Clone(null);
+        public static T Instantiate<T>(T original) where T : Object => (T)Copy(original, null);
 
-        public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)original.Clone(parent);
+        public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)Copy(original, parent);
 
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
         {
-            var clone = (T)original.Clone(null);
+            var clone = (T)Copy(original, null);
             var t = (clone as GameObject)?.transform ?? (clone as Component)?.transform;
             if (t != null)
             {
@@ -82,7 +82,16 @@ namespace UnityEngine
             return clone;
         }
 
-        public static Object Instantiate(Object original) => original.Clone(null);
+        public static Object Instantiate(Object original) => Copy(original, null);
+
+        /// <summary>Instantiating a component copies its whole GameObject and gives the copy's matching component.</summary>
+        static Object Copy(Object original, Transform parent)
+        {
+            if (original is not Component c || c.gameObject == null)
+                return original.Clone(parent);
+            var go = (GameObject)c.gameObject.Clone(parent);
+            return go.components[c.gameObject.components.IndexOf(c)];
+        }
 
         /// <summary>A copy of the object; a GameObject copies its components and children.</summary>
         internal virtual Object Clone(Transform parent)

@@ -1,11 +1,14 @@
-// Stand-in for UnityEngine.PropertyAttribute, the base of inspector attributes.
+// Stand-in for UnityEngine.PropertyAttribute, the base of inspector attributes: a proxy of the game's attribute objects (Il2CppSystem.Attribute).
 using System;
 
 namespace UnityEngine
 {
-    [AttributeUsage(AttributeTargets.Field, Inherited = true, AllowMultiple = false)]
-    public abstract class PropertyAttribute : Attribute
+    public abstract class PropertyAttribute : Il2CppSystem.Attribute
     {
+        protected PropertyAttribute(IntPtr pointer) : base(pointer) { }
+
+        protected PropertyAttribute() : base() { }
+
         public int order { get; set; }
     }
 }

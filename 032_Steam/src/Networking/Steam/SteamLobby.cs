@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Threading.Tasks;
-using MMBTool;
-using Networking.Abstract;
-using Networking.Models;
 using Networking.Shared;
 using Polly;
 using Polly.Retry;
@@ -21,7 +18,7 @@ public class SteamLobby
     [SuppressMessage("ReSharper", "InconsistentNaming")]
     public async Task Initialize(string eosLobbyId)
     {
-        await SetData("EOSLobbyId", eosLobbyId);
+        await SetData(NetworkCommunication.EOSLobbyId, eosLobbyId);
     }
 
     /// <summary>

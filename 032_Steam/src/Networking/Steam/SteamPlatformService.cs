@@ -164,6 +164,31 @@ public class SteamPlatformService : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
+    [CallerCount(0)]
+    public unsafe virtual void OpenStorePage(int appId)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr ex;
+        void** ptr = stackalloc void*[1];
+        ptr[0] = &appId;
+        IL2CPP.il2cpp_runtime_invoke(SteamPlatformService.NativeMethodInfoPtr_OpenStorePage_Public_Virtual_Final_New_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
+    /// <summary>
+    /// Raises OnGameOverlayActivated natively, as the Steam overlay opens or closes.
+    /// </summary>
+    [CallerCount(0)]
+    public unsafe void InvokeOnGameOverlayActivated(bool isActive)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr ex;
+        void** ptr = stackalloc void*[1];
+        ptr[0] = &isActive;
+        IL2CPP.il2cpp_runtime_invoke(SteamPlatformService.NativeMethodInfoPtr_InvokeOnGameOverlayActivated_Private_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
+        Il2CppException.RaiseExceptionIfNecessary(ex);
+    }
+
     /// <summary>
     /// This wraps an existing native object. No native constructor runs, so the pointer must refer
     /// to a live instance of this class.

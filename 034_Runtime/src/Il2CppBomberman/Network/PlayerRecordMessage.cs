@@ -62,7 +62,7 @@ public sealed class PlayerRecordMessage : Il2CppSystem.ValueType
     
     [CallerCount(2)]
     [CachedScanResults(RefRangeStart = 77683, RefRangeEnd = 77685, XrefRangeStart = 77674, XrefRangeEnd = 77683, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void NetworkSerialize<T>(BufferSerializer<T> serializer)
+    public unsafe void NetworkSerialize<T>(BufferSerializer<T> serializer) where T : Unity.Netcode.IReaderWriter
     {
         // Throws early if this wrapper has no native object behind it.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

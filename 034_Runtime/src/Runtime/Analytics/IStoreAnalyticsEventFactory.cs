@@ -1,6 +1,4 @@
-using Assets.Runtime.Analytics.Enum;
 using System.Collections.Generic;
-using Ixmerix_Port_Networks_US.Items;
 
 namespace Runtime.Analytics
 {

@@ -4,24 +4,9 @@ using System.Collections.Generic;
 using System.Linq;
 using Cinemachine;
 using Networking;
-using Networking.Client.Sync;
-using Runtime.Audio;
-using Runtime.Common;
-using Runtime.GameplaySelectionSpecific.Player;
-using Runtime.Gameplay_Shared.Scripts.Interaction.Interactables;
-using Runtime.Input.Interfaces;
-using Runtime.InteractionScoring.Interfaces;
-using Runtime.Interfaces;
-using Runtime.Interfaces.System;
-using Runtime.Particles.ParticleEffects;
-using Runtime.PlayerScripts;
-using Runtime.PlayerScripts.Interfaces;
 using Unity.Netcode;
 using UnityEngine;
 using UnityEngine.InputSystem.XR;
-using Utilities;
-using Runtime.MonoBridge.Scripts;
-using Runtime.VFX.Scripts;
 
 namespace Runtime.Player
 {

@@ -21,7 +21,7 @@ public class ArtifactMessage : Il2CppSystem.Object
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 96256, XrefRangeEnd = 96258, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public virtual unsafe void NetworkSerialize<T>(global::Unity.Netcode.BufferSerializer<T> serializer)
+	public virtual unsafe void NetworkSerialize<T>(global::Unity.Netcode.BufferSerializer<T> serializer) where T : Unity.Netcode.IReaderWriter
 	{
 		// Throws early if this wrapper holds no native object.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -60,6 +60,16 @@ public class GreaterThanOrEqualsAttribute : Il2CppSystem.Attribute
 		NativeMethodInfoPtr__ctor_Public_Void_Double_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GreaterThanOrEqualsAttribute>.NativeClassPtr, 100663303u);
 	}
 
+	public unsafe GreaterThanOrEqualsAttribute(double value)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GreaterThanOrEqualsAttribute>.NativeClassPtr))
+	{
+		void** ptr = stackalloc void*[1];
+		ptr[0] = &value;
+		IntPtr obj = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out obj);
+		Il2CppException.RaiseExceptionIfNecessary(obj);
+	}
+
 	public GreaterThanOrEqualsAttribute(IntPtr pointer)
 		: base(pointer)
 	{

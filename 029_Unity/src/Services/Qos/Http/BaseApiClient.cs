@@ -1,5 +1,6 @@
 using System;
 using Unity.Services.Qos;
+using Unity.Services.Qos.V2.Http;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

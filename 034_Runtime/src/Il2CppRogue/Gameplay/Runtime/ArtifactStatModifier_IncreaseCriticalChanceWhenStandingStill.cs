@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using Runtime.Player;
 
 namespace Il2CppRogue.Gameplay.Runtime;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Runtime.Analytics.Interface;
 
 namespace Runtime.Analytics.Events
 {

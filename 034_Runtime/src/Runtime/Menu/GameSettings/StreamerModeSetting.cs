@@ -16,7 +16,7 @@ namespace Runtime.Menu.GameSettings
     /// compiled code through the IL2CPP runtime, so behaviour lives on the native side and this
     /// class only marshals arguments and results.
     /// </summary>
-    public class StreamerModeSetting : global::Runtime.Menu.GameSettings.GameSettingBase
+    public class StreamerModeSetting : global::GameSettingBase
     {
         /// <summary>
         /// Returns true if the toggle is on

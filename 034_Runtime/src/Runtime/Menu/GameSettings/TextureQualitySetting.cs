@@ -15,7 +15,7 @@ namespace Runtime.Menu.GameSettings
     /// Wrapper over the native TextureQualitySetting object; it forwards construction, reading the
     /// saved value and applying a new one to the game's compiled code.
     /// </summary>
-    public class TextureQualitySetting : global::Runtime.Menu.GameSettings.GameSettingBase
+    public class TextureQualitySetting : global::GameSettingBase
     {
         /// <summary>
         /// Original method name: .ctor

@@ -17,7 +17,7 @@ namespace Runtime.Menu.GameSettings
     /// written directly in native memory at offsets the runtime reports, and methods forward to
     /// native code.
     /// </summary>
-    public class VolumeSettingBase : global::Runtime.Menu.GameSettings.GameSettingBase
+    public class VolumeSettingBase : global::GameSettingBase
     {
         /// <summary>
         /// Original field name: MaxVolume

@@ -11,6 +11,18 @@ namespace Unity.Multiplayer.Tools.NetStats
         private static readonly IntPtr NativeMethodInfoPtr_GetTypeNameString_Internal_Static_String_String_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetTypeNameString_Internal_Static_String_MetricType_0;
 
+        static MetricTypeExtensions()
+        {
+            // A static class can't be a type argument of the pointer store, so the class is kept
+            // local; the methods are found by name, as no tokens are known for them.
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("Unity.Multiplayer.Tools.MetricTypes.dll", "Unity.Multiplayer.Tools.NetStats", "MetricTypeExtensions");
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_GetDisplayNameString_Internal_Static_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetDisplayNameString", "System.String", "System.String");
+            NativeMethodInfoPtr_GetDisplayNameString_Internal_Static_String_MetricType_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetDisplayNameString", "System.String", "Unity.Multiplayer.Tools.MetricTypes.MetricType");
+            NativeMethodInfoPtr_GetTypeNameString_Internal_Static_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetTypeNameString", "System.String", "System.String");
+            NativeMethodInfoPtr_GetTypeNameString_Internal_Static_String_MetricType_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetTypeNameString", "System.String", "Unity.Multiplayer.Tools.MetricTypes.MetricType");
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 970465, XrefRangeEnd = 970466, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe string GetDisplayNameString(String metricType)

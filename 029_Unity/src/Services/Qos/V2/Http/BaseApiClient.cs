@@ -5,7 +5,7 @@ namespace Unity.Services.Qos.V2.Http
     /// <summary>
     /// BaseApiClient
     /// </summary>
-    public class BaseApiClient
+    public class BaseApiClient : Il2CppSystem.Object
     {
         /// <summary>
         /// HttpClient
@@ -22,5 +22,10 @@ namespace Unity.Services.Qos.V2.Http
             // replaced later.
             HttpClient = httpClient;
         }
+
+        /// <summary>
+        /// Wraps a native client object, as the proxies that derive from it do.
+        /// </summary>
+        public BaseApiClient(System.IntPtr pointer) : base(pointer) { }
     }
 }

@@ -59,7 +59,7 @@ public abstract class IsolatedJsonConvert : Il2CppSystem.Object
 	{
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		*(IntPtr*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(settings);
+		*(IntPtr*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.ManagedObjectToPtr(settings);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SerializeObject_Public_Static_String_Object_JsonSerializerSettings_0, IntPtr.Zero, (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(result);
@@ -72,7 +72,7 @@ public abstract class IsolatedJsonConvert : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[3];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		*(IntPtr*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(type);
-		*(IntPtr*)((nuint)ptr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(settings);
+		*(IntPtr*)((nuint)ptr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.ManagedObjectToPtr(settings);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SerializeObject_Public_Static_String_Object_Type_JsonSerializerSettings_0, IntPtr.Zero, (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(result);
@@ -85,7 +85,7 @@ public abstract class IsolatedJsonConvert : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[3];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		*(IntPtr*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(type);
-		*(IntPtr*)((nuint)ptr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(jsonSerializer);
+		*(IntPtr*)((nuint)ptr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.ManagedObjectToPtr(jsonSerializer);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SerializeObjectInternal_Private_Static_String_Object_Type_JsonSerializer_0, IntPtr.Zero, (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(result);
@@ -111,7 +111,7 @@ public abstract class IsolatedJsonConvert : Il2CppSystem.Object
 	{
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
-		*(IntPtr*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(settings);
+		*(IntPtr*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.ManagedObjectToPtr(settings);
 		// This call uses the per-T closed handle, not the open one stored in the outer class,
 		// which carries no type argument.
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_DeserializeObject_Public_Static_T_String_JsonSerializerSettings_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out var exc);
@@ -128,7 +128,7 @@ public abstract class IsolatedJsonConvert : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[3];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
 		*(IntPtr*)((nuint)ptr + (nuint)1u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(type);
-		*(IntPtr*)((nuint)ptr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(settings);
+		*(IntPtr*)((nuint)ptr + (nuint)2u * (nuint)sizeof(IntPtr)) = IL2CPP.ManagedObjectToPtr(settings);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeserializeObject_Public_Static_Object_String_Type_JsonSerializerSettings_0, IntPtr.Zero, (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);

@@ -9,7 +9,7 @@ namespace Runtime.UI.Gameplay.EscapeShuttleRide;
 /// Managed wrapper over a native panel. Holds no state of its own; every field and method reaches
 /// into the native object behind the pointer.
 /// </summary>
-public unsafe class ObjectiveDetailPanel_Health : Runtime.UI.Gameplay.Objectives.TimedObjectiveDetailPanel
+public unsafe class ObjectiveDetailPanel_Health : TimedObjectiveDetailPanel
 {
     /// <summary>
     /// Wraps an existing native object. Nothing is allocated and no native constructor runs.
@@ -40,13 +40,13 @@ public unsafe class ObjectiveDetailPanel_Health : Runtime.UI.Gameplay.Objectives
     
     private static readonly nint NativeFieldInfoPtr_delayedHealthBarController;
     
-    public Runtime.UI.Gameplay.Objectives.DelayedBarController delayedHealthBarController
+    public DelayedBarController delayedHealthBarController
     {
         get
         {
             // Same layout as healthText: zero pointer reads as null, otherwise wrapped.
             nint value = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_delayedHealthBarController));
-            return value == 0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Runtime.UI.Gameplay.Objectives.DelayedBarController>(value);
+            return value == 0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DelayedBarController>(value);
         }
         set
         {
@@ -66,12 +66,12 @@ public unsafe class ObjectiveDetailPanel_Health : Runtime.UI.Gameplay.Objectives
         
         private static readonly nint NativeFieldInfoPtr_destroyObjective;
         
-        public unsafe Runtime.UI.Gameplay.Objectives.IAmDestroyObjective destroyObjective
+        public unsafe IAmDestroyObjective destroyObjective
         {
             get
             {
                 nint value = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_destroyObjective));
-                return value == 0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Runtime.UI.Gameplay.Objectives.IAmDestroyObjective>(value);
+                return value == 0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IAmDestroyObjective>(value);
             }
             set
             {
@@ -154,12 +154,12 @@ public unsafe class ObjectiveDetailPanel_Health : Runtime.UI.Gameplay.Objectives
         
         private static readonly nint NativeFieldInfoPtr_destroyObjective;
         
-        public unsafe Runtime.UI.Gameplay.Objectives.IAmDestroyObjective destroyObjective
+        public unsafe IAmDestroyObjective destroyObjective
         {
             get
             {
                 nint value = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_destroyObjective));
-                return value == 0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Runtime.UI.Gameplay.Objectives.IAmDestroyObjective>(value);
+                return value == 0 ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IAmDestroyObjective>(value);
             }
             set
             {
@@ -296,7 +296,7 @@ public unsafe class ObjectiveDetailPanel_Health : Runtime.UI.Gameplay.Objectives
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 78241, XrefRangeEnd = 78253, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public override unsafe void Show(Runtime.UI.Gameplay.Objectives.IAmObjective objectiveToTrack)
+    public override unsafe void Show(IAmObjective objectiveToTrack)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint* args = stackalloc nint[1];
@@ -313,7 +313,7 @@ public unsafe class ObjectiveDetailPanel_Health : Runtime.UI.Gameplay.Objectives
     
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 78253, XrefRangeEnd = 78257, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [CallerCount(0)]
-    public unsafe Il2CppSystem.Collections.IEnumerator WaitForTargetSpawn(Runtime.UI.Gameplay.Objectives.IAmDestroyObjective destroyObjective)
+    public unsafe Il2CppSystem.Collections.IEnumerator WaitForTargetSpawn(IAmDestroyObjective destroyObjective)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint* args = stackalloc nint[1];

@@ -84,7 +84,7 @@ namespace Unity.Services.Qos.V2.Apis.QosDiscovery
         }
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 876454, XrefRangeEnd = 876466, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public virtual unsafe Il2CppSystem.Threading.Tasks.Task<Unity.Services.Qos.V2.Http.Response<Unity.Services.Qos.V2.Models.QosServersResponseBody>> GetAllServersAsync(Unity.Services.Qos.V2.QosDiscovery.GetAllServersRequest request, Unity.Services.Qos.V2.Apis.QosDiscovery.Configuration operationConfiguration = default)
+        public virtual unsafe Il2CppSystem.Threading.Tasks.Task<Unity.Services.Qos.V2.Response<Unity.Services.Qos.V2.Models.QosServersResponseBody>> GetAllServersAsync(Unity.Services.Qos.V2.QosDiscovery.GetAllServersRequest request, Unity.Services.Qos.V2.Apis.QosDiscovery.Configuration operationConfiguration = default)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr obj0;
@@ -96,14 +96,14 @@ namespace Unity.Services.Qos.V2.Apis.QosDiscovery
             System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(QosDiscoveryApiClient.NativeMethodInfoPtr_GetAllServersAsync_Public_Virtual_Final_New_Task_1_Response_1_QosServersResponseBody_GetAllServersRequest_Configuration_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj0);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj0);
             System.IntPtr intPtr2 = intPtr;
-            Il2CppSystem.Threading.Tasks.Task<Unity.Services.Qos.V2.Http.Response<Unity.Services.Qos.V2.Models.QosServersResponseBody>> result;
+            Il2CppSystem.Threading.Tasks.Task<Unity.Services.Qos.V2.Response<Unity.Services.Qos.V2.Models.QosServersResponseBody>> result;
             if (intPtr == default)
             {
                 result = default;
             }
             else
             {
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<Unity.Services.Qos.V2.Http.Response<Unity.Services.Qos.V2.Models.QosServersResponseBody>>>(intPtr2);
+                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<Unity.Services.Qos.V2.Response<Unity.Services.Qos.V2.Models.QosServersResponseBody>>>(intPtr2);
             }
             return result;
         }
@@ -271,7 +271,7 @@ namespace Unity.Services.Qos.V2.Apis.QosDiscovery
                     *(int*)(void*)checked(unchecked((System.UIntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + unchecked((uint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(QosDiscoveryApiClient._GetAllServersAsync_d__7.NativeFieldInfoPtr___1__state))) = value;
                 }
             }
-            public unsafe Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Unity.Services.Qos.V2.Http.Response<Unity.Services.Qos.V2.Models.QosServersResponseBody>> __t__builder
+            public unsafe Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Unity.Services.Qos.V2.Response<Unity.Services.Qos.V2.Models.QosServersResponseBody>> __t__builder
             {
                 get
                 {
@@ -279,7 +279,7 @@ namespace Unity.Services.Qos.V2.Apis.QosDiscovery
                     // il2cpp_value_box copies the builder out of the field into a new box. Changes
                     // made through the returned wrapper are never written back into this state
                     // machine.
-                    return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Unity.Services.Qos.V2.Http.Response<Unity.Services.Qos.V2.Models.QosServersResponseBody>>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Unity.Services.Qos.V2.Http.Response<Unity.Services.Qos.V2.Models.QosServersResponseBody>>>.NativeClassPtr, intPtr));
+                    return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Unity.Services.Qos.V2.Response<Unity.Services.Qos.V2.Models.QosServersResponseBody>>(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Unity.Services.Qos.V2.Response<Unity.Services.Qos.V2.Models.QosServersResponseBody>>>.NativeClassPtr, intPtr));
                 }
             }
             public unsafe Unity.Services.Qos.V2.Apis.QosDiscovery.Configuration operationConfiguration

@@ -1,0 +1,8 @@
+namespace Runtime;
+
+/// <summary>
+/// A pickup the pickup spawner hands out when it spawns one.
+/// </summary>
+public interface IPickup
+{
+}

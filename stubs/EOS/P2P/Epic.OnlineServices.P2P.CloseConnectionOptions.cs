@@ -1,0 +1,12 @@
+// Stand-in for Epic.OnlineServices.P2P.CloseConnectionOptions: the local user, the remote user and the socket.
+namespace Epic.OnlineServices.P2P
+{
+    public struct CloseConnectionOptions
+    {
+        public ProductUserId LocalUserId { get; set; }
+
+        public ProductUserId RemoteUserId { get; set; }
+
+        public SocketId SocketId { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for Unity.Netcode.IReaderWriter: the reading or writing side behind a BufferSerializer.
+namespace Unity.Netcode
+{
+    public interface IReaderWriter
+    {
+        bool IsReader { get; }
+        bool IsWriter { get; }
+        FastBufferReader GetFastBufferReader();
+        FastBufferWriter GetFastBufferWriter();
+    }
+}

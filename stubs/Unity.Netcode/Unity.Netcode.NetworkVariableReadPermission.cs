@@ -1,0 +1,5 @@
+// Stand-in for Unity.Netcode.NetworkVariableReadPermission: who may read a network variable.
+namespace Unity.Netcode
+{
+    public enum NetworkVariableReadPermission { Everyone, Owner }
+}

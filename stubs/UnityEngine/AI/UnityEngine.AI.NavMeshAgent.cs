@@ -1,0 +1,12 @@
+// Stand-in for UnityEngine.AI.NavMeshAgent: the navigation mesh agent that moves an enemy.
+using System;
+
+namespace UnityEngine.AI
+{
+    public class NavMeshAgent : Behaviour
+    {
+        public NavMeshAgent(IntPtr pointer) : base(pointer) { }
+
+        public NavMeshAgent() : base() { }
+    }
+}

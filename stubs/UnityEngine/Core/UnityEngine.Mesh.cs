@@ -1,0 +1,12 @@
+// Stand-in for UnityEngine.Mesh: a mesh asset.
+using System;
+
+namespace UnityEngine
+{
+    public class Mesh : Object
+    {
+        public Mesh(IntPtr pointer) : base(pointer) { }
+
+        public Mesh() : base() { }
+    }
+}

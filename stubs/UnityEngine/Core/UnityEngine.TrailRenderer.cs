@@ -1,0 +1,12 @@
+// Stand-in for UnityEngine.TrailRenderer: draws a trail behind a moving object.
+using System;
+
+namespace UnityEngine
+{
+    public class TrailRenderer : Renderer
+    {
+        public TrailRenderer(IntPtr pointer) : base(pointer) { }
+
+        public TrailRenderer() : base() { }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for UnityEngine.InputSystem.InputActionAsset: an asset holding input action maps.
+using System;
+
+namespace UnityEngine.InputSystem
+{
+    public class InputActionAsset : ScriptableObject
+    {
+        public InputActionAsset(IntPtr pointer) : base(pointer) { }
+
+        public InputActionAsset() : base() { }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for UnityEngine.Localization.Components.LocalizeStringEvent: the component that shows a localized string.
+using System;
+
+namespace UnityEngine.Localization.Components
+{
+    public class LocalizeStringEvent : MonoBehaviour
+    {
+        public LocalizeStringEvent(IntPtr pointer) : base(pointer) { }
+
+        public LocalizeStringEvent() : base() { }
+    }
+}
