@@ -131,7 +131,7 @@ namespace Unity.Multiplayer.Samples.Utilities
             // A fade still running would hide the new screen.
             if (m_FadeOutCoroutine != null)
             {
-                //StopCoroutine(m_FadeOutCoroutine);
+                StopCoroutine(m_FadeOutCoroutine);
             }
 
             UpdateLoadingScreen(sceneName);

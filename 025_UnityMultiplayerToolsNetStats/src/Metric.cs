@@ -44,8 +44,8 @@ namespace Unity.Multiplayer.Tools.NetStats
 
         public void Write(FastBufferWriter writer)
         {
-            writer.WriteValueSafe<TValue>(Value);
             writer.WriteValueSafe(Id);
+            writer.WriteValueSafe<TValue>(Value);
         }
 
         public void Read(FastBufferReader reader)

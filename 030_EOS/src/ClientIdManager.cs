@@ -1,5 +1,6 @@
 using System.Collections.Concurrent;
 using Epic.OnlineServices;
+using Networking.EOS;
 
 // Token: 0x0200007A RID: 122
 public class ClientIdManager

@@ -13,4 +13,11 @@ public struct ConnectionEvent
     public ProductUserId UserId { get; }
     public ulong ClientId { get; }
     public bool IsConnected { get; }
+
+    public ConnectionEvent(ProductUserId userId, ulong clientId, bool isConnected)
+    {
+        UserId = userId;
+        ClientId = clientId;
+        IsConnected = isConnected;
+    }
 }

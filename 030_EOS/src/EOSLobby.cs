@@ -464,6 +464,21 @@ public class EOSLobby : Il2CppSystem.Object
 	}
 
 	/// <summary>
+	/// Opens or closes the lobby to joining. The flag crosses by address, as value arguments do.
+	/// </summary>
+	[CallerCount(0)]
+	public virtual unsafe Task SetJoinable(bool isJoinable)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&isJoinable);
+		IntPtr exc;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetJoinable_Public_Virtual_Final_New_Task_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (result == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Task>(result);
+	}
+
+	/// <summary>
 	/// Builds the options used to leave this lobby.
 	/// </summary>
 	[CallerCount(0)]

@@ -7,6 +7,8 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppSystem.Threading.Tasks;
+using Networking.EOS;
+using Networking.Shared;
 
 /// <summary>
 /// Managed wrapper over the native EOSLobbySearcher object. Every member forwards to the native

@@ -206,5 +206,18 @@ public class SteamManager : MonoBehaviour
 		{
 			Invoke(FallbackLambdaMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 		}
+
+		/// <summary>
+		/// The retry policy's onRetry: the exception, the attempt number and the Polly context.
+		/// </summary>
+		public unsafe void RetryLambda(Il2CppSystem.Exception exception, int retryCount, global::Polly.Context context)
+		{
+			IntPtr* arguments = stackalloc IntPtr[3];
+			arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(exception);
+			arguments[1] = (IntPtr)(&retryCount);
+			arguments[2] = IL2CPP.Il2CppObjectBaseToPtr(context);
+			IL2CPP.il2cpp_runtime_invoke(RetryLambdaMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out IntPtr nativeException);
+			Il2CppException.RaiseExceptionIfNecessary(nativeException);
+		}
 	}
 }

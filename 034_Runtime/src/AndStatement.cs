@@ -28,8 +28,8 @@ public class AndStatement : Il2CppSystem.Object
     void** voidPtr = stackalloc void*[2];
     // A null statement is passed as a zero pointer rather than rejected here; whatever happens
     // with it is decided natively.
-    voidPtr[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(statement);
-    voidPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr(otherStatement);
+    voidPtr[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)statement);
+    voidPtr[1] = (void*) IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)otherStatement);
     var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IWhereStatement_IWhereStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) voidPtr, out ex);
     // Turns an exception thrown by the native constructor into a managed one, so a failed
     // constructor does not leave a half-built wrapper unnoticed.
@@ -52,7 +52,7 @@ public class AndStatement : Il2CppSystem.Object
       var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       // Writes go through the runtime's write barrier so the native garbage collector sees the new
       // reference; a plain memory store would bypass it.
-      IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_statement)), IL2CPP.Il2CppObjectBaseToPtr(value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_statement)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
     }
   }
 
@@ -66,7 +66,7 @@ public class AndStatement : Il2CppSystem.Object
     set
     {
       var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-      IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_otherStatement)), IL2CPP.Il2CppObjectBaseToPtr(value));
+      IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr) ((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_otherStatement)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
     }
   }
 

@@ -3,6 +3,14 @@ using UnityEngine.EventSystems;
 
 public class AnimatedNavigateablePanel : NavigateablePanel
 {
+    public AnimatedNavigateablePanel()
+    {
+    }
+
+    public AnimatedNavigateablePanel(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public Animator animator;
     public Animator Animator => animator;
 

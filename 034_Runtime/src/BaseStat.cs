@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class BaseStat
+public class BaseStat : Il2CppSystem.Object
 {
     public StatType Stat;
     public float Value;

@@ -10,7 +10,7 @@ using UnityEngine.Rendering.Universal;
 using Random = UnityEngine.Random;
 using Runtime;
 
-public class BounceEventStarter
+public class BounceEventStarter : Il2CppSystem.Object
 {
     public BounceEventStarter(IRunData runData, ISpellTargeter targeter)
     {

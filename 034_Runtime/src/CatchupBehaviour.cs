@@ -5,6 +5,14 @@ using VContainer;
 
 public abstract class CatchupBehaviour : NetworkBehaviour, IMobilityBehaviour
 {
+    protected CatchupBehaviour()
+    {
+    }
+
+    protected CatchupBehaviour(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public bool IsExecuting { get; private set; }
     public EnemyNavigationController enemyNavigationController;
     public float outOfRangeLimit;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 
-public class CharacterBonuses
+public class CharacterBonuses : Il2CppSystem.Object
 {
     public List<ICharacterBonus> activeBonuses = new List<ICharacterBonus>();
     public UnusedCharacterExtraGoldBonus GetUnusedCharacterExtraGoldBonus(CharacterId characterId)

@@ -129,7 +129,7 @@ public class CharacterImprovementCard : StoreCard
 		IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[2];
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(item);
-		args[1] = IL2CPP.Il2CppObjectBaseToPtr(spellInformationProvider);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)spellInformationProvider);
 		// The method is looked up on the object's actual native class before invoking, so an
 		// override in a native subclass runs, matching C# virtual dispatch. Invoking the base
 		// method pointer directly would skip such overrides.

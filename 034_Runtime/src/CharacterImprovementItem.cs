@@ -40,7 +40,7 @@ public class CharacterImprovementItem : ImprovementItem
 		// Argument block sized for one pointer: 1 * 8 bytes / 8 gives one slot on a 64-bit
 		// process.
 		IntPtr* ptr = stackalloc nint[(int)checked(unchecked((ulong)(nuint)1u * (ulong)unchecked((long)sizeof(IntPtr))) / 8uL)];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(characterStats);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)characterStats);
 		// Non-virtual call: the method pointer is used directly, so a subclass override on the
 		// native side is not dispatched here.
 		IntPtr arg = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanStillOffer_Public_Boolean_IProvideCharacterStats_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);

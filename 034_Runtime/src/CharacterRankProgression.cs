@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-public class CharacterRankProgression
+public class CharacterRankProgression : Il2CppSystem.Object
 {
     public CharacterRankProgression(Dictionary<CharacterId, CharacterRankProgress> rankProgressPerCharacter)
     {

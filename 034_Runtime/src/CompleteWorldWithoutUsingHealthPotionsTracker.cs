@@ -107,7 +107,7 @@ public class CompleteWorldWithoutUsingHealthPotionsTracker : Il2CppSystem.Object
 		// A null player is passed as a zero pointer rather than throwing here; what the native
 		// constructor does with it is up to the native side.
 		IntPtr num = IL2CPP.Il2CppObjectBaseToPtr(localPlayer);
-		*ptr = num;
+		*ptr = (void*)num;
 		IntPtr exc = default(IntPtr);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(CompleteWorldWithoutUsingHealthPotionsTracker.NativeMethodInfoPtr__ctor_Public_Void_ILocalPlayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// A native exception comes back through exc rather than unwinding, so it must be rethrown
@@ -151,7 +151,7 @@ public class CompleteWorldWithoutUsingHealthPotionsTracker : Il2CppSystem.Object
 		void** ptr = default(void**);
 		ptr = (void**)&intPtr;
 		IntPtr num = IL2CPP.Il2CppObjectBaseToPtr(eventArgs);
-		*ptr = num;
+		*ptr = (void*)num;
 		IntPtr result = default(IntPtr);
 		// Here the exception slot is named result; it still carries the native exception, not a
 		// return value, and is checked on the next line.
@@ -168,7 +168,7 @@ public class CompleteWorldWithoutUsingHealthPotionsTracker : Il2CppSystem.Object
 		void** ptr = default(void**);
 		ptr = (void**)&intPtr;
 		IntPtr num = IL2CPP.Il2CppObjectBaseToPtr(worldEndedEvent);
-		*ptr = num;
+		*ptr = (void*)num;
 		IntPtr exc = default(IntPtr);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(CompleteWorldWithoutUsingHealthPotionsTracker.NativeMethodInfoPtr_OnWorldEnded_Private_Void_WorldEndedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 
-public class CompletionTracker
+public class CompletionTracker : Il2CppSystem.Object
 {
     public event Action OnUpdated;
     public float TargetProgress { get; private set; }

@@ -96,7 +96,7 @@ public class ConcurrentSummonsTracker : Il2CppSystem.Object
 		void** ptr = default(void**);
 		ptr = (void**)&intPtr;
 		IntPtr num = IL2CPP.Il2CppObjectBaseToPtr(localPlayer);
-		*ptr = num;
+		*ptr = (void*)num;
 		IntPtr exc = default(IntPtr);
 		// Any native exception is returned through exc and rethrown as a managed exception on the
 		// next line.
@@ -138,7 +138,7 @@ public class ConcurrentSummonsTracker : Il2CppSystem.Object
 		// The event object is passed by its native pointer; a null event becomes a zero pointer
 		// and is handed on as is.
 		IntPtr num = IL2CPP.Il2CppObjectBaseToPtr(eventArgs);
-		*ptr = num;
+		*ptr = (void*)num;
 		IntPtr exc = default(IntPtr);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConcurrentSummonsTracker.NativeMethodInfoPtr_OnSummonSpawned_Private_Void_OnSummonSpawnedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -154,7 +154,7 @@ public class ConcurrentSummonsTracker : Il2CppSystem.Object
 		ptr = (void**)&intPtr;
 		// Same single-argument marshalling as the spawn handler; only the method handle differs.
 		IntPtr num = IL2CPP.Il2CppObjectBaseToPtr(eventArgs);
-		*ptr = num;
+		*ptr = (void*)num;
 		IntPtr exc = default(IntPtr);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ConcurrentSummonsTracker.NativeMethodInfoPtr_OnSummonDespawned_Private_Void_OnSummonDespawnedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

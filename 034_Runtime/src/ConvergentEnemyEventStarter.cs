@@ -1,7 +1,7 @@
 using System.Threading.Tasks;
 using UnityEngine;
 
-public partial class ConvergentEnemyEventStarter
+public partial class ConvergentEnemyEventStarter : Il2CppSystem.Object
 {
     public static string ConfigPath;
     public ConvergentEnemyEventStarterConfiguration config;

@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 
-public class CountDownTimer
+public class CountDownTimer : Il2CppSystem.Object
 {
     public event Action OnUpdated;
     public float timeLimitInSeconds;

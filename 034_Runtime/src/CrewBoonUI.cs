@@ -151,7 +151,7 @@ public class ObjectiveDetailPanel_Dots : TimedObjectiveDetailPanel
         // A one-slot argument array for the native call. Passing a null objective puts a zero
         // pointer in the slot, and any null check is left to native code.
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(objectiveToTrack);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)objectiveToTrack);
         // The method is resolved virtually on the actual native object, so a native subclass
         // override runs instead of this class's own body.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ObjectiveDetailPanel_Dots.NativeMethodInfoPtr_Show_Public_Virtual_Void_IAmObjective_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
@@ -262,7 +262,7 @@ public class ObjectiveDetailPanel_ExactNumbers : TimedObjectiveDetailPanel
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr;
         IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(objectiveToTrack);
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)objectiveToTrack);
         // Dispatches through this class's own method handle. That is a different native method
         // from the dots panel's Show, even though the names match.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ObjectiveDetailPanel_ExactNumbers.NativeMethodInfoPtr_Show_Public_Virtual_Void_IAmObjective_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);

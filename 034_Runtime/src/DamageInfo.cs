@@ -16,8 +16,8 @@ public class DamageInfo : Il2CppSystem.Object
     [Preserve]
     public bool ContainsDark()
     {
-        // Poison counts as dark as well as Dark itself.
-        return Element is ElementType.Dark or ElementType.Poison;
+        // Poison (the Acid element) counts as dark as well as Dark itself.
+        return Element is ElementType.Dark or ElementType.Acid;
     }
 
     public ElementType Element;

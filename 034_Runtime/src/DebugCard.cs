@@ -187,7 +187,7 @@ public class DebugCard : StoreCard
 		// A null item or provider is passed as a zero pointer; how the native method copes with
 		// that is up to the native code.
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(item);
-		args[1] = IL2CPP.Il2CppObjectBaseToPtr(spellInformationProvider);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)spellInformationProvider);
 		// Show is virtual, so the target is looked up on the object's actual native class before
 		// the call; an override in a native subclass runs instead of this class's body.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Show_Public_Virtual_Void_StoreItem_IProvideSpellInformation_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);

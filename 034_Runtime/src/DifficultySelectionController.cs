@@ -67,7 +67,7 @@ public partial class DifficultySelectionController : ClickableButton
     /// Difficulties load before Start so that SpawnButtons can iterate them. The input handlers are
     /// also hooked here, once per instance.
     /// </summary>
-    protected override void Awake()
+    public override void Awake()
     {
         LoadDifficulties();
         Initialize();
@@ -168,7 +168,7 @@ public partial class DifficultySelectionController : ClickableButton
         }
     }
 
-    protected override void Click()
+    public override void Click()
     {
         MainMenuPanelSwitcher.currentPanel.GetPanel().SelectFirstSelectableGameObjectOnMenu();
     }

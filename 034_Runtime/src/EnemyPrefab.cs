@@ -20,14 +20,14 @@ public class EnemyPrefab : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Type);
+			nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Type);
 			// Type is read in place at the field's offset from the native object base, with no
 			// boxing or allocation.
 			return *(EnemyType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num);
 		}
 		set
 		{
-			nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Type);
+			nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Type);
 			*(EnemyType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num) = value;
 		}
 	}
@@ -36,7 +36,7 @@ public class EnemyPrefab : Il2CppSystem.Object
 	{
 		get
 		{
-			nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Prefab);
+			nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Prefab);
 			nint num2 = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + num);
 			// A zero native reference maps to null; otherwise the pool returns a managed wrapper
 			// for the existing native object.
@@ -44,7 +44,7 @@ public class EnemyPrefab : Il2CppSystem.Object
 		}
 		set
 		{
-			nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Prefab);
+			nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Prefab);
 			nint num2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields go through the GC write barrier rather than a raw pointer store, so
 			// the collector sees the new reference; a null value stores zero.

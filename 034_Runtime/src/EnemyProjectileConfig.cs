@@ -5,7 +5,7 @@ using UnityEngine;
 /// Serializable so the public fields below are set in the editor and saved with the owning asset.
 /// </summary>
 [Serializable]
-public class EnemyProjectileConfig
+public class EnemyProjectileConfig : Il2CppSystem.Object
 {
     public float speed;
     public float lifeTime;

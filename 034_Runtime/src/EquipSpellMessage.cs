@@ -38,7 +38,7 @@ public class EquipSpellMessage : Il2CppSystem.Object
 		var __args = stackalloc IntPtr[1];
 		// BufferSerializer is a struct; the boxed wrapper is unboxed so the native method gets a
 		// pointer to the struct data, as value-type arguments require.
-		__args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(serializer));
+		__args[0] = (IntPtr)(&serializer);
 		// The method is generic, so the pointer comes from a per-T store that builds the closed
 		// method once for each serializer type.
 		var __result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NetworkSerialize_Public_Virtual_Final_New_Void_BufferSerializer_1_T_0<T>.Pointer, __this, (void**)__args, out var __exception);

@@ -1,4 +1,4 @@
-public class OnTeammateDamageDealtEventData
+public class OnTeammateDamageDealtEventData : Il2CppSystem.Object
 {
     /// <summary>
     /// Settable only inside the class, yet the constructor is the only writer, so the id never
@@ -18,7 +18,7 @@ public class OnTeammateDamageDealtEventData
 /// <summary>
 /// Carries only the killer's client id; the killed enemy itself is not recorded.
 /// </summary>
-public class OnEnemyKilledEventData
+public class OnEnemyKilledEventData : Il2CppSystem.Object
 {
     public ulong DamageSourceClientId { get; private set; }
     public OnEnemyKilledEventData(ulong damageSourceClientId)
@@ -26,7 +26,7 @@ public class OnEnemyKilledEventData
         DamageSourceClientId = damageSourceClientId;
     }
 }
-public class OnTeammateKilledEventData
+public class OnTeammateKilledEventData : Il2CppSystem.Object
 {
     public ulong DamageSourceClientId { get; private set; }
     public OnTeammateKilledEventData(ulong damageSourceClientId)
@@ -35,7 +35,7 @@ public class OnTeammateKilledEventData
     }
 }
 
-public class OnSpellImprovedEventData
+public class OnSpellImprovedEventData : Il2CppSystem.Object
 {
     public ulong SourceClientId { get; private set; }
 
@@ -45,7 +45,7 @@ public class OnSpellImprovedEventData
     }
 }
 
-public class OnSpellInfusedEventData
+public class OnSpellInfusedEventData : Il2CppSystem.Object
 {
     public ulong SourceClientId { get; private set; }
 
@@ -55,7 +55,7 @@ public class OnSpellInfusedEventData
     }
 }
 
-public class OnExperienceCollectedEventData
+public class OnExperienceCollectedEventData : Il2CppSystem.Object
 {
     /// <summary>
     /// Both properties are get-only, fixed at construction; the shown code does not check the id or

@@ -1,7 +1,7 @@
 using Unity.Mathematics;
 using UnityEngine;
 
-public class HealthBurner
+public class HealthBurner : Il2CppSystem.Object
 {
     public static float BurnFactor { get; private set; } = 0.5f;
     public static float DoubleBurnFactor { get; private set; } = 2f;

@@ -241,7 +241,7 @@ public class HealthContainer : NetworkBehaviour
 			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ElementEffectHandler_Public_get_ElementEffectHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			nint num = ptr;
-			Runtime.Combat.ElementEffects.ElementEffectHandler result;
+			ElementEffectHandler result;
 			// A zero native pointer maps to null instead of a wrapper around address zero.
 			if (ptr == 0)
 			{
@@ -251,7 +251,7 @@ public class HealthContainer : NetworkBehaviour
 			{
 				// The pool returns a wrapper for the native pointer, so callers compare handlers
 				// by the native object, not by wrapper identity.
-				Runtime.Combat.ElementEffects.ElementEffectHandler elementEffectHandler = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Runtime.Combat.ElementEffects.ElementEffectHandler>(num);
+				ElementEffectHandler elementEffectHandler = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ElementEffectHandler>(num);
 				result = elementEffectHandler;
 			}
 			return result;
@@ -309,7 +309,7 @@ public class HealthContainer : NetworkBehaviour
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(gameplayPlayerManager);
 		// Each slot holds a raw object pointer; a null argument becomes a zero pointer.
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(gameplayEvents);
-		intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(analyticsService);
+		intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)analyticsService);
 		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construct_Private_Void_IGameplayPlayerManager_IGameplayEventBus_IAnalyticsService_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -544,14 +544,14 @@ public class HealthContainer : NetworkBehaviour
 			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_elementEffectHandler);
 			// The field holds a raw object pointer; it is dereferenced once and then wrapped.
 			nint ptr2 = *(nint*)ptr;
-			Runtime.Combat.ElementEffects.ElementEffectHandler result;
+			ElementEffectHandler result;
 			if (ptr2 == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				Runtime.Combat.ElementEffects.ElementEffectHandler elementEffectHandler = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Runtime.Combat.ElementEffects.ElementEffectHandler>(ptr2);
+				ElementEffectHandler elementEffectHandler = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ElementEffectHandler>(ptr2);
 				result = elementEffectHandler;
 			}
 			return result;
@@ -924,7 +924,7 @@ public class HealthContainer : NetworkBehaviour
 		set
 		{
 			nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnalyticsService), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnalyticsService), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
 		}
 	}
 

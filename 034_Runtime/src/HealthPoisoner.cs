@@ -1,7 +1,7 @@
 using Unity.Mathematics;
 using UnityEngine;
 
-public class HealthPoisoner
+public class HealthPoisoner : Il2CppSystem.Object
 {
     public static float PoisonFactor { get; private set; } = 0.5f;
     public static float DoublePoisonFactor { get; private set; } = 2f;

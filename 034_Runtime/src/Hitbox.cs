@@ -6,6 +6,14 @@ using VContainer;
 using Runtime;
 
 public partial class Hitbox : NetworkBehaviour {
+	public Hitbox()
+	{
+	}
+
+	public Hitbox(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public HitboxType hitboxType;
 	public HealthContainer healthContainer;
 	public List<Collider> colliders;

@@ -252,7 +252,7 @@ public class HuntTargetObjective : NetworkBehaviour
 		set
 		{
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enemySpawnPointManager)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enemySpawnPointManager)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
 		}
 	}
 
@@ -342,7 +342,7 @@ public class HuntTargetObjective : NetworkBehaviour
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(gameplayEvents);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(objectiveDirector);
 		ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(directionPointerManager);
-		ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(enemySpawnPointManager);
+		ptr[3] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)enemySpawnPointManager);
 		ptr[4] = IL2CPP.Il2CppObjectBaseToPtr(storeManager);
 		// Runs the native method. The returned pointer is unused because the method returns void.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construct_Private_Void_IGameplayEventBus_IObjectiveDirector_IDirectionPointerManager_IEnemySpawnPointManager_IStoreManager_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exception);

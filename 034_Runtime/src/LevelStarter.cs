@@ -87,7 +87,7 @@ public class LevelStarter : Unity.Netcode.NetworkBehaviour
 		// runData, localPlayer. Swapping them would pass objects of the wrong type to the native
 		// method.
 		nint* __params = stackalloc nint[3];
-		*__params = IL2CPP.Il2CppObjectBaseToPtr(analyticsService);
+		*__params = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)analyticsService);
 		*(__params + 1) = IL2CPP.Il2CppObjectBaseToPtr(runData);
 		*(__params + 2) = IL2CPP.Il2CppObjectBaseToPtr(localPlayer);
 		// Construct is not virtual, so its method pointer is invoked directly on this object.
@@ -357,7 +357,7 @@ public class LevelStarter : Unity.Netcode.NetworkBehaviour
 		{
 			var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var __pointer = __this + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_analyticsService);
-			var __value = IL2CPP.Il2CppObjectBaseToPtr(value);
+			var __value = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(__this, __pointer, __value);
 		}
 	}

@@ -12,7 +12,7 @@ public class MatchmakingActivityMeterUI : MonoBehaviour
     public List<Sprite> activityLevelSprites { get; set; }
 }
 
-public class MatchmakingPopulationEstimator
+public class MatchmakingPopulationEstimator : Il2CppSystem.Object
 {
     /// <summary>
     /// The estimator only stores the getter it is given; a null argument is kept as is and not

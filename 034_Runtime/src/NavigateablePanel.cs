@@ -3,6 +3,14 @@ using UnityEngine.EventSystems;
 
 public class NavigateablePanel : Panel
 {
+    public NavigateablePanel()
+    {
+    }
+
+    public NavigateablePanel(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// Defaults to firstSelected; subclasses can override to pick a different start element when
     /// arriving from the settings button.

@@ -89,6 +89,19 @@ public class NetworkBehaviourWithSlowDown : NetworkBehaviour
 	}
 
 	/// <summary>
+	/// Adds a slow-down stack for one source; its handle was resolved, but no member used it.
+	/// </summary>
+	public virtual unsafe void AddSlowDownStack(Il2CppSystem.Object source, float multiplier)
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
+		args[1] = (IntPtr)(&multiplier);
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NetworkBehaviourWithSlowDown.NativeMethodInfoPtr_AddSlowDownStack_Public_Virtual_New_Void_Object_Single_0), self, (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
 	/// Removes the stack or stacks belonging to one source. The source is passed as a native object
 	/// reference, so matching happens on the native side.
 	/// </summary>

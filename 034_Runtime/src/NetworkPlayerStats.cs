@@ -77,7 +77,7 @@ public sealed class NetworkPlayerStats : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(serializer));
+		*ptr = (IntPtr)(&serializer);
 		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NetworkSerialize_Public_Virtual_Final_New_Void_BufferSerializer_1_T_0<T>.Pointer, IL2CPP.il2cpp_object_unbox(base.Pointer), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -90,7 +90,7 @@ public sealed class NetworkPlayerStats : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(serializer));
+		*ptr = (IntPtr)(&serializer);
 		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ReadStatsFromSerializer_Private_Void_BufferSerializer_1_T_0<T>.Pointer, IL2CPP.il2cpp_object_unbox(base.Pointer), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -103,7 +103,7 @@ public sealed class NetworkPlayerStats : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(serializer));
+		*ptr = (IntPtr)(&serializer);
 		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_WriteStatsToSerializer_Private_Void_BufferSerializer_1_T_0<T>.Pointer, IL2CPP.il2cpp_object_unbox(base.Pointer), (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

@@ -269,7 +269,7 @@ public class ObjectiveDetailPanel_BossHealth : ObjectiveDetailPanel
 		// The single argument slot holds the native pointer of objectiveToTrack; a null managed
 		// object passes a zero pointer rather than throwing here.
 		void** ptr2 = stackalloc void*[1];
-		*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(objectiveToTrack);
+		*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)objectiveToTrack);
 		// Show is resolved through the object's virtual table first, so a native subclass override
 		// runs instead of this class's own method.
 		var returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ObjectiveDetailPanel_BossHealth.NativeMethodInfoPtr_Show_Public_Virtual_Void_IAmObjective_0), ptr, (void**)ptr2, out intPtr);

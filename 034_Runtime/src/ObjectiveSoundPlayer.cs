@@ -74,7 +74,7 @@ public class ObjectiveSoundPlayer : MonoBehaviour
         // call.
         nint* arguments = stackalloc nint[1];
         // Unlike the receiver, the argument may be null and is then passed as a zero pointer.
-        arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(objective);
+        arguments[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)objective);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayNewObjectiveSound_Private_Void_IAmObjective_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -4,6 +4,14 @@ using UnityEngine.UI;
 
 public class Panel : MonoBehaviour
 {
+    public Panel()
+    {
+    }
+
+    public Panel(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public Action OnPanelClosed;
 
     public virtual void Cancel() { }

@@ -107,7 +107,8 @@ public class PlayerDataValidationResult : Il2CppSystem.Object
 			_ = base.Pointer;
 			// The value is converted to a native string before the call; the setter runs on the
 			// native object directly without virtual lookup.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ErrorMessage_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new IntPtr[1] { IL2CPP.ManagedStringToIl2Cpp(value) }, out var exc);
+			IntPtr* __args = stackalloc IntPtr[1] { IL2CPP.ManagedStringToIl2Cpp(value) };
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ErrorMessage_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -158,7 +159,8 @@ public class PlayerDataValidationResult : Il2CppSystem.Object
 	{
 		// The managed string is converted to a native string for the call; a null message is
 		// passed on as-is for the native method to handle.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Failure_Public_Static_PlayerDataValidationResult_String_0, IntPtr.Zero, new IntPtr[1] { IL2CPP.ManagedStringToIl2Cpp(errorMessage) }, out var exc);
+		IntPtr* __args = stackalloc IntPtr[1] { IL2CPP.ManagedStringToIl2Cpp(errorMessage) };
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Failure_Public_Static_PlayerDataValidationResult_String_0, IntPtr.Zero, (void**)__args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero return becomes null rather than an empty wrapper.
 		return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PlayerDataValidationResult>(intPtr);
@@ -181,7 +183,8 @@ public class PlayerDataValidationResult : Il2CppSystem.Object
 		_ = base.Pointer;
 		// The builder is passed by pointer; a null builder becomes a zero pointer in the native
 		// call.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PrintMembers_Protected_Virtual_New_Boolean_StringBuilder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(builder) }, out var exc);
+		IntPtr* __args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(builder) };
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PrintMembers_Protected_Virtual_New_Boolean_StringBuilder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -191,11 +194,8 @@ public class PlayerDataValidationResult : Il2CppSystem.Object
 	{
 		// Both operands are passed as raw pointers with no null check, so a null side reaches the
 		// native operator as a zero pointer and the native code decides the result.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_PlayerDataValidationResult_PlayerDataValidationResult_0, IntPtr.Zero, new IntPtr[2]
-		{
-			IL2CPP.Il2CppObjectBaseToPtr(left),
-			IL2CPP.Il2CppObjectBaseToPtr(right)
-		}, out var exc);
+		IntPtr* __args = stackalloc IntPtr[2] { IL2CPP.Il2CppObjectBaseToPtr(left), IL2CPP.Il2CppObjectBaseToPtr(right) };
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_PlayerDataValidationResult_PlayerDataValidationResult_0, IntPtr.Zero, (void**)__args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -203,11 +203,8 @@ public class PlayerDataValidationResult : Il2CppSystem.Object
 	[CallerCount(0)]
 	public unsafe static bool operator ==(PlayerDataValidationResult left, PlayerDataValidationResult right)
 	{
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_PlayerDataValidationResult_PlayerDataValidationResult_0, IntPtr.Zero, new IntPtr[2]
-		{
-			IL2CPP.Il2CppObjectBaseToPtr(left),
-			IL2CPP.Il2CppObjectBaseToPtr(right)
-		}, out var exc);
+		IntPtr* __args = stackalloc IntPtr[2] { IL2CPP.Il2CppObjectBaseToPtr(left), IL2CPP.Il2CppObjectBaseToPtr(right) };
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_PlayerDataValidationResult_PlayerDataValidationResult_0, IntPtr.Zero, (void**)__args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -229,7 +226,8 @@ public class PlayerDataValidationResult : Il2CppSystem.Object
 	public unsafe override bool Equals(Il2CppSystem.Object obj)
 	{
 		_ = base.Pointer;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(obj) }, out var exc);
+		IntPtr* __args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(obj) };
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -241,7 +239,8 @@ public class PlayerDataValidationResult : Il2CppSystem.Object
 		_ = base.Pointer;
 		// This typed overload is resolved through the virtual table like the object overload, so a
 		// native subclass can change how equality is decided.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_New_Boolean_PlayerDataValidationResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(other) }, out var exc);
+		IntPtr* __args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(other) };
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_New_Boolean_PlayerDataValidationResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -265,7 +264,8 @@ public class PlayerDataValidationResult : Il2CppSystem.Object
 		IntPtr exc;
 		// If original is null, a zero pointer is passed and the native constructor decides what
 		// happens.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_PlayerDataValidationResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), new IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(original) }, out exc);
+		IntPtr* __args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(original) };
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_PlayerDataValidationResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

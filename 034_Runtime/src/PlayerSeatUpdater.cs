@@ -382,7 +382,7 @@ public class PlayerSeatUpdater : Singleton<PlayerSeatUpdater>
             // MainMenuPlayerData is passed unboxed, so the native side receives a pointer to the
             // value's fields rather than an object reference; a null data throws before the native
             // call is made.
-            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
+            args[0] = (IntPtr)(&data);
             System.IntPtr exception;
             var intPtr2 = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass12_0.NativeMethodInfoPtr__UpdateSeats_b__0_Internal_Boolean_MainMenuPlayerData_0, intPtr, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -1,6 +1,10 @@
 using Runtime;
 public partial class PlayerSpellDamageInfo : PlayerDamageInfo
 {
+    public PlayerSpellDamageInfo(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public SpellType Spell { get; }
 
     public float healingMultiplier;

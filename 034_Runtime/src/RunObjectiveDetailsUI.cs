@@ -176,7 +176,7 @@ public unsafe class RunObjectiveDetailsUI : MonoBehaviour
         var __params = stackalloc System.IntPtr[1];
         // A null objective is passed as a zero pointer rather than rejected here, so the native
         // method receives null.
-        __params[0] = IL2CPP.Il2CppObjectBaseToPtr(objective);
+        __params[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)objective);
         // The result is discarded because the native method returns void.
         var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnObjectiveStarted_Private_Void_IAmObjective_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);

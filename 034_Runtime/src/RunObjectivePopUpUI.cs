@@ -90,7 +90,7 @@ public unsafe class RunObjectivePopUpUI : MonoBehaviour
         // A single argument slot for the objective pointer.
         var __params = stackalloc System.IntPtr[1];
         // Null passes through as a zero pointer; the native method decides how to handle it.
-        __params[0] = IL2CPP.Il2CppObjectBaseToPtr(objective);
+        __params[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)objective);
         var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUI_Private_Void_IAmObjective_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }

@@ -75,7 +75,7 @@ public sealed class RunRecordMessage : Il2CppSystem.ValueType
 		// data rather than the boxed object.
 		IntPtr* parameters = stackalloc IntPtr[1]
 		{
-			IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(serializer))
+			(IntPtr)(&serializer)
 		};
 		// The generic method is resolved per T through the nested store class, and 'this' is
 		// unboxed because the native method runs on the struct's data.
@@ -93,7 +93,7 @@ public sealed class RunRecordMessage : Il2CppSystem.ValueType
 		IntPtr value = default(IntPtr);
 		IntPtr* parameters = stackalloc IntPtr[1]
 		{
-			IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(serializer))
+			(IntPtr)(&serializer)
 		};
 		// Same call shape as NetworkSerialize: per-T method pointer, unboxed struct as 'this',
 		// serializer passed by its value data.

@@ -126,7 +126,7 @@ public class IExternalSaveManager : Il2CppObjectBase
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // unboxExact asks for the boxed result to match T exactly, and returnNewInstance false
         // allows an existing wrapper to be reused for a reference result.
-        return IL2CPP.PointerToValueGeneric<T>(ptr, returnNewInstance: false, unboxExact: true);
+        return IL2CPP.PointerToValueGeneric<T>(ptr, false, true);
     }
 
     [CallerCount(0)]

@@ -6,7 +6,7 @@ using UnityEngine;
 /// <summary>
 /// Screen area described by corner positions relative to a center transform
 /// </summary>
-public class ScreenBoundaries
+public class ScreenBoundaries : Il2CppSystem.Object
 {
     public Transform centerTransform;  // Main transform used as reference
     public List<Vector3> relativeCornerPositions;  // List of positions relative to centerTransform

@@ -6,6 +6,14 @@ using UnityEngine;
 /// </summary>
 public sealed class SessionPlayerData : Il2CppSystem.ValueType
 {
+    public SessionPlayerData()
+    {
+    }
+
+    public SessionPlayerData(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// ClientId and DisplayName have no setters, so they cannot change after construction.
     /// </summary>

@@ -35,7 +35,7 @@ public class SingleHitProjectile : ProjectileController
         void** __args = stackalloc void*[1];
         // A null hitbox passes a zero pointer rather than throwing here. How the native method
         // handles it is decided on the native side.
-        __args[0] = IL2CPP.Il2CppObjectBaseToPtr(hitbox);
+        __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(hitbox);
         // Virtual dispatch, so a native subclass's PerformDamage override is the one that runs.
         IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PerformDamage_Protected_Virtual_Void_Hitbox_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);

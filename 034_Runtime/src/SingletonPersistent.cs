@@ -3,6 +3,14 @@ using UnityEngine;
 
 public class SingletonPersistent<T> : Singleton<T> where T : MonoBehaviour
 {
+	public SingletonPersistent()
+	{
+	}
+
+	public SingletonPersistent(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public override void Awake()
 	{
 		base.Awake();

@@ -6,7 +6,7 @@ using UnityEngine;
 /// unless the old name is kept with FormerlySerializedAs.
 /// </summary>
 [Serializable]
-public class SpellIconContainer
+public class SpellIconContainer : Il2CppSystem.Object
 {
     public Sprite DefaultIcon;
     public Sprite FireIcon;

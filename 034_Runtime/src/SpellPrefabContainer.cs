@@ -5,7 +5,7 @@ using UnityEngine;
 /// type; renaming a field drops its assigned prefab in existing scenes.
 /// </summary>
 [System.Serializable]
-public class SpellPrefabContainer
+public class SpellPrefabContainer : Il2CppSystem.Object
 {
 public GameObject DefaultPrefab;
 /// <summary>

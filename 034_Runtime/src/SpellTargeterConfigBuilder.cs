@@ -363,7 +363,7 @@ public class SpellTargeterConfigBuilder : Il2CppSystem.Object
 		// One slot holds the filter's native pointer. Only objects that exist natively can be
 		// passed; the interface reference is converted to that object's pointer.
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(whereStatement);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)whereStatement);
 		// The filter is handed over by reference. Changes made to it later may affect the
 		// targeting that this builder produces.
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyCustomFilter_Public_SpellTargeterConfigBuilder_IWhereStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);

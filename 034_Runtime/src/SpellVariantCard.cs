@@ -119,7 +119,7 @@ public class SpellVariantCard : StoreCard
         // null managed argument is passed as a zero pointer.
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(item);
-        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(spellInformationProvider);
+        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)spellInformationProvider);
         // Dispatch is virtual, as in Awake, so a native override of Show on a subclass is the one
         // that runs.
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(

@@ -21,7 +21,7 @@ public class SpellVariantMessage : global::Il2CppSystem.Object
 		// takes each argument by address.
 		global::System.IntPtr* intPtr = stackalloc global::System.IntPtr[1]
 		{
-			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(serializer))
+			(global::System.IntPtr)(&serializer)
 		};
 		// T selects a nested store class, and each closed type has its own static Pointer. So the
 		// generic instantiation for a given T is resolved once, on first use, and then reused.

@@ -22,7 +22,7 @@ public class StatModifierMessage : Il2CppSystem.Object
 		// One argument slot for the serializer, which is passed unboxed because it is a value type
 		// on the native side.
 		IntPtr* ptr = stackalloc nint[(int)checked(unchecked((ulong)(nuint)1u * (ulong)unchecked((long)sizeof(IntPtr))) / 8uL)];
-		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(serializer));
+		*ptr = (IntPtr)(&serializer);
 		// The generic method is instantiated per T through the nested store class rather than the
 		// stored open method pointer.
 		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NetworkSerialize_Public_Virtual_Final_New_Void_BufferSerializer_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);

@@ -91,7 +91,7 @@ public partial class StaticShooterSpawner : NetworkBehaviour
         set
         {
             IntPtr value2 = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enemySpawnPointManager);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, value2, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(base.Pointer, value2, IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
         }
     }
 
@@ -99,7 +99,7 @@ public partial class StaticShooterSpawner : NetworkBehaviour
     public unsafe void Construct(IEnemySpawnPointManager enemySpawnPointManager)
     {
         IntPtr* args = stackalloc IntPtr[1];
-        args[0] = IL2CPP.Il2CppObjectBaseToPtr(enemySpawnPointManager);
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)enemySpawnPointManager);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construct_Private_Void_IEnemySpawnPointManager_0, base.Pointer, (void**)args, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

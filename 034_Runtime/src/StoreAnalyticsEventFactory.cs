@@ -60,7 +60,7 @@ public class StoreAnalyticsEventFactory : Il2CppSystem.Object
     public IAnalyticsService analyticsService
     {
         get { return GetField<IAnalyticsService>(this, analyticsServiceField); }
-        set { SetField(this, analyticsServiceField, value); }
+        set { SetField(this, analyticsServiceField, (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value); }
     }
 
     public IRunData runData
@@ -89,7 +89,7 @@ public class StoreAnalyticsEventFactory : Il2CppSystem.Object
         // The argument array lives on the stack and only for this call; each slot holds a native
         // object pointer, or zero for a null argument.
         IntPtr* arguments = stackalloc IntPtr[2];
-        arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(analyticsService);
+        arguments[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)analyticsService);
         arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(runData);
         Invoke(constructMethod, this, arguments);
     }
@@ -198,14 +198,14 @@ public class StoreAnalyticsEventFactory : Il2CppSystem.Object
         return result;
     }
 
-    private static T ToObject<T>(IntPtr pointer) where T : Il2CppObjectBase
+    private static T ToObject<T>(IntPtr pointer) where T : class
     {
         // Native calls return zero for a null reference. Zero is mapped to null here instead of
         // being wrapped, so callers must expect null events, item infos and field values.
         return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<T>(pointer);
     }
 
-    private static unsafe T GetField<T>(Il2CppObjectBase owner, IntPtr field) where T : Il2CppObjectBase
+    private static unsafe T GetField<T>(Il2CppObjectBase owner, IntPtr field) where T : class
     {
         IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(owner);
         // The field is read straight from the native object's memory at the offset the runtime

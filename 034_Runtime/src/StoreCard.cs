@@ -203,7 +203,7 @@ public class StoreCard : MonoBehaviour {
         // checked.
         nint* args = stackalloc nint[2];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(storeItem);
-        args[1] = IL2CPP.Il2CppObjectBaseToPtr(spellInformationProvider);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)spellInformationProvider);
         // Show is resolved through the object's virtual table, so a native subclass override runs
         // instead of the base body.
         IL2CPP.il2cpp_runtime_invoke(GetVirtualMethod(NativeMethodInfoPtr_Show_Public_Virtual_New_Void_StoreItem_IProvideSpellInformation_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
@@ -268,7 +268,7 @@ public class StoreCard : MonoBehaviour {
         return (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field));
     }
 
-    private unsafe T GetObjectField<T>(nint field) where T : Il2CppObjectBase {
+    private unsafe T GetObjectField<T>(nint field) where T : class {
         nint pointer = *(nint*)GetFieldAddress(field);
         // A zero pointer means the native field is empty and maps to null; otherwise the pooled
         // wrapper for that native object is returned.
@@ -333,7 +333,7 @@ public class StoreCard : MonoBehaviour {
 
     public IProvideSpellInformation SpellInformationProvider {
         get => GetObjectField<IProvideSpellInformation>(NativeFieldInfoPtr_SpellInformationProvider);
-        set => SetObjectField(NativeFieldInfoPtr_SpellInformationProvider, value);
+        set => SetObjectField(NativeFieldInfoPtr_SpellInformationProvider, (Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
     }
 
     public Controls controls {

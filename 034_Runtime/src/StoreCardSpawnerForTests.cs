@@ -169,7 +169,7 @@ public class StoreCardSpawnerForTests : MonoBehaviour
 		// native parameters. A null argument is passed as a zero pointer.
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(storeItem);
-		*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(spellInformationprovider);
+		*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)spellInformationprovider);
 		// Instance call: the native object pointer is the receiver, and a native exception comes
 		// back through exc instead of unwinding.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearAndSpawnCard_Public_Void_StoreItem_IProvideSpellInformation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exc);

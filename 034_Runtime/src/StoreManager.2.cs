@@ -162,7 +162,7 @@ public partial class StoreManager : NetworkSingleton<StoreManager>
     {
         IntPtr exception;
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(rpcParams));
+        *args = (IntPtr)(&rpcParams);
         IL2CPP.il2cpp_runtime_invoke(StoreManager.NativeMethodInfoPtr_ForceChoiceOnClientsRpc_Private_Void_RpcParams_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -220,7 +220,7 @@ public partial class StoreManager : NetworkSingleton<StoreManager>
         // As in ForceChoiceOnClientsRpc, the args slot holds the address of the unboxed RpcParams
         // struct, because value-type arguments are passed by address.
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(rpcParams));
+        *args = (IntPtr)(&rpcParams);
         IL2CPP.il2cpp_runtime_invoke(StoreManager.NativeMethodInfoPtr_WarnAboutKickOnClientsRpc_Private_Void_RpcParams_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -233,7 +233,7 @@ public partial class StoreManager : NetworkSingleton<StoreManager>
         // The args slot holds the address of the unboxed RpcParams struct inside its native box,
         // as with the other RPC wrappers here.
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(rpcParams));
+        *args = (IntPtr)(&rpcParams);
         IL2CPP.il2cpp_runtime_invoke(StoreManager.NativeMethodInfoPtr_ShutdownOnClientsRpc_Private_Void_RpcParams_0, ((Il2CppObjectBase)this).Pointer, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -134,8 +134,8 @@ public class OrStatement : Il2CppSystem.Object
         // Two argument slots in the order of the native constructor's parameters: statement first,
         // then otherStatement.
         IntPtr* intPtr = stackalloc IntPtr[2];
-        intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(statement);
-        intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(otherStatement);
+        intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)statement);
+        intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)otherStatement);
         IntPtr intPtr2 = OrStatement.NativeMethodInfoPtr__ctor_Public_Void_IWhereStatement_IWhereStatement_0;
         IntPtr intPtr3 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr4;
@@ -181,7 +181,7 @@ public class OrStatement : Il2CppSystem.Object
             // Reference fields must be written through the GC write barrier rather than a raw
             // pointer store, or the native collector may miss the new reference and free it while
             // still in use; passing null stores a zero reference.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(OrStatement.NativeFieldInfoPtr_statement), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(OrStatement.NativeFieldInfoPtr_statement), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
         }
     }
 
@@ -198,7 +198,7 @@ public class OrStatement : Il2CppSystem.Object
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same write-barrier rule as statement: a plain store into this reference field could
             // leave the collector unaware of the new object.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(OrStatement.NativeFieldInfoPtr_otherStatement), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(OrStatement.NativeFieldInfoPtr_otherStatement), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
         }
     }
 

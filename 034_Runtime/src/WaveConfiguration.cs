@@ -25,7 +25,7 @@ public class WaveConfiguration : ScriptableObject
     public List<EnemyProbability> EnemyProbabilities;
 
     [Serializable]
-    public class EnemyProbability
+    public class EnemyProbability : Il2CppSystem.Object
     {
         [Tooltip("The type of enemy that will be spawned")]
         public EnemyType Type;

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public class WeightedBossBehaviour
+public class WeightedBossBehaviour : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Typed as MonoBehaviour so it can be assigned; only components implementing IBossBehaviour

@@ -21,7 +21,13 @@ namespace Il2CppInterop.Runtime
         /// <summary>Bytes before an object's first field: a self pointer, then the class handle.</summary>
         public const int HeaderSize = 16;
         /// <summary>Every object spans this many bytes, so fields resolved after it was made still fit.</summary>
-        const int ObjectSize = 1 << 20;
+        const int ObjectSize = 1 << 18;
+        /// <summary>Objects are cut from arenas of this size, reserved at once; a page is committed when first touched.</summary>
+        const long ArenaSize = 1L << 34;
+        static byte* arena, arenaEnd;
+
+        [DllImport("libc", SetLastError = true)]
+        static extern IntPtr mmap(IntPtr addr, nuint length, int prot, int flags, int fd, nint offset);
         const int BoxSize = 512;
 
         public static readonly IntPtr NativeNullPtr = IntPtr.Zero;
@@ -247,7 +253,20 @@ namespace Il2CppInterop.Runtime
 
         public static IntPtr il2cpp_object_new(IntPtr klass)
         {
-            var obj = (IntPtr*)NativeMemory.AllocZeroed(ObjectSize);
+            IntPtr* obj;
+            lock (Gate)
+            {
+                if (arena == arenaEnd)
+                {
+                    // read and write, private anonymous, no swap reserved
+                    arena = (byte*)mmap(IntPtr.Zero, (nuint)ArenaSize, 1 | 2, 0x02 | 0x20 | 0x4000, -1, 0);
+                    if ((IntPtr)arena == (IntPtr)(-1))
+                        throw new OutOfMemoryException("The stand-in runtime could not reserve an arena");
+                    arenaEnd = arena + ArenaSize;
+                }
+                obj = (IntPtr*)arena;
+                arena += ObjectSize;
+            }
             obj[0] = (IntPtr)obj;
             obj[1] = klass;
             return (IntPtr)obj;

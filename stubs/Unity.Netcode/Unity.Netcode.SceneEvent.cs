@@ -5,7 +5,7 @@ using UnityEngine.SceneManagement;
 
 namespace Unity.Netcode
 {
-    public class SceneEvent
+    public class SceneEvent : Il2CppSystem.Object
     {
         public AsyncOperation AsyncOperation;
         public SceneEventType SceneEventType;

@@ -32,9 +32,9 @@ public class ElectricityDistributor : Singleton<ElectricityDistributor>
 		{
 			get
 			{
-				IntPtr field;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&field));
-				IntPtr intPtr = field;
+				IntPtr @field;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, (void*)(&@field));
+				IntPtr intPtr = @field;
 				// A zero pointer means the native static is not yet set, and it maps to null
 				// instead of a wrapper. Callers must handle null before the native type has filled
 				// this field.
@@ -57,9 +57,9 @@ public class ElectricityDistributor : Singleton<ElectricityDistributor>
 		{
 			get
 			{
-				IntPtr field;
-				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__14_0, (void*)(&field));
-				IntPtr intPtr = field;
+				IntPtr @field;
+				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__14_0, (void*)(&@field));
+				IntPtr intPtr = @field;
 				// Null until the native side has stored the delegate. After that, every read wraps
 				// the same native Func.
 				if (!(intPtr == IntPtr.Zero))

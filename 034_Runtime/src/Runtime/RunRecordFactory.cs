@@ -29,7 +29,7 @@ namespace Runtime
 			// passes one service where another type is expected, and nothing checks it here.
 			void** ptr = stackalloc void*[7];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(sessionManager);
-			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(playerStatsTracker);
+			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)playerStatsTracker);
 			ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(runData);
 			ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(objectiveDirector);
 			ptr[4] = (void*)IL2CPP.Il2CppObjectBaseToPtr(partyLevelManager);
@@ -127,7 +127,7 @@ namespace Runtime
 			set
 			{
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(RunRecordFactory.NativeFieldInfoPtr_playerStatsTracker)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (nint)IL2CPP.il2cpp_field_get_offset(RunRecordFactory.NativeFieldInfoPtr_playerStatsTracker)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
 			}
 		}
 

@@ -10,6 +10,9 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public Il2CppStructArray(long size) : base(Allocate(size, sizeof(T), IntPtr.Zero)) { }
 
+        /// <summary>An int length would otherwise bind to the pointer constructor (int converts to nint first).</summary>
+        public Il2CppStructArray(int size) : this((long)size) { }
+
         public Il2CppStructArray(T[] values) : this((long)values.Length)
         {
             for (int i = 0; i < values.Length; i++)

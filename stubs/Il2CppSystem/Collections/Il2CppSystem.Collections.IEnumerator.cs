@@ -1,4 +1,4 @@
-// Stand-in for Il2CppSystem.Collections.IEnumerator: the proxy of a native enumerator (a coroutine, say), stepping the object's managed content.
+// Stand-in for Il2CppSystem.Collections.IEnumerator: the proxy of a native enumerator, such as a coroutine a wrapper returns (the project only passes it around).
 using System;
 
 namespace Il2CppSystem.Collections
@@ -6,11 +6,5 @@ namespace Il2CppSystem.Collections
     public class IEnumerator : Object
     {
         public IEnumerator(IntPtr pointer) : base(pointer) { }
-
-        System.Collections.IEnumerator Items => ManagedContent.Find(Pointer) as System.Collections.IEnumerator;
-
-        public Object Current => Items?.Current as Object;
-
-        public bool MoveNext() => Items?.MoveNext() ?? false;
     }
 }

@@ -4,12 +4,23 @@ using System.Collections;
 
 namespace UnityEngine
 {
-    public class YieldInstruction
+    /// <summary>
+    /// A proxy type, as wrappers hand coroutines to the runtime; it has no native object here,
+    /// so it passes as null.
+    /// </summary>
+    public class YieldInstruction : Il2CppSystem.Object
     {
+        public YieldInstruction() : base(IntPtr.Zero) { }
+
+        public YieldInstruction(IntPtr pointer) : base(pointer) { }
     }
 
     public sealed class Coroutine : YieldInstruction
     {
+        public Coroutine() { }
+
+        public Coroutine(IntPtr pointer) : base(pointer) { }
+
         internal MonoBehaviour owner;
         internal IEnumerator routine;
         internal bool done;

@@ -1,8 +1,12 @@
 // Stand-in for UnityEngine.InputSystem.InputBinding: the binding of an action to a control path.
+using System;
 
 namespace UnityEngine.InputSystem
 {
-    public struct InputBinding
+    public class InputBinding : Il2CppSystem.ValueType
     {
+        public InputBinding(IntPtr pointer) : base(pointer) { }
+
+        public InputBinding() : base() { }
     }
 }

@@ -27,6 +27,11 @@ public class PacketFragmenter : Il2CppSystem.Object
 
     public ushort nextMessageIndex { get; set; } = 0;
 
+    /// <summary>
+    /// Fragment count of each message whose last fragment has come in.
+    /// </summary>
+    public Dictionary<ushort, ushort> fragmentCounts { get; set; } = new();
+
     public PacketFragmenter()
     {
     }
@@ -38,6 +43,7 @@ public class PacketFragmenter : Il2CppSystem.Object
     public virtual void Initialize()
     {
         inProgressPackets = new();
+        fragmentCounts = new();
         // Index 0 is kept for single unfragmented packets.
         nextMessageIndex = 1; // Avoid reserved messageIndex 0
     }
@@ -123,12 +129,17 @@ public class PacketFragmenter : Il2CppSystem.Object
 
         // Add incoming message fragment to inProgressPackets
         fragments.Add(new(fragmentIndex, buffer));
-
-        // Reconstruct completed packet from inProgressPackets
         if (isLastFragment)
+        {
+            this.fragmentCounts[messageIndex] = (ushort)(fragmentIndex + 1);
+        }
+
+        // Reconstruct completed packet from inProgressPackets once all its fragments are in, in whatever order they came
+        if (this.fragmentCounts.TryGetValue(messageIndex, out var fragmentCount) && fragments.Count == fragmentCount)
         {
             reconstructedPacket = ReconstructFromFragments(messageIndex);
             this.inProgressPackets.Remove(messageIndex);
+            this.fragmentCounts.Remove(messageIndex);
             return true;
         }
 

@@ -68,7 +68,7 @@ public sealed class PlayerRecordMessage : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* ptr = stackalloc nint[1];
-        *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(serializer));
+        *ptr = (IntPtr)(&serializer);
         // The native method is generic, so the pointer comes from a per-T closed instantiation,
         // not the open method token; "this" is unboxed because the native target is a value type.
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_NetworkSerialize_Public_Virtual_Final_New_Void_BufferSerializer_1_T_0<T>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);

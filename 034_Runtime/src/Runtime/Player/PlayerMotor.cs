@@ -391,7 +391,7 @@ namespace Runtime.Player
         }
 
         /// <inheritdoc />
-        public override void AddSlowDownStack(object source, float multiplier)
+        public override void AddSlowDownStack(Il2CppSystem.Object source, float multiplier)
         {
             // There is at most one stack per source, and duplicate adds are ignored.
             if (this.slowDownStacks.Any(s => s.source == source)) return;
@@ -406,7 +406,7 @@ namespace Runtime.Player
         }
 
         /// <inheritdoc />
-        public override void RemoveSlowDownStack(object source)
+        public override void RemoveSlowDownStack(Il2CppSystem.Object source)
         {
             this.slowDownStacks.RemoveAll((s) => s.source == source);
 

@@ -28,7 +28,7 @@ public class ArtifactMessage : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1]
 		{
-			(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(serializer))
+			(void*)(IntPtr)(&serializer)
 		};
 		// Uses the method instantiated for this particular T; the open generic pointer cannot be
 		// invoked directly.

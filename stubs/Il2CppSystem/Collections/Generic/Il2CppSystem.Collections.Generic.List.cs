@@ -32,30 +32,20 @@ namespace Il2CppSystem.Collections.Generic
 
         public int RemoveAll(System.Predicate<T> match) => Items.RemoveAll(match);
 
-        public int RemoveAll(Predicate<T> match) => Items.RemoveAll(match.Invoke);
-
         public void Clear() => Items.Clear();
 
         public int IndexOf(T item) => Items.IndexOf(item);
 
-        public bool Exists(System.Predicate<T> match) => Items.Exists(match);
-
         public bool Exists(Predicate<T> match) => Items.Exists(match.Invoke);
-
-        public T Find(System.Predicate<T> match) => Items.Find(match);
 
         public T Find(Predicate<T> match) => Items.Find(match.Invoke);
 
-        public List<T> FindAll(System.Predicate<T> match)
+        public List<T> FindAll(Predicate<T> match)
         {
             var found = new List<T>();
-            found.Items.AddRange(Items.FindAll(match));
+            found.Items.AddRange(Items.FindAll(match.Invoke));
             return found;
         }
-
-        public List<T> FindAll(Predicate<T> match) => FindAll(match.Invoke);
-
-        public void ForEach(System.Action<T> action) => Items.ForEach(action);
 
         public void ForEach(Action<T> action) => Items.ForEach(action.Invoke);
 

@@ -16,9 +16,9 @@ namespace Assets.Scripts.Inventory__Items.Scripts
         /// Returns a new, empty list on every call, so callers may add to or clear it without
         /// affecting any other caller.
         /// </summary>
-        public override List<StoreItem> Generate()
+        public override Il2CppSystem.Collections.Generic.List<StoreItem> Generate()
         {
-            var storeItems = new List<StoreItem>();
+            var storeItems = new Il2CppSystem.Collections.Generic.List<StoreItem>();
             return storeItems;
         }
 
