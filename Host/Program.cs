@@ -2,6 +2,9 @@
 // first scene's GameBootstrapper on a GameObject as the scene would, and runs a few frames, printing
 // the runtime calls that happen.
 using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
@@ -12,8 +15,13 @@ public static class Program
     {
         string startScene = args.Length > 0 ? args[0] : "MainMenu";
         IL2CPP.Trace = line => Console.WriteLine("  runtime: " + line);
-        foreach (var type in ClassInjector.RegisterAssembly(typeof(GameBootstrapper).Assembly))
-            Console.WriteLine($"registered {type.FullName} with the runtime");
+        // Each part's assembly is loaded, and its injected classes are registered with the runtime.
+        foreach (var file in Directory.GetFiles(AppContext.BaseDirectory, "*.dll").OrderBy(f => f))
+        {
+            var assembly = Assembly.LoadFrom(file);
+            foreach (var type in ClassInjector.RegisterAssembly(assembly))
+                Console.WriteLine($"registered {type.FullName} with the runtime");
+        }
 
         Console.WriteLine("scene Bootstrap: adding GameBootstrapper");
         var go = new GameObject("GameBootstrapper");

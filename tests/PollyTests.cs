@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Threading.Tasks;
 using Il2CppInterop.Runtime;
@@ -15,7 +16,7 @@ using Polly.Retry;
 using Polly.Wrap;
 using Xunit;
 
-public unsafe class PollyTests
+public class PollyTests
 {
     /// <summary>A native object of a wrapper class, as the runtime would hand one back.</summary>
     static T Native<T>() where T : Il2CppObjectBase
@@ -26,10 +27,21 @@ public unsafe class PollyTests
 
     static string Str(Il2CppSystem.Object o) => IL2CPP.Il2CppStringToManaged(IL2CPP.Il2CppObjectBaseToPtr(o));
 
-    static IntPtr Box(bool b) => IL2CPP.il2cpp_value_box(IntPtr.Zero, &b);
+    static unsafe IntPtr Box(bool b) => IL2CPP.il2cpp_value_box(IntPtr.Zero, &b);
+
+    /// <summary>A body for a native method that hands its first argc arguments to seen and returns result.</summary>
+    static unsafe void Body(string className, string method, int argc, Action<IntPtr[]> seen, IntPtr result) =>
+        IL2CPP.RegisterMethodBody(className, method, (o, a) =>
+        {
+            var args = new IntPtr[argc];
+            for (int i = 0; i < argc; i++)
+                args[i] = (IntPtr)a[i];
+            seen(args);
+            return result;
+        });
 
     /// <summary>The host's side of the native Context dictionary, and of PolicyBase.PolicyKey.</summary>
-    static void NativeContextAndKey(string policyKey)
+    static unsafe void NativeContextAndKey(string policyKey)
     {
         var store = new Dictionary<(IntPtr, string), IntPtr>();
         string Key(void** a) => IL2CPP.Il2CppStringToManaged((IntPtr)a[0]);
@@ -75,7 +87,7 @@ public unsafe class PollyTests
     }
 
     [Fact]
-    public void J42_ExecuteAsyncSetsThePolicyKeysForTheActionAndRestoresThem()
+    public async Task J42_ExecuteAsyncSetsThePolicyKeysForTheActionAndRestoresThem()
     {
         NativeContextAndKey("retry-1");
         var policy = new AsyncNoOpPolicy();
@@ -83,12 +95,12 @@ public unsafe class PollyTests
         context["Policy"] = "outer";
         string seenPolicy = null, seenWrap = null;
 
-        policy.ExecuteAsync((ctx, ct) =>
+        await policy.ExecuteAsync((ctx, ct) =>
         {
             seenPolicy = Str(ctx["Policy"]);
             seenWrap = Str(ctx["PolicyWrap"]);
             return Task.CompletedTask;
-        }, context, CancellationToken.None, false).GetAwaiter().GetResult();
+        }, context, CancellationToken.None, false);
 
         Assert.Equal("retry-1", seenPolicy);
         Assert.Equal("retry-1", seenWrap);
@@ -97,14 +109,14 @@ public unsafe class PollyTests
 
         var success = IL2CPP.il2cpp_object_new(IntPtr.Zero);
         IntPtr successContext = IntPtr.Zero;
-        IL2CPP.RegisterMethodBody("Polly.PolicyResult", "Successful", (o, a) => { successContext = (IntPtr)a[0]; return success; });
-        var result = policy.ExecuteAndCaptureAsync((ctx, ct) => Task.CompletedTask, context, CancellationToken.None, false).Result;
+        Body("Polly.PolicyResult", "Successful", 1, a => successContext = a[0], success);
+        var result = await policy.ExecuteAndCaptureAsync((ctx, ct) => Task.CompletedTask, context, CancellationToken.None, false);
         Assert.Equal(success, result.Pointer);
         Assert.Equal(context.Pointer, successContext);
     }
 
     [Fact]
-    public void Capture_AFaultingActionIsAnUnhandledFailureAndLeavesThePolicyKeysSet()
+    public async Task Capture_AFaultingActionIsAnUnhandledFailureAndLeavesThePolicyKeysSet()
     {
         NativeContextAndKey("fallback-2");
         var policy = new AsyncNoOpPolicy();
@@ -112,14 +124,13 @@ public unsafe class PollyTests
         var failure = IL2CPP.il2cpp_object_new(IntPtr.Zero);
         string message = null;
         var exceptionType = (ExceptionType)(-1);
-        IL2CPP.RegisterMethodBody("Polly.PolicyResult", "Failure", (o, a) =>
+        Body("Polly.PolicyResult", "Failure", 2, a =>
         {
-            message = Il2CppObjectPool.Get<Il2CppSystem.Exception>((IntPtr)a[0]).Message;
-            exceptionType = *(ExceptionType*)a[1];
-            return failure;
-        });
+            message = Il2CppObjectPool.Get<Il2CppSystem.Exception>(a[0]).Message;
+            exceptionType = (ExceptionType)Marshal.ReadInt32(a[1]);
+        }, failure);
 
-        var result = policy.ExecuteAndCaptureAsync((ctx, ct) => throw new InvalidOperationException("boom"), context, CancellationToken.None, false).Result;
+        var result = await policy.ExecuteAndCaptureAsync((ctx, ct) => throw new InvalidOperationException("boom"), context, CancellationToken.None, false);
 
         Assert.Equal(failure, result.Pointer);
         Assert.Equal("boom", message);
@@ -129,15 +140,15 @@ public unsafe class PollyTests
     }
 
     [Fact]
-    public void Capture_TheGenericPathHandsItsResultToTheRuntime()
+    public async Task Capture_TheGenericPathHandsItsResultToTheRuntime()
     {
         NativeContextAndKey("p");
         var context = new Context();
         int passed = 0;
         var success = IL2CPP.il2cpp_object_new(IntPtr.Zero);
-        IL2CPP.RegisterMethodBody("Polly.PolicyResult`1", "Successful", (o, a) => { passed = *(int*)a[0]; return success; });
+        Body("Polly.PolicyResult`1", "Successful", 1, a => passed = Marshal.ReadInt32(a[0]), success);
 
-        var result = new AsyncNoOpPolicy().ExecuteAndCaptureAsync((ctx, ct) => Task.FromResult(42), context, CancellationToken.None, false).Result;
+        var result = await new AsyncNoOpPolicy().ExecuteAndCaptureAsync((ctx, ct) => Task.FromResult(42), context, CancellationToken.None, false);
 
         Assert.Equal(42, passed);
         Assert.Equal(success, result.Pointer);
@@ -145,7 +156,7 @@ public unsafe class PollyTests
     }
 
     [Fact]
-    public void J43_SyntaxesBuildPoliciesThroughTheRuntimeAndWrapThem()
+    public unsafe void J43_SyntaxesBuildPoliciesThroughTheRuntimeAndWrapThem()
     {
         var builder = Native<PolicyBuilder>();
         var calls = new List<string>();
@@ -180,7 +191,7 @@ public unsafe class PollyTests
     }
 
     [Fact]
-    public void RetrySyntax_RejectsNullSleepTimesAndHandsOnRetryTheRetryNumber()
+    public unsafe void RetrySyntax_RejectsNullSleepTimesAndHandsOnRetryTheRetryNumber()
     {
         var builder = Native<PolicyBuilder>();
         Assert.Throws<ArgumentNullException>(() => builder.WaitAndRetry(null));

@@ -94,7 +94,7 @@ namespace Polly
 		public static unsafe PolicyBuilder<TResult> Handle<TException>() where TException : Il2CppSystem.Exception
 		{
 			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Policy<TException>.MethodInfoStoreGeneric_Handle_Public_Static_PolicyBuilder_1_TResult_0.Pointer, IntPtr.Zero, null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Handle_Public_Static_PolicyBuilder_1_TResult_0<TException>.Pointer, IntPtr.Zero, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			PolicyBuilder<TResult> result;
@@ -123,7 +123,7 @@ namespace Polly
 			// The plain form is used, not NotNull, so a null predicate is not rejected here. Any
 			// objection comes from the native method and is raised by the check that follows.
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(exceptionPredicate);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Policy<TException>.MethodInfoStoreGeneric_Handle_Public_Static_PolicyBuilder_1_TResult_Func_2_TException_Boolean_0.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Handle_Public_Static_PolicyBuilder_1_TResult_Func_2_TException_Boolean_0<TException>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			PolicyBuilder<TResult> result;
@@ -147,7 +147,7 @@ namespace Polly
 		public static unsafe PolicyBuilder<TResult> HandleInner<TException>() where TException : Il2CppSystem.Exception
 		{
 			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Policy<TException>.MethodInfoStoreGeneric_HandleInner_Public_Static_PolicyBuilder_1_TResult_0.Pointer, IntPtr.Zero, null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_HandleInner_Public_Static_PolicyBuilder_1_TResult_0<TException>.Pointer, IntPtr.Zero, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			PolicyBuilder<TResult> result;
@@ -173,7 +173,7 @@ namespace Polly
 			IntPtr intPtr;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(exceptionPredicate);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Policy<TException>.MethodInfoStoreGeneric_HandleInner_Public_Static_PolicyBuilder_1_TResult_Func_2_TException_Boolean_0.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_HandleInner_Public_Static_PolicyBuilder_1_TResult_Func_2_TException_Boolean_0<TException>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			PolicyBuilder<TResult> result;
@@ -1823,7 +1823,7 @@ namespace Polly
 		/// is read. Reading the outer method info field runs the outer static constructor first, so
 		/// that field is set before MakeGenericMethod uses it.
 		/// </summary>
-		private sealed class MethodInfoStoreGeneric_Handle_Public_Static_PolicyBuilder_1_TResult_0
+		private sealed class MethodInfoStoreGeneric_Handle_Public_Static_PolicyBuilder_1_TResult_0<TException>
 		{
 			/// <summary>
 			/// The chain runs from the native method info to a reflection MethodInfo, through
@@ -1832,31 +1832,31 @@ namespace Polly
 			/// </summary>
 			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(Policy<TResult>.NativeMethodInfoPtr_Handle_Public_Static_PolicyBuilder_1_TResult_0, Il2CppClassPointerStore<Policy<TResult>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
 			{
-				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr))
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TException>.NativeClassPtr))
 			}))));
 		}
 
-		private sealed class MethodInfoStoreGeneric_Handle_Public_Static_PolicyBuilder_1_TResult_Func_2_TException_Boolean_0
+		private sealed class MethodInfoStoreGeneric_Handle_Public_Static_PolicyBuilder_1_TResult_Func_2_TException_Boolean_0<TException>
 		{
 			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(Policy<TResult>.NativeMethodInfoPtr_Handle_Public_Static_PolicyBuilder_1_TResult_Func_2_TException_Boolean_0, Il2CppClassPointerStore<Policy<TResult>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
 			{
-				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr))
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TException>.NativeClassPtr))
 			}))));
 		}
 
-		private sealed class MethodInfoStoreGeneric_HandleInner_Public_Static_PolicyBuilder_1_TResult_0
+		private sealed class MethodInfoStoreGeneric_HandleInner_Public_Static_PolicyBuilder_1_TResult_0<TException>
 		{
 			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(Policy<TResult>.NativeMethodInfoPtr_HandleInner_Public_Static_PolicyBuilder_1_TResult_0, Il2CppClassPointerStore<Policy<TResult>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
 			{
-				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr))
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TException>.NativeClassPtr))
 			}))));
 		}
 
-		private sealed class MethodInfoStoreGeneric_HandleInner_Public_Static_PolicyBuilder_1_TResult_Func_2_TException_Boolean_0
+		private sealed class MethodInfoStoreGeneric_HandleInner_Public_Static_PolicyBuilder_1_TResult_Func_2_TException_Boolean_0<TException>
 		{
 			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(Policy<TResult>.NativeMethodInfoPtr_HandleInner_Public_Static_PolicyBuilder_1_TResult_Func_2_TException_Boolean_0, Il2CppClassPointerStore<Policy<TResult>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
 			{
-				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr))
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TException>.NativeClassPtr))
 			}))));
 		}
 	}
