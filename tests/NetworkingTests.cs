@@ -351,4 +351,17 @@ public unsafe class NetworkingTests
         service.InvokeOnGameOverlayActivated(true);
         Assert.True(overlay);
     }
+
+    [Fact]
+    public void NativeFailuresSurfaceAndUnsetLobbyDataReadsAsMissing()
+    {
+        IL2CPP.RegisterMethodBody("EOSLobby", "Leave", (obj, args) => throw new InvalidOperationException("not in a lobby"));
+        var lobby = new EOSLobby(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EOSLobby>.NativeClassPtr));
+        Assert.Equal("not in a lobby", Assert.Throws<Il2CppException>(() => lobby.Leave()).Message);
+
+        var steam = new SteamLobby { lobby = new Lobby(4002) };
+        Assert.True(steam.HasMissingData());
+        Assert.False(steam.GetIsGameOngoing());
+        Assert.ThrowsAny<ArgumentException>(() => steam.GetWorld());
+    }
 }

@@ -12,12 +12,12 @@ public class WeightedBossBehaviour : Il2CppSystem.Object
 
 	public int weight;
 
-	public IBossBehaviour Behaviour => behaviour as IBossBehaviour;
+	public IBossBehaviour Behaviour => behaviour?.TryCast<IBossBehaviour>();
 
 	public int Weight => weight;
 
 	/// <summary>
 	/// False when the component is unset or lacks the interface.
 	/// </summary>
-	public bool CanBePerformed => Behaviour != null && Behaviour.CanBePerformed;
+	public bool CanBePerformed => Behaviour != null && Behaviour.CanBePerformed();
 }

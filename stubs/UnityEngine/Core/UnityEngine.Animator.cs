@@ -8,5 +8,11 @@ namespace UnityEngine
         public Animator(IntPtr pointer) : base(pointer) { }
 
         public Animator() : base() { }
+
+        readonly System.Collections.Generic.Dictionary<string, bool> bools = new();
+
+        public void SetBool(string name, bool value) => bools[name] = value;
+
+        public bool GetBool(string name) => bools.TryGetValue(name, out var value) && value;
     }
 }

@@ -8,5 +8,20 @@ namespace UnityEngine
         public AudioSource(IntPtr pointer) : base(pointer) { }
 
         public AudioSource() : base() { }
+
+        public AudioClip clip { get; set; }
+
+        public float volume { get; set; } = 1f;
+
+        public float pitch { get; set; } = 1f;
+
+        /// <summary>True from Play until Stop; nothing is heard here.</summary>
+        public bool isPlaying { get; private set; }
+
+        public void Play() => isPlaying = clip != null;
+
+        public void Stop() => isPlaying = false;
+
+        public void PlayOneShot(AudioClip clip) { }
     }
 }

@@ -8,5 +8,10 @@ namespace UnityEngine.Localization.Components
         public LocalizeStringEvent(IntPtr pointer) : base(pointer) { }
 
         public LocalizeStringEvent() : base() { }
+
+        /// <summary>The table entry whose string it shows.</summary>
+        public string Entry { get; private set; }
+
+        public void SetEntry(string entryName) => Entry = entryName;
     }
 }
