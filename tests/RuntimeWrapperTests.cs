@@ -1,0 +1,82 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
+using UnityEngine;
+using Xunit;
+
+public unsafe class RuntimeWrapperTests
+{
+    static IntPtr Box(int value) => IL2CPP.il2cpp_value_box(IntPtr.Zero, &value);
+
+    static IntPtr Box(bool value) => IL2CPP.il2cpp_value_box(IntPtr.Zero, &value);
+
+    [Fact]
+    public void J64_WrappersOfEachShapeResolveReadBackAndForwardTheirCalls()
+    {
+        PlayerLoop.Reset();
+
+        // A MonoBehaviour: made through the runtime; a field reads back; a call reaches its method on that object.
+        var bar = new GameObject("Bar").AddComponent<DelayedBarController>();
+        Assert.Equal("DelayedBarController", IL2CPP.ClassName(bar.ObjectClass));
+        bar.delayedFillDuration = 0.25f;
+        Assert.Equal(0.25f, bar.delayedFillDuration);
+        IntPtr filled = IntPtr.Zero;
+        IL2CPP.RegisterMethodBody("DelayedBarController", "SetFull", (obj, args) => { filled = obj; return IntPtr.Zero; });
+        bar.SetFull();
+        Assert.Equal(bar.Pointer, filled);
+
+        // Plain objects: Apply hands its argument to the native method, GetSavedValue's native result
+        // comes back as the same object; a string field reads back and a native string comes back managed.
+        var setting = new AnalyticsSetting();
+        Il2CppSystem.Object on = "on";
+        IntPtr applied = IntPtr.Zero, appliedTo = IntPtr.Zero;
+        IL2CPP.RegisterMethodBody("AnalyticsSetting", "Apply", (obj, args) => { appliedTo = obj; applied = (IntPtr)args[0]; return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("AnalyticsSetting", "GetSavedValue", (obj, args) => on.Pointer);
+        setting.Apply(on);
+        Assert.Equal(setting.Pointer, appliedTo);
+        Assert.Equal(on.Pointer, applied);
+        Assert.Same(on, setting.GetSavedValue());
+
+        var info = new ImprovementItemInfo();
+        info._SpellName_k__BackingField = "Fireball";
+        Assert.Equal("Fireball", info._SpellName_k__BackingField);
+        IL2CPP.RegisterMethodBody("ImprovementItemInfo", "get_SpellName", (obj, args) => IL2CPP.ManagedStringToIl2Cpp("Frostbolt"));
+        Assert.Equal("Frostbolt", info.SpellName);
+
+        // A generic: Chunk<T> closes over T's class; its field reads back and a boxed int comes back.
+        RuntimeHelpers.RunClassConstructor(typeof(Chunk<ImprovementItemInfo>).TypeHandle);
+        var chunk = new Chunk<ImprovementItemInfo>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Chunk<ImprovementItemInfo>>.NativeClassPtr));
+        chunk._Count_k__BackingField = 3;
+        Assert.Equal(3, chunk._Count_k__BackingField);
+        IL2CPP.RegisterMethodBody("Chunk`1", "get_Start", (obj, args) => Box(7));
+        Assert.Equal(7, chunk.Start);
+
+        // An interface wrapper: the call reaches the interface's method with the pointer argument.
+        var manager = new IDirectionPointerManager(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("Runtime.dll", "", "TestScreenPointerManager")));
+        var pickupPointer = new GameObject("Pointer").AddComponent<PickupDirectionPointer>();
+        IntPtr asked = IntPtr.Zero;
+        IL2CPP.RegisterMethodBody("IDirectionPointerManager", "ShouldShowPickupPointer", (obj, args) => { asked = (IntPtr)args[0]; return Box(true); });
+        Assert.True(manager.ShouldShowPickupPointer(pickupPointer));
+        Assert.Equal(pickupPointer.Pointer, asked);
+
+        // Statics: a static field reads back, and a static method is called on no object.
+        Il2CppSystem.Action started = (System.Action)(() => { });
+        AnalyticsSetting.OnStartCollectingData = started;
+        Assert.Equal(started.Pointer, AnalyticsSetting.OnStartCollectingData.Pointer);
+        IntPtr addedOn = (IntPtr)1, added = IntPtr.Zero;
+        IL2CPP.RegisterMethodBody("AnalyticsSetting", "add_OnStartCollectingData", (obj, args) => { addedOn = obj; added = (IntPtr)args[0]; return IntPtr.Zero; });
+        AnalyticsSetting.add_OnStartCollectingData(started);
+        Assert.Equal(IntPtr.Zero, addedOn);
+        Assert.Equal(started.Pointer, added);
+    }
+
+    [Fact]
+    public void NativeExceptionComesBackAsAManagedOne()
+    {
+        PlayerLoop.Reset();
+        var bar = new GameObject("Bar").AddComponent<DelayedBarController>();
+        IL2CPP.RegisterMethodBody("DelayedBarController", "SetFull", (obj, args) => throw new InvalidOperationException("native failure"));
+        var e = Assert.ThrowsAny<Exception>(() => bar.SetFull());
+        Assert.Contains("native failure", e.ToString());
+    }
+}
