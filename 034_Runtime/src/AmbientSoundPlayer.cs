@@ -1,48 +1,17 @@
 using System.Collections;
 using UnityEngine;
 
-public class AmbientSoundPlayer : MonoBehaviour, ITimedAction
+public class AmbientSoundPlayer : MonoBehaviour, INightModeEffect
 {
     public AudioSource regularAudioSource;
     public AudioSource nightModeAudioSource;
     public float regularVolume;
     public float nightModeVolume;
-    public static readonly float Duration;
+    public static readonly float Duration = 2f;
 
-    void Start()
-    {
-        EventManager.Fixed.IsNightMode.AddListener(value =>
-        {
-            if (value)
-            {
-                LerpToNightMode();
-            }
-            else
-            {
-                LerpToRegularMode();
-            }
-        });
-    }
+    public void Execute() => LerpToNightMode();
 
-    public void Execute() =>
-        Timer.Instance.Register(this, (actionTime, originalActionTime) =>
-        {
-            // With a ratio of 0.25 this passes (1.25, 0, 0.75, 0), so the first and third values
-            // always sum to 2.
-            var percent = (actionTime / originalActionTime);
-
-            Plugin.Instance.SetNightSkyValue(1.0f + percent, 0.0f, 1.0f - percent, 0.0f);
-        }, true);
-
-    public void Restore() =>
-        Timer.Instance.Register(this, (actionTime, originalActionTime) =>
-        {
-            // Restore ends up passing the same values as Execute for the same ratio. With 0.25,
-            // percent is 0.75, giving (1.25, 0, 0.75, 0).
-            var percent = 1.0f - (actionTime / originalActionTime);
-
-            Plugin.Instance.SetNightSkyValue(2.0f - percent, 0.0f, percent, 0.0f);
-        }, true);
+    public void Restore() => LerpToRegularMode();
 
     private void LerpToNightMode()
     {

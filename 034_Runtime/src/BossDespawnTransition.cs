@@ -1,7 +1,4 @@
 using Runtime;
-using Runtime.Data;
-using Runtime.Data.SceneTransition;
-using Runtime.Enemies.Boss;
 using System.Collections;
 using Unity.Netcode;
 using UnityEngine;

@@ -6,6 +6,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Unity.Netcode;
 using VContainer;
+using Il2CppPhasmophobia.Objectives;
 using Color = UnityEngine.Color;
 
 public partial class CapturePoint : NetworkBehaviour

@@ -1,4 +1,3 @@
-using Runtime.DLC.Supernatural;
 using UnityEngine;
 using VContainer;
 

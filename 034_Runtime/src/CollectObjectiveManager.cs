@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using Unity.Netcode;
 using UnityEngine;
 using VContainer;
+using Il2CppPhasmophobia.Objectives;
 
 // Manages the specific gameplay loop for the Collect ObjectiveType.
 public class CollectObjectiveManager : NetworkBehaviour

@@ -1,6 +1,5 @@
 using UnityEngine;
 using Unity.Netcode;
-using ValheimVRMod.Utilities;
 
 // this component is created by the server and then synced to clients
 public class ConvergentEnemyBranchConnector : NetworkBehaviour

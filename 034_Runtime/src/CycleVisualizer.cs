@@ -1,4 +1,3 @@
-using Enemies.Rogue;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Serialization;

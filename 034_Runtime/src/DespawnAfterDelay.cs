@@ -1,12 +1,8 @@
-using LostKey;
 using UnityEngine;
 using UnityEngine.UI;
 using Unity.Netcode;
 using Unity.Collections;
 using VContainer;
-using LostKey.YieldMonoBehaviours;
-using GameEventSystem;
-using LostKey.EntitySystem;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 

@@ -1,4 +1,3 @@
-using Unity.Splines;
 using UnityEngine;
 using System.Collections;
 using Cinemachine;

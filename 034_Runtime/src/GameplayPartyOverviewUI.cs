@@ -5,7 +5,6 @@ using Unity.Netcode;
 using UnityEngine.UI;
 using VContainer;
 using VContainer.Unity;
-using Runtime.VFX;
 using UnityEngine.Localization.Components;
 
 /***

@@ -1,5 +1,6 @@
 using Unity.Netcode;
 using UnityEngine;
+using Runtime;
 
 /// <summary>
 /// Holds only settings and state for a networked tornado; being a NetworkBehaviour, it must sit on

@@ -12,7 +12,11 @@ using UnityEngine.Localization.Settings;
 public class LanguageSetting : GameSettingBase
 {
     [method: HideFromIl2Cpp]
-    public LanguageSetting()
+    public LanguageSetting() : base(nameof(GameSettingType.Language), 0)
+    {
+    }
+
+    public LanguageSetting(IntPtr pointer) : base(pointer)
     {
     }
 
@@ -24,6 +28,7 @@ public class LanguageSetting : GameSettingBase
     {
         // The value arrives boxed as an Il2Cpp object and is converted to a list position.
         int selected = Il2CppSystem.Convert.ToInt32(value);
+        $"Langugage{Key}".SaveInt(selected);
         var language = "";
         switch (selected)
         {
@@ -67,7 +72,7 @@ public class LanguageSetting : GameSettingBase
                 language = "Bahasa Indonesia";
                 break;
             case 13:
-                language = "Српски';";
+                language = "Српски";
                 break;
             case 14:
                 language = "Polski";
@@ -94,5 +99,5 @@ public class LanguageSetting : GameSettingBase
     /// <summary>
     /// Falls back to position 0, the first case, when nothing has been saved.
     /// </summary>
-    public override Object GetSavedValue() => $"Langugage{PrefsKey}".LoadInt(0);
+    public override Object GetSavedValue() => $"Langugage{Key}".LoadInt(0);
 }

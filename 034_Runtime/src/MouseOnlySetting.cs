@@ -4,7 +4,11 @@ using System;
 public class MouseOnlySetting : GameSettingBase
 {
     [method: HideFromIl2Cpp]
-    public MouseOnlySetting()
+    public MouseOnlySetting() : base(nameof(GameSettingType.MouseOnly), false)
+    {
+    }
+
+    public MouseOnlySetting(IntPtr pointer) : base(pointer)
     {
     }
 
@@ -14,16 +18,16 @@ public class MouseOnlySetting : GameSettingBase
     /// <param name="value"></param>
     public override void Apply(Il2CppSystem.Object value)
     {
-        $"MouseOnly{PrefsKey}".SaveBool(Il2CppSystem.Convert.ToBoolean(value));
+        $"MouseOnly{Key}".SaveBool(Il2CppSystem.Convert.ToBoolean(value));
     }
 
     /// <summary>
     /// Reads the same key that Apply writes, and returns false when nothing has been saved.
     /// </summary>
-    public override Il2CppSystem.Object GetSavedValue() => $"MouseOnly{PrefsKey}".LoadBool(false);
+    public override Il2CppSystem.Object GetSavedValue() => $"MouseOnly{Key}".LoadBool(false);
 
     /// <summary>
     /// Reads the stored value again on each access, so it reflects the latest Apply.
     /// </summary>
-    public bool IsOn => $"MouseOnly{PrefsKey}".LoadBool(false);
+    public bool IsOn => $"MouseOnly{Key}".LoadBool(false);
 }

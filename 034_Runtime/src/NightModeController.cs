@@ -8,7 +8,6 @@ using UnityEngine;
 /// player at night can register as a night mode effect.
 /// </summary>
 [DefaultExecutionOrder(1300)]
-[RequireComponent(typeof(Targetable))]
 public class NightModeController : MonoBehaviour {
     [SerializeField] public IObjectiveDirector objectiveDirector;
     [SerializeField] public List<INightModeEffect> effects;

@@ -1,7 +1,7 @@
 /// <summary>
 /// Tracks the players contribution to objectives
 /// </summary>
-public class ObjectiveContributionTracker : IGameplayStatTracker
+public class ObjectiveContributionTracker : IStatTracker
 {
     /// <summary>
     /// Client ID of the tracker, when the system is finialized this would be useful

@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using VContainer;
-using Common.Extensions;
-using GeneratedCodeForCpp.Generated;
 using Networking.Shared;
 using Cinemachine;
 
@@ -35,14 +33,14 @@ public class ObjectiveDirectionPointer : BaseDirectionPointer {
       return this;
    }
 
-   protected override void OnTargetSet() {
+   public override void OnTargetSet() {
       // Unscaled time keeps the delay counting when the time scale changes; the icon is hidden
       // again for each new target.
       startPointingTime = Time.unscaledTime;
       iconImage.SetActive(false);
    }
 
-   protected override bool AllowedToShow() {
+   public override bool AllowedToShow() {
       if(startPointingTime == -1) {
          return false;
       }

@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Assets.Scripts.Objective;
+using Il2CppPhasmophobia.Objectives;
 using Unity.Netcode;
 using UnityEngine;
 using UnityEngine.InputSystem;

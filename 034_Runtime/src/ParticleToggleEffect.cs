@@ -5,7 +5,7 @@ using UnityEngine;
 /// Execute and Restore are exact inverses: each toggles the game objects holding the listed
 /// particle systems, so anything else on those objects is shown or hidden too.
 /// </summary>
-public class ParticleToggleEffect : MonoBehaviour, IExecutableEffect, IRestorableEffect
+public class ParticleToggleEffect : MonoBehaviour, INightModeEffect
 {
     public List<ParticleSystem> defaultParticleSystems;
     public List<ParticleSystem> nightModeParticleSystems;

@@ -1,11 +1,5 @@
 using System.Runtime.CompilerServices;
 using Cinemachine;
-using EasySave2.Scripts;
-using Helpers_And_Extensions;
-using Interfaces;
-using Localization_System.Localization_Components;
-using Managers;
-using PurchasingShopPackages;
 using Steamworks;
 using UnityEngine;
 using UnityEngine.Audio;
@@ -29,7 +23,7 @@ public partial class PauseMenuManager : Singleton<PauseMenuManager>
   /// True while the pause menu is showing; other systems read it.
   /// </summary>
   public bool IsOpen { get; private set; }
-  protected override void Awake()
+  public override void Awake()
   {
     base.Awake();
   }

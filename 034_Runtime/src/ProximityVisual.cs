@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Linq;
 using UnityEngine;
+using Il2Cpp;
 
 public class ProximityVisual : MonoBehaviour
 {

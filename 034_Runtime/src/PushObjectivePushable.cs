@@ -1,5 +1,4 @@
 using System.Collections;
-using EOSDK.Networking;
 using Networking.Shared;
 using Unity.Netcode;
 using UnityEngine;

@@ -2,7 +2,11 @@ using UnityEngine.Rendering.Universal;
 
 public class ShadowQualitySetting : GameSettingBase
 {
-    public ShadowQualitySetting(UniversalRenderPipelineAsset renderPipelineAsset)
+    public ShadowQualitySetting(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public ShadowQualitySetting(UniversalRenderPipelineAsset renderPipelineAsset) : base(nameof(GameSettingType.ShadowQuality), (int)ShadowQuality.High)
     {
         // Holds the pipeline asset whose shadow options this setting adjusts; the constructor does
         // no null check.

@@ -9,7 +9,7 @@ using UnityEngine;
 
 // Unity Game Analytics Service
 // This is the implementation of the Unity Game Analytics Service
-public class UnityAnalyticsService : SingletonPersistent<UnityAnalyticsService>
+public class UnityAnalyticsService : SingletonPersistent<UnityAnalyticsService>, Runtime.Analytics.Service.IAnalyticsService
 {
     public bool isCollectingData = false;
 

@@ -9,6 +9,10 @@ using Runtime;
 /// </summary>
 public class WaveConfiguration : ScriptableObject
 {
+    public WaveConfiguration() { }
+
+    public WaveConfiguration(IntPtr pointer) : base(pointer) { }
+
     [Tooltip("Minimum number of concurrent enemy at any time that will be reached only when difficulty is higher than x3")]
     public int minNumberOfConcurrentEnemies = 4;
 
@@ -55,16 +59,16 @@ public class WaveConfiguration : ScriptableObject
         => Mathf.CeilToInt(numberOfEnemiesPerSpawn * GetCycleFactor());
 
     private float GetMinNumberOfConcurrentEnemiesForDifficultyMultiplier()
-        => SessionObjectManager.SessionDifficulties.MinNumberOfConcurrentEnemiesForDifficultyMultiplierPerDifficulty[Session.GameDifficulty.Index];
+        => EnemyDifficultyParameters.GetMultiplierForDifficulty();
 
     private float GetSpawnIntervalDifficultyMultiplier()
-        => SessionObjectManager.SessionDifficulties.SpawnIntervalForDifficultyMultiplierPerDifficulty[Session.GameDifficulty.Index];
+        => EnemyDifficultyParameters.GetMultiplierForDifficulty();
 
     /// <summary>
-    /// Indexed by wave number directly, so CycleFactors needs an entry for every wave reached.
+    /// The factor of the current cycle, from the run's enemy difficulty parameters.
     /// </summary>
     private float GetCycleFactor()
-        => SessionObjectManager.SessionDifficulties.CycleFactors[Waves.CurrentWaveNumber];
+        => EnemyDifficultyParameters.GetExtraDifficultyMultiplierForCycle();
 
     public int GetMinNumberOfConcurrentEnemiesForTests() => minNumberOfConcurrentEnemies;
     public float GetSpawnIntervalInSecondsForTests() => spawnIntervalInSeconds;

@@ -370,7 +370,8 @@ public enum ConnectionStatus
     StartClientFailed = 6,
     UserRequestDisconnect = 7,
     GenericDisconnect = 8,
-    Inactivity = 9
+    Inactivity = 9,
+    VersionMismatch = 10
 }
 
 /*
@@ -847,7 +848,10 @@ public enum NetworkState
     Offline = 0,
     Client = 1,
     ConnectingToHost = 2,
-    Host = 3
+    Host = 3,
+    Startup = 4,
+    Matchmake = 5,
+    Lobby = 6
 }
 
 /*

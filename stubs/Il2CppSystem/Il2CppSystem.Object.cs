@@ -15,5 +15,10 @@ namespace Il2CppSystem
 
         /// <summary>A managed string as a native string object; null stays null.</summary>
         public static implicit operator Object(string value) => value == null ? null : new Object(Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+
+        /// <summary>A bool or int boxed as a native System.Boolean or System.Int32.</summary>
+        public static unsafe implicit operator Object(bool value) => new Object(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Boolean"), &value));
+
+        public static unsafe implicit operator Object(int value) => new Object(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Int32"), &value));
     }
 }

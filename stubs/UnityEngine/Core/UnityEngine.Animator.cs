@@ -1,5 +1,6 @@
-// Stand-in for UnityEngine.Animator: the animation state machine component; the project sets its parameters and triggers.
+// Stand-in for UnityEngine.Animator: the animation state machine component; the project sets its parameters (by name or by hash) and triggers.
 using System;
+using System.Collections.Generic;
 
 namespace UnityEngine
 {
@@ -9,10 +10,28 @@ namespace UnityEngine
 
         public Animator() : base() { }
 
-        readonly System.Collections.Generic.Dictionary<string, bool> bools = new();
+        readonly Dictionary<int, bool> bools = new();
 
-        public void SetBool(string name, bool value) => bools[name] = value;
+        /// <summary>A parameter name's id: the same name always gives the same id.</summary>
+        public static int StringToHash(string name)
+        {
+            uint hash = 2166136261;
+            foreach (char c in name)
+                hash = (hash ^ c) * 16777619;
+            return (int)hash;
+        }
 
-        public bool GetBool(string name) => bools.TryGetValue(name, out var value) && value;
+        public void SetBool(string name, bool value) => SetBool(StringToHash(name), value);
+
+        public void SetBool(int id, bool value) => bools[id] = value;
+
+        public bool GetBool(string name) => GetBool(StringToHash(name));
+
+        public bool GetBool(int id) => bools.TryGetValue(id, out var value) && value;
+
+        public void SetTrigger(string name) => SetTrigger(StringToHash(name));
+
+        /// <summary>A trigger reads as a set bool, as in Unity, until the state machine would use it.</summary>
+        public void SetTrigger(int id) => bools[id] = true;
     }
 }

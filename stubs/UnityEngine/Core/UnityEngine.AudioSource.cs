@@ -23,5 +23,7 @@ namespace UnityEngine
         public void Stop() => isPlaying = false;
 
         public void PlayOneShot(AudioClip clip) { }
+
+        public void PlayOneShot(AudioClip clip, float volumeScale) { }
     }
 }

@@ -9,6 +9,9 @@ namespace UnityEngine.InputSystem
 
         public InputAction() : base() { }
 
+        /// <summary>Raised when the action is performed; no device performs it here.</summary>
+        public event Action<CallbackContext> performed;
+
         /// <summary>The context of an action callback: a native value type, so its proxy is boxed.</summary>
         public class CallbackContext : Il2CppSystem.ValueType
         {

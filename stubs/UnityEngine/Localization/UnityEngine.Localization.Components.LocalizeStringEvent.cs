@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Localization.Components.LocalizeStringEvent: the component that shows a localized string.
+// Stand-in for UnityEngine.Localization.Components.LocalizeStringEvent: the component that shows a localized string: its entry; there are no string tables here, so refreshing shows nothing new.
 using System;
 
 namespace UnityEngine.Localization.Components
@@ -9,9 +9,15 @@ namespace UnityEngine.Localization.Components
 
         public LocalizeStringEvent() : base() { }
 
-        /// <summary>The table entry whose string it shows.</summary>
-        public string Entry { get; private set; }
+        public LocalizedString StringReference { get; set; } = new LocalizedString();
 
-        public void SetEntry(string entryName) => Entry = entryName;
+        /// <summary>The table entry whose string it shows.</summary>
+        public string Entry => StringReference.TableEntryReference.Key;
+
+        public void SetEntry(string entryName) => StringReference.TableEntryReference = entryName;
+
+        public void RefreshString() { }
+
+        public void UpdateString() { }
     }
 }

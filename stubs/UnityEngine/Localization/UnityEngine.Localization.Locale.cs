@@ -8,5 +8,7 @@ namespace UnityEngine.Localization
         public Locale(IntPtr pointer) : base(pointer) { }
 
         public Locale() : base() { }
+
+        public string LocaleName { get; set; }
     }
 }

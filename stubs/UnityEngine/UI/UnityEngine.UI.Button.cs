@@ -1,5 +1,6 @@
-// Stand-in for UnityEngine.UI.Button: a clickable UI button.
+// Stand-in for UnityEngine.UI.Button: a clickable UI button; a click runs onClick.
 using System;
+using UnityEngine.Events;
 
 namespace UnityEngine.UI
 {
@@ -8,5 +9,7 @@ namespace UnityEngine.UI
         public Button(IntPtr pointer) : base(pointer) { }
 
         public Button() : base() { }
+
+        public UnityEvent onClick { get; set; } = new UnityEvent();
     }
 }

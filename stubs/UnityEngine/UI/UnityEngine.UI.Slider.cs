@@ -1,5 +1,6 @@
-// Stand-in for UnityEngine.UI.Slider: a value kept between minValue and maxValue.
+// Stand-in for UnityEngine.UI.Slider: a value kept between minValue and maxValue; a change runs onValueChanged.
 using System;
+using UnityEngine.Events;
 using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
@@ -16,6 +17,25 @@ namespace UnityEngine.UI
 
         public float maxValue { get; set; } = 1f;
 
-        public virtual float value { get => m_Value; set => m_Value = Mathf.Clamp(value, minValue, maxValue); }
+        public UnityEvent<float> onValueChanged { get; set; } = new UnityEvent<float>();
+
+        public virtual float value
+        {
+            get => m_Value;
+            set
+            {
+                value = Mathf.Clamp(value, minValue, maxValue);
+                if (value == m_Value)
+                    return;
+                m_Value = value;
+                onValueChanged.Invoke(value);
+            }
+        }
+
+        public float normalizedValue
+        {
+            get => Mathf.InverseLerp(minValue, maxValue, value);
+            set => this.value = Mathf.Lerp(minValue, maxValue, value);
+        }
     }
 }

@@ -1,4 +1,3 @@
-using Runtime.Configuration.Events.Attributes;
 using Runtime.Enemy;
 using Unity.Netcode;
 using UnityEngine;
@@ -7,7 +6,7 @@ namespace Runtime.Configuration.Events
     [CreateAssetMenu(fileName = "MobEnemyEventStarterConfiguration", menuName = "Mob/Event/MobEnemyEvent")]
     public class MobEnemyEventStarterConfiguration : ScriptableObject
     {
-        [OffworldHeader("Mob Configurations")]
+        [Header("Mob Configurations")]
         public NetworkObject MobEventEnemyPrefab;
         public NetworkObject MobEventEnemyHiveMindPrefab;
         public NetworkObject MobEventEnemyAudioSourcePrefab;

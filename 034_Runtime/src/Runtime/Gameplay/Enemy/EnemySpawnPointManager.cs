@@ -1,7 +1,4 @@
 using System.Collections.Generic;
-using Runtime.Gameplay.Player;
-using Runtime.Services.Gameplay.Map;
-using Runtime.Services.Gameplay.ScreenBoundaries;
 using UnityEngine;
 
 namespace Runtime.Gameplay.Enemy
@@ -41,7 +38,7 @@ namespace Runtime.Gameplay.Enemy
             this.screenBoundariesManager = screenBoundariesManager;
         }
 
-        protected override void Awake()
+        public override void Awake()
         {
             base.Awake();
             // Both lists are recreated here, so obstructors added before Awake are lost.
