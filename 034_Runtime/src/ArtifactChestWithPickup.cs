@@ -27,6 +27,18 @@ public class ArtifactChestWithPickup : NetworkBehaviour, IPickup
 
     public Transform Transform => transform;
 
+    // The native delegates subscribed to the health container, kept to unsubscribe them.
+    Il2CppSystem.Action<float, float> onHit;
+    Il2CppSystem.Action<bool, DamageInfo> onValueZero;
+
+    public ArtifactChestWithPickup()
+    {
+    }
+
+    public ArtifactChestWithPickup(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     [Inject]
     void Construct(IRunData runData, IAnalyticsService analyticsService)
     {
@@ -36,10 +48,12 @@ public class ArtifactChestWithPickup : NetworkBehaviour, IPickup
 
     private void Awake()
     {
-        healthContainer.OnHit += PlayHitFeedback;
+        onHit = (System.Action<float, float>)PlayHitFeedback;
+        healthContainer.OnHealthChanged = Il2CppSystem.Delegate.Combine(healthContainer.OnHealthChanged, onHit).Cast<Il2CppSystem.Action<float, float>>();
         // Runs on whichever instance sees health reach zero, and broadcasts the open so every peer
         // shows the pickup.
-        healthContainer.OnValueZero += ShowPickUpRpc;
+        onValueZero = (System.Action<bool, DamageInfo>)((_, _) => ShowPickUpRpc());
+        healthContainer.OnHealthDepleted = Il2CppSystem.Delegate.Combine(healthContainer.OnHealthDepleted, onValueZero).Cast<Il2CppSystem.Action<bool, DamageInfo>>();
     }
 
     /// <summary>
@@ -48,14 +62,14 @@ public class ArtifactChestWithPickup : NetworkBehaviour, IPickup
     /// </summary>
     public override void OnNetworkDespawn()
     {
-        healthContainer.OnHit -= PlayHitFeedback;
-        healthContainer.OnValueZero -= ShowPickUpRpc;
+        healthContainer.OnHealthChanged = Il2CppSystem.Delegate.Remove(healthContainer.OnHealthChanged, onHit)?.Cast<Il2CppSystem.Action<float, float>>();
+        healthContainer.OnHealthDepleted = Il2CppSystem.Delegate.Remove(healthContainer.OnHealthDepleted, onValueZero)?.Cast<Il2CppSystem.Action<bool, DamageInfo>>();
     }
 
     void ShowPickUp()
     {
         pickUpTrigger.enabled = true;
-        animator.SetTrigger(Utils.Destroy);
+        animator.SetTrigger("Destroy");
         StartCoroutine(DestroyChestCoroutine());
     }
 
@@ -82,7 +96,7 @@ public class ArtifactChestWithPickup : NetworkBehaviour, IPickup
 
     public void TryPickUp(Collider other)
     {
-        if (other.TryGetComponent(out Player player))
+        if (other.TryGetComponent(out GameplayPlayer player))
         {
             if (NetworkManager.Singleton.IsServer)
             {
@@ -126,8 +140,6 @@ public class ArtifactChestWithPickup : NetworkBehaviour, IPickup
         chest.gameObject.SetActive(false);
         pickUpTrigger.enabled = false;
         pickupAudioSource.Play();
-        // Counted once per chest, and only on the server.
-        runData.ArtifactsCollected.Add(1);
         LogPickUpItemEvent();
         Despawn();
     }
@@ -145,36 +157,8 @@ public class ArtifactChestWithPickup : NetworkBehaviour, IPickup
 
     void LogPickUpItemEvent()
     {
-        var parameters = new CustomEventParameters(
-            (PickUpItemActionParameterDescriptor.ItemType, ItemTypeParameter.Artifact),
-            (PickUpItemActionParameterDescriptor.Quantity, 1)
-        );
-
-        var parameterDesc = new SmartFormatParameterDescriptor();
-        parameterDesc.AddStaticDescriptor(
-            PickUpItemActionParameterDescriptor.ItemType,
-            LocalizationUtils.GetItemTypesListForLocalization(),
-            LocalizationUtils.GetPickUpItemTableName(),
-            true
-        );
-
-        parameterDesc.AddStaticDescriptor(
-            PickUpItemActionParameterDescriptor.Quantity,
-            new LocalizedString(LocalizationUtils.GetBaseTableNameForCounts(), "1")
-        );
-
-        var customEvent = new EventDefinition(
-            analyticsService.PickUpItemActionItemPickedUpEventName(),
-            analyticsService.PickUpItemActionParameterDescriptors(),
-            "ItemPickedUpEvent"
-        );
-
-        analyticsService.LogItemWithSmartFormattedParametersEvent(
-            customEvent,
-            runData.GetFloorNumber(),
-            runData.Biome.Name,
-            parameters,
-            parameterDesc
-        );
+        var pickUpItemEvent = new PickUpItemEvent();
+        pickUpItemEvent.PickUpItem = PickUpItem.Artifact;
+        analyticsService.LogEvent(pickUpItemEvent);
     }
 }

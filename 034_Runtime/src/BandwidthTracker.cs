@@ -18,6 +18,25 @@ public class BandwidthTracker : IDisposable
     public BandwidthTracker()
     {
         Data = new BandwidthTrackerData();
+        // Netcode publishes these counters in the Network category.
+        totalBytesSentRecorder = ProfilerRecorder.StartNew(ProfilerCategory.Network, "Total Bytes Sent");
+        totalBytesReceivedRecorder = ProfilerRecorder.StartNew(ProfilerCategory.Network, "Total Bytes Received");
+        namedMessagesBytesSentRecorder = ProfilerRecorder.StartNew(ProfilerCategory.Network, "Named Message Bytes Sent");
+        namedMessagesBytesReceivedRecorder = ProfilerRecorder.StartNew(ProfilerCategory.Network, "Named Message Bytes Received");
+        unnamedMessagesBytesSentRecorder = ProfilerRecorder.StartNew(ProfilerCategory.Network, "Unnamed Message Bytes Sent");
+        unnamedMessagesBytesReceivedRecorder = ProfilerRecorder.StartNew(ProfilerCategory.Network, "Unnamed Message Bytes Received");
+        sceneEventBytesSentRecorder = ProfilerRecorder.StartNew(ProfilerCategory.Network, "Scene Event Bytes Sent");
+        sceneEventBytesReceivedRecorder = ProfilerRecorder.StartNew(ProfilerCategory.Network, "Scene Event Bytes Received");
+        rpcBytesSentRecorder = ProfilerRecorder.StartNew(ProfilerCategory.Network, "RPC Bytes Sent");
+        rpcBytesReceivedRecorder = ProfilerRecorder.StartNew(ProfilerCategory.Network, "RPC Bytes Received");
+        networkVariableBytesSentRecorder = ProfilerRecorder.StartNew(ProfilerCategory.Network, "Network Variable Delta Bytes Sent");
+        networkVariableBytesReceivedRecorder = ProfilerRecorder.StartNew(ProfilerCategory.Network, "Network Variable Delta Bytes Received");
+        objectSpawnedBytesSentRecorder = ProfilerRecorder.StartNew(ProfilerCategory.Network, "Object Spawned Bytes Sent");
+        objectSpawnedBytesReceivedRecorder = ProfilerRecorder.StartNew(ProfilerCategory.Network, "Object Spawned Bytes Received");
+        objectDestroyedBytesSentRecorder = ProfilerRecorder.StartNew(ProfilerCategory.Network, "Object Destroyed Bytes Sent");
+        objectDestroyedBytesReceivedRecorder = ProfilerRecorder.StartNew(ProfilerCategory.Network, "Object Destroyed Bytes Received");
+        ownershipChangeBytesSentRecorder = ProfilerRecorder.StartNew(ProfilerCategory.Network, "Ownership Change Bytes Sent");
+        ownershipChangeBytesReceivedRecorder = ProfilerRecorder.StartNew(ProfilerCategory.Network, "Ownership Change Bytes Received");
     }
 
     ProfilerRecorder totalBytesSentRecorder;
@@ -71,24 +90,36 @@ public class BandwidthTracker : IDisposable
     /// </summary>
     public void Clear()
     {
-        Data.Total_Sent = 0;
-        Data.Total_Received = 0;
-        Data.Named_Sent = 0;
-        Data.Named_Received = 0;
-        Data.Unnamed_Sent = 0;
-        Data.Unnamed_Received = 0;
-        Data.SceneEvent_Sent = 0;
-        Data.SceneEvent_Received = 0;
-        Data.RPC_Sent = 0;
-        Data.RPC_Received = 0;
-        Data.NetworkVariable_Sent = 0;
-        Data.NetworkVariable_Received = 0;
-        Data.ObjectSpawned_Sent = 0;
-        Data.ObjectSpawned_Received = 0;
-        Data.ObjectDestroyed_Sent = 0;
-        Data.ObjectDestroyed_Received = 0;
-        Data.OwnershipChange_Sent = 0;
-        Data.OwnershipChange_Received = 0;
+        Data._TotalBytesSent_k__BackingField = 0;
+        Data._TotalBytesReceived_k__BackingField = 0;
+        Data._NamedMessagesBytesSent_k__BackingField = 0;
+        Data._NamedMessagesBytesReceived_k__BackingField = 0;
+        Data._UnnamedMessagesBytesSent_k__BackingField = 0;
+        Data._UnnamedMessagesBytesReceived_k__BackingField = 0;
+        Data._SceneEventBytesSent_k__BackingField = 0;
+        Data._SceneEventBytesReceived_k__BackingField = 0;
+        Data._RpcBytesSent_k__BackingField = 0;
+        Data._RpcBytesReceived_k__BackingField = 0;
+        Data._NetworkVariableBytesSent_k__BackingField = 0;
+        Data._NetworkVariableBytesReceived_k__BackingField = 0;
+        Data._ObjectSpawnedBytesSent_k__BackingField = 0;
+        Data._ObjectSpawnedBytesReceived_k__BackingField = 0;
+        Data._ObjectDestroyedBytesSent_k__BackingField = 0;
+        Data._ObjectDestroyedBytesReceived_k__BackingField = 0;
+        Data._OwnershipChangeBytesSent_k__BackingField = 0;
+        Data._OwnershipChangeBytesReceived_k__BackingField = 0;
+    }
+
+    /// <summary>
+    /// A copy of Data as it is now; a later Clear or Update leaves the copy as it is.
+    /// </summary>
+    public BandwidthTrackerData GetSnapshot()
+    {
+        var snapshot = new BandwidthTrackerData();
+        foreach (var property in typeof(BandwidthTrackerData).GetProperties())
+            if (property.Name.EndsWith("_k__BackingField"))
+                property.SetValue(snapshot, property.GetValue(Data));
+        return snapshot;
     }
 
     /// <summary>
@@ -99,23 +130,23 @@ public class BandwidthTracker : IDisposable
     {
         // The totals come from their own recorders, not from summing the per-kind figures, so the
         // kinds need not add up to them.
-        Data.Total_Sent = totalBytesSentRecorder.LastValue;
-        Data.Total_Received = totalBytesReceivedRecorder.LastValue;
-        Data.Named_Sent = namedMessagesBytesSentRecorder.LastValue;
-        Data.Named_Received = namedMessagesBytesReceivedRecorder.LastValue;
-        Data.Unnamed_Sent = unnamedMessagesBytesSentRecorder.LastValue;
-        Data.Unnamed_Received = unnamedMessagesBytesReceivedRecorder.LastValue;
-        Data.SceneEvent_Sent = sceneEventBytesSentRecorder.LastValue;
-        Data.SceneEvent_Received = sceneEventBytesReceivedRecorder.LastValue;
-        Data.RPC_Sent = rpcBytesSentRecorder.LastValue;
-        Data.RPC_Received = rpcBytesReceivedRecorder.LastValue;
-        Data.NetworkVariable_Sent = networkVariableBytesSentRecorder.LastValue;
-        Data.NetworkVariable_Received = networkVariableBytesReceivedRecorder.LastValue;
-        Data.ObjectSpawned_Sent = objectSpawnedBytesSentRecorder.LastValue;
-        Data.ObjectSpawned_Received = objectSpawnedBytesReceivedRecorder.LastValue;
-        Data.ObjectDestroyed_Sent = objectDestroyedBytesSentRecorder.LastValue;
-        Data.ObjectDestroyed_Received = objectDestroyedBytesReceivedRecorder.LastValue;
-        Data.OwnershipChange_Sent = ownershipChangeBytesSentRecorder.LastValue;
-        Data.OwnershipChange_Received = ownershipChangeBytesReceivedRecorder.LastValue;
+        Data._TotalBytesSent_k__BackingField = (ulong)totalBytesSentRecorder.LastValue;
+        Data._TotalBytesReceived_k__BackingField = (ulong)totalBytesReceivedRecorder.LastValue;
+        Data._NamedMessagesBytesSent_k__BackingField = (ulong)namedMessagesBytesSentRecorder.LastValue;
+        Data._NamedMessagesBytesReceived_k__BackingField = (ulong)namedMessagesBytesReceivedRecorder.LastValue;
+        Data._UnnamedMessagesBytesSent_k__BackingField = (ulong)unnamedMessagesBytesSentRecorder.LastValue;
+        Data._UnnamedMessagesBytesReceived_k__BackingField = (ulong)unnamedMessagesBytesReceivedRecorder.LastValue;
+        Data._SceneEventBytesSent_k__BackingField = (ulong)sceneEventBytesSentRecorder.LastValue;
+        Data._SceneEventBytesReceived_k__BackingField = (ulong)sceneEventBytesReceivedRecorder.LastValue;
+        Data._RpcBytesSent_k__BackingField = (ulong)rpcBytesSentRecorder.LastValue;
+        Data._RpcBytesReceived_k__BackingField = (ulong)rpcBytesReceivedRecorder.LastValue;
+        Data._NetworkVariableBytesSent_k__BackingField = (ulong)networkVariableBytesSentRecorder.LastValue;
+        Data._NetworkVariableBytesReceived_k__BackingField = (ulong)networkVariableBytesReceivedRecorder.LastValue;
+        Data._ObjectSpawnedBytesSent_k__BackingField = (ulong)objectSpawnedBytesSentRecorder.LastValue;
+        Data._ObjectSpawnedBytesReceived_k__BackingField = (ulong)objectSpawnedBytesReceivedRecorder.LastValue;
+        Data._ObjectDestroyedBytesSent_k__BackingField = (ulong)objectDestroyedBytesSentRecorder.LastValue;
+        Data._ObjectDestroyedBytesReceived_k__BackingField = (ulong)objectDestroyedBytesReceivedRecorder.LastValue;
+        Data._OwnershipChangeBytesSent_k__BackingField = (ulong)ownershipChangeBytesSentRecorder.LastValue;
+        Data._OwnershipChangeBytesReceived_k__BackingField = (ulong)ownershipChangeBytesReceivedRecorder.LastValue;
     }
 }

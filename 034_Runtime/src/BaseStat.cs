@@ -3,6 +3,14 @@ using UnityEngine;
 [System.Serializable]
 public class BaseStat : Il2CppSystem.Object
 {
+    public BaseStat()
+    {
+    }
+
+    public BaseStat(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public StatType Stat;
     public float Value;
 
@@ -11,6 +19,6 @@ public class BaseStat : Il2CppSystem.Object
     /// </summary>
     public Stat CreateCalculator()
     {
-        return new Stat(Stat, Value);
+        return new Stat(Value, Stat);
     }
 }

@@ -3,12 +3,19 @@ using System.Linq;
 
 public class CharacterBonuses : Il2CppSystem.Object
 {
+    public CharacterBonuses()
+    {
+    }
+
+    public CharacterBonuses(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public List<ICharacterBonus> activeBonuses = new List<ICharacterBonus>();
     public UnusedCharacterExtraGoldBonus GetUnusedCharacterExtraGoldBonus(CharacterId characterId)
     {
-        // Returns the first match in list order, so an AnyOrNone bonus added earlier wins over one
-        // for this exact character. Returns null when none matches.
-        return (UnusedCharacterExtraGoldBonus)this.activeBonuses.Find((ICharacterBonus b) => b.BonusType == CharacterBonusType.UnusedCharacterExtraGold && (((UnusedCharacterExtraGoldBonus)b).CharacterId == characterId || ((UnusedCharacterExtraGoldBonus)b).CharacterId == CharacterId.AnyOrNone));
+        // Returns the first match in list order. Returns null when none matches.
+        return this.activeBonuses.Find((ICharacterBonus b) => b.BonusType == CharacterBonusType.UnusedCharacterExtraGoldBonus && b.TargetCharacterId == characterId)?.Cast<UnusedCharacterExtraGoldBonus>();
     }
 
     public void Add(ICharacterBonus bonus)
@@ -21,7 +28,7 @@ public class CharacterBonuses : Il2CppSystem.Object
     }
     public List<CharacterBonusSaveData> GetSaveData()
     {
-        return this.activeBonuses.Select((ICharacterBonus activeBonus) => activeBonus.GetSaveData()).ToList();
+        return this.activeBonuses.Select((ICharacterBonus activeBonus) => activeBonus.ToSaveData()).ToList();
     }
     public void LoadFromSaveData(List<CharacterBonusSaveData> saveDataList)
     {
@@ -36,7 +43,7 @@ public class CharacterBonuses : Il2CppSystem.Object
             {
                 CharacterBonusSaveData saveData = enumerator.Current;
                 // Appends to existing bonuses without clearing, so loading twice duplicates them.
-                this.Add(saveData.CreateBonus());
+                this.Add(new UnusedCharacterExtraGoldBonus(saveData.TargetCharacterId).Cast<ICharacterBonus>());
             }
         }
     }

@@ -9,6 +9,14 @@ public partial class CharacterButton : ButtonInteractionHook
     public Image iconLockedImage;
     public GameObject extraGoldBonusPanel;
     private bool areSoundsEnabled;
+    public CharacterButton()
+    {
+    }
+
+    public CharacterButton(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public override void Awake()
     {
         base.Awake();
@@ -20,8 +28,8 @@ public partial class CharacterButton : ButtonInteractionHook
     {
         Config = config;
         // Configure must run before Click, which reads the character name from Config.
-        iconImage.sprite = Config.CharacterIconSprite;
-        iconLockedImage.sprite = Config.CharacterLockedIconSprite;
+        iconImage.sprite = Config.MainMenuPortrait;
+        iconLockedImage.sprite = Config.MainMenuLockedPortrait;
     }
 
     public void EnableExtraGoldBonus()
@@ -31,17 +39,13 @@ public partial class CharacterButton : ButtonInteractionHook
 
     public override void Click()
     {
-        if (isLocked)
+        if (IsLocked())
         {
             return;
         }
 
-        SetColourForState(false, true, false);
-        SetScale(1f, ClickState);
-
-        // Only an unlocked button reaches this request; a locked one returns before any colour,
-        // scale or request change.
-        PlayersManager.Local.RequestCharacter(Config.CharacterName);
+        // Only an unlocked button reaches the click, which tells the listeners of OnClicked.
+        base.Click();
     }
 
     public override void Highlight()
@@ -68,5 +72,10 @@ public partial class CharacterButton : ButtonInteractionHook
     {
         animator.ResetTrigger("Select");
         SetSoundsEnabled(false);
+    }
+
+    private void SetSoundsEnabled(bool enabled)
+    {
+        areSoundsEnabled = enabled;
     }
 }

@@ -3,6 +3,10 @@ using System.Collections.Generic;
 
 public class CharacterRankProgression : Il2CppSystem.Object
 {
+    public CharacterRankProgression(IntPtr pointer) : base(pointer)
+    {
+    }
+
     public CharacterRankProgression(Dictionary<CharacterId, CharacterRankProgress> rankProgressPerCharacter)
     {
         // The dictionary is kept by reference, so entries added later by this class also appear in
@@ -70,37 +74,37 @@ public class CharacterRankProgression : Il2CppSystem.Object
     /// <summary>
     /// Adds character progress, scaled by the diminishing returns multiplier.
     /// </summary>
-    public void AddProgressForCharacter(CharacterId characterId, float progressInHours)
+    public void AddProgressForCharacter(CharacterId characterId, float progressInMinutes)
     {
         // Get or create progress for the character
         var characterRankProgress = GetOrCreateProgressForCharacter(characterId);
         
         // Calculate diminishing returns multiplier based on current progress
-        var currentProgressInHours = CalculateMinutesRequiredForRank(characterRankProgress.Rank);
-        // The multiplier is based on the minutes threshold of the current rank, not on accumulated
+        var currentProgressInHours = CalculateMinutesRequiredForRank(characterRankProgress.CurrentRank) / 60f;
+        // The multiplier is based on the threshold of the current rank, not on accumulated
         // progress. At rank 0 the threshold is 0, which gives a multiplier of 1. At rank 1 the
-        // threshold is 180, so 1 - 180 / 2.5 is far below zero and clamps to 0.3. Every rank above
+        // threshold is 3 hours, so 1 - 3 / 2.5 is below zero and clamps to 0.3. Every rank above
         // 0 therefore gets 0.3.
         var diminishingReturnsMultiplier = CalculateDiminishingReturnsMultiplier(currentProgressInHours);
         
         // Apply the diminishing returns multiplier to the progress
-        var adjustedProgress = progressInHours * diminishingReturnsMultiplier;
+        var adjustedProgress = progressInMinutes * diminishingReturnsMultiplier;
         
         // Update rank progress
-        characterRankProgress.RankProgress += adjustedProgress;
+        characterRankProgress.ProgressTowardsNextRank += adjustedProgress;
 
         // A single large gain can pass several ranks, so this loops instead of using a single if.
         // Once the maximum rank is reached, the loop stops and RankProgress keeps growing with no
         // cap.
-        while (characterRankProgress.Rank < MaxCharacterRank() &&
-               characterRankProgress.RankProgress >= GetMinutesRequiredForRank(characterRankProgress.Rank + 1))
+        while (characterRankProgress.CurrentRank < MaxCharacterRank() &&
+               characterRankProgress.ProgressTowardsNextRank >= GetMinutesRequiredForRank(characterRankProgress.CurrentRank + 1))
         {
             // RankProgress holds only the amount left over inside the current rank. Each rank-up
             // costs the full table value for the next rank. For example, at rank 0 with 200
             // progress, subtracting 180 reaches rank 1 with 20 left. Since 20 is less than 420,
             // the loop stops there.
-            characterRankProgress.RankProgress -= GetMinutesRequiredForRank(characterRankProgress.Rank + 1);
-            characterRankProgress.Rank++;
+            characterRankProgress.ProgressTowardsNextRank -= GetMinutesRequiredForRank(characterRankProgress.CurrentRank + 1);
+            characterRankProgress.CurrentRank++;
         }
     }
 
@@ -162,16 +166,16 @@ public class CharacterRankProgression : Il2CppSystem.Object
             var progress = kvp.Value;
             
             // Get the character data from the character data source
-            var characterDataSource = CharacterDataSource.Instance;
+            var characterDataSource = CharacterResourceRepository.Get();
             // When there is no data source instance, nothing is logged for any entry.
             if (characterDataSource == null) continue;
             
-            var characterData = characterDataSource.Get(characterId);
+            var characterData = characterDataSource.Find((Predicate<CharacterResource>)(c => c.Id == characterId));
             // Characters with no data in the source are skipped and do not appear in the log.
             if (characterData == null) continue;
             
             // Log the character's ID, current rank and progress
-            LogSystem.Info($"Character: {characterId}, Rank: {progress.Rank}, Progress: {progress.RankProgress}");
+            UnityEngine.Debug.Log($"Character: {characterId}, Rank: {progress.CurrentRank}, Progress: {progress.ProgressTowardsNextRank}");
         }
     }
 }

@@ -285,4 +285,27 @@ public class CharacterResource : ScriptableObject {
             IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_CharacterToChallengeMap, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
+
+    /// <summary>
+    /// The address of the native field of that name. The character's stats below, which the test
+    /// utilities' spell infusion reads and raises (TestStarter, part 035), are resolved by their names.
+    /// </summary>
+    private nint GetFieldAddress(string name) {
+        return GetFieldAddress(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharacterResource>.NativeClassPtr, name));
+    }
+    public SpecialStats specialStats {
+        get { return GetObjectField<SpecialStats>(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharacterResource>.NativeClassPtr, nameof(specialStats))); }
+        set { SetObjectField(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CharacterResource>.NativeClassPtr, nameof(specialStats)), value); }
+    }
+    public unsafe float maxHealth { get { return *(float*)GetFieldAddress(nameof(maxHealth)); } set { *(float*)GetFieldAddress(nameof(maxHealth)) = value; } }
+    public unsafe float moveSpeed { get { return *(float*)GetFieldAddress(nameof(moveSpeed)); } set { *(float*)GetFieldAddress(nameof(moveSpeed)) = value; } }
+    public unsafe float hungerRate { get { return *(float*)GetFieldAddress(nameof(hungerRate)); } set { *(float*)GetFieldAddress(nameof(hungerRate)) = value; } }
+    public unsafe float thirstRate { get { return *(float*)GetFieldAddress(nameof(thirstRate)); } set { *(float*)GetFieldAddress(nameof(thirstRate)) = value; } }
+    public unsafe float stamina { get { return *(float*)GetFieldAddress(nameof(stamina)); } set { *(float*)GetFieldAddress(nameof(stamina)) = value; } }
+    public unsafe float maxStamina { get { return *(float*)GetFieldAddress(nameof(maxStamina)); } set { *(float*)GetFieldAddress(nameof(maxStamina)) = value; } }
+    public unsafe float maxHungerBonus { get { return *(float*)GetFieldAddress(nameof(maxHungerBonus)); } set { *(float*)GetFieldAddress(nameof(maxHungerBonus)) = value; } }
+    public unsafe float maxThirstBonus { get { return *(float*)GetFieldAddress(nameof(maxThirstBonus)); } set { *(float*)GetFieldAddress(nameof(maxThirstBonus)) = value; } }
+    public unsafe float staminaRegenRate { get { return *(float*)GetFieldAddress(nameof(staminaRegenRate)); } set { *(float*)GetFieldAddress(nameof(staminaRegenRate)) = value; } }
+    public unsafe float staminaDepMaxYDecrease { get { return *(float*)GetFieldAddress(nameof(staminaDepMaxYDecrease)); } set { *(float*)GetFieldAddress(nameof(staminaDepMaxYDecrease)) = value; } }
+    public unsafe int maxVitality { get { return *(int*)GetFieldAddress(nameof(maxVitality)); } set { *(int*)GetFieldAddress(nameof(maxVitality)) = value; } }
 }

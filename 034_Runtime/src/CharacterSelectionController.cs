@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.InputSystem;
+using VContainer;
 
 public class CharacterSelectionController : MonoBehaviour {
     public event Action<CharacterId> OnCharacterSelected;
@@ -33,8 +34,16 @@ public class CharacterSelectionController : MonoBehaviour {
     public CharacterButton highlightedCharacterButton;
     public CharacterButton selectedCharacterButton;
 
+    private ILocalPlayer localPlayer;
+
+    [Inject]
+    private void Construct(ILocalPlayer localPlayer) {
+        this.localPlayer = localPlayer;
+    }
+
     private void Awake() {
        currentPage = 0;
+       controls = new Controls();
        InitializeCharacterButtons();
        InitializePageButtons();
     }
@@ -45,28 +54,27 @@ public class CharacterSelectionController : MonoBehaviour {
         InitializeControls();
         
         // Set initial selection
-        SetInitialSelection(PlayerData.CharacterId);
+        SetInitialSelection(localPlayer.SelectedCharacterId);
     }
 
     private void OnEnable() {
-        controls.characterSelect.Enable();
+        controls.UI.Enable();
     }
     
     private void OnDisable() {
-        controls.characterSelect.Disable();
+        controls.UI.Disable();
     }
 
     private void OnDestroy() {
-        previousPageButton.onClick.RemoveListener(MovePageLeft);
-        nextPageButton.onClick.RemoveListener(MovePageRight);
+        previousPageButton.remove_OnClicked((Action)MovePageLeft);
+        nextPageButton.remove_OnClicked((Action)MovePageRight);
     }
 
     private void InitializeCharacterButtons() {
-        // Rebuilt on every Awake from the loaded CharacterResource assets, sorted by their order
-        // field. Button indices follow this order.
-        CharacterOrder = Resources.FindObjectsOfTypeAll<CharacterResource>()
-            .OrderBy(config => config.order)
-            .Select(config => CharacterIdHelpers.GetCharacterId(config.characterName)).ToList();
+        // Rebuilt on every Awake from the character resources, in the repository's order. Button
+        // indices follow this order.
+        var characterResources = CharacterResourceRepository.GetWithoutTestCharacter().ToList();
+        CharacterOrder = characterResources.Select(config => config.Id).ToList();
 
         characterButtons = new List<CharacterButton>();
         // Rounds up so a partial last page still counts. For example, 9 characters give 3 pages.
@@ -86,8 +94,8 @@ public class CharacterSelectionController : MonoBehaviour {
                 characterButtonSpacing = 20;
             }
             
-            buttonInstance.characterId = CharacterOrder[character];
-            buttonInstance.onClick.AddListener(() => Select(buttonInstance));
+            buttonInstance.Configure(characterResources[character]);
+            buttonInstance.add_OnClicked((Action)(() => Select(buttonInstance)));
             characterButtons.Add(buttonInstance);
         }
         
@@ -99,17 +107,17 @@ public class CharacterSelectionController : MonoBehaviour {
     }
 
     private void InitializePageButtons() {
-        previousPageButton.onClick.AddListener(MovePageLeft);
-        nextPageButton.onClick.AddListener(MovePageRight);
+        previousPageButton.add_OnClicked((Action)MovePageLeft);
+        nextPageButton.add_OnClicked((Action)MovePageRight);
     }
 
     private void InitializeControls() {
-        controls.characterSelect.LeftInput.performed += OnLeftInput;
-        controls.characterSelect.RightInput.performed += OnRightInput;
+        controls.UI.Left.performed += OnLeftInput;
+        controls.UI.Right.performed += OnRightInput;
     }
     
     public void SetInitialSelection(CharacterId characterId) {
-        var buttonInstance = characterButtons.FirstOrDefault(button => button.characterId == characterId);
+        var buttonInstance = characterButtons.FirstOrDefault(button => button.Config.Id == characterId);
         if (buttonInstance == null) {
             // Falls back to the first character when the saved id has no button. This needs at
             // least one button, because FirstCharacterButton indexes element 0.
@@ -129,14 +137,13 @@ public class CharacterSelectionController : MonoBehaviour {
     private void Select(CharacterButton characterButton) {
         selectedCharacterButton = characterButton;
         
-        // Every selection is written and saved at once, including the initial one made in Start.
-        SetPlayerData(characterButton.characterId);
-        OnCharacterSelected?.Invoke(characterButton.characterId);
+        // Every selection is written to the local player at once, including the initial one made in Start.
+        SetPlayerData(characterButton.Config.Id);
+        OnCharacterSelected?.Invoke(characterButton.Config.Id);
     }
     
     private void SetPlayerData(CharacterId characterId) {
-        PlayerData.CharacterId = characterId;
-        PlayerDataManager.SaveData();
+        localPlayer.SelectedCharacterId = characterId;
     }
     
     private void OnLeftInput(InputAction.CallbackContext context) {
@@ -166,16 +173,15 @@ public class CharacterSelectionController : MonoBehaviour {
     
     private void Highlight(CharacterButton characterButtonInstance) {
         if (highlightedCharacterButton != null) {
-            highlightedCharacterButton.onUnhighlight.Invoke();
-            OnCharacterUnhighlighted?.Invoke(highlightedCharacterButton.characterId);
+            highlightedCharacterButton.Unhighlight();
+            OnCharacterUnhighlighted?.Invoke(highlightedCharacterButton.Config.Id);
         }
         
         highlightedCharacterButton = characterButtonInstance;
 
         if (highlightedCharacterButton != null) {
-            highlightedCharacterButton.onHighlight.Invoke();
-            MusicPlayer.Instance.Play(characterButtonInstance.characterMusic, isForce: true);
-            OnCharacterHighlighted?.Invoke(highlightedCharacterButton.characterId);
+            highlightedCharacterButton.Highlight();
+            OnCharacterHighlighted?.Invoke(highlightedCharacterButton.Config.Id);
         }
     }
     
@@ -217,12 +223,6 @@ public class CharacterSelectionController : MonoBehaviour {
         var startPosition = characterGroup.anchoredPosition;
         var distance = Vector2.Distance(startPosition, targetPosition);
         var time = 0.0f;
-
-        // Plays the sound only when the strip actually travels, so a slide to the page it is
-        // already on stays silent.
-        if (distance > 1.0f) {
-            LoopPopup.PlaySingleSFX();
-        }
 
         while (time < duration) {
             time += Time.deltaTime;

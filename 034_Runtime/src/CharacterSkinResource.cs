@@ -6,6 +6,14 @@ using Il2CppSystem.Collections.Generic;
 
 public class CharacterSkinResource : UnityEngine.ScriptableObject
 {
+    public CharacterSkinResource(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public CharacterSkinResource()
+    {
+    }
+
     // Returns whether this skin is coming soon
     public virtual bool GetIsComingSoon()
     {
@@ -21,27 +29,10 @@ public class CharacterSkinResource : UnityEngine.ScriptableObject
     // Returns if skin is still locked by challenge or treasure progression
     public virtual bool IsLockedByProgression()
     {
-        var character = VRule.Instance.PlayerSkins.GetCharacterResourceById(SkinId);
-
-        // Deluxe edition skins are always unlocked
-        if (character.IsDeluxeEdition())
-        {
-            return false;
-        }
-
         // Throws if SkinId has no entry in SkinToChallengeMap, and the map must already be
         // assigned, so every skin that reaches this point needs a mapped challenge.
         var challenge = SkinToChallengeMap[SkinId];
-        var isChallengeLocked = !VRule.Instance.Challenges.IsChallengeCompleted(challenge);
-
-        var treasureKey = TreasureResource.GetTreasureIdFromSkinInfo(character.Name, SkinId);
-        // A null treasure key means only the challenge gates this skin; with a key, the skin stays
-        // locked until both the challenge is completed and the treasure is collected.
-        if (treasureKey != null!)
-        {
-            var isTreasureLocked = !VRule.Instance.Treasures.IsTreasureCollected(treasureKey);
-            return isTreasureLocked || isChallengeLocked;
-        }
+        var isChallengeLocked = !ChallengeManager.Instance.IsChallengeCompleted(challenge);
 
         return isChallengeLocked;
     }

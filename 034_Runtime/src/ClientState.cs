@@ -1,30 +1,32 @@
-using RUN.Data;
-using RUN.Levels;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
 using Unity.Netcode;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 
-public class ClientState : OnlineState
+public class ClientState : OnlineState, INetworkState
 {
+    private Il2CppSystem.Action transportFailure;
+
     public virtual Task Enter()
     {
-        LethalNetworkSettings.OnClientDisconnected += OnClientDisconnected;
-        transport.OnTransportFailure += OnTransportFailure;
-        return LethalNetwork.ClientConnect();
+        NetworkManager.Singleton.OnClientDisconnectCallback += OnClientDisconnected;
+        NetworkManager.Singleton.add_OnTransportFailure(transportFailure = (Action)OnTransportFailure);
+        return Task.FromResult(NetworkManager.Singleton.StartClient());
     }
 
     public virtual Task Exit()
     {
-        LethalNetworkSettings.OnClientDisconnected -= OnClientDisconnected;
-        transport.OnTransportFailure -= OnTransportFailure;
+        NetworkManager.Singleton.OnClientDisconnectCallback -= OnClientDisconnected;
+        NetworkManager.Singleton.remove_OnTransportFailure(transportFailure);
 
         // Time scale is restored on exit so leaving a session never keeps the game slowed or
         // paused.
         ResetTimeScale();
 
-        return LethalNetwork.ClientDisconnect();
+        NetworkManager.Singleton.Shutdown();
+        return Task.CompletedTask;
     }
 
     private static void ResetTimeScale(){
@@ -51,26 +53,22 @@ public class ClientState : OnlineState
     {
         // The flag is raised before Shutdown, so a disconnect or transport failure reported during
         // shutdown returns here instead of running teardown twice.
-        if (Game.instance.disconnectPending)
+        if (NetworkManager.Singleton.ShutdownInProgress)
         {
             return;
         }
-        Game.instance.disconnectPending = true;
-        networkManager.Shutdown();
+        NetworkManager.Singleton.Shutdown();
         ResetTimeScale();
-        MissionManager.forClient.OnDisconnect();
-        Game.instance.disconnectPending = false;
-        // Clearing isHost after teardown leaves the game treated as having no host session.
-        Game.instance.isHost = false;
+        SceneManager.LoadScene("Main Menu");
     }
 
     static bool IsInGameplayScene()
     {
-        string name = Game.Session.Location.currentSceneName;
+        string name = SceneManager.GetActiveScene().name;
         // Boot and menu scenes are excluded by name before any region name is matched as a
         // substring of the base scene name.
         if (name != "init" && name != "RUN_1" && name != "mainMenu")
-            return Enum.GetNames(typeof(BaseRegions)).Any((string world) => Game.Session.Location.baseSceneName.ToLower().Contains(world));
+            return Enum.GetNames(typeof(World)).Any((string world) => name.ToLower().Contains(world.ToLower()));
         return false;
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
@@ -6,7 +7,7 @@ using Object = UnityEngine.Object;
 /// Aims an enemy spell at the nearest enemy that is not corrupted; Setup must run before any
 /// position query, since every path reads enemyTransform.
 /// </summary>
-public class ClosestNotCorruptedEnemyTargeter {
+public class ClosestNotCorruptedEnemyTargeter : IClosestNotCorruptedEnemyTargeter {
     public static readonly float MaxDistance = 10;
     
     private ISpellTargeter targeter;
@@ -17,41 +18,25 @@ public class ClosestNotCorruptedEnemyTargeter {
         this.targeter = targeter;
     }
     
-    public void Setup(Transform enemyTransform)
+    public override void Setup(Transform enemyTransform)
     {
-        if(targeter == null)
-        {
-            // A null targeter passed to the constructor is replaced here from the enemy manager,
-            // so the warning path below only runs if that also yields null.
-            targeter = EnemyManager.Instance.enemyTargeter.GetTargeter();
-        }
         this.enemyTransform = enemyTransform;
     }
 
-    public Vector3 GetTargetPosition()
+    public override Vector3 GetTargetPosition()
     {
         if(targeter == null)
         {
             Debug.LogWarning("Targeter is missing. Spell will be random.");
             return GetRandomPosition();
         }
-        
-        targeter.SetTarget(GetSpellTarget());
-        targeter.SetStartAndDirection(new Vector2(enemyTransform.position.x, enemyTransform.position.y), AimDirection.down);
-        targeter.Update();
 
-        Vector3 result = targeter.GetEffectPosition();
-
-        // The target is cleared after reading the effect position so the shared targeter does not
-        // carry it into the next query.
-        targeter.ResetTarget();
-
-        return result;
+        return GetSpellTarget();
     }
 
-    public Vector3 GetCurrentTargetPosition()
+    public override Vector3 GetCurrentTargetPosition()
     {
-        var closestEnemy = EnemyManager.Instance.GetNearestEnemy(enemyTransform.position, enemy => !enemy.IsCorrupted());
+        var closestEnemy = GetNearestEnemy(enemy => !enemy.GetComponent<ElementEffectHandler>().IsCorrupted());
         if (closestEnemy == null)
         {
             return GetRandomPosition();
@@ -60,21 +45,26 @@ public class ClosestNotCorruptedEnemyTargeter {
         return closestEnemy.transform.position;
     }
 
-    private SpellTarget GetSpellTarget()
+    private Vector3 GetSpellTarget()
     {
-        var closestEnemy = EnemyManager.Instance.GetNearestEnemy(enemyTransform.position, enemy => !enemy.IsCorrupted());
+        var closestEnemy = GetNearestEnemy(enemy => !enemy.GetComponent<ElementEffectHandler>().IsCorrupted());
         if (closestEnemy == null)
         {
             // With no valid enemy, the spell lands two units below the caster, e.g. caster at (3,
             // 5) gives (3, 3).
-            return new SpellTarget {playerSpawnLocation = new Vector3(enemyTransform.position.x, enemyTransform.position.y - 2)};
+            return new Vector3(enemyTransform.position.x, enemyTransform.position.y - 2);
         }
         
-        return new SpellTarget {
-            hitLocation = closestEnemy.CorruptionPosition,
-            playerSpawnLocation = closestEnemy.CorruptionPosition,
-            hitCharacter = null
-        };;
+        return closestEnemy.transform.position;
+    }
+
+    /// <summary>
+    /// The nearest of all enemies that match, or null.
+    /// </summary>
+    private Enemy GetNearestEnemy(Func<Enemy, bool> match)
+    {
+        return Enemy.AllEnemies?.ToArray().Where(match)
+            .OrderBy(enemy => Vector3.Distance(enemy.transform.position, enemyTransform.position)).FirstOrDefault();
     }
 
     private Vector3 GetRandomPosition()

@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using UnityEngine;
 
 /// <summary>
 /// Fields pack into 9 bytes with no overlap; only X and Z are kept, so the vertical position and
@@ -36,4 +37,6 @@ public struct CompressedEnemyMovementSnapshot
     /// </summary>
     [FieldOffset(8)]
     public byte compressedRotationY;
+
+    public EnemyMovementSnapshot Decompress() => new EnemyMovementSnapshot(enemyId, tick, new CompressedPosition { x = compressedPositionX, z = compressedPositionZ }, Quaternion.Euler(0f, compressedRotationY * 360f / byte.MaxValue, 0f));
 }

@@ -47,6 +47,24 @@ public struct CompressedPosition
         CompressedPosition.NativeMethodInfoPtr_NetworkSerialize_Public_Virtual_Final_New_Void_BufferSerializer_1_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompressedPosition>.NativeClassPtr, 100664370);
     }
 
+    public static unsafe implicit operator CompressedPosition(Vector3 position)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &position;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_CompressedPosition_Vector3_0, IntPtr.Zero, args, out IntPtr exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(CompressedPosition*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public static unsafe implicit operator Vector3(CompressedPosition position)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &position;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Vector3_CompressedPosition_0, IntPtr.Zero, args, out IntPtr exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
     /// <summary>
     /// Holds one closed generic method handle per serializer type T, built the first time that T is
     /// used and reused afterwards.

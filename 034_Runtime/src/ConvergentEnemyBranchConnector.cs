@@ -49,20 +49,10 @@ public class ConvergentEnemyBranchConnector : NetworkBehaviour
 
     [Rpc(SendTo.ClientsAndHost)] //  If called by server, it will run locally on the server and on all clients.
     public void InitializeRpc(NetworkObjectReference leftEnemy, NetworkObjectReference rightEnemy) {
-        DebugLogger.Info($"Called InitializeRpc on {gameObject.GetInstanceID()}");
-        ConvergentEnemyBranchConnector connector = this;
-        // TryGet can fail while the neighbour has not yet spawned on this client, so the lookup
-        // waits and assigns the field through the callback.
-        this.enemyToMyLeft = Utils.FindBlocking<NetworkObject>(
-            delegate{ return leftEnemy.TryGet(out NetworkObject syncedEnemy);},
-            syncedEnemy => connector.enemyToMyLeft = syncedEnemy
-        );
-        this.enemyToMyRight = Utils.FindBlocking<NetworkObject>(
-            delegate{ return rightEnemy.TryGet(out NetworkObject syncedEnemy);},
-            syncedEnemy => connector.enemyToMyRight = syncedEnemy
-        );
-        ConvergentEnemyEventAnimator localEnemyEventAnimator = this.convergentEnemyAnimation;
-        // Runs only after both neighbour lookups have been started.
-        localEnemyEventAnimator.InitializeExternalReferences();
+        Debug.Log($"Called InitializeRpc on {gameObject.GetInstanceID()}");
+        // TryGet fails while the neighbour has not yet spawned on this client; Update draws nothing
+        // until both neighbours are set.
+        leftEnemy.TryGet(out this.enemyToMyLeft);
+        rightEnemy.TryGet(out this.enemyToMyRight);
     }
 }

@@ -34,7 +34,7 @@ public class CursorService : MonoBehaviour
             {
                 // Resetting before hiding restarts the countdown, so the cursor is hidden again
                 // every timeBeforeAutoHide seconds while auto-hide stays on.
-                UIUtilities.SetIfPossible(ref inactiveMouseTimer, 0.0f);
+                inactiveMouseTimer = 0.0f;
                 HideCursor();
             }
         }
@@ -43,13 +43,13 @@ public class CursorService : MonoBehaviour
     [Preserve]
     private void OnEnable()
     {
-        uiNavigator.NavigationModeChanged += OnNavigationModeChanged;
+        uiNavigator.OnNavigationModeChanged += OnNavigationModeChanged;
     }
 
     [Preserve]
     private void OnDisable()
     {
-        uiNavigator.NavigationModeChanged -= OnNavigationModeChanged;
+        uiNavigator.OnNavigationModeChanged -= OnNavigationModeChanged;
     }
 
     private void OnNavigationModeChanged(NavigationMode _)
@@ -63,14 +63,14 @@ public class CursorService : MonoBehaviour
         // Awake can run before injection, so a missing navigator is skipped here.
         if (!uiNavigator) return;
 
-        UIUtilities.SetIfPossible(ref inactiveMouseTimer, 0.0f);
+        inactiveMouseTimer = 0.0f;
 
         // Any mode other than Keyboard or Mouse leaves enableAutoHide as it was.
-        if (uiNavigator.mode == NavigationMode.Keyboard)
+        if (uiNavigator.CurrentNavigationMode == NavigationMode.Keyboard)
         {
             enableAutoHide = false;
         }
-        else if (uiNavigator.mode == NavigationMode.Mouse)
+        else if (uiNavigator.CurrentNavigationMode == NavigationMode.Mouse)
         {
             enableAutoHide = true;
         }

@@ -5,6 +5,7 @@ using UnityEngine;
 using UnityEngine.Localization.Components;
 using UnityEngine.UI;
 using TMPro;
+using Unity.Netcode;
 
 public partial class DifficultySelectionController : ClickableButton
 {
@@ -23,6 +24,18 @@ public partial class DifficultySelectionController : ClickableButton
     public List<DifficultyConfiguration> difficultyConfigurations;
     public Controls controls;
     public DifficultySelectionButton currentNavigatedButton;
+
+    private MainMenuManager mainMenuManager;
+    private PanelSwitcher mainMenuPanelSwitcher;
+    private UINavigator uiNavigator;
+
+    public DifficultySelectionController()
+    {
+    }
+
+    public DifficultySelectionController(IntPtr pointer) : base(pointer)
+    {
+    }
 
     /// <summary>
     /// The lookup includes inactive objects and is cached after the first non-null result.
@@ -45,7 +58,7 @@ public partial class DifficultySelectionController : ClickableButton
         {
             if (mainMenuPanelSwitcher == null)
             {
-                mainMenuPanelSwitcher = MainMenuManager.PanelSwitcher;
+                mainMenuPanelSwitcher = PanelSwitcher.Instance;
             }
             return mainMenuPanelSwitcher;
         }
@@ -82,29 +95,22 @@ public partial class DifficultySelectionController : ClickableButton
     }
 
     /// <summary>
-    /// Unhooks the handlers from this instance's Controls. If a social gamepad manager exists, it
-    /// also unhooks them from the local player's Controls, where they may have been subscribed.
+    /// Unhooks the handlers from this instance's Controls.
     /// </summary>
     private void OnDestroy()
     {
-        controls.World.CloseShops.performed -= CloseContent;
-        controls.World.NavigateToLeftButton.performed -= NavigateToLeftButton;
-        controls.World.NavigateToRightButton.performed -= NavigateToRightButton;
-        // Stops here when no manager instance exists, since players cannot be indexed then.
-        if(!SocialGamepadSupportManager.Instance) { return; }
-        SocialGamepadSupportManager.Instance.players[SocialGamepadSupportManager.Instance.myPlayerID].controls.World.CloseShops.performed -= CloseContent;
-        SocialGamepadSupportManager.Instance.players[SocialGamepadSupportManager.Instance.myPlayerID].controls.World.NavigateToLeftButton.performed -= NavigateToLeftButton;
-        SocialGamepadSupportManager.Instance.players[SocialGamepadSupportManager.Instance.myPlayerID].controls.World.NavigateToRightButton.performed -= NavigateToRightButton;
+        controls.UI.Cancel.performed -= CloseContent;
+        controls.UI.Left.performed -= NavigateToLeftButton;
+        controls.UI.Right.performed -= NavigateToRightButton;
     }
 
     private void LoadDifficulties()
     {
-        difficultyConfigurations = ResourceLibraryManager.Instance.difficultyConfigurationsLibrary.difficultyConfigurations;
         difficultyButtons = new List<DifficultySelectionButton>();
 
         // Only maps configurations to their difficulty, keeping the library's order. The first
         // entry becomes the default selection.
-        List<Difficulty> descendingUnlockThresholdSortedUnlockedDifficulties = difficultyConfigurations.Select(configuration => configuration.difficulty).ToList();
+        List<Difficulty> descendingUnlockThresholdSortedUnlockedDifficulties = difficultyConfigurations.Select(configuration => configuration.Difficulty).ToList();
 
         // With no configurations, selectedDifficulty keeps its serialized or default value.
         if (descendingUnlockThresholdSortedUnlockedDifficulties.Count > 0)
@@ -116,9 +122,9 @@ public partial class DifficultySelectionController : ClickableButton
     private void Initialize()
     {
         controls = new Controls();
-        controls.World.NavigateToLeftButton.performed += NavigateToLeftButton;
-        controls.World.NavigateToRightButton.performed += NavigateToRightButton;
-        controls.World.CloseShops.performed += CloseContent;
+        controls.UI.Left.performed += NavigateToLeftButton;
+        controls.UI.Right.performed += NavigateToRightButton;
+        controls.UI.Cancel.performed += CloseContent;
     }
 
     private void SpawnButtons()
@@ -127,19 +133,20 @@ public partial class DifficultySelectionController : ClickableButton
         {
             GameObject newObject = Instantiate(difficultySelectionButtonPrefab, contentParent);
             DifficultySelectionButton button = newObject.GetComponent<DifficultySelectionButton>();
-            newObject.name = configuration.difficulty.ToString();
-            button.difficultyNameText.text = configuration.difficultyNameLocalizedString.GetLocalizedString();
-            button.difficultyDescriptionLocalizer.StringReference = configuration.difficultyExplanationLocalizedString;
+            newObject.name = configuration.Difficulty.ToString();
+            button.Set(configuration);
             // The lambda captures the foreach variable. In C# 5 and later, each iteration gets its
             // own copy, so every button selects its own difficulty.
-            button.button.onClick.AddListener(() => SelectDifficulty(configuration.difficulty));
-            button.onHover += () => ShowDifficultyDetails(configuration.difficulty);
+            button.add_OnClicked((Action)(() => SelectDifficulty(configuration.Difficulty)));
+            button.add_OnHighlight((Action)(() => ShowDifficultyDetails(configuration.Difficulty)));
             difficultyButtons.Add(button);
         }
         // The background button's left neighbour is the last spawned button. This throws when
         // there are no difficulty configurations.
-        backgroundButton.SetSelectOnLeft(difficultyButtons[difficultyButtons.Count - 1].button);
-        backgroundButton.SetSelectOnRight(selectOnRightBackup);
+        Navigation navigation = backgroundButton.navigation;
+        navigation.selectOnLeft = difficultyButtons[difficultyButtons.Count - 1].Button;
+        navigation.selectOnRight = selectOnRightBackup;
+        backgroundButton.navigation = navigation;
     }
 
     private void EnsureNavigation()
@@ -148,17 +155,15 @@ public partial class DifficultySelectionController : ClickableButton
 
     private void SetLeaderPermissionRequiredPanelActivity()
     {
-        Team preferredTeam = FileSaving.LoadTeamMemberPreferences(Team.Leader).PreferredTeam;
-        // The notice appears only when the saved preference is Spectator or Follower and this
-        // client is a participant in a social session.
-        leaderPermissionRequiredPanel.SetActive((preferredTeam == Team.Spectator || preferredTeam == Team.Follower) && SocialGamepadSupportManager.Instance && SocialGamepadSupportManager.Instance.isParticipant);
+        // The notice appears only on a client that joined another player's session; the leader
+        // is the host.
+        leaderPermissionRequiredPanel.SetActive(NetworkManager.Singleton.IsClient && !NetworkManager.Singleton.IsHost);
     }
 
     private void SetInteractableState()
     {
-        // Extra local players cannot change the selection. This applies to a non-zero player index
-        // whose gamepad is not the first locally assigned player's gamepad.
-        if (SocialGamepadSupportManager.Instance && SocialGamepadSupportManager.Instance.controlsFlags.playerIndex != 0 && SocialGamepadSupportManager.Instance.gamepadID != SocialGamepadSupportManager.Instance.localSteamAssignedPlayers[0].gamepadID)
+        // Only the leader, the host, can change the selection.
+        if (NetworkManager.Singleton.IsClient && !NetworkManager.Singleton.IsHost)
         {
             selectOnRightBackup.interactable = false;
         }
@@ -170,21 +175,20 @@ public partial class DifficultySelectionController : ClickableButton
 
     public override void Click()
     {
-        MainMenuPanelSwitcher.currentPanel.GetPanel().SelectFirstSelectableGameObjectOnMenu();
+        OpenContent();
     }
 
     private void OpenContent()
     {
-        // Records the frame on which the menu opened, for the shared main-menu navigation.
-        MainMenuManager.absoluteMainMenuNavigation.menuOpenedOnFrame = Time.frameCount;
+        controls.UI.Enable();
 
         foreach(DifficultySelectionButton button in difficultyButtons)
         {
             // Focuses the first unlocked button. If every button is locked, nothing is selected
             // and currentNavigatedButton stays unchanged.
-            if (!button.isLocked)
+            if (!button.IsLocked())
             {
-                button.button.Select();
+                button.Button.Select();
                 currentNavigatedButton = button;
                 break;
             }
@@ -205,34 +209,46 @@ public partial class DifficultySelectionController : ClickableButton
 
     private void CloseContent()
     {
-        MainMenuManager.absoluteMainMenuNavigation.menuClosedOnFrame = Time.frameCount;
-
-        // Only CloseShops is unhooked. The navigate handlers stay subscribed, but they stop firing
-        // because the World map is disabled.
-        controls.World.CloseShops.performed -= CloseContent;
-        controls.World.Disable();
+        // Only Cancel is unhooked. The navigate handlers stay subscribed, but they stop firing
+        // because the UI map is disabled.
+        controls.UI.Cancel.performed -= CloseContent;
+        controls.UI.Disable();
     }
 
     private void NavigateToRightButton(UnityEngine.InputSystem.InputAction.CallbackContext context)
     {
-        // Moving right steps to the previous index and clamps at 0. If the current button is not
-        // in the list, IndexOf gives -1, so this lands on index 0.
-        NavigateToButton(difficultyButtons[Mathf.Max(0, difficultyButtons.IndexOf(currentNavigatedButton) - 1)]);
+        // Moving right steps to the next index and clamps at the last one. With an empty list,
+        // Count - 1 is -1 and the indexer throws.
+        NavigateToButton(difficultyButtons[Mathf.Min(difficultyButtons.Count - 1, difficultyButtons.IndexOf(currentNavigatedButton) + 1)]);
     }
 
     private void NavigateToLeftButton(UnityEngine.InputSystem.InputAction.CallbackContext context)
     {
-        // Moving left steps to the next index and clamps at the last one. With an empty list,
-        // Count - 1 is -1 and the indexer throws.
-        NavigateToButton(difficultyButtons[Mathf.Min(difficultyButtons.Count - 1, difficultyButtons.IndexOf(currentNavigatedButton) + 1)]);
+        // Moving left steps to the previous index and clamps at 0. If the current button is not
+        // in the list, IndexOf gives -1, so this lands on index 0.
+        NavigateToButton(difficultyButtons[Mathf.Max(0, difficultyButtons.IndexOf(currentNavigatedButton) - 1)]);
     }
 
     private void NavigateToButton(DifficultySelectionButton button)
     {
         if (difficultySelectionButtonPrefab)
         {
-            button.button.Select();
+            button.Button.Select();
             currentNavigatedButton = button;
         }
+    }
+
+    private void SelectDifficulty(Difficulty difficulty)
+    {
+        selectedDifficulty = difficulty;
+        MainMenuManager.CurrentDifficulty.Value = difficulty;
+    }
+
+    private void ShowDifficultyDetails(Difficulty difficulty)
+    {
+        DifficultyConfiguration configuration = difficultyConfigurations.First(c => c.Difficulty == difficulty);
+        difficultyNameLocalizer.SetEntry(configuration.GetNameEntry());
+        difficultyDescriptionLocalizer.SetEntry(configuration.GetDescriptionEntry());
+        difficultyExplanationLocalizer.SetEntry(configuration.GetExplanationEntry());
     }
 }

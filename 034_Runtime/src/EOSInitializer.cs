@@ -3,8 +3,8 @@ using System.Threading.Tasks;
 using Epic.OnlineServices;
 using Epic.OnlineServices.Auth;
 using Epic.OnlineServices.Connect;
+using PelreTix.EpicOnlineServices;
 using UnityEngine;
-using Utilities;
 using Object = UnityEngine.Object;
 
 public class EOSInitializer : MonoBehaviour
@@ -23,7 +23,7 @@ public class EOSInitializer : MonoBehaviour
 	/// </summary>
 	private async void Awake()
 	{
-		await Login(ExternalClientToken.Token);
+		await Login(await (Task<string>)PlatformService.Instance.GetAuthenticationTicket().ManagedTask);
 	}
 
 	public int GetMaxLoginAttempts()
@@ -50,7 +50,26 @@ public class EOSInitializer : MonoBehaviour
 			}
 			attempt++;
 			OnLoginAttemptIncrement?.Invoke(attempt);
+			if (await LoginWithTicket(authInterface, authenticationTicket) == Result.Success)
+			{
+				OnEOSLoginSucceeded?.Invoke();
+				return;
+			}
 		}
+	}
+
+	/// <summary>
+	/// One login of the Epic account with the platform's session ticket; completes with the result.
+	/// </summary>
+	private static Task<Result> LoginWithTicket(AuthInterface authInterface, string authenticationTicket)
+	{
+		var result = new TaskCompletionSource<Result>();
+		var options = new Epic.OnlineServices.Auth.LoginOptions
+		{
+			Credentials = new Credentials { Type = LoginCredentialType.ExternalAuth, ExternalType = ExternalCredentialType.SteamSessionTicket, Token = authenticationTicket }
+		};
+		authInterface.Login(ref options, null, (ref Epic.OnlineServices.Auth.LoginCallbackInfo info) => result.TrySetResult(info.ResultCode));
+		return result.Task;
 	}
 
 	private void LogExternalTokenValidationFailed()

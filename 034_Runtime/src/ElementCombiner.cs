@@ -74,6 +74,14 @@ public abstract class ElementCombiner : Object
 		return *(ElementType*)IL2CPP.il2cpp_object_unbox(obj2);
 	}
 
+	public unsafe static List<ElementType> GetCoreElements(ElementType element)
+	{
+		void** args = stackalloc void*[1] { &element };
+		nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCoreElements_Public_Static_List_1_ElementType_ElementType_0, 0, args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (obj == 0) ? null : Il2CppObjectPool.Get<List<ElementType>>(obj);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 31107, XrefRangeEnd = 31144)]
 	public unsafe static ElementType GetCombinedElement(List<ElementType> elements)

@@ -4,6 +4,7 @@ using Unity.Netcode;
 using UnityEngine;
 using UnityEngine.AI;
 using UnityEngine.Events;
+using Il2CppAssemblies;
 
 public class EnemyHideWhenLookedAt : NetworkBehaviour {
     public Animator animator;
@@ -14,13 +15,15 @@ public class EnemyHideWhenLookedAt : NetworkBehaviour {
 
     private bool wasBeingLookedAt;
 
+    private static readonly RaycastHit[] raycastArray = new RaycastHit[16];
+
     private void Update() {
         if(!IsOwner) {
             return;
         }
 
         // A dead or missing health container releases the enemy once, then stops Update for good.
-        if(healthContainer == null || healthContainer.isDead) {
+        if(healthContainer == null || healthContainer.depletionState == HealthContainer.HealthDepletionState.Depleted) {
             StopHidingOnClientsRpc();
             this.enabled = false;
             return;
@@ -40,14 +43,18 @@ public class EnemyHideWhenLookedAt : NetworkBehaviour {
 
     [Rpc(SendTo.NotServer)]
     private void StartHidingOnClientsRpc() {
-        StopHidingAnimation();
-        movementProvider.isEnabled = false;
+        StartHidingAnimation();
+        movementProvider.SetNavigatorActive(false);
     }
 
     [Rpc(SendTo.NotServer)]
     private void StopHidingOnClientsRpc() {
         StopHidingAnimation();
-        movementProvider.isEnabled = true;
+        movementProvider.SetNavigatorActive(true);
+    }
+
+    private void StartHidingAnimation() {
+
     }
 
     private void StopHidingAnimation() {
@@ -55,32 +62,20 @@ public class EnemyHideWhenLookedAt : NetworkBehaviour {
     }
 
     private bool IsBeingLookedAt() {
-        if(MultiplayerPlayer.localMultiplayerPlayer == null) {
-            return false;
-        }
-
-        GameplayPlayer localGameplayPlayer = MultiplayerPlayer.localMultiplayerPlayer.player;
+        GameplayPlayer localGameplayPlayer = FindObjectsOfType<GameplayPlayer>().FirstOrDefault(player => player.IsLocalPlayer);
         if(localGameplayPlayer == null) {
              return false;
         }
 
-        if(MatchManager.activeGameController != null) {
-            // When a match is running, a player on no team, such as a spectator, never counts as
-            // watching.
-            if(!MatchManager.activeGameController.teams.Any(t => t.players.Contains(localGameplayPlayer))) {
-                return false;
-            }
-        }
-        
-        if(!IsInPlayerVisionAngle(localGameplayPlayer.eyesTransform)) {
+        if(!IsInPlayerVisionAngle(localGameplayPlayer.transform)) {
             return false;
         }
 
         // Only the first hits up to the shared array's length are returned; the ray stops at
-        // playerVisionRange and sees only enemyVisionLayerMask layers.
-        var rays = Physics.RaycastNonAlloc(localGameplayPlayer.eyesTransform.position, localGameplayPlayer.eyesTransform.forward, GlobalRaycastArray.raycastArray, playerVisionRange, GlobalLayerMasks.enemyVisionLayerMask);
+        // playerVisionRange and sees only the default layers.
+        var rays = Physics.RaycastNonAlloc(localGameplayPlayer.transform.position, localGameplayPlayer.transform.forward, raycastArray, playerVisionRange, Layers.DefaultMask);
         for(int i = 0; i < rays; i++) {
-            var ray = GlobalRaycastArray.raycastArray[i];
+            var ray = raycastArray[i];
             // Hits on any child collider count too, so a ray striking a limb or weapon under this
             // enemy still counts as looking at it.
             if(ray.transform == this.transform || ((ray.transform.IsChildOf(this.transform)))) {

@@ -19,4 +19,21 @@ public struct EnemyMovementSnapshot
     
     [field: FieldOffset(16)]
     public Quaternion Rotation { get; }
+
+    public EnemyMovementSnapshot(ushort enemyId, ushort tick, Vector3 position, Quaternion rotation)
+    {
+        EnemyId = enemyId;
+        Tick = tick;
+        Position = position;
+        Rotation = rotation;
+    }
+
+    /// <summary>
+    /// Keeps x and z through the game's CompressedPosition, and the yaw in one byte.
+    /// </summary>
+    public CompressedEnemyMovementSnapshot Compress()
+    {
+        CompressedPosition position = Position;
+        return new CompressedEnemyMovementSnapshot { enemyId = EnemyId, tick = Tick, compressedPositionX = position.x, compressedPositionZ = position.z, compressedRotationY = (byte)Mathf.RoundToInt(Rotation.eulerAngles.y / 360f * byte.MaxValue) };
+    }
 }

@@ -53,6 +53,11 @@ public class EnemyMovementSnapshotBatcher : NetworkSingleton<EnemyMovementSnapsh
 		this.batchQueue = new Queue<List<EnemyMovementSnapshot>>();
 		this.availableEnemyIds = new Stack<ushort>();
 		this.enemies = new Dictionary<ushort, EnemyNavigationController>();
+		// Every id but ushort.MaxValue is free at first; pushed high to low, so 0 is handed out first.
+		for (int id = ushort.MaxValue - 1; id >= 0; id--)
+		{
+			this.availableEnemyIds.Push((ushort)id);
+		}
 	}
 
 	public void AddToCurrentBatch(EnemyMovementSnapshot snapshot)
@@ -82,28 +87,32 @@ public class EnemyMovementSnapshotBatcher : NetworkSingleton<EnemyMovementSnapsh
 			{
 				Send = new ClientRpcSendParams
 				{
-					TargetClientIds = NetworkDataStore.clientIdsExceptHost
+					TargetClientIds = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(NetworkManager.ConnectedClientsIds, id => id != NetworkManager.ServerClientId))
 				}
 			};
-			NetworkSingleton<Server>.Instance.SendBatchToNotServerClientRpc(compressedBatch, clientRpcParams);
+			this.SendBatchToNotServerRpc(compressedBatch);
 			return;
 		}
 		this.SendBatchToNotServerRpc(compressedBatch);
 	}
 
+	[Rpc(SendTo.NotServer)]
 	public void SendBatchToNotServerRpc(Il2CppStructArray<CompressedEnemyMovementSnapshot> compressedBatch)
 	{
-		Tools.Logger.Log("SendBatchToNotServerRpc");
-		this.SendBatchToNotServerRpc_Internal(compressedBatch, default(RpcParams));
+		Debug.Log("SendBatchToNotServerRpc");
+		foreach (CompressedEnemyMovementSnapshot compressedSnapshot in compressedBatch)
+		{
+			this.ProcessSnapshot(compressedSnapshot.Decompress());
+		}
 	}
 
 	private void ProcessSnapshot(EnemyMovementSnapshot snapshot)
 	{
 		EnemyNavigationController enemyNavigationController;
 		// Snapshots for an id with no registered enemy are dropped.
-		if (this.enemies.TryGetValue(snapshot.enemyId, out enemyNavigationController))
+		if (this.enemies.TryGetValue(snapshot.EnemyId, out enemyNavigationController))
 		{
-			enemyNavigationController.ReceivedNetworkMovementSnapshot(snapshot);
+			enemyNavigationController.AddSnapshotToBuffer(snapshot);
 		}
 	}
 
@@ -133,18 +142,15 @@ public class EnemyMovementSnapshotBatcher : NetworkSingleton<EnemyMovementSnapsh
 	/// </summary>
 	public void RemoveSnapshots(ushort enemyId)
 	{
-		if (Tools.NotNull(this.currentBatch))
+		if (this.currentBatch != null)
 		{
-			this.currentBatch.RemoveAll((EnemyMovementSnapshot item) => item.enemyId == enemyId);
+			this.currentBatch.RemoveAll((EnemyMovementSnapshot item) => item.EnemyId == enemyId);
 		}
-		if (Tools.NoneNull<Il2CppSystem.Collections.Generic.Queue<List<EnemyMovementSnapshot>>>(new Il2CppSystem.Collections.Generic.Queue<List<EnemyMovementSnapshot>>[]
-		{
-			this.batchQueue
-		}))
+		if (this.batchQueue != null)
 		{
 			foreach (List<EnemyMovementSnapshot> batch in this.batchQueue)
 			{
-				batch.RemoveAll((EnemyMovementSnapshot item) => item.enemyId == enemyId);
+				batch.RemoveAll((EnemyMovementSnapshot item) => item.EnemyId == enemyId);
 			}
 		}
 	}
@@ -156,7 +162,7 @@ public class EnemyMovementSnapshotBatcher : NetworkSingleton<EnemyMovementSnapsh
 
 	public void UnregisterEnemy(ushort enemyId)
 	{
-		if (!Tools.NotNull(this.enemies))
+		if (this.enemies == null)
 		{
 			return;
 		}

@@ -1,9 +1,19 @@
 using System;
+using System.Linq;
 using Unity.Netcode;
 using UnityEngine;
+using UnityEngine.AI;
 
 public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
 {
+    public EnemyNavigationController()
+    {
+    }
+
+    public EnemyNavigationController(IntPtr pointer) : base(pointer)
+    {
+    }
+
     [NonSerialized]
     public ushort EnemyId;
     [SerializeField]
@@ -30,13 +40,19 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
     private bool isNavigationActive;
     private HealthContainer healthContainer;
 
+    /// <summary>
+    /// The navigation agent on this enemy; the enemy's other behaviours read its speed and velocity.
+    /// </summary>
+    public NavMeshAgent navigationAgent => GetComponentInChildren<NavMeshAgent>();
+
     private void Awake()
     {
         healthContainer = GetComponent<HealthContainer>();
-        healthContainer.onStateChanged.AddListener(OnEnemyCorruptionStateChanged);
+        GetComponent<CorruptionApplyer>().add_OnCorruptionStateChanged(new Action<CorruptionState>(OnEnemyCorruptionStateChanged));
         // BufferSize is static and read once here, so it must be set before any enemy wakes.
-        snapshotBuffer = new SnapshotBuffer(BufferSize);
-        snapshotInterpolator = new SnapshotInterpolator();
+        // Two snapshots are needed to interpolate between.
+        snapshotBuffer = new SnapshotBuffer(BufferSize, 2);
+        snapshotInterpolator = new SnapshotInterpolator(smoothing);
     }
 
     private void Update()
@@ -53,7 +69,8 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
 
     private void OnEnable()
     {
-        if (IsServer)
+        // A first spawn is initialized by OnNetworkSpawn; this covers an enemy enabled again.
+        if (IsServer && IsSpawned)
         {
             Initialize();
         }
@@ -87,17 +104,17 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
 
     private void Initialize()
     {
-        // EnemyId must be set before the health container and the manager receive it. If minting
-        // fails, EnemyId keeps its previous value and the later steps still run with it.
+        // EnemyId must be set before the manager receives it. If minting fails, EnemyId keeps its
+        // previous value and the later steps still run with it.
         SetEnemyId();
-        healthContainer.OnEnemySpawned(EnemyId);
         RegisterEnemy(EnemyId);
         SpawnNavigator();
     }
 
     private void SetEnemyId()
     {
-        if (!NetworkEnemyManager.TryGetEnemyId(this, out ushort enemyId))
+        ushort enemyId = EnemyMovementSnapshotBatcher.Instance.GetEnemyId();
+        if (enemyId == ushort.MaxValue)
         {
             Debug.LogError("Failed to mint EnemyId", this);
             return;
@@ -113,12 +130,12 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
     private void NotifyEnemyIdOnNotServerRpc(ushort enemyId)
     {
         this.EnemyId = enemyId;
-        NetworkEnemyManager.RegisterClientEnemyId(enemyId, this);
+        EnemyMovementSnapshotBatcher.Instance.RegisterEnemy(enemyId, this);
     }
 
     private void RegisterEnemy(ushort enemyId)
     {
-        NetworkEnemyManager.Instance.RegisterEnemyOnClient(enemyId, this);
+        EnemyMovementSnapshotBatcher.Instance.RegisterEnemy(enemyId, this);
     }
 
     private void SpawnNavigator()
@@ -145,7 +162,7 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
     private void OnEnemyCorruptionStateChanged(CorruptionState state)
     {
         // Only the Corrupted state changes anything here. Other states leave movement as it is.
-        if (state == CorruptionState.Corrupted)
+        if (state == CorruptionState.AttackOtherEnemies)
         {
             StopMoving();
             SetNavigatorActive(false);
@@ -172,27 +189,25 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
     {
         if (Navigator == null) return;
 
-        var targetPosition = Navigator.GetTargetPosition();
-        // Progress is binary here: 1 only once the destination is reached, otherwise 0.
-        var progress = Navigator.HasReachedDestination() ? 1f : 0f;
+        var targetPosition = Navigator.GetDestination();
 
         var snapshot = new EnemyMovementSnapshot(
             EnemyId,
-            tick,
-            NetworkManager.LocalTime.Time,
+            (ushort)tick,
             targetPosition,
-            progress
+            transform.rotation
         );
 
-        NetworkEnemyManager.Instance.SendSnapshot(snapshot);
+        EnemyMovementSnapshotBatcher.Instance.AddToCurrentBatch(snapshot);
 
         lastSnapshotTime = Time.time;
-        lastPosition = Navigator.GetTargetPosition();
+        lastPosition = Navigator.GetDestination();
     }
 
     public void AddSnapshotToBuffer(EnemyMovementSnapshot snapshot)
     {
         snapshotBuffer.AddSnapshot(snapshot);
+        lastSnapshotTime = Time.time;
     }
 
     private void InterpolatePosition()
@@ -202,36 +217,35 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
             return;
         }
 
-        // SnapshotDelay is in milliseconds. At 100 the client renders 0.1 s behind its local
-        // network time, so the buffer usually holds snapshots on both sides of the rendered
-        // moment.
-        var adjustedTime = NetworkManager.Singleton.LocalTime.Time - (SnapshotDelay / 1000.0);
-        snapshotInterpolator.Interpolate(snapshotBuffer, adjustedTime);
-
-        var snapshot = snapshotInterpolator.LastInterpolatedSnapshot;
-        if (snapshot == null || Navigator == null)
+        var snapshots = snapshotBuffer.GetSnapshots();
+        if (snapshots == null || snapshots.Count == 0)
         {
             return;
         }
 
-        var progress = CalculateInterpolationProgress(snapshot);
+        var snapshot = snapshots[snapshots.Count - 1];
+        var progress = CalculateInterpolationProgress();
         var interpolatedPosition = Vector3.Lerp(
-            Navigator.GetTargetPosition(),
-            snapshot.TargetPosition,
+            transform.position,
+            snapshot.Position,
             progress
         );
 
-        if (Navigator != null)
-        {
-            Navigator.TargetPointInDirectionPath = Navigator.GetClosestDirectionPathPosition(interpolatedPosition);
-            Navigator?.MoveToTargetPosition();
-        }
+        transform.SetPositionAndRotation(interpolatedPosition, Quaternion.Slerp(transform.rotation, snapshot.Rotation, progress));
+    }
+
+    /// <summary>
+    /// SnapshotDelay is in milliseconds: the client starts moving toward the newest snapshot that
+    /// long after it arrived, and covers the smoothing share of the way each second after that.
+    /// </summary>
+    private float CalculateInterpolationProgress()
+    {
+        return Time.time - lastSnapshotTime < SnapshotDelay / 1000f ? 0f : Mathf.Clamp01(smoothing * Time.deltaTime);
     }
 
     private void UnregisterEnemy(ushort enemyId)
     {
-        NetworkEnemyManager.Instance.UnregisterEnemy(enemyId);
-        healthContainer.OnEnemyDespawned(enemyId);
+        EnemyMovementSnapshotBatcher.Instance.UnregisterEnemy(enemyId);
     }
 
     public void StartMoving()
@@ -239,8 +253,7 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
         if (Navigator != null)
         {
             SetNavigatorActive(true);
-            Navigator.DestinationReachedAmount = 0f;
-            Navigator.MovementSpeedMultiplier = 0f;
+            Navigator.SetSpeedMultiplier(1f);
         }
     }
 
@@ -249,29 +262,21 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
         if (Navigator != null)
         {
             SetNavigatorActive(false);
-            Navigator.MovementSpeedMultiplier = 0f;
+            Navigator.SetSpeedMultiplier(0f);
         }
     }
 
     public void SetNavigatorActive(bool state)
     {
-        // The corruption timer runs only while navigation is active, so pausing movement also
-        // pauses corruption.
+        // Snapshots are sent only while navigation is active; the navigator is switched with it.
         isNavigationActive = state;
-        if (isNavigationActive)
-        {
-            healthContainer.UnpauseCorruptionTimer();
-        }
-        else
-        {
-            healthContainer.PauseCorruptionTimer();
-        }
+        Navigator?.SetNavigatorActive(isNavigationActive);
     }
 
     public Vector3 GetNavigatorPosition()
     {
         // Without a navigator this falls back to the enemy's own transform.
-        return Navigator?.GetTargetPosition() ?? transform.position;
+        return Navigator?.GetDestination() ?? transform.position;
     }
 
     public IEnemyNavigator GetNavigator()
@@ -282,14 +287,14 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
     public float GetSpeedMultiplier()
     {
         // Reports 0 when there is no navigator.
-        return Navigator?.MovementSpeedMultiplier ?? 0f;
+        return Navigator != null ? SpeedMultiplier : 0f;
     }
 
     public void SetSpeedMultiplier(float speedMultiplier)
     {
         if (Navigator != null)
         {
-            Navigator.MovementSpeedMultiplier = speedMultiplier;
+            Navigator.SetSpeedMultiplier(speedMultiplier);
         }
     }
 
@@ -302,19 +307,19 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
 
         // The debug draw links up to ten buffered target positions in order, with a sphere at each
         // one.
-        var snapshots = snapshotBuffer.GetNearestSnapshots(10);
+        var snapshots = snapshotBuffer.GetSnapshots().ToArray().Take(10);
         Vector3? lastPosition = null;
 
         foreach (var snapshot in snapshots)
         {
             Gizmos.color = Color.yellow;
-            Gizmos.DrawWireSphere(snapshot.TargetPosition, 0.5f);
+            Gizmos.DrawWireSphere(snapshot.Position, 0.5f);
 
             if (lastPosition.HasValue)
             {
-                Gizmos.DrawLine(lastPosition.Value, snapshot.TargetPosition);
+                Gizmos.DrawLine(lastPosition.Value, snapshot.Position);
             }
-            lastPosition = snapshot.TargetPosition;
+            lastPosition = snapshot.Position;
         }
     }
 }

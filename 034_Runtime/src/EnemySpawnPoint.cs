@@ -75,6 +75,17 @@ public class EnemySpawnPoint : Il2CppSystem.Object
 	{
 	}
 
+	public unsafe EnemySpawnPoint(Vector3 localSpawnPointPosition, GameplayPlayerIdentity playerIdentity, EnemySpawnPointPattern pattern)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EnemySpawnPoint>.NativeClassPtr))
+	{
+		void** args = stackalloc void*[3];
+		args[0] = &localSpawnPointPosition;
+		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(playerIdentity);
+		args[2] = &pattern;
+		IL2CPP.il2cpp_runtime_invoke(EnemySpawnPoint.NativeMethodInfoPtr__ctor_Public_Void_Vector3_GameplayPlayerIdentity_EnemySpawnPointPattern_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
 	public unsafe EnemySpawnPointPattern _Pattern_k__BackingField
 	{
 		get

@@ -3,6 +3,14 @@ using UnityEngine;
 
 public class ExperienceOrbAttractor : NetworkBehaviour
 {
+    public ExperienceOrbAttractor()
+    {
+    }
+
+    public ExperienceOrbAttractor(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public AudioSource experienceCollectionAudioSource;
     public AudioClip experienceCollectionClip;
     public AnimationCurve experienceAudioPitchLevel;

@@ -124,6 +124,14 @@ public class GameEvent<T> : Il2CppSystem.Object where T : class
     /// Forwards to the native Subscribe; what happens on duplicate or null subscribers is decided
     /// natively.
     /// </summary>
+    public unsafe void Trigger(T args)
+    {
+        global::System.IntPtr ptr;
+        global::System.IntPtr* intPtrPtr = stackalloc global::System.IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)args) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Trigger_Public_Void_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr, out ptr);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+    }
+
     [CallerCount(57)]
     [CachedScanResults(RefRangeEnd = 43411, RefRangeStart = 43354, XrefRangeEnd = 43354, XrefRangeStart = 43349)]
     public unsafe void Subscribe( global::Il2CppSystem.Action<T> subscriber)

@@ -12,9 +12,9 @@ public partial class GameUpdateCountdownUI : MonoBehaviour
 
     public LocalizeStringEvent timeRemainingLocalizer;
 
-    public static string DaysEntry;
-    public static string HoursEntry;
-    public static string HourEntry;
+    public static string DaysEntry = "GameUpdateCountdown_Days";
+    public static string HoursEntry = "GameUpdateCountdown_Hours";
+    public static string HourEntry = "GameUpdateCountdown_Hour";
 
     private DateTime targetDate;
     
@@ -47,9 +47,15 @@ public partial class GameUpdateCountdownUI : MonoBehaviour
     {
         // If the localizer already points at this entry, return early so the string is not
         // refreshed again.
-        if(timeRemainingLocalizer.StringReference.TableEntryReference.Key == localizationEntry)return;
+        if(timeRemainingLocalizer.StringReference.TableEntryReference.Key == value)return;
         
-        timeRemainingLocalizer.StringReference.SetReference("localization", localizationEntry);
+        timeRemainingLocalizer.StringReference.SetReference("localization", value);
         timeRemainingLocalizer.RefreshString();
+    }
+
+    void UpdatePanelVisibility(TimeSpan timeRemaining)
+    {
+        outInFuturePanel.SetActive(timeRemaining > TimeSpan.Zero);
+        outNowPanel.SetActive(timeRemaining <= TimeSpan.Zero);
     }
 }

@@ -1,31 +1,28 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Game.Datatypes;
-using Game.Gameplay;
-using Game.Runtime;
-using SydaTro.Logging.Events;
-using SydaTro.Logging.Events.V2;
-using SydaTro.Networking.Services;
+using Runtime;
+using Runtime.Analytics.Service;
 using Unity.Netcode;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using VContainer;
-using EndScreenText = Game.Runtime.EndScreenText.EndScreenText;
-using Logger = SydaTro.Logging.UnityLogger.Logger;
 
 public partial class GameplayEndManager : NetworkSingleton<GameplayEndManager>
 {
 	public bool IsEndingRun { get; private set; }
 
-	public static string MainMenu;
+	public static string MainMenu = "Main Menu";
 
 	public static string HostEndedRunMessage;
 
 	public Action OnRunHasEnded;
 
-	public List<ulong> clientIdsWhoQuit;
+	public List<ulong> clientIdsWhoQuit = new List<ulong>();
+
+	public RunRecord MostRecentRunRecord { get; private set; }
 
 	private ILocalPlayer localPlayer;
 
@@ -72,16 +69,12 @@ public partial class GameplayEndManager : NetworkSingleton<GameplayEndManager>
 		}
 	}
 
-	private static bool AreAnyPlayersRespawning()
-	{
-		return FindObjectsByType<GameplayPlayerIdentity>(FindObjectsInactive.Exclude, FindObjectsSortMode.None).Any((GameplayPlayerIdentity identity) => identity.PlayerState == PlayerState.Respawning);
-	}
 
 	[Rpc(SendTo.Server)]
 	public void NotifyQuitOnHostRpc(ulong senderClientId)
 	{
 		clientIdsWhoQuit.Add(senderClientId);
-		if (CheckIfAllPlayersHasActed() && localPlayer.IsHost)
+		if (CheckIfAllPlayersHasActed() && IsHost)
 		{
 			HandleEnd(RunEndReason.HostQuit);
 		}
@@ -96,25 +89,24 @@ public partial class GameplayEndManager : NetworkSingleton<GameplayEndManager>
 	[Rpc(SendTo.NotOwner)]
 	private void SendRunRecordToNotOwnerRpc(RunRecordMessage message)
 	{
-		RunRecord runRecord = message.ToRunRecord();
+		RunRecord runRecord = message.ToObject();
 		SetRunRecord(runRecord);
 		StartCoroutine(ReturnToMainMenuWithDelay());
 	}
 
 	private void SetRunRecord(RunRecord runRecord)
 	{
-        runData.DataContainer.MostRecentRunRecord = runRecord;
+        MostRecentRunRecord = runRecord;
 	}
 
 	private void ReturnToMainMenu()
 	{
-		NetworkManagerHelper.ShutdownNetworkOverEos();
-		SceneManager.LoadScene("Main Menu");
+		NetworkManager.Singleton.Shutdown();
+		SceneManager.LoadScene(MainMenu);
 	}
 
 	private void ReturnToMainMenuWithParty()
 	{
-		NetworkManagerHelper.ShutdownNetworkOverEosWithParty();
 		ReturnToMainMenu();
 	}
 
@@ -123,32 +115,23 @@ public partial class GameplayEndManager : NetworkSingleton<GameplayEndManager>
 		Time.timeScale = 1f;
 	}
 
-	private void UpdateLocalPlayer(RunRecord runRecord)
-	{
-		bool hasBeatenFinalTiers = runRecord.GameplayConfiguration.HasBeatenFinalTiers;
-		bool flag = localPlayer.SaveData.HasCompletedRun || hasBeatenFinalTiers;
-		if (localPlayer.IsHost)
-		{
-			localPlayer.SaveData.HasCompletedRun = flag;
-		}
-	}
-
 	private void AddCharacterRankProgress(RunRecord runRecord)
 	{
-		if (!localPlayer.IsHost)
-		{
-			ulong playerId = (ulong)localPlayer.Id;
-			int characterRankValueContribution = runRecord.CharacterRankValueContribution;
-			UpdatePlayerCharacterRankOnServerRpc(playerId, characterRankValueContribution);
-		}
+		// A run's minutes of play count towards the local player's character rank.
+		ulong playerId = NetworkManager.LocalClientId;
+		int characterRankValueContribution = runRecord.PlayTimeInSeconds / 60;
+		UpdatePlayerCharacterRankOnServerRpc(playerId, characterRankValueContribution);
 	}
 
 	private void ActivateNewUnusedCharacterBonus()
 	{
-		if (!new EquipmentBonuser().TryActivateNewUnusedCharacterBonus())
+		UnusedCharacterExtraGoldBonus bonus = new UnusedCharacterExtraGoldBonusFactory(localPlayer.ChallengeManager, localPlayer.SelectedCharacterId).Create();
+		if (bonus == null)
 		{
 			Debug.Log("No new character bonus to activate.");
+			return;
 		}
+		localPlayer.CharacterBonuses.Add(bonus.Cast<ICharacterBonus>());
 	}
 
 	private static bool NetworkManagerHasShutdown()
@@ -160,4 +143,67 @@ public partial class GameplayEndManager : NetworkSingleton<GameplayEndManager>
 		}
 		return true;
 	}
+
+	public override void OnNetworkSpawn()
+	{
+		NetworkManager.OnClientDisconnectCallback += OnClientDisconnected;
+	}
+
+	private int GetPlayerCount()
+	{
+		return NetworkManager.ConnectedClientsIds.Count;
+	}
+
+	private bool CheckIfAllPlayersHasActed()
+	{
+		return clientIdsWhoQuit.Distinct().Count() >= GetPlayerCount();
+	}
+
+	private void HandleEndDisconnect()
+	{
+		HandleEnd(RunEndReason.Disconnect);
+	}
+
+	private void HandleEnd(RunEndReason reason)
+	{
+		if (IsEndingRun)
+		{
+			return;
+		}
+		IsEndingRun = true;
+		Debug.Log($"Run ended: {reason}");
+		OnRunHasEnded?.Invoke();
+		if (reason == RunEndReason.HostQuit)
+		{
+			// The host quitting abandons the run for everyone.
+			HandleAbandonedRunOnNotOwnerRpc();
+		}
+		else
+		{
+			RunRecord runRecord = runRecordFactory.Create(reason == RunEndReason.BossDefeated ? RunState.IsSuccessful : RunState.IsFailure);
+			SetRunRecord(runRecord);
+			AddCharacterRankProgress(runRecord);
+			ActivateNewUnusedCharacterBonus();
+			SendRunRecordToNotOwnerRpc(runRecord.ToMessage());
+		}
+		StartCoroutine(ReturnToMainMenuWithDelay());
+	}
+
+	private IEnumerator ReturnToMainMenuWithDelay()
+	{
+		ResetTimescaleToDefault();
+		yield return new WaitForSecondsRealtime(ReturnToMainMenuDelayInSeconds);
+		ReturnToMainMenu();
+	}
+
+	[Rpc(SendTo.Server)]
+	private void UpdatePlayerCharacterRankOnServerRpc(ulong playerId, int characterRankValueContribution)
+	{
+		if (playerId == NetworkManager.LocalClientId)
+		{
+			localPlayer.CharacterRankProgression.AddProgressForCharacter(localPlayer.SelectedCharacterId, characterRankValueContribution);
+		}
+	}
+
+	public static float ReturnToMainMenuDelayInSeconds = 3f;
 }

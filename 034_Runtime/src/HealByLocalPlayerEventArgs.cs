@@ -29,8 +29,6 @@ public class HealByLocalPlayerEventArgs : LocalEventArgs
         NativeMethodInfoPtr_set_Spell_Public_set_Void_SpellType_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore < HealByLocalPlayerEventArgs >.NativeClassPtr, 100666681);
         NativeMethodInfoPtr_get_Element_Public_get_ElementType_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore < HealByLocalPlayerEventArgs >.NativeClassPtr, 100666682);
         NativeMethodInfoPtr_set_Element_Public_set_Void_ElementType_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore < HealByLocalPlayerEventArgs >.NativeClassPtr, 100666683);
-        // The two-argument native constructor is resolved, but this proxy exposes no matching
-        // managed constructor.
         NativeMethodInfoPtr__ctor_Public_Void_SpellType_ElementType_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore < HealByLocalPlayerEventArgs >.NativeClassPtr, 100666684);
     }
 
@@ -67,6 +65,14 @@ public class HealByLocalPlayerEventArgs : LocalEventArgs
             // Same unboxing rule as Spell: ElementType must match the native enum's size.
             return *(ElementType*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returnValue);
         }
+    }
+
+    public unsafe HealByLocalPlayerEventArgs(SpellType spell, ElementType element)
+        : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<HealByLocalPlayerEventArgs>.NativeClassPtr))
+    {
+        global::System.IntPtr* args = stackalloc global::System.IntPtr[2] { (global::System.IntPtr)(&spell), (global::System.IntPtr)(&element) };
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SpellType_ElementType_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     public HealByLocalPlayerEventArgs(global::System.IntPtr pointer)

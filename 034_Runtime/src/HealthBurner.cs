@@ -16,6 +16,10 @@ public class HealthBurner : Il2CppSystem.Object
     private ElementType currentElement;
     private DamageInfo damageInfo;
 
+    public HealthBurner(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public HealthBurner(HealthContainer healthContainer, FireVisualizer visualizer)
     {
         this.healthContainer = healthContainer;
@@ -24,7 +28,8 @@ public class HealthBurner : Il2CppSystem.Object
 
     public void Burn(float damage, int amountOfTicks, DamageInfo info)
     {
-        visualizer.StartVisualizer(new Vector3(0, 0, 0));
+        currentElement = info.Element;
+        visualizer.PlayEffect(currentElement);
         // A new burn restarts the tick timer and replaces any ticks still left from an earlier
         // burn.
         nextTickTime = 0;
@@ -51,7 +56,6 @@ public class HealthBurner : Il2CppSystem.Object
 
     private void TickDamage()
     {
-        var info = new DamageInfo(damageInfo.attacker, damagePerTick, currentElement, damageInfo.damageMods, healthContainer.elemental);
-        healthContainer.Hurt(info);
+        healthContainer.TryToDamage(damagePerTick, damageInfo, false);
     }
 }

@@ -376,6 +376,27 @@ public class HealthContainer : NetworkBehaviour
 		return result;
 	}
 
+	public unsafe void TryToDamage(float damage, DamageInfo damageInfo, bool isCritical)
+	{
+		nint* args = stackalloc nint[3];
+		args[0] = (nint)(&damage);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(damageInfo);
+		args[2] = (nint)(&isCritical);
+		nint exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryToDamage_Public_Void_Single_DamageInfo_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public virtual unsafe float AddHealth(float amount)
+	{
+		nint* args = stackalloc nint[1];
+		args[0] = (nint)(&amount);
+		nint exc;
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AddHealth_Public_Abstract_Virtual_New_Single_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(float*)IL2CPP.il2cpp_object_unbox(ptr);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 47929, XrefRangeEnd = 47936, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe bool ShouldRecordDamageDealt(DamageInfo damageInfo)

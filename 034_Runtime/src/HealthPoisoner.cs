@@ -11,7 +11,12 @@ public class HealthPoisoner : Il2CppSystem.Object
     
     private ElementType currentElement;
     private float duration;
+    private float damagePerSecond;
     
+    public HealthPoisoner(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public HealthPoisoner(HealthContainer healthContainer, PoisonVisualizer visualizer)
     {
         this.healthContainer = healthContainer;
@@ -22,8 +27,10 @@ public class HealthPoisoner : Il2CppSystem.Object
     {
         // A new poison replaces the remaining duration instead of adding to it.
         duration = newDuration;
+        // The damage is dealt evenly over the duration.
+        damagePerSecond = damage / newDuration;
         this.currentElement = element;
-        visualizer.StartVisualizer(new Vector3(0, 0, 0));
+        visualizer.PlayEffect(element);
     }
 
     public void Update()
@@ -33,6 +40,7 @@ public class HealthPoisoner : Il2CppSystem.Object
             // Scaled time stops the countdown while Time.timeScale is zero; the duration can end
             // slightly below zero.
             duration -= Time.deltaTime;
+            healthContainer.TryToDamage(damagePerSecond * Time.deltaTime, null, false);
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Unity.Netcode;
 using UnityEngine;
+using UnityEngine.AI;
 using VContainer;
 using Runtime;
 
@@ -53,52 +54,41 @@ public partial class Hitbox : NetworkBehaviour {
 	}
 
 	public void Hit(DamageInfo damageInfo) {
-		if (!TryGetComponent<Hittable>(out var component)) {
+		if (!TryGetComponent<HealthContainer>(out var component)) {
 			return;
 		}
 
-		damageInfo.collisionPosition = transform.position;
-		damageInfo.collisionNormal = Vector3.up;
-
-		if (!component.CanReceiveDamage(damageInfo)) {
+		if (component.CanNotTakeDamage()) {
 			return;
 		}
 
-		component.ReceiveDamage(damageInfo);
-
-		// Hittable has already taken the hit at this point; only the state-machine damage, heal
-		// record and floating text are skipped for a missing or dead AI.
-		if (!TryGetComponent<AIStateMachine>(out var aiStateMachine) || aiStateMachine.State == AIStateMachine.StateType.Dead) {
-			return;
-		}
-
+		// A player's hit takes the item, weakspot and crit handling, an explosion only the flat
+		// multiplier; any other hit lands as it is.
 		if (damageInfo is PlayerDamageInfo info) {
 			HandleDamageFromPlayer(info);
 		} else if (damageInfo is ExplosionDamageInfo explosionDamageInfo) {
 			HandleDamageFromExplosion(explosionDamageInfo);
+		} else {
+			component.TryToDamage(damageInfo.Damage, damageInfo, false);
 		}
 	}
 
 	private void HandleDamageFromPlayer(PlayerDamageInfo playerDamageInfo) {
-		AIStateMachine component = GetComponent<AIStateMachine>();
+		HealthContainer component = GetComponent<HealthContainer>();
 		if (component == null) {
 			return;
 		}
 
-		float num = CalculateDamageFromPlayer(playerDamageInfo.damage, playerDamageInfo);
+		float num = CalculateDamageFromPlayer(playerDamageInfo.Damage, playerDamageInfo);
 		// The weakspot factor is the clamped excess over 1, so with WeakspotDamageMultiplier at 3
 		// the damage is multiplied by 2, not 3, and any setting outside 1..3 is held to 0..2.
-		if ((playerDamageInfo.HitType & HitboxType.Weakspot) == HitboxType.Weakspot) {
+		if ((hitboxType & HitboxType.Weakspot) == HitboxType.Weakspot) {
 			num *= CalculateWeakspotDamage(WeakspotDamageMultiplier);
 		}
 
-		component.ReceiveDamage(num, playerDamageInfo.source, playerDamageInfo.damageType, isExecute: false);
+		// The health container shows the damage popup, marked when the hit is critical.
+		component.TryToDamage(num, playerDamageInfo, IsCriticalDamage(playerDamageInfo));
 		RecordIfHealedByLocalPlayerEvent(playerDamageInfo);
-
-		// Floating text appears only when the hit carries every flag of this hitbox's type.
-		if ((playerDamageInfo.HitType & hitboxType) == hitboxType) {
-			FloatingCombatText.CreateFloatingCombatText(in playerDamageInfo, num, component.transform.position, IsCriticalDamage(playerDamageInfo), shouldFollow: true);
-		}
 	}
 
 	private float CalculateDamageFromPlayer(float damage, PlayerDamageInfo source, bool shouldCalculateLoot = true) {
@@ -108,13 +98,12 @@ public partial class Hitbox : NetworkBehaviour {
 
 		float num = damage;
 
-		// Only direct weakspot hits that are not damage-over-time get the item bonus, so ticking
-		// damage never stacks it. Example: value 20 and secondaryValue 10 turn 100 damage into
-		// 130.
-		if ((source.HitType & HitboxType.Weakspot) != 0 && !source.dealsDOT) {
+		// Only weakspot hits get the item bonus. Example: value 20 and secondaryValue 10 turn 100
+		// damage into 130.
+		if ((hitboxType & HitboxType.Weakspot) != 0) {
 			ItemManager instance = ItemManager.Instance;
-			if (instance != null && instance.CheckIfPlayerHasItem(source.source, ItemEnum.FlashOfInspiration)) {
-				FormulaConstants flashOfInspirationBonusDamage = ItemManager.Instance.GetPlayerInventory(source.source).FlashOfInspirationBonusDamage;
+			if (instance != null && instance.CheckIfPlayerHasItem(source.OwnerClientId, ItemEnum.FlashOfInspiration)) {
+				FormulaConstants flashOfInspirationBonusDamage = ItemManager.Instance.GetPlayerInventory(source.OwnerClientId).FlashOfInspirationBonusDamage;
 				num += num * ((flashOfInspirationBonusDamage.value + flashOfInspirationBonusDamage.secondaryValue) / 100f);
 			}
 		}
@@ -130,9 +119,9 @@ public partial class Hitbox : NetworkBehaviour {
 	}
 
 	private float CalculateDamageMultipliers(float multiplier) {
-		// The item multipliers are read from the inventory of the first entry in runData.Players,
-		// not from the player who dealt the hit.
-		ItemInventory playerInventory = ItemManager.Instance!.GetPlayerInventory(runData!.Players[0].Id);
+		// The item multipliers are read from the inventory of the first player identity, not from
+		// the player who dealt the hit.
+		ItemInventory playerInventory = ItemManager.Instance!.GetPlayerInventory(GameplayPlayerManager!.Identities[0].OwnerClientId);
 
 		if (playerInventory.CheckIfPlayerHasItemCached(ItemEnum.AlchemistVoid3) || playerInventory.CheckIfPlayerHasItemCached(ItemEnum.AlchemistVoid1)) {
 			FormulaConstants boonOfTheFoolVoidEffectReduceValue = playerInventory.BoonOfTheFoolVoidEffectReduceValue;
@@ -152,32 +141,25 @@ public partial class Hitbox : NetworkBehaviour {
 	}
 
 	private void HandleDamageFromExplosion(ExplosionDamageInfo explosionDamageInfo) {
-		AIStateMachine component = GetComponent<AIStateMachine>();
+		HealthContainer component = GetComponent<HealthContainer>();
 		if (component != null) {
 			// Explosions skip item, weakspot and crit handling and use only the flat
 			// damageMultiplier.
-			component.ReceiveDamage(explosionDamageInfo.damage * damageMultiplier, explosionDamageInfo.source, explosionDamageInfo.damageType, isExecute: false);
-			RecordIfHealedByLocalPlayerEvent(explosionDamageInfo);
+			component.TryToDamage(explosionDamageInfo.Damage * damageMultiplier, explosionDamageInfo, false);
 		}
 	}
 
 	private void RecordIfHealedByLocalPlayerEvent(PlayerDamageInfo playerDamageInfo) {
 		// If the local client id cannot be parsed, the source check is skipped and the event is
 		// recorded for any source.
-		if ((!ulong.TryParse(NetworkManager.Singleton.LocalClientId.ToString(), out var result) || playerDamageInfo.source == result) && playerDamageInfo is not ExplosionDamageInfo && playerDamageInfo.isSpell && playerDamageInfo.spellEnum == SpellEnum.Healing_2) {
-			GameplayPlayerManager?.GetPlayerGameplay(playerDamageInfo.source)?.RecordEvent(EventEnum.HealCount);
+		if ((!ulong.TryParse(NetworkManager.Singleton.LocalClientId.ToString(), out var result) || playerDamageInfo.OwnerClientId == result) && playerDamageInfo is PlayerSpellDamageInfo spellDamageInfo && spellDamageInfo.WillHealBecauseOfVariant) {
+			LocalEvents.OnHealByLocalPlayer?.Trigger(new HealByLocalPlayerEventArgs(spellDamageInfo.Spell, spellDamageInfo.Element));
 		}
 	}
 
 	private bool IsCriticalDamage(PlayerDamageInfo source) {
-		PlayerGameplay playerGameplay = GameplayPlayerManager?.GetPlayerGameplay(source.source);
-		if (playerGameplay == null) {
-			return false;
-		}
-
-		// Crit chance is one minus the player's response to critRate scaled to 0..1; a missing
-		// player never crits.
-		return random.NextDouble() < 1.0 - playerGameplay.CritFieldResponse((float)source.critRate / 100f);
+		// Crit chance is the hit's CriticalChance scaled to 0..1.
+		return random.NextDouble() < (float)source.CriticalChance / 100f;
 	}
 
 	private float CalculateCriticalDamage(float damage, PlayerDamageInfo source) {
@@ -188,7 +170,7 @@ public partial class Hitbox : NetworkBehaviour {
 		if (IsCriticalDamage(source)) {
 			// Returns the crit bonus as a fraction, capped at 0.75. Example: critDmg 150 gives
 			// 0.5, critDmg 200 gives 0.75.
-			return Mathf.Min(((float)source.critDmg - 100f) / 100f, 0.75f);
+			return Mathf.Min(((float)source.CriticalDamage - 100f) / 100f, 0.75f);
 		}
 		return 0f;
 	}
@@ -209,7 +191,7 @@ public partial class Hitbox : NetworkBehaviour {
 		// Clients and hosts forward their own heals to the server; a dedicated server pushes them
 		// to clients.
 		if ((NetworkManager.Singleton.IsClient && NetworkManager.Singleton.IsConnectedClient) || NetworkManager.Singleton.IsHost) {
-			if (ulong.TryParse(NetworkManager.Singleton.LocalClientId.ToString(), out var result) && playerDamageInfo.source == result) {
+			if (ulong.TryParse(NetworkManager.Singleton.LocalClientId.ToString(), out var result) && playerDamageInfo.OwnerClientId == result) {
 				HealServerRpc(playerDamageInfo);
 			}
 		} else if (NetworkManager.Singleton.IsServer) {
@@ -219,7 +201,7 @@ public partial class Hitbox : NetworkBehaviour {
 
 	private void DisableColliders() {
 		GetComponent<Rigidbody>().useGravity = false;
-		GetComponent<AIStateMachine>().DisableNavmeshAgent();
+		GetComponent<NavMeshAgent>().enabled = false;
 
 		List<Collider> allcolliders = GetColliders();
 		foreach (Collider item in allcolliders) {
@@ -229,7 +211,7 @@ public partial class Hitbox : NetworkBehaviour {
 
 	private void EnableColliders() {
 		GetComponent<Rigidbody>().useGravity = true;
-		GetComponent<AIStateMachine>().EnableNavmeshAgent();
+		GetComponent<NavMeshAgent>().enabled = true;
 
 		List<Collider> allcolliders = GetColliders();
 		foreach (Collider item in allcolliders) {
@@ -240,6 +222,16 @@ public partial class Hitbox : NetworkBehaviour {
 	public List<Collider> GetColliders() {
 		Collider[] componentsInChildren = GetComponentsInChildren<Collider>();
 		return new List<Collider>(componentsInChildren);
+	}
+
+	[Rpc(SendTo.Server)]
+	private void HealServerRpc(PlayerSpellDamageInfo playerDamageInfo) {
+		healthContainer.AddHealth(playerDamageInfo.ConvertDamageToHealing());
+	}
+
+	[Rpc(SendTo.NotServer)]
+	private void HealClientRpc(PlayerSpellDamageInfo playerDamageInfo) {
+		healthContainer.AddHealth(playerDamageInfo.ConvertDamageToHealing());
 	}
 
 	public void SetDamageMultiplier(float multiplier) {

@@ -1,20 +1,19 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Threading.Tasks;
-using Analytics;
-using Eltevex.Runtime.Utility;
-using Services;
-using Services.Definition.Const;
+using Networking.EOS;
+using Newtonsoft.Json;
+using Runtime.Sessions;
 using Unity.Netcode;
-using Unity.Netcode.Transports.UTP;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using VContainer;
 
-public class HostState : OnlineState
+public class HostState : OnlineState, IHostState
 {
     private readonly ILobbyService lobbyService;
     private UnityTransportLogger logger;
+    private string lastScene;
 
     public HostState(ILobbyService lobbyService)
     {
@@ -28,11 +27,12 @@ public class HostState : OnlineState
         // Handlers are attached before StartHost, so the host's own approval and the server-start
         // event are seen.
         NetworkManager.Singleton.OnServerStarted += OnServerStarted;
-        NetworkManager.Singleton.ConnectionApprovalCallback = OnApprovalCheck;
+        NetworkManager.Singleton.ConnectionApprovalCallback = (System.Action<NetworkManager.ConnectionApprovalRequest, NetworkManager.ConnectionApprovalResponse>)OnApprovalCheck;
         NetworkManager.Singleton.OnClientDisconnectCallback += OnClientDisconnected;
         NetworkManager.Singleton.OnServerStopped += OnServerStopped;
 
-        SceneController.LoadScene(OnlineScene);
+        lastScene = SceneManager.GetActiveScene().name;
+        SceneManager.LoadScene(OnlineScene);
 
         StartHost();
         return Task.CompletedTask;
@@ -48,20 +48,13 @@ public class HostState : OnlineState
         NetworkManager.Singleton.OnServerStopped -= OnServerStopped;
         NetworkManager.Singleton.Shutdown();
 
-        logger?.Dispose();
+        logger = null;
         // Callers awaiting Exit resume only 5000 ms after shutdown was requested.
         return Task.Delay(5000).ContinueWith(_ => false);
     }
 
     public virtual void Update()
     {
-        if (NetworkManager.Singleton != null)
-        {
-            if (NetworkManager.Singleton.IsListening && NetworkManager.Singleton.IsServer)
-            {
-                lobbyService.Host_Services.UpdateIfOverdue();
-            }
-        }
     }
     
     public virtual NetworkState GetState()
@@ -99,7 +92,7 @@ public class HostState : OnlineState
         else
         {
             // Created only when running as host, and disposed in Exit.
-            logger = new UnityTransportLogger(Singleton<TransportManager>.Instance.ActiveTransport, "Host");
+            logger = new UnityTransportLogger();
         }
     }
 
@@ -110,10 +103,10 @@ public class HostState : OnlineState
         ConnectionStatus status = ConnectionStatus.Success;
 
         try {
-            var payload = JSON.Load(
+            var payload = JsonConvert.DeserializeObject<ConnectionPayload>(
                     System.Text.Encoding.ASCII.GetString(
                         request.Payload
-                )).Make<ConnectionPayload>();
+                ));
 
             status = GetConnectionStatus(payload);
         }
@@ -131,11 +124,11 @@ public class HostState : OnlineState
     }
 
     private ConnectionStatus GetConnectionStatus(ConnectionPayload connectionPayload) {
-        if (!lobbyService.IsValidGameVersion(connectionPayload.version)) {
+        if (BuildVersionProvider.IsIncompatibleWith(connectionPayload.Version)) {
             return ConnectionStatus.VersionMismatch;
         }
 
-        var maxPlayers = SaveData.Cache.Dynamic.Get<int?>("NET_MAX_PLAYER_COUNT");
+        int? maxPlayers = NetworkingConstants.MaxConnectedPlayers;
         // The +1 counts the joining client, so a limit of 4 with 4 already connected gives 4 < 5
         // and is refused. Without a stored limit, anyone with a valid version is admitted.
         if (maxPlayers != null && maxPlayers.Value < NetworkManager.Singleton.ConnectedClientsIds.Count + 1) {
@@ -154,7 +147,7 @@ public class HostState : OnlineState
             NetworkManager.Singleton.IsServer && 
             id != NetworkManager.Singleton.LocalClientId)
         {
-            lobbyService.Host_Services.RemoveMapEntry(id);
+            SessionManager.Instance?.clientIdToData.Remove(id);
         }
     }
 
@@ -185,7 +178,7 @@ public class HostState : OnlineState
         if (NetworkManager.Singleton.ShutdownInProgress == false)
         {
             NetworkManager.Singleton.Shutdown(true);
-            GlobalState.EnqueueInMainThread(() => SceneController.LoadScene(SceneController.LastScene));
+            SceneManager.LoadScene(lastScene);
         }
     }
 }

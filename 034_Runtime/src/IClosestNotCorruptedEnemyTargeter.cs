@@ -8,7 +8,7 @@ using UnityEngine;
 /// Managed wrapper over a native interface object; every call is dispatched to the native
 /// implementation through the runtime, so behaviour lives on the native side.
 /// </summary>
-public class IClosestNotCorruptedEnemyTargeter : Il2CppObjectBase
+public class IClosestNotCorruptedEnemyTargeter : IEnemyTargeter
 {
     private static readonly IntPtr NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_Transform_0;
     private static readonly IntPtr NativeMethodInfoPtr_GetCurrentTargetPosition_Public_Abstract_Virtual_New_Vector3_0;
@@ -23,6 +23,10 @@ public class IClosestNotCorruptedEnemyTargeter : Il2CppObjectBase
     }
 
     public IClosestNotCorruptedEnemyTargeter(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    protected IClosestNotCorruptedEnemyTargeter()
     {
     }
 

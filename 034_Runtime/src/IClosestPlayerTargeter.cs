@@ -7,7 +7,7 @@ using UnityEngine;
 /// <summary>
 /// Unlike the enemy targeters, player targeters also take a navigator in Setup.
 /// </summary>
-public class IClosestPlayerTargeter : Il2CppObjectBase
+public class IClosestPlayerTargeter : IEnemyTargeter
 {
     private static readonly IntPtr NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_Transform_IEnemyNavigator_0;
 
@@ -18,6 +18,10 @@ public class IClosestPlayerTargeter : Il2CppObjectBase
     }
 
     public IClosestPlayerTargeter(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    protected IClosestPlayerTargeter()
     {
     }
 

@@ -64,6 +64,22 @@ public unsafe class IEnemyNavigator : Il2CppObjectBase
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	public virtual void SetNavigatorActive(bool isActive)
+	{
+		void** args = stackalloc void*[1];
+		args[0] = &isActive;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetNavigatorActive_Public_Abstract_Virtual_New_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public virtual void SetSpeedMultiplier(float speedMultiplier)
+	{
+		void** args = stackalloc void*[1];
+		args[0] = &speedMultiplier;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetSpeedMultiplier_Public_Abstract_Virtual_New_Void_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
 	[CallerCount(0)]
 	public virtual void Clear()
 	{

@@ -21,6 +21,13 @@ public class IEnemyTargeter : Il2CppObjectBase
     {
     }
 
+    /// <summary>
+    /// For a managed implementation: a native object of its own class is made for it.
+    /// </summary>
+    protected IEnemyTargeter()
+    {
+    }
+
     [CallerCount(0)]
     public unsafe virtual Vector3 GetTargetPosition()
     {

@@ -216,6 +216,25 @@ public class IGameplayPlayerManager : Il2CppObjectBase
             return r;
         }
 
+        public unsafe virtual float GetStatFor(ulong clientId, StatType stat)
+        {
+            nint* ptr = stackalloc nint[2];
+            ptr[0] = (nint)(&clientId);
+            ptr[1] = (nint)(&stat);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IGameplayPlayerManager.NativeMethodInfoPtr_GetStatFor_Public_Abstract_Virtual_New_Single_UInt64_StatType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out nint intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(ret);
+        }
+
+        public unsafe virtual bool IsPlayerInGame(ulong clientId)
+        {
+            nint* ptr = stackalloc nint[1];
+            ptr[0] = (nint)(&clientId);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IGameplayPlayerManager.NativeMethodInfoPtr_IsPlayerInGame_Public_Abstract_Virtual_New_Boolean_UInt64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out nint intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
+        }
+
         [CallerCount(0)]
         public unsafe virtual bool IsPlayerLocalPlayer(GameplayPlayer player)
         {

@@ -19,6 +19,7 @@ public class IInputActivityDetector : Il2CppInterop.Runtime.InteropTypes.Il2CppO
         NativeMethodInfoPtr_IsGamepadInputActive_Public_Abstract_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IInputActivityDetector>.NativeClassPtr, 100667489);
         NativeMethodInfoPtr_IsKeyboardInputActive_Public_Abstract_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IInputActivityDetector>.NativeClassPtr, 100667490);
         NativeMethodInfoPtr_IsMouseInputActive_Public_Abstract_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IInputActivityDetector>.NativeClassPtr, 100667491);
+        NativeMethodInfoPtr_SetEnabled_Public_Abstract_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IInputActivityDetector>.NativeClassPtr, false, "SetEnabled", "System.Void", "System.Boolean");
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -57,6 +58,14 @@ public class IInputActivityDetector : Il2CppInterop.Runtime.InteropTypes.Il2CppO
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
 
+    public unsafe virtual void SetEnabled(bool enabled)
+    {
+        IntPtr num = default(IntPtr);
+        void** args = stackalloc void*[1] { &enabled };
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IInputActivityDetector.NativeMethodInfoPtr_SetEnabled_Public_Abstract_Virtual_New_Void_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
+        Il2CppException.RaiseExceptionIfNecessary(num);
+    }
+
     public IInputActivityDetector(IntPtr pointer) : base(pointer)
     {
     }
@@ -66,4 +75,6 @@ public class IInputActivityDetector : Il2CppInterop.Runtime.InteropTypes.Il2CppO
     private static readonly IntPtr NativeMethodInfoPtr_IsKeyboardInputActive_Public_Abstract_Virtual_New_Boolean_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_IsMouseInputActive_Public_Abstract_Virtual_New_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetEnabled_Public_Abstract_Virtual_New_Void_Boolean_0;
 }

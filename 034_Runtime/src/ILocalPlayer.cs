@@ -101,6 +101,12 @@ public class ILocalPlayer : Il2CppObjectBase
 			// inside the box, which is copied out here.
 			return *(CharacterId*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
+		set
+		{
+			IntPtr* args = stackalloc IntPtr[1] { (IntPtr)(&value) };
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_set_SelectedCharacterId_Public_Abstract_Virtual_New_set_Void_CharacterId_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
 	}
 
 	public unsafe virtual int Gold

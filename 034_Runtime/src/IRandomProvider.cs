@@ -21,5 +21,18 @@ public class IRandomProvider : Il2CppObjectBase
 	{
 	}
 
+	/// <summary>For a managed implementation of the interface.</summary>
+	protected IRandomProvider()
+	{
+	}
+
+	public virtual unsafe float Range(float minValueInclusive, float maxValueExclusive)
+	{
+		IntPtr* args = stackalloc IntPtr[2] { (IntPtr)(&minValueInclusive), (IntPtr)(&maxValueExclusive) };
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Range_Public_Abstract_Virtual_New_Single_Single_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(float*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
 	private static readonly IntPtr NativeMethodInfoPtr_Range_Public_Abstract_Virtual_New_Single_Single_Single_0;
 }

@@ -1,8 +1,7 @@
 #pragma warning disable CS0108
 
 /// <summary>
-/// Create and CreateOnlyForLocalPlayer are resolved here, but neither has a managed wrapper in this
-/// class.
+/// CreateOnlyForLocalPlayer is resolved here, but has no managed wrapper in this class.
 /// </summary>
 public class IRunRecordFactory : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 {
@@ -20,5 +19,14 @@ public class IRunRecordFactory : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
 
     public IRunRecordFactory(System.IntPtr pointer) : base(pointer)
     {
+    }
+
+    public virtual unsafe RunRecord Create(RunState state)
+    {
+        System.IntPtr* args = stackalloc System.IntPtr[1] { (System.IntPtr)(&state) };
+        System.IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_Create_Public_Abstract_Virtual_New_RunRecord_RunState_0), self, (void**)args, out System.IntPtr exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<RunRecord>(result);
     }
 }

@@ -107,6 +107,14 @@ public class ImprovementItem : StoreItem
     // Constructors
     public ImprovementItem(IntPtr pointer) : base(pointer) { }
 
+    public unsafe ImprovementItem(string title, string description, StatType stat, float value, RarityType rarity)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ImprovementItem>.NativeClassPtr))
+    {
+        void** args = stackalloc void*[5] { (void*)IL2CPP.ManagedStringToIl2Cpp(title), (void*)IL2CPP.ManagedStringToIl2Cpp(description), &stat, &value, &rarity };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_StatType_Single_RarityType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     // StatType _Stat_k__BackingField
     public unsafe StatType _Stat_k__BackingField
     {

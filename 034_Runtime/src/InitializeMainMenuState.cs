@@ -1,9 +1,12 @@
 using Il2CppInterop.Runtime.Injection;
 using TMPro;
+using Unity.Netcode;
 using UnityEngine;
 
 public class InitializeMainMenuState : MainMenuState
 {
+    public TMP_Text ipText;
+
     public override void Enter()
     {
         // Being connected as a client decides whether to switch to the joined-client menu or start
@@ -24,14 +27,14 @@ public class InitializeMainMenuState : MainMenuState
 
     public bool IsInSession()
     {
-        EOSNetworkingManager eos = FindObjectOfType<EOSNetworkingManager>();
+        NetworkManager eos = UnityEngine.Object.FindObjectOfType<NetworkManager>();
 
-        return eos.IsClientConnected;
+        return eos.IsConnectedClient;
     }
     
     public void StartMyOwnSession()
     {
-        GetLocalIPAddress();
+        Utility.GetLocalIPAddress();
 
         // Without an assigned text field, no address is displayed.
         if (ipText != null)

@@ -5,7 +5,7 @@ public class LaserSpell : PlayerSpell
 	public AudioSourceWithRandomClip castAudioSource;
 
 	// Is called when spell is cast, used to play audio
-	protected override void Cast()
+	public override void Cast()
 	{
 		// The base cast runs before the audio plays.
 		base.Cast();
@@ -13,7 +13,7 @@ public class LaserSpell : PlayerSpell
 		// The cast sound is optional; without an audio source the spell still casts.
 		if (castAudioSource != null)
 		{
-			castAudioSource.Play();
+			castAudioSource.PlayRandomClip();
 		}
 	}
 }

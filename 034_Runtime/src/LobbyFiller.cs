@@ -3,12 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using Unity.Netcode.Transports.EOS;
 using UnityEngine;
+using UnityEngine.SceneManagement;
 
 public class LobbyFiller
 {
-    public static readonly float MaxWaitSeconds;
+    public static readonly float MaxWaitSeconds = 60f;
 
     public readonly CancellationToken cancellationToken;
 
@@ -26,9 +26,6 @@ public class LobbyFiller
         if (cancellationToken.IsCancellationRequested)
             return;
 
-        // This is set before any branch, so it stays on even when the method returns early.
-        NetworkManager.Singleton.IsWatching = true;
-
         if (SquadLobbyManager.Singleton.IsInSquad)
         {
             await Task.Delay(1000);
@@ -42,7 +39,7 @@ public class LobbyFiller
 
                     await Task.Delay(1000);
 
-                    if (this.GetAmountOfPlayers() != PlatformBuildSettings.S_MAX_PLAYERS)
+                    if (this.GetAmountOfPlayers() != NetworkingConstants.MaxConnectedPlayers)
                         continue;
                     
                     RunManager.Instance.StartRun();
@@ -51,7 +48,7 @@ public class LobbyFiller
             }
         }
 
-        SetStatusUI(MatchmakingStatus.Hosting);
+        SetStatusUI(MatchmakingStatus.WaitingForPlayersToJoin);
         if (SquadLobbyManager.Singleton.IsInSquad)
         {
             SetRunConfigOnLobby();
@@ -72,13 +69,13 @@ public class LobbyFiller
             if (LobbyOptions.Singleton.OpenForQuickplay)
                 await TryToJoinOtherLobby();
             else
-                SetStatusUI(MatchmakingStatus.Waiting);
+                SetStatusUI(MatchmakingStatus.WaitingForPlayersToJoin);
 
             return;
         }
 
         // A lone player retries every second until the limit is reached or the wait is cancelled.
-        while (GetMatchmakingTimeLeft() < MaxWaitSeconds)
+        while (GetMatchmakingTimeLeft() > 0)
         {
             if (this.cancellationToken.IsCancellationRequested)
                 return;
@@ -118,7 +115,7 @@ public class LobbyFiller
 
         // Listed lobbies may have filled or closed since the fetch, so they are checked once more
         // before connecting.
-        var canJoin = await lobbyToJoin.CanJoin();
+        var canJoin = lobbyToJoin.GetPlayers() < NetworkingConstants.MaxConnectedPlayers;
         if (!canJoin)
             return;
 
@@ -132,25 +129,22 @@ public class LobbyFiller
         return this.currentLobbies
             .Where(lobby => GameState.Instance.GetGameMode(lobby) == GameState.GameMode.Quickplay)
             .Where(ShouldIJoinThisLobby)
-            .OrderBy(lobby => lobby.ConnectedPlayers)
+            .OrderBy(lobby => lobby.GetPlayers())
             .Where(IsLobbyContentUnlocked).FirstOrDefault();
     }
 
     static bool IsLobbyContentUnlocked(ILobby lobby)
     {
-        if (LobbyMutators.Singleton.IsEndlessMode(lobby))
+        if (lobby.GetIsEndlessModeEnabled())
             return SaveSystem.FirstEndless || MetaProgressionSystem.EndlessModeUnlocked();
-
-        if (LobbyMutators.Singleton.IsInflation(lobby))
-            return SaveSystem.FirstInflation;
 
         return true;
     }
 
     private bool ShouldIJoinThisLobby(ILobby lobby)
     {
-        bool isSameVersionName = lobby.GetData("G_VERSION_NAME") == Application.version;
-        bool isLobbyInWaitingForPlayersState = lobby.GetData("G_MATCHMAKING_STATUS") == MatchmakingStatus.Waiting.ToString();
+        bool isSameVersionName = lobby.GetBuildVersion() == Application.version;
+        bool isLobbyInWaitingForPlayersState = !lobby.GetIsGameOngoing();
         bool lobbyHasPlacesLeft = this.LobbyHasPlacesLeft();
         bool doIHaveBeaconJoinPriority = this.DoIHaveJoinPriority(lobby);
 
@@ -159,16 +153,16 @@ public class LobbyFiller
 
     private bool DoIHaveJoinPriority(ILobby lobby)
     {
-        int numberOfSquadSpotsLeft = PlatformBuildSettings.S_MAX_PLAYERS - (SquadLobbyManager.Singleton.ConnectedLobbyCount + SquadLobbyManager.Singleton.LobbyInvitationCount);
+        int numberOfSquadSpotsLeft = NetworkingConstants.MaxConnectedPlayers - (SquadLobbyManager.Singleton.ConnectedLobbyCount + SquadLobbyManager.Singleton.LobbyInvitationCount);
         double priorityModifier = NetworkUI.Singleton.HasReadyOverlayInGame ? 0.00025d : 0.0005d;
         
         // Both values are scaled by the same positive modifier, so the modifier does not change
         // which one is larger. If endWaitTime is 0, both sides are 0 and this lobby is never
         // chosen.
-        double uniqueHash = Mathf.Abs((float)(SquadLobbyManager.Singleton.MySquadLobby.CreatedAt.GetHashCode() * this.endWaitTime)) * priorityModifier;
+        double uniqueHash = Mathf.Abs((float)(SquadLobbyManager.Singleton.MySquadLobby.GetCreationDate().GetHashCode() * this.endWaitTime)) * priorityModifier;
         // This mixes our own lobby id and our free spots with the other lobby's creation time, so
         // different players reach different answers for the same lobby.
-        double uniqueHashAfterJoin = Mathf.Abs((float)((SquadLobbyManager.Singleton.MySquadLobby.Id.GetHashCode() + numberOfSquadSpotsLeft) * lobby.CreatedAt.GetHashCode() * this.endWaitTime)) * priorityModifier;
+        double uniqueHashAfterJoin = Mathf.Abs((float)((SquadLobbyManager.Singleton.MySquadLobby.GetId().GetHashCode() + numberOfSquadSpotsLeft) * lobby.GetCreationDate().GetHashCode() * this.endWaitTime)) * priorityModifier;
 
         return uniqueHash > uniqueHashAfterJoin;
     }
@@ -180,23 +174,25 @@ public class LobbyFiller
 
     static async Task<IEnumerable<ILobby>> GetLobbiesForMatchmaking()
     {
-        return await NetworkPlatformFactory.Singleton.GetLobbiesForMatchmaking();
+        return await (Task<Il2CppSystem.Collections.Generic.IEnumerable<ILobby>>)LobbyService.Instance.GetLobbies(new LobbyQuery()).ManagedTask;
     }
 
     private void SetRunConfigOnLobby()
     {
         // Pending invites are cancelled before the run config is published.
         SquadLobbyManager.Singleton.CancelPendingInvites();
-        SquadLobbyManager.Singleton.LobbyData["RUN_CONFIG_ID"] = RunConfigManager.Singleton.GetRunConfigId().ToString();
+        SquadLobbyManager.Singleton.LobbyData["RUN_CONFIG_ID"] = RunManager.Instance.Configuration.name;
         SquadLobbyManager.Singleton.SyncLobbyData();
     }
 
     private void SetLobbyJoinable(bool joinable)
     {
         SquadLobbyManager.Singleton.MySquadLobby.SetData("G_SQUAD_JOIN_AVAILABLE", joinable.ToString());
-        // A dedicated server only sets the lobby data flag.
-        if (!PlatformBuildSettings.DEDICATED_SERVER_MODE)
-            NetworkManager.Singleton.MatchmakingUtils.SetLobbyAsJoinable(joinable);
+        // The lobby is opened to others by making it public.
+        if (joinable)
+            LobbyService.Instance.SetPublic();
+        else
+            LobbyService.Instance.SetPrivate();
     }
 
     bool ShouldWaitSomeMore()
@@ -208,7 +204,7 @@ public class LobbyFiller
 
         // The target is truncated. For example, with 4 slots and a share of 0.5, waiting continues
         // while fewer than 2 players are present.
-        return this.GetAmountOfPlayers() < (int)(PlatformBuildSettings.S_MAX_PLAYERS * GameState.Instance.SquadLobbyCountPercentage);
+        return this.GetAmountOfPlayers() < (int)(NetworkingConstants.MaxConnectedPlayers * GameState.Instance.SquadLobbyCountPercentage);
     }
 
     int GetAmountOfPlayers()
@@ -218,12 +214,12 @@ public class LobbyFiller
 
     private bool ShouldTryToJoinOtherLobby()
     {
-        return !SquadLobbyManager.Singleton.IsInSquad && GameMemory.Current.IsInMenus && this.LobbyHasPlacesLeft() && GameState.Instance.IsQuickplayLobby();
+        return !SquadLobbyManager.Singleton.IsInSquad && SceneManager.GetActiveScene().name == "Main Menu" && this.LobbyHasPlacesLeft() && GameState.Instance.IsQuickplayLobby();
     }
 
     private void SetStatusUI(MatchmakingStatus status)
     {
-        UIManager.Instance.SetMatchmakingStatus(status);
+        RunPreparationManager.Instance.matchmakingStatus.Value = status;
     }
 
     bool ShouldNotTryToJoinOtherLobby()
@@ -236,7 +232,7 @@ public class LobbyFiller
         if (this.cancellationToken.IsCancellationRequested)
             return false;
 
-        if (this.GetAmountOfPlayers() >= PlatformBuildSettings.S_MAX_PLAYERS)
+        if (this.GetAmountOfPlayers() >= NetworkingConstants.MaxConnectedPlayers)
             return false;
 
         return true;

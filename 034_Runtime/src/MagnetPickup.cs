@@ -10,6 +10,14 @@ using Runtime.Analytics.Service;
 /// </summary>
 public class MagnetPickup : NetworkBehaviour, IPickup
 {
+    public MagnetPickup()
+    {
+    }
+
+    public MagnetPickup(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public event Action<IPickup> OnDespawned;
     
     [SerializeField]
@@ -20,7 +28,7 @@ public class MagnetPickup : NetworkBehaviour, IPickup
 
     public Transform Transform => transform;
 
-    public static readonly int Pickup;
+    public static readonly int Pickup = Animator.StringToHash("Pickup");
     public bool hasBeenPickedUp = false;
 
     public Vector3 riverForce;
@@ -39,11 +47,7 @@ public class MagnetPickup : NetworkBehaviour, IPickup
     {
         // Schedules one extra move 0.2 seconds after Awake, on top of the per-frame moves from
         // Update.
-        StartCoroutine(
-            CoroutineUtil.ExecuteAt(() => { 
-                TryMoveAlongRiver(); 
-            
-            }, Time.time + 0.2f));
+        Invoke(nameof(TryMoveAlongRiver), 0.2f);
     }
 
     void Update()
@@ -55,16 +59,20 @@ public class MagnetPickup : NetworkBehaviour, IPickup
     {
         if (IsServer)
         {
-            // Expects the touching collider to sit on a child of the object that carries IPlayer.
-            IPlayer component = other.transform.parent.GetComponent<IPlayer>();
+            // Expects the touching collider to sit on a child of the object that carries the player.
+            GameplayPlayer component = other.transform.parent.GetComponent<GameplayPlayer>();
             //Added a bool to make sure only one person could pick it up
             if (!hasBeenPickedUp) {
-                if (RunCore.Instance.KitContainsPickup(Pickup)) {
+                if (component != null) {
                     // Set before the magnet starts, so later triggers on this server instance skip
                     // the pickup.
                     hasBeenPickedUp = true;        
-                    component.Value.gameObject.GetComponent<CharacterConfigHandler>().EffectControllerReference.GetComponent<MagnetController>().StartMagnet();
-                    animator.SetTrigger("Pickup");
+                    // The magnet pulls every orb towards the player who picked it up.
+                    foreach (ExperienceOrb orb in ExperienceOrb.AllOrbs) {
+                        orb.SetAttractedBy(NetworkObjectId);
+                        orb.AttractTowards(component.experienceOrbAttractor);
+                    }
+                    animator.SetTrigger(Pickup);
                     DespawnDelayedOnServerRpc();
                 } else {
                     // The pickup stays in play here and can be touched again.
@@ -90,7 +98,7 @@ public class MagnetPickup : NetworkBehaviour, IPickup
     void DespawnDelayedOnServerRpc()
     {
         // Despawn runs 1 second after this RPC is handled.
-        StartCoroutine(CoroutineUtil.ExecuteAt(Despawn, Time.time + 1f));
+        Invoke(nameof(Despawn), 1f);
     }
 
     void Despawn()

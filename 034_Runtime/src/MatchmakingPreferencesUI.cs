@@ -1,20 +1,21 @@
 using System.Collections.Generic;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using UnityEngine.InputSystem;
 
 public partial class MatchmakingPreferencesUI : Singleton<MatchmakingPreferencesUI>
 {
-    public MatchmakingPreferencesManager Preferences => MatchmakingServiceFacade.Instance.PreferencesManager;
+    public MatchmakingPreferencesManager Preferences => MatchmakingPreferencesManager.Instance;
     
-    protected override void Awake()
+    public override void Awake()
     {
         base.Awake();
     }
 
     private void Start()
     {
-        isMatchmakingEnabledToggle.onValueChanged.AddListener(OnIsMatchmakingEnabledChanged);
+        isMatchmakingEnabledToggle.OnValueChanged.AddListener(OnIsMatchmakingEnabledChanged);
         canSearchAnyWorldWorldToggle.onValueChanged.AddListener(OnCanSearchAnyWorldChanged);
         canSearchAnyDifficultyToggle.onValueChanged.AddListener(OnCanSearchAnyDifficultyChanged);
         canSearchAnyModifiersToggle.onValueChanged.AddListener(OnCanSearchAnyModifiersChanged);
@@ -43,6 +44,24 @@ public partial class MatchmakingPreferencesUI : Singleton<MatchmakingPreferences
         }
     }
 
+    /// <summary>
+    /// A toggle changed by the player is stored in the preferences, the others as they are.
+    /// </summary>
+    private void OnIsMatchmakingEnabledChanged(bool isOn)
+    {
+        Preferences.UpdatePreference(new Il2CppSystem.Nullable<bool>(isOn), new Il2CppSystem.Nullable<bool>(Preferences.CanSearchAnyWorld), new Il2CppSystem.Nullable<bool>(Preferences.CanSearchAnyDifficulty), new Il2CppSystem.Nullable<bool>(Preferences.CanSearchAnyModifiers));
+        RefreshUI();
+    }
+
+    private void OnCanSearchAnyWorldChanged(bool isOn) =>
+        Preferences.UpdatePreference(new Il2CppSystem.Nullable<bool>(Preferences.IsMatchmakingEnabled), new Il2CppSystem.Nullable<bool>(isOn), new Il2CppSystem.Nullable<bool>(Preferences.CanSearchAnyDifficulty), new Il2CppSystem.Nullable<bool>(Preferences.CanSearchAnyModifiers));
+
+    private void OnCanSearchAnyDifficultyChanged(bool isOn) =>
+        Preferences.UpdatePreference(new Il2CppSystem.Nullable<bool>(Preferences.IsMatchmakingEnabled), new Il2CppSystem.Nullable<bool>(Preferences.CanSearchAnyWorld), new Il2CppSystem.Nullable<bool>(isOn), new Il2CppSystem.Nullable<bool>(Preferences.CanSearchAnyModifiers));
+
+    private void OnCanSearchAnyModifiersChanged(bool isOn) =>
+        Preferences.UpdatePreference(new Il2CppSystem.Nullable<bool>(Preferences.IsMatchmakingEnabled), new Il2CppSystem.Nullable<bool>(Preferences.CanSearchAnyWorld), new Il2CppSystem.Nullable<bool>(Preferences.CanSearchAnyDifficulty), new Il2CppSystem.Nullable<bool>(isOn));
+
     private void Initialize()
     {
         // The modifiers option is shown only when at least one modifier configuration is unlocked;
@@ -50,7 +69,7 @@ public partial class MatchmakingPreferencesUI : Singleton<MatchmakingPreferences
         var modifierConfigurations = Progression.Instance.GetUnlockedModifierConfigurations();
         canSearchAnyModifiersItem.SetActive(modifierConfigurations.Count > 0);
         canSearchAnyModifiersToggle.isOn = Preferences.CanSearchAnyModifiers;
-        isMatchmakingEnabledToggle.isOn = Preferences.IsMatchmakingEnabled;
+        isMatchmakingEnabledToggle.IsOn = Preferences.IsMatchmakingEnabled;
         canSearchAnyWorldWorldToggle.isOn = Preferences.CanSearchAnyWorld;
         canSearchAnyDifficultyToggle.isOn = Preferences.CanSearchAnyDifficulty;
     }
@@ -80,7 +99,7 @@ public partial class MatchmakingPreferencesUI : Singleton<MatchmakingPreferences
         // element; with no target set, selection is left unchanged.
         panel.Close();
         if (selectOnHide != null)
-            controls.SetSelected(selectOnHide);
+            EventSystem.current.SetSelectedGameObject(selectOnHide);
         isShown = false;
     }
 
@@ -104,7 +123,7 @@ public partial class MatchmakingPreferencesUI : Singleton<MatchmakingPreferences
     /// </summary>
     private void ShowPrompt()
     {
-        matchmakingPrompt.SetActive(!Preferences.IsMatchmakingEnabled && runSetupPanel.IsOpen);
+        matchmakingPrompt.SetActive(!Preferences.IsMatchmakingEnabled && runSetupPanel.IsOpen());
     }
 
     private void HidePrompt()
@@ -125,8 +144,8 @@ public partial class MatchmakingPreferencesUI : Singleton<MatchmakingPreferences
 
     private void SetNavigationStartPointOnPanelClose()
     { 
-        if (runSetupPanel.IsOpen)
-            controls.SetSelected(isMatchmakingEnabledToggle.gameObject);
+        if (runSetupPanel.IsOpen())
+            EventSystem.current.SetSelectedGameObject(isMatchmakingEnabledToggle.gameObject);
     }
 
     public MatchmakingToggle isMatchmakingEnabledToggle;

@@ -22,15 +22,12 @@ public class MatchmakingToggle : MonoBehaviour
 	{
 		if (this.button != null)
 		{
-			EOSMatchmakingManager instance = EOSMatchmakingManager.Instance;
+			MatchmakingPreferencesManager instance = MatchmakingPreferencesManager.Instance;
 			// With no matchmaking manager the toggle starts on; otherwise it mirrors the service's
 			// current beta choice.
-			this.IsOn = (instance == null || instance.ShouldUseBeta);
+			this.IsOn = (instance == null || instance.IsMatchmakingEnabled);
 			this.RefreshUI();
-			this.button.onClick.AddListener(new UnityAction(this.Toggle));
-			this.button.OnLeft.AddListener(new UnityAction(this.Toggle));
-			this.button.OnRight.AddListener(new UnityAction(this.Toggle));
-			this.button.OnDown.AddListener(new UnityAction(this.Toggle));
+			this.button.Button.onClick.AddListener(new UnityAction(this.Toggle));
 		}
 	}
 
@@ -45,10 +42,7 @@ public class MatchmakingToggle : MonoBehaviour
 		{
 			// RemoveListener matches on the delegate's target and method, so these fresh delegates
 			// detach the ones added in Awake.
-			this.button.onClick.RemoveListener(new UnityAction(this.Toggle));
-			this.button.OnLeft.RemoveListener(new UnityAction(this.Toggle));
-			this.button.OnRight.RemoveListener(new UnityAction(this.Toggle));
-			this.button.OnDown.RemoveListener(new UnityAction(this.Toggle));
+			this.button.Button.onClick.RemoveListener(new UnityAction(this.Toggle));
 		}
 	}
 
@@ -67,22 +61,24 @@ public class MatchmakingToggle : MonoBehaviour
 	private void RefreshUI()
 	{
 		// Only interactable state is refreshed here; the icons and text panels are left unchanged.
-		if (this.button.IsValid())
+		if (!this.button.IsLocked())
 		{
-			this.button.interactable = true;
+			this.button.Button.interactable = true;
 			return;
 		}
-		this.button.interactable = false;
+		this.button.Button.interactable = false;
 	}
 
 	private void EnsureNavigation()
 	{
 		if (this.button != null)
 		{
-			this.selectOnLeftBackup = this.button.selectOnLeft;
+			Navigation navigation = this.button.Button.navigation;
+			this.selectOnLeftBackup = navigation.selectOnLeft;
 			// The left press toggles, so focus stays on this button; the previous left target is
 			// kept in selectOnLeftBackup.
-			this.button.selectOnLeft = this.button;
+			navigation.selectOnLeft = this.button.Button;
+			this.button.Button.navigation = navigation;
 		}
 	}
 

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using Runtime.Services.DungeonLoot;
 using UnityEngine;
 
 /// <summary>
@@ -17,7 +16,7 @@ public class MockRandomProvider : IRandomProvider
     /// <summary>
     /// Both bounds are ignored.
     /// </summary>
-    public float Range(float minValueInclusive, float maxValueExclusive)
+    public override float Range(float minValueInclusive, float maxValueExclusive)
     {
         return fixedValue;
     }

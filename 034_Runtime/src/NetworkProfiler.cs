@@ -7,14 +7,14 @@ using UnityEngine.UI;
 public partial class NetworkProfiler : MonoBehaviour
 {
     public NetworkProfilerDataTracker dataTracker;
-    public static readonly float MeasurementInterval; 
+    public static readonly float MeasurementInterval = 1f; 
  
     private List<NetworkProfilerData> data; 
     private float nextMeasurementTime;
  
     void Start()
     {
-        dataTracker = new NetworkProfilerDataTracker();
+        dataTracker = gameObject.AddComponent<NetworkProfilerDataTracker>();
  
         data = new List<NetworkProfilerData>();
         // The first sample is taken once game time reaches one interval, not on the first frame.

@@ -5,7 +5,7 @@ using UnityEngine.Serialization;
 
 public class NetworkProfilerDataTracker: MonoBehaviour
 {
-    public BandwidthTracker bandwidthTracker;
+    public BandwidthTracker bandwidthTracker = new BandwidthTracker();
 
     public float timer;
  
@@ -33,12 +33,12 @@ public class NetworkProfilerDataTracker: MonoBehaviour
         NetworkProfilerData snapshot = new NetworkProfilerData();
  
         // This is the rate of the current frame only, with 0 when the delta is zero to avoid
-        // dividing by zero.
-        snapshot.fps = Time.unscaledDeltaTime > 0 ? 1.0f / Time.unscaledDeltaTime : 0;
+        // dividing by zero. The sample keeps it as its Time figure.
+        snapshot._Time_k__BackingField = Time.unscaledDeltaTime > 0 ? 1.0f / Time.unscaledDeltaTime : 0;
  
  
-        snapshot.bandwidthInfo = new NetworkProfilerData.BandwidthInfo();
-        snapshot.bandwidthInfo = bandwidthTracker.GetSnapshot();
+        snapshot._BandwidthData_k__BackingField = new BandwidthTrackerData();
+        snapshot._BandwidthData_k__BackingField = bandwidthTracker.GetSnapshot();
         // Resetting after each snapshot makes every sample cover only the traffic since the
         // previous one.
         Clear();

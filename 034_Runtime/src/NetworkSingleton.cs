@@ -11,12 +11,13 @@ public class NetworkSingleton<T> : Unity.Netcode.NetworkBehaviour where T : Mono
 	}
 
 	/// <summary>
-	/// Settable by subclasses only; stays null until a derived Awake assigns it.
+	/// Settable by subclasses only; set when the object wakes.
 	/// </summary>
 	public static T Instance { get; protected set; }
 
 	public virtual void Awake()
 	{
+		Instance = this as T;
 	}
 
 	public virtual void OnApplicationQuit()

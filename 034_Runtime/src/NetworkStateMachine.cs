@@ -13,11 +13,11 @@ public class NetworkStateMachine : SingletonPersistent<NetworkStateMachine>
 
     public void Update()
     {
-        // Frames before Start's first transition assigns a state find currentState null and throw.
-        currentState.Update();
+        // Frames before Start's first transition assigns a state have no state to update.
+        currentState?.Update();
     }
 
-    public void OnDestroy() => currentState.OnCleanup();
+    public void OnDestroy() => currentState?.Exit();
 
     public void OnLobbyJoined() => currentState.OnLobbyJoined();
 
@@ -35,11 +35,11 @@ public class NetworkStateMachine : SingletonPersistent<NetworkStateMachine>
     {
         // The outgoing state is cleaned up before the new one is created, so two states never hold
         // resources at once; on the first transition there is no state yet, hence the null check.
-        currentState?.OnCleanup();
+        currentState?.Exit();
 
         currentState = GetStateFor(newState);
         // Entry is awaited before the first Update, so the state is set up when it first runs.
-        await currentState.OnEnter();
+        await currentState.Enter();
         currentState.Update();
     }
 
@@ -50,8 +50,8 @@ public class NetworkStateMachine : SingletonPersistent<NetworkStateMachine>
             NetworkState.Startup => new StartupState(this),
             NetworkState.Offline => new OfflineState(this),
             NetworkState.Matchmake => new MatchmakingState(this),
-            NetworkState.Online => new OnlineState(this),
-            NetworkState.Host => new HostState(this),
+            NetworkState.Client => new ClientState(),
+            NetworkState.Host => new HostState(LobbyService.Instance),
             NetworkState.Lobby => new LobbyState(this),
             _ => throw new ArgumentOutOfRangeException(nameof(newState), newState, null)
         };

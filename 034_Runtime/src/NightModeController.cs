@@ -1,5 +1,7 @@
 using System.Collections.Generic;
+using System;
 using UnityEngine;
+using VContainer;
 
 /// <summary>
 /// A simple component that will trigger effects that need to happen during night mode.
@@ -15,42 +17,43 @@ public class NightModeController : MonoBehaviour {
     /// <summary>
     /// Sets up this component with the objective director it listens to.
     /// </summary>
+    [Inject]
     private void Construct(IObjectiveDirector objectiveDirector) {
         this.objectiveDirector = objectiveDirector;
     }
 
     /// <summary>
-    /// Any effects assigned in the inspector are replaced here by an empty list, so effects must be
-    /// added after Awake to take part.
+    /// The effects are the components on this object and its children that implement
+    /// INightModeEffect.
     /// </summary>
     private void Awake() {
-        effects = new List<INightModeEffect>();
+        effects = new List<INightModeEffect>(GetComponentsInChildren<INightModeEffect>());
     }
 
     /// <summary>
     /// The director must be set through Construct before this runs; a null director throws here.
     /// </summary>
     private void OnEnable() {
-        objectiveDirector.OnObjectiveStarted += OnObjectiveStarted;
-        objectiveDirector.OnObjectiveEnded += OnObjectiveEnded;
+        objectiveDirector.add_OnObjectiveStarted(new Action<IAmObjective>(OnObjectiveStarted));
+        objectiveDirector.add_OnObjectiveEnded(new Action<IAmObjective, bool>(OnObjectiveEnded));
     }
 
     /// <summary>
     /// Unsubscribing mirrors OnEnable so that re-enabling never doubles the handlers.
     /// </summary>
     private void OnDisable() {
-        objectiveDirector.OnObjectiveStarted -= OnObjectiveStarted;
-        objectiveDirector.OnObjectiveEnded -= OnObjectiveEnded;
+        objectiveDirector.remove_OnObjectiveStarted(new Action<IAmObjective>(OnObjectiveStarted));
+        objectiveDirector.remove_OnObjectiveEnded(new Action<IAmObjective, bool>(OnObjectiveEnded));
     }
 
     void OnObjectiveStarted(IAmObjective objective) {
-        effects.ForEach(effect => effect.NightFall());
+        effects.ForEach(effect => effect.Execute());
     }
 
     /// <summary>
     /// Night breaks on every objective end, whether it succeeded or failed.
     /// </summary>
     void OnObjectiveEnded(IAmObjective objective, bool success) {
-        effects.ForEach(effect => effect.NightBreaks());
+        effects.ForEach(effect => effect.Restore());
     }
 }

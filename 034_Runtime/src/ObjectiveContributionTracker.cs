@@ -1,3 +1,5 @@
+using Il2CppInterop.Runtime;
+
 /// <summary>
 /// Tracks the players contribution to objectives
 /// </summary>
@@ -25,6 +27,7 @@ public class ObjectiveContributionTracker : IStatTracker
     /// first start or stop call rather than now.
     /// </summary>
     public ObjectiveContributionTracker(ulong trackerClientId, IGameplayEventBus gameplayEvents)
+        : base(IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(ObjectiveContributionTracker))))
     {
         // Stored for later use only; the handler below adds every contribution event's score
         // regardless of which client raised it.
@@ -38,29 +41,29 @@ public class ObjectiveContributionTracker : IStatTracker
     /// Starts listening on the gameplay event bus for specific
     /// events to track.
     /// </summary>
-    public virtual void StartTracking() => this.gameplayEvents!.SubscribeHandler<OnObjectiveContributionEventData>(OnObjectiveContribution);
+    public override void StartTracking() => this.gameplayEvents!.OnObjectiveContribution.Subscribe(new System.Action<OnObjectiveContributionEventData>(OnObjectiveContribution));
 
     /// <summary>
     /// Stops listening to gameplay events from the event bus.
     /// </summary>
-    public virtual void StopTracking() => this.gameplayEvents!.UnsubscribeHandler<OnObjectiveContributionEventData>(OnObjectiveContribution);
+    public override void StopTracking() => this.gameplayEvents!.OnObjectiveContribution.Unsubscribe(new System.Action<OnObjectiveContributionEventData>(OnObjectiveContribution));
 
     /// <summary>
     /// Tracked stat type
     /// </summary>
     /// <returns></returns>
-    public virtual GameplayStatType GetStatType() => GameplayStatType.ObjectiveContribution;
+    public override GameplayStatType GetStatType() => GameplayStatType.ObjectiveContribution;
 
     /// <summary>
     /// Value of the stat
     /// </summary>
     /// <returns></returns>
-    public virtual float GetStatValue() => objectiveContribution;
+    public override float GetStatValue() => objectiveContribution;
 
     /// <summary>
     /// An event has been fired for objective contrbution.
     /// </summary>
     /// <param name="eventData"></param>
     void OnObjectiveContribution(OnObjectiveContributionEventData eventData)
-        => objectiveContribution += eventData.Score;
+        => objectiveContribution += eventData.Contribution;
 }

@@ -37,7 +37,7 @@ public class ObjectiveDirectionPointer : BaseDirectionPointer {
       // Unscaled time keeps the delay counting when the time scale changes; the icon is hidden
       // again for each new target.
       startPointingTime = Time.unscaledTime;
-      iconImage.SetActive(false);
+      iconImage.gameObject.SetActive(false);
    }
 
    public override bool AllowedToShow() {
@@ -46,33 +46,23 @@ public class ObjectiveDirectionPointer : BaseDirectionPointer {
       }
 
       if(gameplayPlayerManager == null) {
-         gameplayPlayerManager.TryInject();
-      }
-
-      if(gameplayPlayerManager == null) {
          Debug.LogError("I can't find the player manager");
          return false;
       }
 
 
-      // Multiplayer, and single player with the modifier, share this branch: e.g. a target set at
-      // 10 s passes at 15 s unless it is a Marker2D.
-      if(!gameplayPlayerManager.IsSingleplayer() || (gameplayPlayerManager.IsSingleplayer() && IsFastObjectivePointerModifierActive())) {
-         if(Time.unscaledTime - startPointingTime >= MultiplayerDelay && targetWorld is not Marker2D) {
+      // Multiplayer takes this branch: e.g. a target set at 10 s passes at 15 s unless it is a
+      // Marker2D.
+      if(!gameplayPlayerManager.IsSinglePlayer()) {
+         if(Time.unscaledTime - startPointingTime >= MultiplayerDelay && target.GetComponent<Marker2D>() == null) {
             return true;
          }
       } else if(Time.unscaledTime - startPointingTime < MultiplayerDelay) {
          return false;
       }
 
-      // Reached when the delay has passed in single player without the modifier, or when the
-      // branch above did not return.
-      return centerDistance >= targetRange;
-   }
-
-   bool IsFastObjectivePointerModifierActive() {
-      return gameplayPlayerManager.IsSingleplayer() &&
-         GameState.True.gameStateDynamic.inventory.Has(FastObjectivePointerModifier.Code) &&
-         gameplayPlayerManager.player != GameState.True.gameStateDynamic.player.playerServersideData.playerSteamId;
+      // Reached when the delay has passed in single player, or when the branch above did not
+      // return: the pointer shows while the target is off screen.
+      return !IsOnScreen();
    }
 }

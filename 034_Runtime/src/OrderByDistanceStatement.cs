@@ -1,11 +1,11 @@
 using UnityEngine;
 using Il2CppSystem;
 
-public class OrderByDistanceStatement: Il2CppSystem.Object {
-    public virtual Ordering Ordering { get; } = Ordering.ASCENDING;
+public class OrderByDistanceStatement: Il2CppSystem.Object, IOrderStatement {
+    public virtual Ordering Ordering { get; set; } = Ordering.Ascending;
     public Vector3 position;
     
-    public virtual Func<SpellTarget, float> GetOrderValue() {
+    public virtual System.Func<SpellTarget, float> GetOrderValue() {
         return new System.Func<SpellTarget, float>(t => GetDistance(t));
     }
 
@@ -14,6 +14,6 @@ public class OrderByDistanceStatement: Il2CppSystem.Object {
     /// changes how candidates rank. Ascending puts the nearest target first.
     /// </summary>
     float GetDistance(SpellTarget target) {
-        return Vector3.Distance(position, target.GetTransform().position);
+        return Vector3.Distance(position, target.transform.position);
     }
 }

@@ -1,9 +1,9 @@
 using UnityEngine;
 
-public class OrderByIsPlayerStatement: Il2CppSystem.Object {
-    public virtual Ordering Ordering { get; } = Ordering.ASCENDING;
+public class OrderByIsPlayerStatement: Il2CppSystem.Object, IOrderStatement {
+    public virtual Ordering Ordering { get; set; } = Ordering.Ascending;
 
-    public virtual Il2CppSystem.Func<SpellTarget, float> GetOrderValue() {
+    public virtual System.Func<SpellTarget, float> GetOrderValue() {
         return new System.Func<SpellTarget, float>(target => GetIsPlayerValue(target));
     }
 
@@ -12,6 +12,6 @@ public class OrderByIsPlayerStatement: Il2CppSystem.Object {
     /// all other targets.
     /// </summary>
     float GetIsPlayerValue(SpellTarget spellTarget) {
-        return spellTarget.GetTransform().CompareTag("Player") ? 0 : 1;
+        return spellTarget.transform.CompareTag("Player") ? 0 : 1;
     }
 }

@@ -19,6 +19,7 @@ public partial class PauseMenuManager : Singleton<PauseMenuManager>
   public SettingsPanel settingsPanel;
   public ConfirmQuitPanel confirmQuitPanel;
   public Controls controls;
+  public EventSystem eventSystem;
   /// <summary>
   /// True while the pause menu is showing; other systems read it.
   /// </summary>
@@ -36,6 +37,12 @@ public partial class PauseMenuManager : Singleton<PauseMenuManager>
     controls.Disable();
     Instance.eventSystem.enabled = false;
     // ForceClose runs as the callback when the confirm panel is done.
-    confirmQuitPanel.Open(ForceClose);
+    confirmQuitPanel.OnPanelClosed = ForceClose;
+    confirmQuitPanel.Open();
+  }
+  private void ForceClose()
+  {
+    pauseMenuPanel.SetActive(false);
+    IsOpen = false;
   }
 }

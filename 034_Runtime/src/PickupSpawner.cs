@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Unity.Netcode;
 using UnityEngine;
+using VContainer;
 using Random = UnityEngine.Random;
 
 public class PickupSpawner : NetworkSingleton<PickupSpawner>
@@ -23,9 +24,15 @@ public class PickupSpawner : NetworkSingleton<PickupSpawner>
 
     public System.Random random;
     public float lastPickupSpawnTime = 0f;
-    
+    private IGameplayPlayerManager gameplayPlayerManager;
 
-    protected override void Awake()
+    [Inject]
+    private void Construct(IGameplayPlayerManager gameplayPlayerManager)
+    {
+        this.gameplayPlayerManager = gameplayPlayerManager;
+    }
+
+    public override void Awake()
     {
         base.Awake();
         // A fixed seed gives the same order of orb and drop rolls each run.
@@ -48,7 +55,7 @@ public class PickupSpawner : NetworkSingleton<PickupSpawner>
         }
 
         // Calculate the sum of score multipliers
-        float totalScoreMultiplier = orbs.Sum(orb => orb.scoreMultiplier);
+        float totalScoreMultiplier = orbs.Sum(orb => orb.NumberOfExperience);
 
         // Calculate a random position value within the sum of score multipliers
         float randomValue = (float)random.NextDouble() * totalScoreMultiplier;
@@ -58,15 +65,15 @@ public class PickupSpawner : NetworkSingleton<PickupSpawner>
         {
             // Orbs worth more than the remaining amount are skipped, but randomValue is not
             // reduced for them, so smaller orbs pick up their share of the weight.
-            if (orb.experienceAmount > amount) continue;
+            if (orb.NumberOfExperience > amount) continue;
 
-            if (randomValue <= orb.scoreMultiplier)
+            if (randomValue <= orb.NumberOfExperience)
             {
                 selectedOrb = orb;
                 break;
             }
 
-            randomValue -= orb.scoreMultiplier;
+            randomValue -= orb.NumberOfExperience;
         }
 
         // When no fitting orb wins the roll, the leftover orb is used; the branches below then
@@ -77,27 +84,27 @@ public class PickupSpawner : NetworkSingleton<PickupSpawner>
         }
 
         // Spawn the selected orb at the given position
-        if (selectedOrb.experienceAmount == amount)
+        if (selectedOrb.NumberOfExperience == amount)
         {
             Spawn(selectedOrb, 1, position, 5f);
         }
-        else if (amount < selectedOrb.experienceAmount)
+        else if (amount < selectedOrb.NumberOfExperience)
         {
             //roll again since we don't have an orb with the exact xpVal
             SpawnExperience(position, amount);
         }
-        else if (amount > selectedOrb.experienceAmount)
+        else if (amount > selectedOrb.NumberOfExperience)
         {
             // Split as many whole copies of the chosen orb as fit, e.g. amount 23 with a 5-point
             // orb gives 4 orbs and a remainder of 3 that is split again.
-            int spawnableOrbs = Mathf.FloorToInt(amount / selectedOrb.experienceAmount);
+            int spawnableOrbs = Mathf.FloorToInt(amount / selectedOrb.NumberOfExperience);
 
             for (int i = 0; i < spawnableOrbs; i++)
             {
-                SpawnOrbWithValue(selectedOrb, selectedOrb.experienceAmount, position, 5f);
+                SpawnOrbWithValue(selectedOrb, selectedOrb.NumberOfExperience, position, 5f);
             }
 
-            float leftOverExperience = (amount - selectedOrb.experienceAmount * spawnableOrbs);
+            float leftOverExperience = (amount - selectedOrb.NumberOfExperience * spawnableOrbs);
             SpawnExperience(position, leftOverExperience);
         }
     }
@@ -116,11 +123,8 @@ public class PickupSpawner : NetworkSingleton<PickupSpawner>
         lastPickupSpawnTime = Time.time;
         NetworkObject pickUpSpawn = Instantiate(pickupObject, position, rotation);
         pickUpSpawn.Spawn();
+        // The RPC sent to everyone raises OnSpawned, on the server as well.
         NotifySpawnPickupRpc(new NetworkObjectReference(pickUpSpawn));
-        IPickup pickup = pickUpSpawn.GetComponent<IPickup>();
-        // The server raises OnSpawned here, and the RPC sent to everyone raises it again on the
-        // server as well.
-        OnSpawned.Invoke(pickup);
         Debug.Log($"Spawning {pickupObject.name} at {position}");
     }
 
@@ -153,12 +157,12 @@ public class PickupSpawner : NetworkSingleton<PickupSpawner>
             return 1f;
         }
 
-        if (GameManager.TryGetPlayerIdByClientId(clientId, out NetworkPlayer killer))
+        if (gameplayPlayerManager.IsPlayerInGame(clientId))
         {
-            // A luck drop count of zero or less falls back to 1, so luck never lowers the chance.
-            if (killer.PlayerComponents.luck.CurrentLuckDropCount > 0)
+            // A luck of zero or less falls back to 1, so luck never lowers the chance.
+            if (gameplayPlayerManager.GetStatFor(clientId, StatType.Luck) > 0)
             {
-                return killer.PlayerComponents.luck.CurrentLuckDropCount;
+                return gameplayPlayerManager.GetStatFor(clientId, StatType.Luck);
             }
         }
 
@@ -215,7 +219,7 @@ public class PickupSpawner : NetworkSingleton<PickupSpawner>
     {
         for (int i = 0; i < count; i++)
         {
-            SpawnOrbWithValue(orb, orb.experienceAmount, position, spawnForce);
+            SpawnOrbWithValue(orb, orb.NumberOfExperience, position, spawnForce);
         }
     }
 
@@ -227,8 +231,8 @@ public class PickupSpawner : NetworkSingleton<PickupSpawner>
         ExperienceOrb spawnedOrb = Instantiate(orb, spawnPosition, Quaternion.identity);
         // The upward component keeps each push lifting the orb while it scatters sideways.
         Vector3 randomDirection = new Vector3(Random.Range(-1f, 1f), 1f, Random.Range(-1f, 1f)).normalized;
-        spawnedOrb.body.AddForce(randomDirection * spawnForce, ForceMode.Impulse);
-        spawnedOrb.experienceAmount = orbValue;
+        spawnedOrb.GetComponent<Rigidbody>().AddForce(randomDirection * spawnForce, ForceMode.Impulse);
+        spawnedOrb.NumberOfExperience = orbValue;
     }
 
     private Vector3 GetRandomPosition(Vector3 origin, float offset)
@@ -251,9 +255,9 @@ public class PickupSpawner : NetworkSingleton<PickupSpawner>
         return randomFloat;
     }    
     
-    private static float GetHealthPickUpMultiplierForDifficulty()
+    private static float GetHealthPickUpMultiplierForDifficulty(Difficulty selectedDifficulty)
     {
-        int difficulty = Difficulty.GetStep();
+        int difficulty = (int)selectedDifficulty;
 
         return (difficulty * 1.5f) / PickupSpawner.HealthPickupChance;
     }
@@ -261,6 +265,6 @@ public class PickupSpawner : NetworkSingleton<PickupSpawner>
     private bool EnoughXPOrbsToAttract()
     {
         // Counts configured orb prefabs under 10 points, not orbs lying in the world.
-        return orbs.Where(orb => orb.experienceAmount < 10f).Count() >= minXPOrbsForMagnet;
+        return orbs.Where(orb => orb.NumberOfExperience < 10f).Count() >= minXPOrbsForMagnet;
     }
 }

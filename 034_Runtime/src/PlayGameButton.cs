@@ -33,7 +33,7 @@ public class PlayGameButton : MonoBehaviour
 		{
 			if (scene.name == "Hub")
 			{
-				Singleton<GameNetworkManager>.instance.StartClient();
+				NetworkManager.Singleton.StartClient();
 				cameraAnimation.Play();
 				Canvas componentInChildren = transform.parent.GetComponentInChildren<Canvas>();
 				ScenesManager.ui = panelAnimator.transform.parent.gameObject;

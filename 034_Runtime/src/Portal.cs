@@ -18,10 +18,12 @@ public class Portal : MonoBehaviour
     public bool isClosing;
     public float readyToTeleportTimestamp;
 
-    private void Awake()
+    public Portal()
     {
-        soundPlayer.Play(PortalSoundState.Idle);
-        animationPlayer.Play(PortalAnimationState.Idle);
+    }
+
+    public Portal(IntPtr pointer) : base(pointer)
+    {
     }
 
     private void OnTriggerEnter(Collider other)
@@ -31,44 +33,29 @@ public class Portal : MonoBehaviour
             return;
 
         // If not player return
-        var player = other.GetComponent<GamePlayerNetworked>();
+        var player = other.GetComponent<GameplayPlayer>();
         if (player == null)
             return;
 
-        // If player is pilot tell it to close and teleport players
-        if (player.IsPilot)
+        // Check whether we are ready to teleport first
+        if (Time.time > readyToTeleportTimestamp)
         {
-            // The pilot never teleports through the trigger; entering only asks the server to
-            // close the portal.
-            player.ClosePortalServerRpc();
-        }
-        else
-        {
-            // Check whether we are ready to teleport first
-            if (Time.time > readyToTeleportTimestamp)
-            {
-                // If player is not the pilot trigger portal for them
-                OnTeleportRequested(player.OwnerClientId);
-            }
+            OnTeleportRequested(player.OwnerClientId);
         }
     }
 
     public void PlayTeleportAnimation()
     {
-        animationPlayer.Play(PortalAnimationState.Use);
-        soundPlayer.Play(PortalSoundState.Teleport);
+        animationPlayer.PlayPortalTeleportAnimation();
     }
 
     public void Open()
     {
-        // Play wobble sound and enable trigger
-        soundPlayer.Play(PortalSoundState.Wobble);
+        // Enable trigger
         trigger.enabled = true;
-        // Enable visual mesh
-        animationPlayer.Play(PortalAnimationState.Idle);
         isClosing = false;
         // Set timestamp to portal being ready
-        readyToTeleportTimestamp = Time.time + connectedPortal.soundPlayer.audioSource.clip.length + 2;
+        readyToTeleportTimestamp = Time.time + animationPlayer.GetEnterAnimationDuration() + 2;
     }
 
     public void Close()
@@ -76,18 +63,15 @@ public class Portal : MonoBehaviour
         // Start closing coroutine to turn off triggers, wait until the sound
         // finishes playing and then hide mesh
         isClosing = true;
-        // Runs on SceneContainerHolder rather than this object, so the wait is not tied to this
-        // portal's own coroutine host.
-        SceneContainerHolder.Instance.StartCoroutine(CloseCoroutine());
+        StartCoroutine(CloseCoroutine());
     }
 
     private IEnumerator CloseCoroutine()
     {
         // disable trigger as soon as closing starts
         trigger.enabled = false;
-        soundPlayer.PlayUntilIdle(PortalSoundState.Idle);
-        // wait for the sound to finish playing
-        yield return new WaitUntil(() => soundPlayer.currentState == PortalSoundState.Idle);
+        // wait for the exit animation to finish playing
+        yield return new WaitForSeconds(animationPlayer.GetExitAnimationDuration());
         // hide the visual mesh if still closing
         if (isClosing)
             HideVisuals();
@@ -97,16 +81,16 @@ public class Portal : MonoBehaviour
     private void HideVisuals()
     {
         // Hide mesh
-        animationPlayer.Play(PortalAnimationState.None);
+        animationPlayer.ClosePortal();
     }
 
     public void PlayEnterSound()
     {
-        soundPlayer.Play(PortalSoundState.Enter);
+        soundPlayer.PlayPortalEnter();
     }
 
     public void PlayExitSound()
     {
-        soundPlayer.Play(PortalSoundState.Exit);
+        soundPlayer.PlayPortalExit();
     }
 }

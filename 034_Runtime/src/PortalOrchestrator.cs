@@ -8,6 +8,7 @@ using System.Collections;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem;
 using UnityEngine.SceneManagement;
+using ContentCompliance.Runtime.Code.Portals;
 
 public partial class PortalOrchestrator : NetworkBehaviour
 {
@@ -25,7 +26,7 @@ public partial class PortalOrchestrator : NetworkBehaviour
     {
         foreach (Portal portal in portals)
         {
-            portal.TeleportRequested += (clientId) => OnTeleportRequested(clientId, portal);
+            portal.OnTeleportRequested += (clientId) => OnTeleportRequested(clientId, portal);
         }
     }
 
@@ -47,6 +48,8 @@ public partial class PortalOrchestrator : NetworkBehaviour
     {
         // Ensure the count does not exceed the number of available portals
         count = Mathf.Min(count, portals.Count);
+        // The RPC to everyone marks the chosen portals active, on the server as well.
+        List<int> portalIndices = new List<int>();
 
         for (int i = 0; i < count; i++)
         {
@@ -56,10 +59,10 @@ public partial class PortalOrchestrator : NetworkBehaviour
                 portal = portals[UnityEngine.Random.Range(0, portals.Count)];
             }
 
-            activePortalIndices.Add(portals.IndexOf(portal));
+            portalIndices.Add(portals.IndexOf(portal));
         }
 
-        OpenPortalsRpc(activePortalIndices.ToArray());
+        OpenPortalsRpc(portalIndices.ToArray());
     }
 
 
@@ -67,9 +70,8 @@ public partial class PortalOrchestrator : NetworkBehaviour
     private bool PortalIsAvailable(Portal portal)
     {
         return !currentConnections.Exists(
-            (Il2CppSystem.Predicate<PortalConnection>)
-            (connection => connection.fromPortal == portal ||
-            connection.toPortal == portal)
+            (System.Predicate<PortalConnection>)
+            (connection => connection.IsConnected(portal))
             );
     }
     [Rpc(SendTo.Everyone)]
@@ -78,7 +80,7 @@ public partial class PortalOrchestrator : NetworkBehaviour
         foreach (int index in portalIndices)
         {
             if (index < 0 || index >= portals.Count) continue;
-            portals[index].IsActive = true;
+            portals[index].Open();
             activePortalIndices.Add(index);
         }
         return;
@@ -110,15 +112,16 @@ public partial class PortalOrchestrator : NetworkBehaviour
         if (fromPortalIndex < 0 || fromPortalIndex >= portals.Count) return;
         var connection = GetOrCreateConnection(portals[fromPortalIndex]);
         lastTeleportTimePerClient[clientId] = Time.time;
-        connection.clientIds.Add(clientId);
+        connection.TeleportingPlayers.Add(clientId);
+        DetermineTeleportConnection(clientId, portals[fromPortalIndex]);
     }
     
 
     private void DetermineTeleportConnection(ulong clientId, Portal fromPortal)
     {
-        sequencer.ShowUI();
+        sequencer.Prepare(clientId, fromPortal);
         Portal toPortal = GetPortalToConnectWith(fromPortal);
-        Debug.Log($"{clientId} connects {fromPortal.portalId} to {toPortal.portalId}");
+        Debug.Log($"{clientId} connects {fromPortal.name} to {toPortal.name}");
 
         ExecuteTeleportRpc(clientId, portals.IndexOf(fromPortal), portals.IndexOf(toPortal));
     }
@@ -139,12 +142,7 @@ public partial class PortalOrchestrator : NetworkBehaviour
     IEnumerator ExecuteTeleport(ulong clientId, Portal fromPortal, Portal toPortal)
     {
 
-        //wait for local client to be ready
-        yield return new WaitUntil((Il2CppSystem.Func<bool>)(() => sequencer.readyToTeleport));
-        yield return new WaitForSeconds(0.1f);
-
-
-        GameManager.netController.TeleportEvent(fromPortal.destination, toPortal.destination);
+        yield return sequencer.Execute(clientId, fromPortal, toPortal);
 
         CompleteTeleportRpc(clientId, portals.IndexOf(fromPortal));
     }
@@ -153,21 +151,22 @@ public partial class PortalOrchestrator : NetworkBehaviour
     void CompleteTeleportRpc(ulong clientId, int portalIndex)
     {
         if (portalIndex < 0 || portalIndex >= portals.Count) return;
-        ClearTeleportConnection(clientId);
         var connection = GetOrCreateConnection(portals[portalIndex]);
-        StartCoroutine(ActivateNewPortalsAfterConnectionClosed(connection));
+        ClearTeleportConnection(clientId, connection);
+        SetConnectionToClose(connection);
     }
 
-    void ClearTeleportConnection(ulong clientId)
+    void ClearTeleportConnection(ulong clientId, PortalConnection connection)
     {
-        GameManager.netController.isTeleporting = false;
+        sequencer.Complete(clientId, connection.PortalA);
+        connection.TeleportingPlayers.Remove(clientId);
     }
 
     private IEnumerator ActivateNewPortalsAfterConnectionClosed(PortalConnection connection)
     {
         yield return new WaitForSeconds(spawnNewPortalAfterTeleportDelay);
 
-        while (GameManager.netController.isTeleporting)
+        while (connection.TeleportingPlayers.Count > 0)
         {
             yield return null;
         }
@@ -185,23 +184,22 @@ public partial class PortalOrchestrator : NetworkBehaviour
     private void CloseConnection(PortalConnection connection)
     {
         currentConnections.Remove(connection);
-
-        
+        ClosePortalRpc(portals.IndexOf(connection.PortalA));
+        ClosePortalRpc(portals.IndexOf(connection.PortalB));
     }
 
     #region Connection Utility
     PortalConnection GetOrCreateConnection(Portal fromPortal)
     {
-        var foundConnections = currentConnections.FindAll((Il2CppSystem.Predicate<PortalConnection>)(connection =>
-                    connection.fromPortal == fromPortal));
-        var connection = foundConnections.Find((Il2CppSystem.Predicate<PortalConnection>)(connection =>
-                    connection.clientIds.Count < connection.connectionCount));
+        var foundConnections = currentConnections.FindAll((System.Predicate<PortalConnection>)(connection =>
+                    connection.PortalA == fromPortal));
+        // A connection takes one player at a time.
+        var connection = foundConnections.Find((System.Predicate<PortalConnection>)(connection =>
+                    connection.TeleportingPlayers.Count < 1));
         if (connection == null)
         {
             Debug.Log($"{fromPortal} created new connection");
-            connection = new PortalConnection();
-            connection.fromPortal = fromPortal;
-            connection.connectionCount = 1;
+            connection = new PortalConnection(fromPortal, GetPortalToConnectWith(fromPortal));
             currentConnections.Add(connection);
         }
         return connection;
@@ -209,27 +207,29 @@ public partial class PortalOrchestrator : NetworkBehaviour
 
     private Portal GetPortalToConnectWith(Portal fromPortal)
     {
-        var validConnections = currentConnections.FindAll((Il2CppSystem.Predicate<PortalConnection>)(connection =>
-       connection.fromPortal != fromPortal));
+        var validConnections = currentConnections.FindAll((System.Predicate<PortalConnection>)(connection =>
+       connection.PortalA != fromPortal));
         if (validConnections.Count == 0)
         {
-            return portals.Find((Il2CppSystem.Predicate<Portal>)(portal =>
+            return portals.Find((System.Predicate<Portal>)(portal =>
                     portal != fromPortal));
         }
         else
         {
-            return validConnections.Find((Il2CppSystem.Predicate<PortalConnection>)(connection =>
-                    connection.toPortal != fromPortal)).toPortal;
+            return validConnections.Find((System.Predicate<PortalConnection>)(connection =>
+                    connection.PortalB != fromPortal)).PortalB;
         }
+    }
+
+    private bool CanClientTeleport(ulong clientId)
+    {
+        // A client teleports again only once the delay after its last teleport has passed.
+        return !lastTeleportTimePerClient.TryGetValue(clientId, out float lastTeleportTime) || Time.time - lastTeleportTime > spawnNewPortalAfterTeleportDelay;
     }
 
     private bool PortalIsActive(Portal portal)
     {
-        return currentConnections.Exists(
-            (Il2CppSystem.Predicate<PortalConnection>)
-            (connection => connection.fromPortal == portal ||
-            connection.toPortal == portal)
-            );
+        return activePortalIndices.Contains(portals.IndexOf(portal));
     } 
     #endregion
 
@@ -238,15 +238,8 @@ public partial class PortalOrchestrator : NetworkBehaviour
     private void ClosePortalRpc(int index)
     {
         if (index < 0 || index >= portals.Count) return;
-        portals[index].IsActive = false;
-    }
-
-    private void OnValidate()
-    {
-        foreach (var portal in portals)
-        {
-            portal.Orchestrator = this;
-        }
+        portals[index].Close();
+        activePortalIndices.Remove(index);
     }
     #endregion
 }

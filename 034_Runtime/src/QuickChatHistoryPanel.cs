@@ -4,7 +4,7 @@ using UnityEngine;
 
 public class QuickChatHistoryPanel : MonoBehaviour
 {
-    public static readonly float TimeToShowChatAfterChange;
+    public static readonly float TimeToShowChatAfterChange = 5f;
 
     public TMP_Text quickChatText;
 
@@ -14,7 +14,7 @@ public class QuickChatHistoryPanel : MonoBehaviour
 
     private void ShowForAWhile()
     {
-        this.StartCoroutine(this.Working());
+        this.StartCoroutine(Working());
 
         IEnumerator Working()
         {
@@ -32,7 +32,7 @@ public class QuickChatHistoryPanel : MonoBehaviour
             while (waitTimeLeft > 0)
             {
                 // Leaves early if the object is deactivated, hiding instead of counting down.
-                if (this.gameObject.active.EqualsFast(false))
+                if (!this.gameObject.activeSelf)
                 {
                     this.Hide();
                     yield break;
@@ -42,7 +42,7 @@ public class QuickChatHistoryPanel : MonoBehaviour
                 // the last frame's dots before comparing.
                 this.quickChatText.text = PlayerChatHandler.Instance.quickChatText.text;
 
-                if (this.quickChatText.text.EqualsFast(previousChat).EqualsFast(false))
+                if (this.quickChatText.text != previousChat)
                 {
                     previousChat = this.quickChatText.text;
                     dots = 0;
@@ -51,7 +51,7 @@ public class QuickChatHistoryPanel : MonoBehaviour
                 }
 
                 // Dots cycle 1, 2, 3, 0 per frame and only appear once some text has been seen.
-                if (previousChat.EqualsFast(string.Empty).EqualsFast(false))
+                if (previousChat != string.Empty)
                 {
                     dots++;
 
@@ -83,5 +83,6 @@ public class QuickChatHistoryPanel : MonoBehaviour
     public void AddChat(string chatToAdd)
     {
         this.chats.Add(chatToAdd);
+        ShowForAWhile();
     }
 }

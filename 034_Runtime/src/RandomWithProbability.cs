@@ -21,9 +21,8 @@ public abstract class RandomWithProbability
     public static int GetItemByProbability(List<float> probabilities)
     {
         int itemProcent;
-        // NextFloat is assumed to return a value in [0,1]; the provider must be set before the
-        // first call.
-        float randomValue = _randomProvider.NextFloat();
+        // The draw is a value in [0,1); the provider must be set before the first call.
+        float randomValue = _randomProvider.Range(0f, 1f);
         var cumulative = MakeCumulativeByProbability(probabilities);
         var probabilityModifier = GetProbabilityModifier(probabilities);
         // Weights 1,3 give cumulative 1,4, scaled to 0.25,1; a draw of 0.3 picks index 1.

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Cinemachine;
-using Library.Runtime;
+using Il2CppPhasmophobia.Objectives;
 using TMPro;
 using Unity.Netcode;
 using UnityEngine;
@@ -35,7 +35,7 @@ public class RunManager : NetworkSingleton<RunManager>
         this.enemySpawner = enemySpawner;
     }
 
-    protected override void Awake()
+    public override void Awake()
     {
         CurrentWave = new NetworkVariable<int>(0);
         CycleNumber = new NetworkVariable<int>(0);
@@ -50,7 +50,9 @@ public class RunManager : NetworkSingleton<RunManager>
         }
 
         currentRunTimeInSeconds += Time.deltaTime;
+        currentCycleTimeInSeconds += Time.deltaTime;
         Progress();
+        TrySpawnEliteEnemy();
     }
 
     public virtual void HandleBossKilled()
@@ -93,9 +95,9 @@ public class RunManager : NetworkSingleton<RunManager>
         {
             case World.VerdantMeadows:
                 return verdantMeadowsConfiguration;
-            case World.FrozenAncients:
+            case World.CrystalFrostlands:
                 return frozenAncientsConfiguration;
-            case World.PyrestormPit:
+            case World.ScorchedAbyss:
                 return pyrestormPitConfiguration;
             case World.AstralPlanes:
                 return astralPlanesConfiguration;
@@ -118,7 +120,8 @@ public class RunManager : NetworkSingleton<RunManager>
         Debug.Log("Run has started!");
         // Only two of the four worlds can be rolled here; the others are reached only through a
         // configuration that already names them.
-        var randomWorld = Utilities.GetRandomEnumFromList(World.VerdantMeadows, World.FrozenAncients);
+        var worlds = new[] { World.VerdantMeadows, World.CrystalFrostlands };
+        var randomWorld = worlds[Random.Range(0, worlds.Length)];
         var runConfiguration = GetRunConfigurationForWorld(randomWorld);
         Configuration = runConfiguration;
         currentCycleTimeInSeconds = 0;
@@ -148,7 +151,8 @@ public class RunManager : NetworkSingleton<RunManager>
     private void StartRunOnClientRpc()
     {
         runHasStarted = true;
-        objectiveDeterminer.ResetObjectives();
+        // A new determiner starts the run's objectives afresh.
+        objectiveDeterminer = new ObjectiveDeterminer();
         // Runs on every peer, so each one steps through the waves on its own clock.
         StartCoroutine(StartWaves());
     }

@@ -11,55 +11,44 @@ public class RunOverviewPanel : MonoBehaviour
 	public GameObject missionFailedPanel;
 	public GameObject missionAbandonedPanel;
 
-	public StatsPanel_Mission missionStatsPanel;
-	public StatPanel_Player playerStatsPanel;
+	public MissionStatsPanel missionStatsPanel;
+	public PlayerStatsPanel playerStatsPanel;
 	public StatPanel_Spells spellStatsPanel;
 	public StatPanel_Party partyStatsPanel;
 
-	public ChallengeDetailsPanelSequencer completedChallengesSequencer;
 	public StatPanelsNavigator statPanelsNavigator;
 
 	public bool IsOpen => gameObject.activeSelf;
 
+	public RunOverviewPanel()
+	{
+	}
+
+	public RunOverviewPanel(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public void Open(RunRecordWithLocalStats runRecordWithLocalStats)
 	{
-		RunRecordWithLocalStats runRecord = runRecordWithLocalStats;
-		RunDescriptor descriptor = runRecord.descriptor;
+		RunRecord runRecord = runRecordWithLocalStats.RunRecord;
 
-		if (NoLocalStatsAreAvailable(runRecordWithLocalStats))
+		if (!NoLocalStatsAreAvailable(runRecordWithLocalStats))
 		{
-			// Online runs and runs with no matching local history record are rebuilt with only
-			// player and spell stats, so party stats and challenges from the incoming record are
-			// not kept.
-			runRecordWithLocalStats = new RunRecordWithLocalStats(runRecord.descriptor,
-				playerStats: runRecord.stats.playerStats,
-				spellStats: runRecord.stats.spellStats);
+			spellStatsPanel.Set(runRecordWithLocalStats.LocalSpellStats);
+			partyStatsPanel.Set(runRecord);
+			playerStatsPanel.Open();
+
+			statPanelsNavigator.Initialize();
 		}
-
-		if (runRecordWithLocalStats.hasStats)
-		{
-			missionStatsPanel.RenderStats(runRecordWithLocalStats);
-			playerStatsPanel.RenderStats(runRecordWithLocalStats.stats.playerStats);
-			spellStatsPanel.RenderStats(runRecordWithLocalStats.stats.spellStats);
-			partyStatsPanel.RenderStats(runRecordWithLocalStats.stats.partyStats);
-
-			// The sequencer fills this navigation while configuring, so it must run before the
-			// navigator reads the focused transforms.
-			StatPanelsNavigator.Navigation navigation = new();
-
-			completedChallengesSequencer.Configure(descriptor, runRecordWithLocalStats.stats.challenges, navigation: navigation);
-
-			statPanelsNavigator.Initialize(navigation.FocusedTransforms());
-		}
-		else if (runRecord.status == PlayableStatuses.MissionCompleted)
+		else if (runRecord.State == RunState.IsSuccessful)
 		{
 			missionCompletedPanel.SetActive(value: true);
 		}
-		else if (runRecord.status == PlayableStatuses.MissionFailed)
+		else if (runRecord.State == RunState.IsFailure)
 		{
 			missionFailedPanel.SetActive(value: true);
 		}
-		else if (runRecord.status == PlayableStatuses.MissionAbandoned)
+		else if (runRecord.State == RunState.IsAbandoned)
 		{
 			missionAbandonedPanel.SetActive(value: true);
 		}
@@ -71,8 +60,8 @@ public class RunOverviewPanel : MonoBehaviour
 
 	private static bool NoLocalStatsAreAvailable(RunRecordWithLocalStats runRecordWithLocalStats)
 	{
-		return runRecordWithLocalStats.descriptor.origin == Origin.Online ||
-			RunSummaryPanel.TryGetIndexOfMatchingRecord(new PlayHistoryRecord(runRecordWithLocalStats.descriptor), out int _) is false;
+		// Only the local player's own runs carry its stats.
+		return runRecordWithLocalStats.LocalPlayerStats == null;
 	}
 
 	public void Close()

@@ -9,7 +9,7 @@ public class RunPreparationManager : NetworkSingleton<RunPreparationManager>
 	/// <summary>
 	/// Netcode lets only the server write these by default; clients read the synced values.
 	/// </summary>
-	public NetworkVariable<MatchmakingStatus> matchmakingStatus;
+	public NetworkVariable<MatchmakingStatus> matchmakingStatus = new NetworkVariable<MatchmakingStatus>();
 
 	public NetworkVariable<int> matchmakingCountdownLeft;
 

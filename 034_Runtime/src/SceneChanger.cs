@@ -97,9 +97,9 @@ public class SceneChanger : SingletonPersistent<SceneChanger>
             case SceneEventType.LoadEventCompleted:
                 // TargetClientId is an unsigned id, so this test is always true and every
                 // completed load fades out.
-                if (sceneEvent.TargetClientId >= 0)
+                if (sceneEvent.ClientId >= 0)
                 {
-                    SceneTransitioner.Instance.FadeOut();
+                    sceneTransitioner.StartFadeOut();
                 }
                 break;
         }

@@ -23,6 +23,7 @@ public class ServerPlayerStatsTracker : NetworkBehaviour, IServerPlayerStatsTrac
 	/// fresh empty dictionary, so callers never receive null.
 	/// </summary>
 	public Dictionary<GameplayStatType, float> GetStatsFor(ulong clientId) {
-		return playerStatsTrackers.FirstOrDefault(playerStats => playerStats.ownerClientId == clientId)?.stats ?? new Dictionary<GameplayStatType, float>();
+		var stats = playerStatsTrackers.FirstOrDefault(playerStats => playerStats.TrackerClientId == clientId)?.GetStats();
+		return stats == null ? new Dictionary<GameplayStatType, float>() : new Dictionary<GameplayStatType, float>(stats);
 	}
 }

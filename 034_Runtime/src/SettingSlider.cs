@@ -51,19 +51,6 @@ public class SettingSlider : MonoBehaviour, ISelectHandler, IDeselectHandler, IP
     public void OnSelect(BaseEventData eventData)
     {
     }
-    private void Set()
-    {
-        if(slider == null)
-        {
-            // Only used when no slider is assigned; expects an OptionsMenuHolder two levels up the
-            // hierarchy.
-            OptionsMenu optionsMenu = transform.parent.parent.GetComponent<OptionsMenuHolder>().OptionsMenu;
-            slider = optionsMenu.settingsList[setting];
-        }
-        slider.value = SettingsManager.MenuValues[setting];
-        SetValueText(slider.value);
-    }
-
     void OnValueChanged(float value)
     {
         switch (setting)
@@ -79,12 +66,9 @@ public class SettingSlider : MonoBehaviour, ISelectHandler, IDeselectHandler, IP
             case GameSettingType.MusicVolume:
                 MixerController.SetCategoryVolume("MusicVolume",value);
                 break;
-			case GameSettingType.SFXVolume:
+			case GameSettingType.EffectsVolume:
 				MixerController.SetCategoryVolume("SFXVolume", value);
 				break;
-			case GameSettingType.CameraSpeed:
-                CinemachineManager.Instance.RotationSpeed = value;
-                break;
             default:
                 break;
         }
@@ -102,8 +86,7 @@ public class SettingSlider : MonoBehaviour, ISelectHandler, IDeselectHandler, IP
     private void Highlight()
     {
 		animator.SetBool(IsHighlighted, true);
-		// Requires a HoverSound on the same GameObject.
-		GetComponent<HoverSound>().Play();
+		UINavigationSoundPlayer.Instance.PlayHighlightSound();
 	}
 
 	private void Unhighlight()

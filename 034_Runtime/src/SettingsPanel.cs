@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using Unity.Netcode;
 using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.InputSystem;
 using UnityEngine.UI;
 
 public class SettingsPanel : NavigateablePanel
@@ -10,13 +12,14 @@ public class SettingsPanel : NavigateablePanel
     public class SubPanel
     {
         public SelectableButton Button;
-        public Panel Panel;
+        public NavigateablePanel Panel;
     }
 
     public List<SubPanel> subPanels;
     public Button backButton;
     public GameObject selectOnHide;
     public SubPanel currentSubPanel;
+    public InputAction navigationAction;
 
     private void Awake()
     {
@@ -34,14 +37,14 @@ public class SettingsPanel : NavigateablePanel
         {
             // A sub-panel whose Panel is this panel's own panel starts as the current one, so the
             // first Close hides it instead of the menu.
-            if (subPanel.Panel == panel)
+            if (subPanel.Panel == this)
             {
                 currentSubPanel = subPanel;
             }
             // Copy the loop variable so each listener opens its own sub-panel rather than sharing
             // one captured reference.
             var cachedSubPanel = subPanel;
-            subPanel.Button.onClick.AddListener(() => ShowSubPanel(cachedSubPanel));
+            subPanel.Button.Button.onClick.AddListener(() => ShowSubPanel(cachedSubPanel));
         }
     }
 
@@ -54,7 +57,7 @@ public class SettingsPanel : NavigateablePanel
             return;
         }
         base.Close();
-        EventSystemManager.SetSelectedObject(selectOnHide);
+        EventSystem.current.SetSelectedGameObject(selectOnHide);
     }
     
     public void CloseWithSubPanel()
@@ -64,7 +67,7 @@ public class SettingsPanel : NavigateablePanel
             HideSubPanel();
         }
         base.Close();
-        EventSystemManager.SetSelectedObject(selectOnHide);
+        EventSystem.current.SetSelectedGameObject(selectOnHide);
     }
 
     private void ShowSubPanel(SubPanel subPanel)
@@ -73,20 +76,21 @@ public class SettingsPanel : NavigateablePanel
         // Menu navigation stays off until HandleSubPanelClosed.
         navigationAction.Disable();
         currentSubPanel = subPanel;
-        EventSystemManager.SetSelectedObject(subPanel.Panel.firstSelected);
+        EventSystem.current.SetSelectedGameObject(subPanel.Panel.firstSelected);
     }
 
     private void HideSubPanel()
     {
         // Navigation is re-enabled and the current sub-panel cleared only once the hide callback
         // runs.
-        currentSubPanel.Panel.Hide(HandleSubPanelClosed);
+        currentSubPanel.Panel.Close();
+        HandleSubPanelClosed();
     }
 
     private void HandleSubPanelClosed()
     {
         navigationAction.Enable();
         currentSubPanel = null;
-        EventSystemManager.SetSelectedObject(backButton.gameObject);
+        EventSystem.current.SetSelectedGameObject(backButton.gameObject);
     }
 }

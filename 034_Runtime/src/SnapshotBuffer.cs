@@ -137,6 +137,24 @@ public class SnapshotBuffer : global::Il2CppSystem.Object
 	{
 	}
 
+	public unsafe SnapshotBuffer(int maxSize, int requiredSnapshotsForInterpolation)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SnapshotBuffer>.NativeClassPtr))
+	{
+		void** args = stackalloc void*[2];
+		args[0] = &maxSize;
+		args[1] = &requiredSnapshotsForInterpolation;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out global::System.IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void AddSnapshot(EnemyMovementSnapshot snapshot)
+	{
+		void** args = stackalloc void*[1];
+		args[0] = &snapshot;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddSnapshot_Public_Void_EnemyMovementSnapshot_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out global::System.IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// The class pointer must be resolved and the class initialized before the lookups below, since
 	/// each of them takes that pointer.

@@ -28,6 +28,14 @@ public class SnapshotInterpolator : Il2CppSystem.Object
     /// </summary>
     public SnapshotInterpolator(IntPtr pointer) : base(pointer) { }
 
+    public unsafe SnapshotInterpolator(float smoothingFactor) : this(IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SnapshotInterpolator>.NativeClassPtr))
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &smoothingFactor;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     public unsafe float smoothingFactor
     {
         // Reads the float straight out of native memory at the field's offset, so every read sees

@@ -7,7 +7,7 @@ public class SpellInfusionItem : StoreItem
 	public SpellConfiguration Configuration { get; }
 
 	public SpellInfusionItem(string id, string displayName, string description, ElementType element, SpellConfiguration configuration)
-		: base(id, displayName, description)
+		: base(displayName, description)
 	{
 		this.Element = element;
 		this.Configuration = configuration;
@@ -15,14 +15,13 @@ public class SpellInfusionItem : StoreItem
 
 	public override bool IsEquivalentIgnoringRarity(StoreItem itemToCompare)
 	{
-		// Element is compared only after the base check passes. The cast requires itemToCompare to
-		// be a SpellInfusionItem and throws otherwise.
-		return base.IsEquivalentIgnoringRarity(itemToCompare) && this.Element == ((SpellInfusionItem)itemToCompare).Element;
+		// The cast requires itemToCompare to be a SpellInfusionItem and throws otherwise.
+		return this.Element == ((SpellInfusionItem)itemToCompare).Element;
 	}
 
 	public Il2CppSystem.Collections.Generic.List<ElementType> GetElementsForTooltips(IProvideSpellInformation spellInformationProvider)
 	{
-		// The tooltip elements are the collisions the spell type reports for this element.
-		return this.Configuration.SpellType.GetCollisionEvents(this.Element, spellInformationProvider).Collisions;
+		// The tooltip elements are the core elements this element is combined from.
+		return ElementCombiner.GetCoreElements(this.Element);
 	}
 }

@@ -116,4 +116,22 @@ public class SpellItem : StoreItem
 			IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(__fieldInfoPtr)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
+
+	/// <summary>
+	/// The spell's modifier per element, which the test utilities' spell infusion reads (TestStarter,
+	/// part 035): the native field of that name.
+	/// </summary>
+	public unsafe SpellModifiers AllModifiers
+	{
+		get {
+			var __fieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpellItem>.NativeClassPtr, nameof(AllModifiers));
+			IntPtr __result = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(__fieldInfoPtr));
+			return (__result == IntPtr.Zero)?null:Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SpellModifiers>(__result);
+		}
+		set {
+			var __fieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpellItem>.NativeClassPtr, nameof(AllModifiers));
+			var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + (int)IL2CPP.il2cpp_field_get_offset(__fieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
 }

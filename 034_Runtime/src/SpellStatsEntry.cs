@@ -16,15 +16,15 @@ public partial class SpellStatsEntry : MonoBehaviour
 
 	public void Visualize(string titleEntry, Sprite icon, SpellAttributes stats)
 	{
-		SetFrame(icon, stats.element);
+		SetFrame(icon, stats.Element);
 		SetName(titleEntry);
-		SetElement(stats.element);
-		SetLevel(stats.level);
+		SetElement(stats.Element);
+		SetLevel(stats.Level);
 		// Damage per second is damage divided by time, so 120 damage over 4 seconds shows 30. The
-		// result follows the type of stats.damage and stats.time.
-		SetDps(stats.damage / stats.time);
-		SetDamage(stats.damage);
-		SetTime(stats.time);
+		// result follows the type of stats.TotalPerformedDamage and stats.TotalTime.
+		SetDps(stats.TotalPerformedDamage / stats.TotalTime);
+		SetDamage(stats.TotalPerformedDamage);
+		SetTime(stats.TotalTime);
 	}
 
 	public void SetName(string titleEntry)
@@ -33,4 +33,20 @@ public partial class SpellStatsEntry : MonoBehaviour
 		localizedSpellName.StringReference = new LocalizedString {TableReference = "Menu", TableEntryReference = titleEntry};
 		localizedSpellName.RefreshString();
 	}
+
+	public void SetFrame(Sprite icon, ElementType element) => spellFrameVisualizer.Visualize(element, icon);
+
+	public void SetElement(ElementType element)
+	{
+		localizedSpellElement.StringReference = new LocalizedString {TableReference = "Menu", TableEntryReference = element.ToString()};
+		localizedSpellElement.RefreshString();
+	}
+
+	public void SetLevel(int level) => spellLevelText.text = level.ToString();
+
+	public void SetDps(float dps) => spellDpsText.text = dps.ToString("0");
+
+	public void SetDamage(float damage) => spellDamageText.text = damage.ToString("0");
+
+	public void SetTime(float seconds) => spellTimeText.text = System.TimeSpan.FromSeconds(seconds).ToString(@"m\:ss");
 }

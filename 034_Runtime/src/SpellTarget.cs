@@ -2,6 +2,12 @@ using System.Collections.Generic;
 using UnityEngine;
 
 public class SpellTarget : MonoBehaviour {
+	public SpellTarget() {
+	}
+
+	public SpellTarget(System.IntPtr pointer) : base(pointer) {
+	}
+
 	public Hitbox Hitbox => hitbox;
 	/// <summary>
 	/// With no setter, this can only be assigned in a constructor.
@@ -67,7 +73,7 @@ public class SpellTarget : MonoBehaviour {
 	/// Reads the serialized hitbox field directly, so a target with no Hitbox assigned throws here.
 	/// </summary>
 	public Vector3 GetNavigatorPosition() {
-		return hitbox.eyePosition;
+		return hitbox.transform.position;
 	}
 
 	public void OnDrawGizmos() {

@@ -15,7 +15,10 @@ public class SpellTargeter {
     /// </summary>
     /// <param name="config">Targeting configuration.</param>
     /// <returns>Enumerable of possible targets.</returns>
-    public virtual IEnumerable<SpellTarget> GetTargets(SpellTargeterConfig config) => this.ApplyOrderStatements(this.ApplyWhereStatements(config.Targets));
+    public virtual IEnumerable<SpellTarget> GetTargets(SpellTargeterConfig config) {
+        this.config = config;
+        return this.ApplyOrderStatements(this.ApplyWhereStatements(SpellTarget.AllSpellTargets));
+    }
 
     /// <summary>
     /// Applies "where" statements to filter targets.
@@ -45,7 +48,7 @@ public class SpellTargeter {
             // The function is fetched once per statement, not once per target.
             var result = statement.GetOrderValue();
 
-            if(statement.Ordering == Ordering.ASCENDING) {
+            if(statement.Ordering == Ordering.Ascending) {
                 // Each ThenBy only breaks ties left by earlier statements, so the first configured
                 // statement has the highest priority.
                 orderedTargets = orderedTargets.ThenBy(t => result(t));

@@ -247,6 +247,15 @@ public class Stat : Il2CppSystem.Object
     {
     }
 
+    /// <summary>A new native Stat of the given base value and type.</summary>
+    public unsafe Stat(float baseValue, StatType statType)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Stat>.NativeClassPtr))
+    {
+        void** args = stackalloc void*[2] { &baseValue, &statType };
+        IL2CPP.il2cpp_runtime_invoke(Stat.NativeMethodInfoPtr__ctor_Public_Void_Single_StatType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     [Il2CppInterop.Common.Attributes.CallerCount(3)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 92501, RefRangeStart = 92498, XrefRangeEnd = 92498, XrefRangeStart = 92495, MetadataInitFlagRva = 0L, MetadataInitTokenRva = 0L)]
     public unsafe void AddModifier(StatModifier modifier)

@@ -15,6 +15,15 @@ public abstract class StatModifier : Il2CppSystem.Object
 
     public abstract StatType GetStatType();
 
+    /// <summary>Whether the value is a percentage or a flat amount; PlayerStats sums them apart.</summary>
+    public StatModifiersType modifierValueType;
+
+    /// <summary>Only a modifier that holds its value (StaticStatModifier) can be set.</summary>
+    public virtual void SetValue(float value) => throw new System.NotSupportedException($"{GetType().Name} computes its value");
+
+    /// <summary>Raises the value by an improvement.</summary>
+    public void UpdateValue(float improvement) => SetValue(GetValue() + improvement);
+
     /// <summary>
     /// Formats as type and value, e.g. "Health: 5".
     /// </summary>

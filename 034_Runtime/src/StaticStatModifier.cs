@@ -18,6 +18,11 @@ public class StaticStatModifier : StatModifier
     {
         return StatType;
     }
+
+    public override void SetValue(float value)
+    {
+        Value = value;
+    }
 }
 
 

@@ -8,11 +8,11 @@ public class SummonSounds : MonoBehaviour
 
 	public void PlaySpawnSound()
 	{
-		spawnAudio.Play();
+		spawnAudio.PlayRandomClip();
 	}
 
 	public void PlayAttackSound()
 	{
-		attackAudio.Play();
+		attackAudio.PlayRandomClip();
 	}
 }

@@ -135,6 +135,14 @@ public class UnusedCharacterExtraGoldBonus : Il2CppSystem.Object
 		return IL2CPP.Il2CppStringToManaged(obj);
 	}
 
+	public unsafe UnusedCharacterExtraGoldBonus(CharacterId targetCharacterId)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnusedCharacterExtraGoldBonus>.NativeClassPtr))
+	{
+		IntPtr* args = stackalloc IntPtr[1] { (IntPtr)(&targetCharacterId) };
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_CharacterId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// Wraps an existing native object; no native constructor runs here.
 	/// </summary>

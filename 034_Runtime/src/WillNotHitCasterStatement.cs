@@ -2,7 +2,7 @@
 using System;
 using UnityEngine;
 
-public partial class WillNotHitCasterStatement
+public partial class WillNotHitCasterStatement : IWhereStatement
 {
     public Vector3 casterPosition;
     public float predictionTime;
@@ -25,5 +25,12 @@ public partial class WillNotHitCasterStatement
     public Func<SpellTarget, bool> GetStatement()
     {
         return WillNotHitCaster;
+    }
+
+    /// <summary>Keeps a target whose position after predictionTime is at least the minimum distance from the caster.</summary>
+    private bool WillNotHitCaster(SpellTarget target)
+    {
+        Vector3 predictedPosition = target.transform.position + target.Velocity * predictionTime;
+        return (predictedPosition - casterPosition).sqrMagnitude >= squaredMinDistanceFromCaster;
     }
 }

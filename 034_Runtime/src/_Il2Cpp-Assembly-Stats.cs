@@ -448,7 +448,18 @@ public enum ElementType
     DarkFire = 17,
     DarkLightning = 18,
     AcidDark = 19,
-    DarkIce = 20
+    DarkIce = 20,
+    /// <summary>
+    /// The elements that the test utilities' spell infusion names (TestStarter, part 035).
+    /// </summary>
+    Air = 21,
+    Water = 22,
+    Earth = 23,
+    Life = 24,
+    Gravity = 25,
+    Light = 26,
+    Mind = 27,
+    Arcane = 28
 }
 
 /*
@@ -1203,7 +1214,12 @@ public enum SpellType
     Summon = 16,
     Slash = 17,
     Meteor = 18,
-    Book = 19
+    Book = 19,
+    /// <summary>
+    /// The spell type that the test utilities' spell infusion names (TestStarter, part 035); it has no
+    /// CauseOfDeath entry.
+    /// </summary>
+    NOVA = 20
 }
 
 /*
@@ -1247,7 +1263,10 @@ public enum StatPanelType
 public enum StatType
 {
     Damage = 0,
-    Element = 1
+    Element = 1,
+    Luck = 2,
+    Health = 3,
+    Intelligence = 4
 }
 
 /*

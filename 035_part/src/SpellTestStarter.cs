@@ -40,7 +40,7 @@ public class SpellTestStarter : TestStarter
   }
   [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
   [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 978954, XrefRangeEnd = 978957, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-  public override unsafe void InfuseSpell(GameplayPlayerIdentity identity)
+  protected override unsafe void InfuseSpell(GameplayPlayerIdentity identity)
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
     IntPtr intPtr = default(IntPtr);

@@ -4,8 +4,10 @@ using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
+using Data.Items.Spells;
 using UnityEngine;
 
+[RegisterTypeInIl2Cpp]
 public class TestStarter : MonoBehaviour
 {
 	/// <summary>
@@ -26,9 +28,9 @@ public class TestStarter : MonoBehaviour
 		if (flag)
 		{
 			yield return new WaitForSeconds(1f);
-			// With a null identity, InfuseSpell only logs and returns, so this call changes no
+			// With no identity set, InfuseSpell only logs and returns, so this call changes no
 			// stats.
-			this.InfuseSpell(null);
+			this.AddSpellVariants(this.gameplayPlayerIdentity);
 		}
 		yield break;
 	}
@@ -39,6 +41,13 @@ public class TestStarter : MonoBehaviour
 	/// </summary>
 	private void AddSpellVariants(GameplayPlayerIdentity identity)
 	{
+		// The spell type and element to infuse are set on the scene's SpellTestStarter.
+		SpellTestStarter spellTestStarter = FindObjectOfType<SpellTestStarter>();
+		if (spellTestStarter != null)
+		{
+			SpellType = spellTestStarter.spellType;
+			Element = spellTestStarter.elementType;
+		}
 		this.SetStartingSpell();
 		this.InfuseSpell(identity);
 	}
@@ -330,39 +339,39 @@ public class TestStarter : MonoBehaviour
 			bool flag = array[0] != '0';
 			if (flag)
 			{
-				this.testCharacterResource.specialStats.magicBreakBonus += 0.07f * (float)array[0];
+				this.testCharacterResource.specialStats.magicBreakBonus += 0.07f * (float)(array[0] - '0');
 			}
 			bool flag2 = array[1] != '0';
 			if (flag2)
 			{
-				this.testCharacterResource.specialStats.meleeDamageMult += 0.02f * (float)array[1];
-				this.testCharacterResource.specialStats.bleedBonus += 0.04f * (float)array[1];
-				this.testCharacterResource.specialStats.poiseDamageBonus += 0.03f * (float)array[1];
-				this.testCharacterResource.specialStats.decayBonus += 0.02f * (float)array[1];
-				this.testCharacterResource.specialStats.decayMax += 0.05f * (float)array[1];
-				this.testCharacterResource.specialStats.shockBreakBonus += 0.02f * (float)array[1];
-				this.testCharacterResource.specialStats.critChance += 0.01f * (float)array[1];
-				this.testCharacterResource.specialStats.critMultiplier += 0.05f * (float)array[1];
-				this.testCharacterResource.specialStats.critChanceSpell += 0.01f * (float)array[1];
+				this.testCharacterResource.specialStats.meleeDamageMult += 0.02f * (float)(array[1] - '0');
+				this.testCharacterResource.specialStats.bleedBonus += 0.04f * (float)(array[1] - '0');
+				this.testCharacterResource.specialStats.poiseDamageBonus += 0.03f * (float)(array[1] - '0');
+				this.testCharacterResource.specialStats.decayBonus += 0.02f * (float)(array[1] - '0');
+				this.testCharacterResource.specialStats.decayMax += 0.05f * (float)(array[1] - '0');
+				this.testCharacterResource.specialStats.shockBreakBonus += 0.02f * (float)(array[1] - '0');
+				this.testCharacterResource.specialStats.critChance += 0.01f * (float)(array[1] - '0');
+				this.testCharacterResource.specialStats.critMultiplier += 0.05f * (float)(array[1] - '0');
+				this.testCharacterResource.specialStats.critChanceSpell += 0.01f * (float)(array[1] - '0');
 			}
 			bool flag3 = array[2] != '0';
 			if (flag3)
 			{
-				this.testCharacterResource.specialStats.vitalityRegenRate += 0.05f * (float)array[2];
-				this.testCharacterResource.specialStats.hungerRegen += 0.05f * (float)array[2];
-				this.testCharacterResource.specialStats.thirstRegen += 0.05f * (float)array[2];
-				this.testCharacterResource.specialStats.staminaRegenRate += 0.05f * (float)array[2];
-				this.testCharacterResource.specialStats.vitalityRegenOnHit += 0.05f * (float)array[2];
-				this.testCharacterResource.specialStats.hungerRegenOnHit += 0.05f * (float)array[2];
-				this.testCharacterResource.specialStats.thirstRegenOnHit += 0.05f * (float)array[2];
-				this.testCharacterResource.specialStats.staminaRegenOnHit += 0.05f * (float)array[2];
-				this.testCharacterResource.specialStats.healthRegenOnHit += 0.05f * (float)array[2];
-				this.testCharacterResource.specialStats.healthDrainOnHit += 0.05f * (float)array[2];
-				this.testCharacterResource.specialStats.culturedStaminaBreakReduction += 0.05f * (float)array[2];
-				this.testCharacterResource.specialStats.hungerRegenOnKill += 0.05f * (float)array[2];
-				this.testCharacterResource.specialStats.thirstRegenOnKill += 0.05f * (float)array[2];
-				this.testCharacterResource.specialStats.staminaRegenOnKill += 0.05f * (float)array[2];
-				this.testCharacterResource.specialStats.healthRegenOnKill += 0.05f * (float)array[2];
+				this.testCharacterResource.specialStats.vitalityRegenRate += 0.05f * (float)(array[2] - '0');
+				this.testCharacterResource.specialStats.hungerRegen += 0.05f * (float)(array[2] - '0');
+				this.testCharacterResource.specialStats.thirstRegen += 0.05f * (float)(array[2] - '0');
+				this.testCharacterResource.specialStats.staminaRegenRate += 0.05f * (float)(array[2] - '0');
+				this.testCharacterResource.specialStats.vitalityRegenOnHit += 0.05f * (float)(array[2] - '0');
+				this.testCharacterResource.specialStats.hungerRegenOnHit += 0.05f * (float)(array[2] - '0');
+				this.testCharacterResource.specialStats.thirstRegenOnHit += 0.05f * (float)(array[2] - '0');
+				this.testCharacterResource.specialStats.staminaRegenOnHit += 0.05f * (float)(array[2] - '0');
+				this.testCharacterResource.specialStats.healthRegenOnHit += 0.05f * (float)(array[2] - '0');
+				this.testCharacterResource.specialStats.healthDrainOnHit += 0.05f * (float)(array[2] - '0');
+				this.testCharacterResource.specialStats.culturedStaminaBreakReduction += 0.05f * (float)(array[2] - '0');
+				this.testCharacterResource.specialStats.hungerRegenOnKill += 0.05f * (float)(array[2] - '0');
+				this.testCharacterResource.specialStats.thirstRegenOnKill += 0.05f * (float)(array[2] - '0');
+				this.testCharacterResource.specialStats.staminaRegenOnKill += 0.05f * (float)(array[2] - '0');
+				this.testCharacterResource.specialStats.healthRegenOnKill += 0.05f * (float)(array[2] - '0');
 			}
 			bool flag4 = array[3] != '0';
 			if (flag4)
@@ -373,37 +382,37 @@ public class TestStarter : MonoBehaviour
 					// For Arcane this scales down maxHealth, hunger, thirst and stamina. It runs
 					// before the flat additions of categories 4 and 6, so those additions are not
 					// reduced.
-					this.testCharacterResource.maxHealth *= 1f - 0.07f * (float)array[3];
-					this.testCharacterResource.maxHungerBonus *= 1f - 0.07f * (float)array[3];
-					this.testCharacterResource.maxThirstBonus *= 1f - 0.07f * (float)array[3];
-					this.testCharacterResource.maxStamina *= 1f - 0.07f * (float)array[3];
+					this.testCharacterResource.maxHealth *= 1f - 0.07f * (float)(array[3] - '0');
+					this.testCharacterResource.maxHungerBonus *= 1f - 0.07f * (float)(array[3] - '0');
+					this.testCharacterResource.maxThirstBonus *= 1f - 0.07f * (float)(array[3] - '0');
+					this.testCharacterResource.maxStamina *= 1f - 0.07f * (float)(array[3] - '0');
 				}
 				else
 				{
-					this.testCharacterResource.specialStats.kourageBonus += 0.02f * (float)array[3];
+					this.testCharacterResource.specialStats.kourageBonus += 0.02f * (float)(array[3] - '0');
 				}
-				this.testCharacterResource.specialStats.vitalityRegenRate += 0.03f * (float)array[3];
-				this.testCharacterResource.specialStats.hungerRegen += 0.03f * (float)array[3];
-				this.testCharacterResource.specialStats.thirstRegen += 0.03f * (float)array[3];
-				this.testCharacterResource.specialStats.staminaRegenRate += 0.03f * (float)array[3];
-				this.testCharacterResource.specialStats.poiseBonus += 100f * (float)array[3];
-				// These rest stats use integer arithmetic on the character, unlike the float
+				this.testCharacterResource.specialStats.vitalityRegenRate += 0.03f * (float)(array[3] - '0');
+				this.testCharacterResource.specialStats.hungerRegen += 0.03f * (float)(array[3] - '0');
+				this.testCharacterResource.specialStats.thirstRegen += 0.03f * (float)(array[3] - '0');
+				this.testCharacterResource.specialStats.staminaRegenRate += 0.03f * (float)(array[3] - '0');
+				this.testCharacterResource.specialStats.poiseBonus += 100f * (float)(array[3] - '0');
+				// These rest stats use integer arithmetic on the digit, unlike the float
 				// products above.
-				this.testCharacterResource.specialStats.vitalityRegenOnRest += 20 * (int)array[3];
-				this.testCharacterResource.specialStats.hungerRegenOnRest += 2 * (int)array[3];
-				this.testCharacterResource.specialStats.thirstRegenOnRest += 2 * (int)array[3];
-				this.testCharacterResource.specialStats.staminaRegenOnRest += 20 * (int)array[3];
-				this.testCharacterResource.specialStats.resPositionMaxYDecrease += 0.01f * (float)array[3];
-				this.testCharacterResource.specialStats.magicBreakBonus += 0.04f * (float)array[3];
+				this.testCharacterResource.specialStats.vitalityRegenOnRest += 20 * (array[3] - '0');
+				this.testCharacterResource.specialStats.hungerRegenOnRest += 2 * (array[3] - '0');
+				this.testCharacterResource.specialStats.thirstRegenOnRest += 2 * (array[3] - '0');
+				this.testCharacterResource.specialStats.staminaRegenOnRest += 20 * (array[3] - '0');
+				this.testCharacterResource.specialStats.resPositionMaxYDecrease += 0.01f * (float)(array[3] - '0');
+				this.testCharacterResource.specialStats.magicBreakBonus += 0.04f * (float)(array[3] - '0');
 			}
 			bool flag6 = array[4] != '0';
 			if (flag6)
 			{
-				this.testCharacterResource.maxHealth += (float)(6 * (int)array[4]);
-				this.testCharacterResource.maxVitality += 8 * (int)array[4];
-				this.testCharacterResource.maxHungerBonus += (float)(2 * (int)array[4]);
-				this.testCharacterResource.maxThirstBonus += (float)(2 * (int)array[4]);
-				this.testCharacterResource.maxStamina += 10 * (int)array[4];
+				this.testCharacterResource.maxHealth += (float)(6 * (array[4] - '0'));
+				this.testCharacterResource.maxVitality += 8 * (array[4] - '0');
+				this.testCharacterResource.maxHungerBonus += (float)(2 * (array[4] - '0'));
+				this.testCharacterResource.maxThirstBonus += (float)(2 * (array[4] - '0'));
+				this.testCharacterResource.maxStamina += 10 * (array[4] - '0');
 			}
 			bool flag7 = array[5] != '0';
 			if (flag7)
@@ -411,101 +420,101 @@ public class TestStarter : MonoBehaviour
 				bool flag8 = Element == ElementType.Arcane;
 				if (flag8)
 				{
-					this.testCharacterResource.specialStats.meleeDamageMult += 0.09f * (float)array[5];
-					this.testCharacterResource.specialStats.spellPowerMult += 0.05f * (float)array[5];
-					this.testCharacterResource.specialStats.bleedBonus += 0.06f * (float)array[5];
-					this.testCharacterResource.specialStats.poiseDamageBonus += 0.04f * (float)array[5];
-					this.testCharacterResource.specialStats.decayBonus += 0.05f * (float)array[5];
-					this.testCharacterResource.specialStats.decayMax += 0.05f * (float)array[5];
-					this.testCharacterResource.specialStats.shockBreakBonus += 0.06f * (float)array[5];
+					this.testCharacterResource.specialStats.meleeDamageMult += 0.09f * (float)(array[5] - '0');
+					this.testCharacterResource.specialStats.spellPowerMult += 0.05f * (float)(array[5] - '0');
+					this.testCharacterResource.specialStats.bleedBonus += 0.06f * (float)(array[5] - '0');
+					this.testCharacterResource.specialStats.poiseDamageBonus += 0.04f * (float)(array[5] - '0');
+					this.testCharacterResource.specialStats.decayBonus += 0.05f * (float)(array[5] - '0');
+					this.testCharacterResource.specialStats.decayMax += 0.05f * (float)(array[5] - '0');
+					this.testCharacterResource.specialStats.shockBreakBonus += 0.06f * (float)(array[5] - '0');
 				}
 				else
 				{
-					this.testCharacterResource.specialStats.spellPowerFlatBonus += 2f * (float)array[5];
+					this.testCharacterResource.specialStats.spellPowerFlatBonus += 2f * (float)(array[5] - '0');
 				}
 			}
 			bool flag9 = array[6] != '0';
 			if (flag9)
 			{
-				this.testCharacterResource.maxHealth += (float)(3 * (int)array[6]);
-				this.testCharacterResource.maxVitality += 4 * (int)array[6];
-				this.testCharacterResource.maxHungerBonus += (float)(1 * (int)array[6]);
-				this.testCharacterResource.maxThirstBonus += (float)(1 * (int)array[6]);
-				this.testCharacterResource.maxStamina += 5 * (int)array[6];
-				this.testCharacterResource.specialStats.vitalityRegenOnRest += 15 * (int)array[6];
+				this.testCharacterResource.maxHealth += (float)(3 * (array[6] - '0'));
+				this.testCharacterResource.maxVitality += 4 * (array[6] - '0');
+				this.testCharacterResource.maxHungerBonus += (float)(1 * (array[6] - '0'));
+				this.testCharacterResource.maxThirstBonus += (float)(1 * (array[6] - '0'));
+				this.testCharacterResource.maxStamina += 5 * (array[6] - '0');
+				this.testCharacterResource.specialStats.vitalityRegenOnRest += 15 * (array[6] - '0');
 			}
 			bool flag10 = array[7] != '0';
 			if (flag10)
 			{
-				this.testCharacterResource.specialStats.critChance += 0.02f * (float)array[7];
-				this.testCharacterResource.specialStats.critMultiplier += 2f * (float)array[7];
-				this.testCharacterResource.specialStats.critChanceSpell += 0.02f * (float)array[7];
-				this.testCharacterResource.specialStats.magicBreakBonus += 0.12f * (float)array[7];
+				this.testCharacterResource.specialStats.critChance += 0.02f * (float)(array[7] - '0');
+				this.testCharacterResource.specialStats.critMultiplier += 2f * (float)(array[7] - '0');
+				this.testCharacterResource.specialStats.critChanceSpell += 0.02f * (float)(array[7] - '0');
+				this.testCharacterResource.specialStats.magicBreakBonus += 0.12f * (float)(array[7] - '0');
 				bool flag11 = Element == ElementType.Arcane;
 				if (flag11)
 				{
-					this.testCharacterResource.specialStats.meleeDamageMult += 0.9f * (float)array[7];
-					this.testCharacterResource.specialStats.spellPowerMult += 0.3f * (float)array[7];
-					this.testCharacterResource.specialStats.poiseDamageBonus += 0.3f * (float)array[7];
-					this.testCharacterResource.specialStats.bleedBonus += 0.15f * (float)array[7];
-					this.testCharacterResource.specialStats.shockBreakBonus += 0.05f * (float)array[7];
-					this.testCharacterResource.specialStats.decayBonus += 0.3f * (float)array[7];
-					this.testCharacterResource.specialStats.decayMax += 0.3f * (float)array[7];
+					this.testCharacterResource.specialStats.meleeDamageMult += 0.9f * (float)(array[7] - '0');
+					this.testCharacterResource.specialStats.spellPowerMult += 0.3f * (float)(array[7] - '0');
+					this.testCharacterResource.specialStats.poiseDamageBonus += 0.3f * (float)(array[7] - '0');
+					this.testCharacterResource.specialStats.bleedBonus += 0.15f * (float)(array[7] - '0');
+					this.testCharacterResource.specialStats.shockBreakBonus += 0.05f * (float)(array[7] - '0');
+					this.testCharacterResource.specialStats.decayBonus += 0.3f * (float)(array[7] - '0');
+					this.testCharacterResource.specialStats.decayMax += 0.3f * (float)(array[7] - '0');
 				}
 			}
 			bool flag12 = array[8] != '0';
 			if (flag12)
 			{
-				this.testCharacterResource.specialStats.poiseBonus += 100f * (float)array[8];
-				this.testCharacterResource.specialStats.critChance += 0.02f * (float)array[8];
-				this.testCharacterResource.specialStats.critMultiplier += 1.5f * (float)array[8];
-				this.testCharacterResource.specialStats.staminaBreakReduction += 0.5f * (float)array[8];
-				this.testCharacterResource.specialStats.magicBreakBonus += 0.15f * (float)array[8];
+				this.testCharacterResource.specialStats.poiseBonus += 100f * (float)(array[8] - '0');
+				this.testCharacterResource.specialStats.critChance += 0.02f * (float)(array[8] - '0');
+				this.testCharacterResource.specialStats.critMultiplier += 1.5f * (float)(array[8] - '0');
+				this.testCharacterResource.specialStats.staminaBreakReduction += 0.5f * (float)(array[8] - '0');
+				this.testCharacterResource.specialStats.magicBreakBonus += 0.15f * (float)(array[8] - '0');
 				bool flag13 = Element == ElementType.Arcane;
 				if (flag13)
 				{
-					this.testCharacterResource.specialStats.meleeDamageMult += 0.6f * (float)array[8];
-					this.testCharacterResource.specialStats.spellPowerMult += 0.04f * (float)array[8];
-					this.testCharacterResource.specialStats.bleedBonus += 0.1f * (float)array[8];
-					this.testCharacterResource.specialStats.poiseDamageBonus += 0.1f * (float)array[8];
-					this.testCharacterResource.specialStats.decayBonus += 0.1f * (float)array[8];
-					this.testCharacterResource.specialStats.decayMax += 0.08f * (float)array[8];
-					this.testCharacterResource.specialStats.shockBreakBonus += 0.1f * (float)array[8];
+					this.testCharacterResource.specialStats.meleeDamageMult += 0.6f * (float)(array[8] - '0');
+					this.testCharacterResource.specialStats.spellPowerMult += 0.04f * (float)(array[8] - '0');
+					this.testCharacterResource.specialStats.bleedBonus += 0.1f * (float)(array[8] - '0');
+					this.testCharacterResource.specialStats.poiseDamageBonus += 0.1f * (float)(array[8] - '0');
+					this.testCharacterResource.specialStats.decayBonus += 0.1f * (float)(array[8] - '0');
+					this.testCharacterResource.specialStats.decayMax += 0.08f * (float)(array[8] - '0');
+					this.testCharacterResource.specialStats.shockBreakBonus += 0.1f * (float)(array[8] - '0');
 				}
 				else
 				{
-					this.testCharacterResource.specialStats.spellPowerFlatBonus += 4f * (float)array[8];
+					this.testCharacterResource.specialStats.spellPowerFlatBonus += 4f * (float)(array[8] - '0');
 				}
 			}
 			bool flag14 = array[9] != '0';
 			if (flag14)
 			{
-				this.testCharacterResource.specialStats.vitalityRegenRate += 0.06f * (float)array[9];
-				this.testCharacterResource.specialStats.hungerRegen += 0.06f * (float)array[9];
-				this.testCharacterResource.specialStats.thirstRegen += 0.06f * (float)array[9];
-				this.testCharacterResource.specialStats.staminaRegenRate += 0.08f * (float)array[9];
-				this.testCharacterResource.specialStats.vitalityRegenOnHit += 0.07f * (float)array[9];
-				this.testCharacterResource.specialStats.hungerRegenOnHit += 0.07f * (float)array[9];
-				this.testCharacterResource.specialStats.thirstRegenOnHit += 0.07f * (float)array[9];
-				this.testCharacterResource.specialStats.staminaRegenOnHit += 0.07f * (float)array[9];
-				this.testCharacterResource.specialStats.healthRegenOnHit += 0.07f * (float)array[9];
-				this.testCharacterResource.specialStats.healthDrainOnHit += 0.07f * (float)array[9];
-				this.testCharacterResource.specialStats.culturedStaminaBreakReduction += 0.07f * (float)array[9];
-				this.testCharacterResource.specialStats.hungerRegenOnKill += 0.06f * (float)array[9];
-				this.testCharacterResource.specialStats.thirstRegenOnKill += 0.06f * (float)array[9];
-				this.testCharacterResource.specialStats.staminaRegenOnKill += 0.08f * (float)array[9];
-				this.testCharacterResource.specialStats.healthRegenOnKill += 0.06f * (float)array[9];
+				this.testCharacterResource.specialStats.vitalityRegenRate += 0.06f * (float)(array[9] - '0');
+				this.testCharacterResource.specialStats.hungerRegen += 0.06f * (float)(array[9] - '0');
+				this.testCharacterResource.specialStats.thirstRegen += 0.06f * (float)(array[9] - '0');
+				this.testCharacterResource.specialStats.staminaRegenRate += 0.08f * (float)(array[9] - '0');
+				this.testCharacterResource.specialStats.vitalityRegenOnHit += 0.07f * (float)(array[9] - '0');
+				this.testCharacterResource.specialStats.hungerRegenOnHit += 0.07f * (float)(array[9] - '0');
+				this.testCharacterResource.specialStats.thirstRegenOnHit += 0.07f * (float)(array[9] - '0');
+				this.testCharacterResource.specialStats.staminaRegenOnHit += 0.07f * (float)(array[9] - '0');
+				this.testCharacterResource.specialStats.healthRegenOnHit += 0.07f * (float)(array[9] - '0');
+				this.testCharacterResource.specialStats.healthDrainOnHit += 0.07f * (float)(array[9] - '0');
+				this.testCharacterResource.specialStats.culturedStaminaBreakReduction += 0.07f * (float)(array[9] - '0');
+				this.testCharacterResource.specialStats.hungerRegenOnKill += 0.06f * (float)(array[9] - '0');
+				this.testCharacterResource.specialStats.thirstRegenOnKill += 0.06f * (float)(array[9] - '0');
+				this.testCharacterResource.specialStats.staminaRegenOnKill += 0.08f * (float)(array[9] - '0');
+				this.testCharacterResource.specialStats.healthRegenOnKill += 0.06f * (float)(array[9] - '0');
 				bool flag15 = Element == ElementType.Arcane;
 				if (flag15)
 				{
-					this.testCharacterResource.specialStats.meleeDamageMult += 0.3f * (float)array[9];
-					this.testCharacterResource.specialStats.spellPowerMult += 0.1f * (float)array[9];
-					this.testCharacterResource.specialStats.poiseDamageBonus += 0.1f * (float)array[9];
-					this.testCharacterResource.specialStats.decayBonus += 0.1f * (float)array[9];
-					this.testCharacterResource.specialStats.decayMax += 0.1f * (float)array[9];
-					this.testCharacterResource.specialStats.critChance += 0.02f * (float)array[9];
-					this.testCharacterResource.specialStats.critMultiplier += 1.5f * (float)array[9];
-					this.testCharacterResource.specialStats.critChanceSpell += 0.02f * (float)array[9];
+					this.testCharacterResource.specialStats.meleeDamageMult += 0.3f * (float)(array[9] - '0');
+					this.testCharacterResource.specialStats.spellPowerMult += 0.1f * (float)(array[9] - '0');
+					this.testCharacterResource.specialStats.poiseDamageBonus += 0.1f * (float)(array[9] - '0');
+					this.testCharacterResource.specialStats.decayBonus += 0.1f * (float)(array[9] - '0');
+					this.testCharacterResource.specialStats.decayMax += 0.1f * (float)(array[9] - '0');
+					this.testCharacterResource.specialStats.critChance += 0.02f * (float)(array[9] - '0');
+					this.testCharacterResource.specialStats.critMultiplier += 1.5f * (float)(array[9] - '0');
+					this.testCharacterResource.specialStats.critChanceSpell += 0.02f * (float)(array[9] - '0');
 				}
 				else
 				{
@@ -515,44 +524,44 @@ public class TestStarter : MonoBehaviour
 					bool flag16 = this.testCharacterResource.staminaRegenRate - this.testCharacterResource.specialStats.staminaRegenOnRest < 15f;
 					if (flag16)
 					{
-						this.testCharacterResource.specialStats.staminaRegenOnKill -= 0.01f * (float)array[9];
+						this.testCharacterResource.specialStats.staminaRegenOnKill -= 0.01f * (float)(array[9] - '0');
 					}
 					// Category 9 has already added 0.08 per unit to staminaRegenRate above, so for
 					// elements other than Arcane the net change is +0.01 per unit.
-					this.testCharacterResource.specialStats.staminaRegenRate -= 0.07f * (float)array[9];
+					this.testCharacterResource.specialStats.staminaRegenRate -= 0.07f * (float)(array[9] - '0');
 				}
 			}
 			bool flag17 = array[10] != '0';
 			if (flag17)
 			{
-				this.testCharacterResource.specialStats.poiseBonus += 100f * (float)array[10];
-				this.testCharacterResource.specialStats.critChance += 0.01f * (float)array[10];
-				this.testCharacterResource.specialStats.critMultiplier += 1.5f * (float)array[10];
-				this.testCharacterResource.specialStats.staminaBreakReduction += 0.5f * (float)array[10];
-				this.testCharacterResource.specialStats.magicBreakBonus += 0.15f * (float)array[10];
-				this.testCharacterResource.specialStats.kourageBonus += 0.02f * (float)array[10];
-				this.testCharacterResource.specialStats.vitalityRegenRate += 0.03f * (float)array[10];
-				this.testCharacterResource.specialStats.hungerRegen += 0.05f * (float)array[10];
-				this.testCharacterResource.specialStats.thirstRegen += 0.05f * (float)array[10];
-				this.testCharacterResource.specialStats.staminaRegenRate += 0.5f * (float)array[10];
+				this.testCharacterResource.specialStats.poiseBonus += 100f * (float)(array[10] - '0');
+				this.testCharacterResource.specialStats.critChance += 0.01f * (float)(array[10] - '0');
+				this.testCharacterResource.specialStats.critMultiplier += 1.5f * (float)(array[10] - '0');
+				this.testCharacterResource.specialStats.staminaBreakReduction += 0.5f * (float)(array[10] - '0');
+				this.testCharacterResource.specialStats.magicBreakBonus += 0.15f * (float)(array[10] - '0');
+				this.testCharacterResource.specialStats.kourageBonus += 0.02f * (float)(array[10] - '0');
+				this.testCharacterResource.specialStats.vitalityRegenRate += 0.03f * (float)(array[10] - '0');
+				this.testCharacterResource.specialStats.hungerRegen += 0.05f * (float)(array[10] - '0');
+				this.testCharacterResource.specialStats.thirstRegen += 0.05f * (float)(array[10] - '0');
+				this.testCharacterResource.specialStats.staminaRegenRate += 0.5f * (float)(array[10] - '0');
 				// poiseBonus is raised twice in this category, at 100 and again at 10 per unit.
-				this.testCharacterResource.specialStats.poiseBonus += 10f * (float)array[10];
-				this.testCharacterResource.specialStats.resPositionMaxYDecrease += 0.01f * (float)array[10];
-				this.testCharacterResource.staminaDepMaxYDecrease += 0.01f * (float)array[10];
+				this.testCharacterResource.specialStats.poiseBonus += 10f * (float)(array[10] - '0');
+				this.testCharacterResource.specialStats.resPositionMaxYDecrease += 0.01f * (float)(array[10] - '0');
+				this.testCharacterResource.staminaDepMaxYDecrease += 0.01f * (float)(array[10] - '0');
 				// This multiplies after all earlier flat additions to maxHealth, hunger, thirst
 				// and stamina, so it scales them as well. Moving it earlier would change the
 				// totals.
-				this.testCharacterResource.maxHealth *= 1f + 0.015f * (float)array[10];
-				this.testCharacterResource.maxHungerBonus *= 1f + 0.015f * (float)array[10];
-				this.testCharacterResource.maxThirstBonus *= 1f + 0.015f * (float)array[10];
-				this.testCharacterResource.maxStamina *= 1f + 0.015f * (float)array[10];
-				this.testCharacterResource.specialStats.meleeDamageMult += 0.09f * (float)array[10];
-				this.testCharacterResource.specialStats.spellPowerMult += 0.02f * (float)array[10];
-				this.testCharacterResource.specialStats.bleedBonus += 0.1f * (float)array[10];
-				this.testCharacterResource.specialStats.poiseDamageBonus += 0.08f * (float)array[10];
-				this.testCharacterResource.specialStats.decayBonus += 0.1f * (float)array[10];
-				this.testCharacterResource.specialStats.decayMax += 0.1f * (float)array[10];
-				this.testCharacterResource.specialStats.shockBreakBonus += 0.1f * (float)array[10];
+				this.testCharacterResource.maxHealth *= 1f + 0.015f * (float)(array[10] - '0');
+				this.testCharacterResource.maxHungerBonus *= 1f + 0.015f * (float)(array[10] - '0');
+				this.testCharacterResource.maxThirstBonus *= 1f + 0.015f * (float)(array[10] - '0');
+				this.testCharacterResource.maxStamina *= 1f + 0.015f * (float)(array[10] - '0');
+				this.testCharacterResource.specialStats.meleeDamageMult += 0.09f * (float)(array[10] - '0');
+				this.testCharacterResource.specialStats.spellPowerMult += 0.02f * (float)(array[10] - '0');
+				this.testCharacterResource.specialStats.bleedBonus += 0.1f * (float)(array[10] - '0');
+				this.testCharacterResource.specialStats.poiseDamageBonus += 0.08f * (float)(array[10] - '0');
+				this.testCharacterResource.specialStats.decayBonus += 0.1f * (float)(array[10] - '0');
+				this.testCharacterResource.specialStats.decayMax += 0.1f * (float)(array[10] - '0');
+				this.testCharacterResource.specialStats.shockBreakBonus += 0.1f * (float)(array[10] - '0');
 			}
 		}
 	}
@@ -562,7 +571,7 @@ public class TestStarter : MonoBehaviour
 	/// IL2CPP runtime.
 	/// </summary>
 	[HideFromIl2Cpp]
-	public CharacterResource testCharacterResource { get; set; }
+	public CharacterResource testCharacterResource { get; set; } = new CharacterResource { specialStats = new SpecialStats() };
 
 	/// <summary>
 	/// The static members below are shared by every TestStarter instance.
@@ -574,7 +583,7 @@ public class TestStarter : MonoBehaviour
 	public static bool StartingSpell { get; private set; }
 
 	[HideFromIl2Cpp]
-	public static Il2CppSystem.Collections.Generic.List<SpellVariantData> SpellVariants { get; set; }
+	public static Il2CppSystem.Collections.Generic.List<SpellVariantData> SpellVariants { get; set; } = new Il2CppSystem.Collections.Generic.List<SpellVariantData>();
 
 	[HideFromIl2Cpp]
 	public static ElementType Element { get; private set; }

@@ -38,7 +38,10 @@ namespace Il2CppInterop.Runtime.InteropTypes
             if (this is T self)
                 return self;
             var managed = IL2CPP.ManagedTypeOf(ObjectClass);
-            if (managed == null || !typeof(T).IsAssignableFrom(managed) && !managed.IsAssignableFrom(typeof(T)))
+            // A proxy of a native interface derives from Il2CppObjectBase itself; which interfaces a native class
+            // implements is not known here, so such a cast is let through.
+            bool toInterface = typeof(T).BaseType == typeof(Il2CppObjectBase);
+            if (!toInterface && (managed == null || !typeof(T).IsAssignableFrom(managed) && !managed.IsAssignableFrom(typeof(T))))
                 return null;
             return Il2CppObjectPool.Get<T>(Pointer);
         }

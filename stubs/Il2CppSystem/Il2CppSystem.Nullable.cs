@@ -6,5 +6,15 @@ namespace Il2CppSystem
     public class Nullable<T> : ValueType
     {
         public Nullable(IntPtr pointer) : base(pointer) { }
+
+        public Nullable(T value) : base()
+        {
+            Value = value;
+            HasValue = true;
+        }
+
+        public bool HasValue { get; }
+
+        public T Value { get; }
     }
 }

@@ -39,6 +39,7 @@ namespace Unity.Netcode
         public void SerializeValue(ref Vector3 value) => Unmanaged(ref value);
         public void SerializeValue(ref Quaternion value) => Unmanaged(ref value);
         public void SerializeValue(ref Color value) => Unmanaged(ref value);
+        public void SerializeValue(ref Unity.Collections.FixedString64Bytes value) => Unmanaged(ref value);
 
         public void SerializeNetworkSerializable<T>(ref T value) where T : INetworkSerializable, new()
         {

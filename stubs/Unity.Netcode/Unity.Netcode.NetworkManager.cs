@@ -123,6 +123,23 @@ namespace Unity.Netcode
             return true;
         }
 
+        /// <summary>Starts a client of a host elsewhere; the host has approved it, and it gets the next free client id.</summary>
+        public bool StartClient()
+        {
+            if (m_IsListening || ShutdownInProgress)
+            {
+                Debug.LogWarning("Cannot start Client while an instance is already running");
+                return false;
+            }
+            NetworkTickSystem = new NetworkTickSystem(NetworkConfig.TickRate);
+            m_IsClient = m_IsListening = true;
+            m_LocalClientId = ServerClientId + 1;
+            m_DisconnectReason = null;
+            OnClientStarted?.Invoke();
+            OnClientConnectedCallback?.Invoke(m_LocalClientId);
+            return true;
+        }
+
         /// <summary>A remote client asks to connect to this host or server (the one process plays its part): the
         /// ConnectionApprovalCallback decides; an approved client joins ConnectedClientsIds.</summary>
         public bool ClientConnecting(ulong clientId, byte[] payload)

@@ -11,7 +11,7 @@ namespace Unity.Networking.Transport.Relay { internal static class NamespaceAnch
 namespace Unity.Networking.Transport.Protocols { internal static class NamespaceAnchor { } }
 namespace Unity.Networking.Transport.LowLevel.Unsafe { internal static class NamespaceAnchor { } }
 namespace UnityEngine.Serialization { internal static class NamespaceAnchor { } }
-namespace UnityEngine.Pool { internal static class NamespaceAnchor { } }
+namespace UnityEngine.Jobs { internal static class NamespaceAnchor { } }
 namespace UnityEngine.Diagnostics { internal static class NamespaceAnchor { } }
 namespace UnityEngine.Playables { internal static class NamespaceAnchor { } }
 namespace UnityEngine.Profiling { internal static class NamespaceAnchor { } }

@@ -266,6 +266,11 @@ public class CharacterStatsData : ScriptableObject
     /// Wraps an existing native object without running any constructor; the pointer must refer to a
     /// CharacterStatsData instance.
     /// </summary>
+    /// <summary>The character upgrades by stat, and the character's stat modifiers, kept on the managed side for PlayerStats.</summary>
+    public readonly System.Collections.Generic.Dictionary<StatType, System.Collections.Generic.List<StaticStatModifier>> UpgradesAdded = new();
+
+    public readonly System.Collections.Generic.List<StatModifier> StatModifiers = new();
+
     public CharacterStatsData(IntPtr pointer)
         : base(pointer)
     {

@@ -44,7 +44,7 @@ namespace Runtime
             attributeForSpells = new Dictionary<SpellType, SpellAttributes>();
             equippedSpells = new List<SpellType>();
 
-            SpellVariants = new SpellVariants();
+            SpellVariants = new ISpellVariants(new SpellVariants(this, statModifierFactory).Pointer);
         }
 
         public virtual void AddCharacterImprovement(StatType statType, float value, StatModifiersType statModifiersType)
@@ -55,15 +55,15 @@ namespace Runtime
             if (characterStatsData.UpgradesAdded.ContainsKey(convertedStatType) == false)
                 characterStatsData.UpgradesAdded.Add(convertedStatType, new());
 
-            characterStatsData.UpgradesAdded[convertedStatType].Add(new StatUpgradeData(value));
+            characterStatsData.UpgradesAdded[convertedStatType].Add(new StaticStatModifier { StatType = convertedStatType, Value = value });
 
             switch (convertedStatType)
             {
-                case Stat.Health:
-                    AddCharacterStatModifier(statModifierFactory.MaxHealthModifier(value));
+                case StatType.Health:
+                    AddCharacterStatModifier(new StaticStatModifier { StatType = StatType.Health, Value = value, modifierValueType = statModifiersType });
                     break;
-                case Stat.Intelligence:
-                    AddCharacterStatModifier(statModifierFactory.AttunementModifier(value));
+                case StatType.Intelligence:
+                    AddCharacterStatModifier(new StaticStatModifier { StatType = StatType.Intelligence, Value = value, modifierValueType = statModifiersType });
                     break;
                 // The upgrade stays recorded in UpgradesAdded even though no character modifier is
                 // created for it.
@@ -79,7 +79,7 @@ namespace Runtime
             // matches is updated, not just the first.
             foreach (var spellModifier in attributeForSpells[spellType].SpellDetails)
             {
-                if ((StatTypeExtensions.FromGameplayStatTypeToStatType(statType)) == spellModifier.SpellModifierType)
+                if ((StatTypeExtensions.FromGameplayStatTypeToStatType(statType)) == spellModifier.GetStatType())
                     spellModifier.UpdateValue(value);
             }
         }
@@ -114,13 +114,13 @@ namespace Runtime
 
             // Both the bus event and the local event fire before the modifier is added, so
             // listeners still see the spell without an element.
-            gameplayEvents.RaiseOnBeforeInfusionAdded(spellType);
+            gameplayEvents.OnSpellInfused.Trigger(new OnSpellInfusedEventData(OwnerClientId));
             OnBeforeInfusionAdded?.Invoke();
             
             // Default spell stats have no element modifier. Add the element modifier once you first infuse the spell with an element.
             if (statType == StatType.Element)
             {
-                var elementModifier = statModifierFactory.ElementModifier((float)elementType, StatTypeExtensions.FromStatTypeToGameplayStatType(statType));
+                var elementModifier = new StaticStatModifier { Value = (float)elementType, StatType = StatTypeExtensions.FromStatTypeToGameplayStatType(statType) };
                 attributeForSpells[spellType].SpellDetails.Add(elementModifier);
             }
         }
@@ -135,26 +135,26 @@ namespace Runtime
                 return;
             }
 
-            var configuration = GameManager.GameAssets.GetSpellConfigurationsFor(spellType);
+            var configuration = SpellConfigurationRepository.Get().First(spellConfiguration => spellConfiguration.SpellType == spellType);
             
-            foreach (var config in configuration.Configurations)
+            foreach (var config in configuration.Stats)
             {
-                var spellAttributes = new SpellAttributes(spellType, config);
+                var spellAttributes = new SpellAttributes(configuration.Stats, spellType);
                 
                 // Character upgrades recorded before the spell was learned are replayed onto the
                 // new attributes, so upgrade order does not depend on when the spell was picked
                 // up.
-                if (UpgradeExists(StatTypeExtensions.FromGameplayStatTypeToStatType(config.StatType)))
+                if (UpgradeExists(StatTypeExtensions.FromGameplayStatTypeToStatType(config.Stat)))
                 {
-                    foreach (var upgrade in characterStatsData.UpgradesAdded[StatTypeExtensions.FromGameplayStatTypeToStatType(config.StatType)])
-                        upgrade.ApplyTo(spellAttributes);
+                    foreach (var upgrade in characterStatsData.UpgradesAdded[StatTypeExtensions.FromGameplayStatTypeToStatType(config.Stat)])
+                        spellAttributes.SpellDetails.Add(upgrade);
                 }
                 
                 // Every detail gets its manager after upgrades are applied, so the manager is
                 // seeded with the upgraded value.
                 spellAttributes.SpellDetails.ForEach(statModifier =>
                 {
-                    statModifier.Manager = statModifierFactory.StatModifierManager(statModifier.value, (int)statModifier.modifierValueType, (int)statModifier.SpellModifierType);
+                    spellAttributes.AddImprovement(statModifier);
                 });
                 
                 // Only the first configuration's attributes are stored; later configurations are
@@ -164,7 +164,7 @@ namespace Runtime
             }
             
             equippedSpells.Add(spellType);
-            gameplayEvents.OnSpellAdded(spellType);
+            gameplayEvents.OnSpellImproved.Trigger(new OnSpellImprovedEventData(OwnerClientId));
         }
 
         public virtual float GetCharacterValue(StatType statType)
@@ -175,16 +175,16 @@ namespace Runtime
 
             foreach (var characterStat in characterStats)
             {
-                if (characterStat.statType == statType.ToCharacterStat().statType)
+                if (characterStat.StatType == statType)
                 {
                     foundElement = true;
-                    switch (characterStat.statModifierType)
+                    switch ((StatModifiersType)characterStat.statCalculationType)
                     {
                         case StatModifiersType.BasePercentageDamage:
-                            percentage += characterStat.value;
+                            percentage += characterStat.baseValue;
                             break;
                         case StatModifiersType.FlatDamage:
-                            flatValue += characterStat.value;
+                            flatValue += characterStat.baseValue;
                             break;
                     }
                 }
@@ -194,7 +194,7 @@ namespace Runtime
             // loop.
             foreach (var modifier in characterStatsData.StatModifiers)
             {
-                if (modifier.StatType == statType)
+                if (modifier.GetStatType() == statType)
                     foundElement = true;
             }
             
@@ -206,15 +206,15 @@ namespace Runtime
             var convertedStatType = StatTypeExtensions.FromGameplayStatTypeToStatType(statType);
             foreach (var modifier in characterStatsData.StatModifiers)
             {
-                if (modifier.modifierValueType == StatModifiersType.BasePercentageDamage && modifier.StatType == convertedStatType)
+                if (modifier.modifierValueType == StatModifiersType.BasePercentageDamage && modifier.GetStatType() == convertedStatType)
                 {
-                    percentage += modifier.value;
+                    percentage += modifier.GetValue();
                     continue;
                 }
                 
-                if (modifier.modifierValueType == StatModifiersType.FlatDamage && modifier.StatType == convertedStatType)
+                if (modifier.modifierValueType == StatModifiersType.FlatDamage && modifier.GetStatType() == convertedStatType)
                 {
-                    flatValue += modifier.value;
+                    flatValue += modifier.GetValue();
                 }
             }
 
@@ -231,7 +231,7 @@ namespace Runtime
             var stat = StatTypeExtensions.FromStatTypeToGameplayStatType(statType);
 
             if (spellAttributes.TryGetModifier(stat, out var modifier))
-                return modifier.value;
+                return modifier.GetValue();
 
             return 0f;
         }
@@ -241,9 +241,9 @@ namespace Runtime
             var spellAttributes = attributeForSpells[spellType];
             // Performed damage accumulates onto the spell's Damage modifier value; spells without
             // that modifier ignore it.
-            if (spellAttributes.TryGetModifier(Gameplay.Attributes.StatType.Damage, out var modifier))
+            if (spellAttributes.TryGetModifier(StatType.Damage, out var modifier))
             {
-                modifier.value += scaledDamage;
+                modifier.UpdateValue(scaledDamage);
             }
         }
 
@@ -279,16 +279,16 @@ namespace Runtime
 
         public virtual void AddSpellVariant(IGameplayPlayerIdentity identity, SpellVariantData variant)
         {
-            SpellVariants.AddVariant(variant);
+            SpellVariants.Add(identity, variant);
         }
         
+        private bool UpgradeExists(StatType statType) => characterStatsData.UpgradesAdded.ContainsKey(statType);
+
         private void TriggerLocalSpellAugmentationEvent(SpellType spellType)
         {
             // Analytics is sent only from the local player's own instance.
             if (IsLocalPlayer == false) return;
-            var identity = NetworkManager.SpawnManager.GetLocalPlayerObject().GetComponent<IMainIdentityRegistry>()
-                .GetIdentityByType<IGameplayPlayerIdentity>();
-            GameManager.Analytics.TrackSpellAugmentationSelected(GameManager.GameAssets.MetaData.Data, identity, spellType);
+            OnImprovementAdded?.Invoke(ImprovementType.SpellVariant);
         }
     }
 }

@@ -56,6 +56,15 @@ public class SlowDownStack : Il2CppSystem.Object
     /// Wraps an existing native instance; it allocates nothing and runs no native constructor.
     /// </summary>
     public SlowDownStack(IntPtr pointer) : base(pointer) {}
+
+    public unsafe SlowDownStack(Il2CppSystem.Object source, float slowAmount) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SlowDownStack>.NativeClassPtr))
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
+        args[1] = (IntPtr)(&slowAmount);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Object_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
     
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_Single_0;
 

@@ -8,5 +8,9 @@ namespace Epic.OnlineServices.Auth
         public LoginCallbackInfo(IntPtr pointer) : base(pointer) { }
 
         public LoginCallbackInfo() : base() { }
+
+        public Result ResultCode { get; set; }
+
+        public object ClientData { get; set; }
     }
 }

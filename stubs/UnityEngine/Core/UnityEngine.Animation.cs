@@ -8,5 +8,10 @@ namespace UnityEngine
         public Animation(IntPtr pointer) : base(pointer) { }
 
         public Animation() : base() { }
+
+        public bool isPlaying { get; private set; }
+
+        /// <summary>Plays the default clip; here it is marked as playing.</summary>
+        public bool Play() => isPlaying = true;
     }
 }

@@ -33,5 +33,10 @@ namespace UnityEngine
 
         /// <summary>A trigger reads as a set bool, as in Unity, until the state machine would use it.</summary>
         public void SetTrigger(int id) => bools[id] = true;
+
+        int playingState;
+
+        /// <summary>Plays the state at once; here the state's hash is kept as the one playing.</summary>
+        public void Play(string stateName) => playingState = StringToHash(stateName);
     }
 }

@@ -8,5 +8,7 @@ namespace UnityEngine
         public Collider(IntPtr pointer) : base(pointer) { }
 
         public Collider() : base() { }
+
+        public bool enabled { get; set; } = true;
     }
 }

@@ -8,5 +8,20 @@ namespace UnityEngine
         public Rigidbody(IntPtr pointer) : base(pointer) { }
 
         public Rigidbody() : base() { }
+
+        public bool useGravity { get; set; } = true;
+
+        public bool isKinematic { get; set; }
+
+        public float mass { get; set; } = 1f;
+
+        public Vector3 velocity { get; set; }
+
+        /// <summary>An impulse or velocity change takes effect at once; a force or acceleration over one fixed step.</summary>
+        public void AddForce(Vector3 force, ForceMode mode)
+        {
+            float scale = mode switch { ForceMode.Impulse => 1f / mass, ForceMode.VelocityChange => 1f, ForceMode.Force => Time.fixedDeltaTime / mass, _ => Time.fixedDeltaTime };
+            velocity += force * scale;
+        }
     }
 }

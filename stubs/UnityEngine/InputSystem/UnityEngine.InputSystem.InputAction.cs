@@ -12,6 +12,12 @@ namespace UnityEngine.InputSystem
         /// <summary>Raised when the action is performed; no device performs it here.</summary>
         public event Action<CallbackContext> performed;
 
+        public bool enabled { get; private set; }
+
+        public void Enable() => enabled = true;
+
+        public void Disable() => enabled = false;
+
         /// <summary>The context of an action callback: a native value type, so its proxy is boxed.</summary>
         public class CallbackContext : Il2CppSystem.ValueType
         {

@@ -11,5 +11,7 @@ namespace TMPro
         public TMP_Text() : base() { }
 
     public virtual string text { get; set; }
+
+    public void SetText(string sourceText) => text = sourceText;
     }
 }

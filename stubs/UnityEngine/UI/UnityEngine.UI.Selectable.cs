@@ -12,6 +12,8 @@ namespace UnityEngine.UI
 
         public bool interactable { get; set; } = true;
 
+        public Navigation navigation { get; set; }
+
         public virtual void OnPointerEnter(PointerEventData eventData) { }
         public virtual void OnPointerExit(PointerEventData eventData) { }
         public virtual void OnSelect(BaseEventData eventData) { }

@@ -32,7 +32,7 @@ namespace Runtime.Player
         private IGameplayPlayerManager gameplayPlayerManager;
         private IInputProvider inputProvider;
         private IPlayerStats stats;
-        private IPlayerMover mover;
+        private IBridgePlayerMover mover;
 
         /// <summary>
         ///     Cached value that determines whether we are currently falling or not
@@ -74,6 +74,14 @@ namespace Runtime.Player
         private ISettingsManager settingsManager;
         private bool isOnRiver = false;
         #endregion
+        public PlayerMotor(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public PlayerMotor()
+        {
+        }
+
         public void Construct(IGameplayPlayerManager gameplayPlayerManager, IInputProvider inputProvider,
             ISettingsManager settingsManager)
         {
@@ -104,7 +112,6 @@ namespace Runtime.Player
             //New Approach we check if we are not grounded we still
             //run out current animation state behaviour, just without updating the movement.
             onRoad = (((IBridgePlayerMover)mover).isRoadDetected && !mover.Velocity.Equals(Vector3.zero));
-            stats.SetAirborne(!onRoad);
 
             mover.SetRiverVelocity(Vector3.zero);
 
@@ -132,8 +139,7 @@ namespace Runtime.Player
             animator.SetBool("IsTeleporting", mover.IsTeleporting);
             animator.SetBool("IsSliding", IsSliding());
             animator.SetBool("IsStandingStill",
-                ((IBridgePlayerMover)mover).speed <= 0 && (inputProvider.CurrentMoveValue.magnitude <= 0 ||
-                                                           gameplayPlayerManager.CurrentSelectedFood == null));
+                ((IBridgePlayerMover)mover).speed <= 0 && inputProvider.GetMoveInput().magnitude <= 0);
             if (!onRoad)
             {
                 SetOnRiver();
@@ -141,22 +147,6 @@ namespace Runtime.Player
             else
             {
                 SetOnRoad();
-            }
-
-            // This counts how many molten rock layers are in the terrain stack. Any count of one
-            // or more enables the iron slide animation.
-            var ironStacks = ((IBridgePlayerMover)mover).terrainStack.terrainTypeLayer
-                .FindAll(f => f == TerrainTypeLayer.MOLTEN_ROCK).Count;
-            animator.SetBool("IsIronSliding", ironStacks >= 1);
-
-
-            if (((IBridgePlayerMover)mover).GetCurrentTerrain() == TerrainTypeLayer.MOLTEN_ROCK)
-            {
-                settingsManager.SetActionContext(typeof(FireTransitionActionContext));
-            }
-            else
-            {
-                settingsManager.ClearActionContext(typeof(FireTransitionActionContext));
             }
         }
 
@@ -177,46 +167,13 @@ namespace Runtime.Player
                 velocity = (mover.transform.position - previousPosition) / Time.fixedDeltaTime;
                 // The four multipliers combine by product, so any one of them at zero stops
                 // movement entirely.
-                mover.MoveBy(inputProvider.CurrentMoveValue.x,
-                    inputProvider.CurrentMoveValue.y,
+                mover.MoveBy(inputProvider.GetMoveInput().x,
+                    inputProvider.GetMoveInput().y,
                     GetRoadMultiplier() *
                     GetLavaMultiplier() *
                     GetSlowZoneMultiplier() *
                     GetTerrainSpeedMultiplier()
                 );
-
-
-                //Dash for AirTime
-                if (inputProvider.JumpTriggered && !mover.IsJumping &&
-                    gameplayPlayerManager.CurrentSelectedFood is FoodAirTime &&
-                    ((IBridgePlayerMover)mover).denyJumpingTillOnGroundCounter == 0)
-                {
-                    ((IBridgePlayerMover)mover).denyJumpingTillOnGroundCounter++;
-
-                    //Delayed foods are split into two phases
-                    //First the dry food is thrown
-                    if (!gameplayPlayerManager.CurrentSelectedFood.IsInState(ELabFoodState.Used))
-                    {
-                        //Only in this phase is the start on this food card authorized
-                        gameplayPlayerManager.StartFoodCardCooldownWithState(gameplayPlayerManager.CurrentSelectedFoodIndex, ELabFoodState.Expelling);
-                        mover.Dash(((FoodAirTime)gameplayPlayerManager.CurrentSelectedFood).Power,
-                            ((FoodAirTime)gameplayPlayerManager.CurrentSelectedFood).JumpHeight);
-                    }
-                    else
-                    {
-                        //In the later phase the jump is performed as normal
-                        mover.Jump(((FoodAirTime)gameplayPlayerManager.CurrentSelectedFood).JumpHeight);
-                    }
-                }
-                else
-                {
-                    // This is reached both for non-AirTime foods and for AirTime when the dash is
-                    // blocked, so a plain jump still occurs while the deny counter is nonzero.
-                    if (inputProvider.JumpTriggered && !mover.IsJumping)
-                    {
-                        mover.Jump();
-                    }
-                }
 
                 previousPosition = mover.transform.position;
             }
@@ -227,11 +184,6 @@ namespace Runtime.Player
         public override void OnNetworkSpawn()
         {
             base.OnNetworkSpawn();
-            if (IsOwner)
-            {
-                // Only the owning client registers itself as the local motor.
-                gameplayPlayerManager.SetLocalMotor(this);
-            }
         }
 
         #endregion
@@ -256,12 +208,10 @@ namespace Runtime.Player
             physicsbody.isKinematic = true;
 
             animator = GetComponentInChildren<Animator>();
-            mover = GetComponent<IPlayerMover>();
+            mover = GetComponent<IBridgePlayerMover>();
             stats = GetComponent<IPlayerStats>();
-
-            // This needs settingsManager already set. Awake runs before anything else here, so
-            // Construct must have been called by then, or this call throws.
-            settingsManager.SetActionContext(typeof(DefaultActionContext));
+            // The native base constructor makes this list; the stand-in's does not run.
+            SlowDownStacks = new Il2CppSystem.Collections.Generic.List<SlowDownStack>();
         }
 
         private IEnumerator AssurePositionAtEndFrame()
@@ -312,36 +262,22 @@ namespace Runtime.Player
         /// </summary>
         private float GetSlowZoneMultiplier()
         {
-            List<SlowDownStack> slowDownStacks = ((PlayerMover)mover).slowDownStacks;
-            // Index 0 is never considered, so the strongest slow-down is picked only from entries
-            // 1 and up; this assumes the list always holds an entry at index 0 and at least two
-            // entries, otherwise indexing at 318 throws.
-            int smallestMultiplierIndex = 1;
+            Il2CppSystem.Collections.Generic.List<SlowDownStack> slowDownStacks = SlowDownStacks;
+            // With no stack there is no slow-down.
+            if (slowDownStacks.Count == 0) return 1f;
+            int smallestMultiplierIndex = 0;
             for (int i = 1; i < slowDownStacks.Count; i++)
             {
                 // Strict less-than keeps the first of equal multipliers, so ties resolve to the
                 // lowest index.
-                if (!(slowDownStacks[i].multiplier < slowDownStacks[smallestMultiplierIndex].multiplier)) continue;
+                if (!(slowDownStacks[i].SlowAmount < slowDownStacks[smallestMultiplierIndex].SlowAmount)) continue;
 
                 smallestMultiplierIndex = i;
             }
 
             SlowDownStack slowDownStack = slowDownStacks[smallestMultiplierIndex];
 
-            //Early opt out.
-            if (slowDownStack.multiplier == 1f) return 1f;
-
-            if (slowDownStack.useConstantSlowing)
-            {
-                // Constant slowing shifts the cached previous position back by one and a half
-                // frames of travel and damps velocity to 80%, which feeds into the next velocity
-                // sample and into the sliding precision. This runs every FixedUpdate while such a
-                // stack is the strongest.
-                previousPosition -= velocity * 1.5f;
-                velocity *= 0.8f;
-            }
-
-            return slowDownStack.multiplier;
+            return slowDownStack.SlowAmount;
         }
 
         private float GetTerrainSpeedMultiplier()
@@ -394,10 +330,9 @@ namespace Runtime.Player
         public override void AddSlowDownStack(Il2CppSystem.Object source, float multiplier)
         {
             // There is at most one stack per source, and duplicate adds are ignored.
-            if (this.slowDownStacks.Any(s => s.source == source)) return;
+            if (this.SlowDownStacks.Exists((Predicate<SlowDownStack>)(s => s.Source == source))) return;
 
-            this.slowDownStacks.Add(new SlowDownStack(this, source, multiplier,
-                this.OnSlowDownableDestroyed, false));
+            this.SlowDownStacks.Add(new SlowDownStack(source, multiplier));
 
             if (slowZoneEffect)
             {
@@ -408,11 +343,9 @@ namespace Runtime.Player
         /// <inheritdoc />
         public override void RemoveSlowDownStack(Il2CppSystem.Object source)
         {
-            this.slowDownStacks.RemoveAll((s) => s.source == source);
+            this.SlowDownStacks.RemoveAll((s) => s.Source == source);
 
-            // Count <= 1 treats a single remaining entry as no active slow-down, matching the base
-            // entry at index 0 that the multiplier search skips.
-            if (slowZoneEffect && slowDownStacks.Count <= 1)
+            if (slowZoneEffect && SlowDownStacks.Count == 0)
             {
                 slowZoneEffect.gameObject.SetActive(false);
             }
@@ -428,14 +361,6 @@ namespace Runtime.Player
             // There is no lower bound, so unmatched removes drive the count negative, and
             // IsSliding stays false until the adds catch up.
             slideStack--;
-        }
-
-        /// <summary>
-        ///     Checks to see if the player is sliding slowly.
-        /// </summary>
-        private bool IsBeingSlowedBySlowZone()
-        {
-            return slowDownStacks.Exists(stack => stack.multiplier != 1 && stack.useConstantSlowing);
         }
 
         public bool IsStandingStill()
@@ -458,7 +383,7 @@ namespace Runtime.Player
 
         public bool IsSlowedBySlowZone()
         {
-            return slowDownStacks.Exists(stack => stack.multiplier != 1 && !stack.useConstantSlowing);
+            return SlowDownStacks.Exists((Predicate<SlowDownStack>)(stack => stack.SlowAmount != 1));
         }
 
         public void HasEnteredLavaZone()

@@ -1,12 +1,9 @@
 using System.Collections.Generic;
 using System.Linq;
-using Runtime.Character;
-using Runtime.Platform;
 using Unity.Netcode;
 using UnityEngine;
 using UnityEngine.Assertions;
 using VContainer;
-using NetworkingManagerSpace;
 using System;
 using static System.String;
 
@@ -38,7 +35,7 @@ namespace Runtime.Sessions
             {
                 // Reads through the singleton Instance rather than this object, and gives false
                 // when no players are tracked.
-                bool res = Instance.clientIdToData.Any(clientData => clientData.Value.joinedViaMatchmaker);
+                bool res = Instance.clientIdToData.Any(clientData => clientData.Value.JoinedViaMatchmaking);
                 return res;
             }
         }
@@ -79,6 +76,16 @@ namespace Runtime.Sessions
             // If error here, something bad happen, should never happen
             Assert.IsTrue(GetPlayerDataForAllPlayers().Count == clientIdToData.Count);
             return clientIdToData.Count;
+        }
+
+        private void OnStartSession()
+        {
+            clientIdToData.Clear();
+        }
+
+        private void OnStopSession()
+        {
+            clientIdToData.Clear();
         }
 
         private Color GetColorFromPool()

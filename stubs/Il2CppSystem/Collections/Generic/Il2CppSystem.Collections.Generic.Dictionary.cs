@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class Dictionary<TKey, TValue> : IDictionary<TKey, TValue>
+    public class Dictionary<TKey, TValue> : IDictionary<TKey, TValue>, System.Collections.Generic.IEnumerable<System.Collections.Generic.KeyValuePair<TKey, TValue>>
     {
         static Dictionary() => Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr = ProxyClass.Generic("System.Collections.Generic", "Dictionary`2", typeof(TKey), typeof(TValue));
 
@@ -23,5 +23,9 @@ namespace Il2CppSystem.Collections.Generic
         public bool TryGetValue(TKey key, out TValue value) => Items.TryGetValue(key, out value);
 
         public bool Remove(TKey key) => Items.Remove(key);
+
+        public System.Collections.Generic.IEnumerator<System.Collections.Generic.KeyValuePair<TKey, TValue>> GetEnumerator() => Items.GetEnumerator();
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => Items.GetEnumerator();
     }
 }

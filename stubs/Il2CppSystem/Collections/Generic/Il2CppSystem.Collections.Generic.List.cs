@@ -36,6 +36,8 @@ namespace Il2CppSystem.Collections.Generic
 
         public int IndexOf(T item) => Items.IndexOf(item);
 
+        public bool Contains(T item) => Items.Contains(item);
+
         public bool Exists(Predicate<T> match) => Items.Exists(match.Invoke);
 
         public T Find(Predicate<T> match) => Items.Find(match.Invoke);

@@ -55,6 +55,9 @@ public class SpellVariantData : StoreItemData
 		// the loaded Runtime.dll.
 		SpellVariantData.NativeMethodInfoPtr_GetStoreItem_Public_StoreItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpellVariantData>.NativeClassPtr, 100673398);
 		SpellVariantData.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpellVariantData>.NativeClassPtr, 100673399);
+		// The test utilities' methods (TestStarter, part 035) have no token here, so they are found by name.
+		SpellVariantData.NativeMethodInfoPtr_MatchesType_Public_Boolean_SpellType_ElementType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpellVariantData>.NativeClassPtr, false, "MatchesType", "System.Boolean", "SpellType", "ElementType");
+		SpellVariantData.NativeMethodInfoPtr_GetElementHash_Public_String_GameplayPlayerIdentity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpellVariantData>.NativeClassPtr, false, "GetElementHash", "System.String", "GameplayPlayerIdentity");
 	}
 
 	public unsafe SpellConfiguration Configuration
@@ -186,4 +189,56 @@ public class SpellVariantData : StoreItemData
 	private static readonly IntPtr NativeMethodInfoPtr_GetStoreItem_Public_StoreItem_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_MatchesType_Public_Boolean_SpellType_ElementType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetElementHash_Public_String_GameplayPlayerIdentity_0;
+
+	/// <summary>
+	/// The variant's data that the test utilities' spell infusion reads (TestStarter, part 035): names per
+	/// spell type, element hashes and varieties, each the native field of its own name.
+	/// </summary>
+	private IntPtr Field(string name) => IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpellVariantData>.NativeClassPtr, name));
+
+	public unsafe Il2CppSystem.Collections.Generic.List<string> VariantNames
+	{
+		get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(*(IntPtr*)Field(nameof(VariantNames)));
+		set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), Field(nameof(VariantNames)), IL2CPP.Il2CppObjectBaseToPtr(value));
+	}
+
+	public unsafe Il2CppSystem.Collections.Generic.List<string> VariantHashes
+	{
+		get => Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(*(IntPtr*)Field(nameof(VariantHashes)));
+		set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), Field(nameof(VariantHashes)), IL2CPP.Il2CppObjectBaseToPtr(value));
+	}
+
+	public unsafe float ConfigVariety { get => *(float*)Field(nameof(ConfigVariety)); set => *(float*)Field(nameof(ConfigVariety)) = value; }
+
+	public unsafe float PrimaryVariety { get => *(float*)Field(nameof(PrimaryVariety)); set => *(float*)Field(nameof(PrimaryVariety)) = value; }
+
+	/// <summary>
+	/// Whether the variant is one of that spell type and element; both go by address, and the boxed bool
+	/// result is read back.
+	/// </summary>
+	public unsafe bool MatchesType(SpellType spellType, ElementType element)
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&spellType);
+		args[1] = (IntPtr)(&element);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SpellVariantData.NativeMethodInfoPtr_MatchesType_Public_Boolean_SpellType_ElementType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ptr);
+		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+	}
+
+	/// <summary>
+	/// The hash of the player's element for this variant, as a managed string (null for none).
+	/// </summary>
+	public unsafe string GetElementHash(GameplayPlayerIdentity identity)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(identity);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SpellVariantData.NativeMethodInfoPtr_GetElementHash_Public_String_GameplayPlayerIdentity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ptr);
+		Il2CppException.RaiseExceptionIfNecessary(ptr);
+		return IL2CPP.Il2CppStringToManaged(intPtr);
+	}
 }

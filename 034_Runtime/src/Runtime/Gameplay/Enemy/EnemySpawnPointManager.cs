@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Linq;
+using VContainer;
 using UnityEngine;
 
 namespace Runtime.Gameplay.Enemy
@@ -31,6 +33,7 @@ namespace Runtime.Gameplay.Enemy
         /// Without a screen boundaries manager no point counts as out of view, so both pickers
         /// return null.
         /// </summary>
+        [Inject]
         public void Construct(IMapPositionProvider mapPositionProvider,
             IScreenBoundariesManager screenBoundariesManager)
         {
@@ -61,9 +64,9 @@ namespace Runtime.Gameplay.Enemy
             // A usable point is outside every safe area, clear of every obstructor and off screen.
             // Points of every player are considered here.
             var availablePoints = allSpawnPoints.FindAll(point =>
-                !IsPointInsideSpawnableArea(point.transform.position)
-                && !IsObstructedByObstacle(point.transform.position)
-                && IsAvailableOutOfView(point.transform.position));
+                !IsPointInsideSpawnableArea(point.GetPosition())
+                && !IsObstructedByObstacle(point.GetPosition())
+                && IsAvailableOutOfView(point.GetPosition()));
 
             if (availablePoints.Count == 0)
             {
@@ -73,10 +76,10 @@ namespace Runtime.Gameplay.Enemy
 
             // Get random avaible points and order it by distance to your pvp target
             availablePoints.Sort((a, b) =>
-                Vector3.Distance(a.transform.position, FindObjectOfType<PlayerDataNET>().transform.position)
+                Vector3.Distance(a.GetPosition(), FindObjectOfType<GameplayPlayer>().transform.position)
                     .CompareTo(
-                        Vector3.Distance(b.transform.position,
-                            FindObjectOfType<PlayerDataNET>().transform.position)));
+                        Vector3.Distance(b.GetPosition(),
+                            FindObjectOfType<GameplayPlayer>().transform.position)));
             // Get a random point from the closest points
 
             var randomIndex = Random.Range(0, availablePoints.Count / 5);
@@ -94,10 +97,9 @@ namespace Runtime.Gameplay.Enemy
 
             foreach (var area in spawnableAreas)
             {
-                // Areas are centred on their transform and measured in X and Y. Contains on a
+                // Areas are centred on their Center and measured in X and Y. Contains on a
                 // Vector3 ignores Z.
-                allSpawnableAreas.Add(new Rect(area.transform.position.x - area.width / 2,
-                    area.transform.position.y - area.height / 2, area.width, area.height));
+                allSpawnableAreas.Add(area.ToRect());
             }
 
             return allSpawnableAreas;
@@ -107,8 +109,7 @@ namespace Runtime.Gameplay.Enemy
         {
             foreach (var area in spawnableAreas)
             {
-                Rect spawnableArea = new Rect(area.transform.position.x - area.width / 2,
-                    area.transform.position.y - area.height / 2, area.width, area.height);
+                Rect spawnableArea = area.ToRect();
                 if (spawnableArea.Contains(point))
                 {
                     return true;
@@ -122,7 +123,7 @@ namespace Runtime.Gameplay.Enemy
         {
             foreach (var obstructor in spawnObstructors)
             {
-                if (obstructor.IsObstructed(point))
+                if (obstructor.IsObstructing(point))
                 {
                     return true;
                 }
@@ -135,9 +136,8 @@ namespace Runtime.Gameplay.Enemy
         {
             if (screenBoundariesManager != null)
             {
-                // True only when the point lies beyond the screen bounds with this margin on both
-                // axes.
-                return screenBoundariesManager.IsPositionOutOfBounds(point, 1.9f, 1.9f);
+                // True only when the point lies outside every player's screen bounds.
+                return !screenBoundariesManager.GetAllScreenBoundaries().ToArray().Any(boundaries => boundaries.IsWithinBounds(point));
             }
 
             return false;
@@ -163,11 +163,7 @@ namespace Runtime.Gameplay.Enemy
             var edgeLocations = GetSpawnPointLocations();
             foreach (var location in edgeLocations)
             {
-                var spawnPoint = new GameObject("SpawnPoint");
-                spawnPoint.transform.position = location;
-                var spawnPointComponent = spawnPoint.AddComponent<EnemySpawnPoint>();
-                spawnPointComponent.Construct(playerIdentity);
-                spawnPoint.transform.SetParent(transform);
+                var spawnPointComponent = new EnemySpawnPoint(location, playerIdentity, EnemySpawnPointPattern.North);
                 allSpawnPoints.Add(spawnPointComponent);
             }
         }
@@ -176,10 +172,9 @@ namespace Runtime.Gameplay.Enemy
         {
             // FindAll returns a separate list, so removing from allSpawnPoints inside this loop
             // does not disturb the iteration.
-            foreach (var spawnPoint in allSpawnPoints.FindAll(spawnPoint => spawnPoint.playerIdentity.Equals(playerIdentity)))
+            foreach (var spawnPoint in allSpawnPoints.FindAll(spawnPoint => spawnPoint.PlayerIdentity.Equals(playerIdentity)))
             {
                 allSpawnPoints.Remove(spawnPoint);
-                Destroy(spawnPoint.gameObject);
             }
         }
 
@@ -194,22 +189,22 @@ namespace Runtime.Gameplay.Enemy
                 var nextEdge = edgePoints[nextEdgeIndex];
                 spawnLocations.AddRange(GetSpawnLocations(
                     GetSpawnPointLocationsBetween(edge.position, nextEdge.position, edge.forward),
-                    EnemySpawnPointPattern.Straight));
+                    EnemySpawnPointPattern.North));
             }
 
             return spawnLocations;
         }
 
-        public List<EnemySpawnPoint> GetRandomSpawnPointPattern(WaveConfiguration waveConfiguration)
+        public List<EnemySpawnPoint> GetRandomSpawnPointPattern(WaveConfiguration waveConfiguration, GameplayPlayerIdentity targetIdentity, Vector3 targetLocation)
         {
             var enemyPattern = new List<EnemySpawnPoint>();
             // Same filters as GetRandomSpawnPoint, limited to the points created for the wave's
             // target player.
             foreach (var spawnPoint in allSpawnPoints.FindAll(point =>
-                !IsPointInsideSpawnableArea(point.transform.position)
-                && !IsObstructedByObstacle(point.transform.position)
-                && IsAvailableOutOfView(point.transform.position)
-                && point.playerIdentity == waveConfiguration.targetIdentity))
+                !IsPointInsideSpawnableArea(point.GetPosition())
+                && !IsObstructedByObstacle(point.GetPosition())
+                && IsAvailableOutOfView(point.GetPosition())
+                && point.PlayerIdentity == targetIdentity))
             {
                 enemyPattern.Add(spawnPoint);
             }
@@ -226,13 +221,13 @@ namespace Runtime.Gameplay.Enemy
             // Ascending distance puts the farthest points last, which is what the trimming below
             // relies on.
             enemyPattern.Sort((a, b) =>
-                Vector3.Distance(a.transform.position, waveConfiguration.targetLocation)
+                Vector3.Distance(a.GetPosition(), targetLocation)
                     .CompareTo(
-                        Vector3.Distance(b.transform.position,
-                            waveConfiguration.targetLocation)));
+                        Vector3.Distance(b.GetPosition(),
+                            targetLocation)));
             
             // keep remove the far spawn points until the required amount of spawn points is reached
-            while (enemyPattern.Count > waveConfiguration.enemyCount)
+            while (enemyPattern.Count > waveConfiguration.NumberOfEnemiesPerSpawnForCycle)
             {
                 // Keeps the enemyCount nearest points. An enemyCount of zero or below leaves an
                 // empty list rather than null.
@@ -247,8 +242,8 @@ namespace Runtime.Gameplay.Enemy
             switch (pattern)
             {
                 // return spawn points 
-                case EnemySpawnPointPattern.Straight:
-                    // Straight passes the locations through unchanged. Other patterns do the same.
+                case EnemySpawnPointPattern.North:
+                    // North passes the locations through unchanged. Other patterns do the same.
                     return spawnPoints;
                 default:
                     return spawnPoints;
@@ -279,18 +274,12 @@ namespace Runtime.Gameplay.Enemy
             foreach (var spawnPoint in allSpawnPoints)
             {
                 Gizmos.color = Color.red;
-                Gizmos.DrawWireSphere(spawnPoint.transform.position, 0.1f);
-                var spawnObstructor = spawnPoint.GetComponent<EnemySpawnObstructor>();
+                Gizmos.DrawWireSphere(spawnPoint.GetPosition(), 0.1f);
 
-                bool isObstructed = false;
+                bool isObstructed = IsObstructedByObstacle(spawnPoint.GetPosition());
 
-                if (spawnObstructor != null)
-                {
-                    isObstructed = spawnObstructor.IsObstructed(spawnPoint.transform.position);
-                }
-
-                // Green marks a point whose own EnemySpawnObstructor reports it blocked. Points
-                // without one stay red.
+                // Green marks a point that a registered obstructor reports blocked. Points
+                // that are clear stay red.
                 if (isObstructed)
                 {
                     Gizmos.color = Color.green;
@@ -300,7 +289,7 @@ namespace Runtime.Gameplay.Enemy
                     Gizmos.color = Color.red;
                 }
 
-                Gizmos.DrawWireSphere(spawnPoint.transform.position, 0.1f);
+                Gizmos.DrawWireSphere(spawnPoint.GetPosition(), 0.1f);
             }
         }
 
@@ -309,19 +298,17 @@ namespace Runtime.Gameplay.Enemy
             foreach (var area in spawnableAreas)
             {
                 Gizmos.color = Color.red;
-                Gizmos.DrawWireCube(area.transform.position,
-                    new Vector3(area.width, area.height, 0));
-                var areaRect = new Rect(area.transform.position.x - area.width / 2,
-                    area.transform.position.y - area.height / 2, area.width, area.height);
+                Gizmos.DrawWireCube(area.Center,
+                    new Vector3(area.Size.x, area.Size.y, 0));
+                var areaRect = area.ToRect();
                 foreach (var point in spawnObstructors)
                 {
-                    // An area turns green when any registered obstructor's location falls inside
-                    // its rectangle.
-                    if (areaRect.Contains(point.GetLocation()))
+                    // An area turns green when any registered obstructor blocks its center.
+                    if (point.IsObstructing(area.Center))
                     {
                         Gizmos.color = Color.green;
-                        Gizmos.DrawWireCube(area.transform.position,
-                            new Vector3(area.width, area.height, 0));
+                        Gizmos.DrawWireCube(area.Center,
+                            new Vector3(area.Size.x, area.Size.y, 0));
                     }
                 }
             }

@@ -8,7 +8,7 @@ namespace Assets.Scripts.Inventory__Items.Scripts
             IGetStoreItems storeItemDatabase,
             IProvideSpellInformation spellEquipper,
             IProvideCharacterStats characterStatsProvider)
-            : base()
+            : base(storeItemDatabase, spellEquipper, characterStatsProvider)
         {
             
         }

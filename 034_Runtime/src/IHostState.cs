@@ -1,0 +1,6 @@
+/// <summary>
+/// A network state in which this game hosts the session.
+/// </summary>
+public interface IHostState : INetworkState
+{
+}

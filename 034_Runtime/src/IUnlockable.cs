@@ -1,0 +1,7 @@
+/// <summary>
+/// Content that is locked until something unlocks it.
+/// </summary>
+public interface IUnlockable
+{
+    void SetUnlocked(bool unlocked);
+}
