@@ -91,7 +91,7 @@ public class ArtifactChestWithPickup : NetworkBehaviour, IPickup
 
     void PlayHitFeedback(float _, float __)
     {
-        chestHitAudioSource.Play();
+        chestHitAudioSource.PlayRandomClip();
     }
 
     public void TryPickUp(Collider other)
@@ -139,7 +139,7 @@ public class ArtifactChestWithPickup : NetworkBehaviour, IPickup
     {
         chest.gameObject.SetActive(false);
         pickUpTrigger.enabled = false;
-        pickupAudioSource.Play();
+        pickupAudioSource.PlayRandomClip();
         LogPickUpItemEvent();
         Despawn();
     }

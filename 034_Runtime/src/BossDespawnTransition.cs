@@ -76,7 +76,8 @@ public abstract class BossDespawnTransition : EnemyDespawner
 
     public void Execute()
     {
-        //NoOp
+        IsExecuting = true;
+        StartDespawnRpc();
     }
 
     // ── Public API ──────────────────────────────────────────
@@ -108,6 +109,7 @@ public abstract class BossDespawnTransition : EnemyDespawner
 
         // ─── Play death audio ───
         PlayDeathSequence();
+        SpawnDeathEffect();
 
         // ─── Wait before despawning ───
         if (animator != null)
@@ -152,12 +154,11 @@ public abstract class BossDespawnTransition : EnemyDespawner
             deathAudioSource.volume = PlayerPrefs.GetFloat("SFX_Volume", 1f);
             deathAudioSource.Play();
         }
-        else if (enemy.deathSound != null  && PlayerPrefs.GetInt("Sound FX") == 1)
+        else if (FindObjectOfType<EnemyDeathSoundPlayer>() != null  && PlayerPrefs.GetInt("Sound FX") == 1)
         {
-            // PlayClipAtPoint plays from a temporary object at the boss's position, so the sound
-            // keeps going even when the boss is despawned in this same frame. An unset SFX_Volume
-            // plays at full volume.
-            AudioSource.PlayClipAtPoint(enemy.deathSound, transform.position, PlayerPrefs.GetFloat("SFX_Volume", 1f));
+            // The shared enemy death sound player plays the boss death from its own sources, so
+            // the sound keeps going even when the boss is despawned in this same frame.
+            FindObjectOfType<EnemyDeathSoundPlayer>().PlayBossEnemyDeath();
         }
     }
 

@@ -8,4 +8,10 @@ public class BounceEventEnemyAnimationPlayer : MonoBehaviour
     /// Never assigned here, so it stays zero unless set elsewhere.
     /// </summary>
     public static readonly int Grounded;
+
+    public void TransitionToDrop() => animator.SetTrigger("Drop");
+
+    public void TransitionToBounce() => animator.SetTrigger("Bounce");
+
+    public void TransitionToDeath() => animator.SetTrigger("Death");
 }

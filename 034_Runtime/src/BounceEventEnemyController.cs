@@ -24,6 +24,8 @@ public class BounceEventEnemyController : NetworkBehaviour
     [SerializeField] EnemyHealthContainer healthContainer;
     [SerializeField] SpellTarget spellTarget;
     [SerializeField] Collider hitCollider;
+    [SerializeField] int maxAmountOfBounces;
+    [SerializeField] float treasureDropPercentage;
     
     SpellTarget currentTarget;
     ISpellTargeter targeter;
@@ -121,11 +123,11 @@ public class BounceEventEnemyController : NetworkBehaviour
         
         // Despawned and untargetable targets are treated alike. The flag only ever turns on here;
         // the transition RPCs clear it.
-        if (!currentTarget.hasSpawned)
+        if (!currentTarget.gameObject.activeInHierarchy)
         {
             hasCurrentTargetBecomeUnvailable = true;
         }
-        else if (!currentTarget.isTargetable)
+        else if (!currentTarget.enabled)
         {
             hasCurrentTargetBecomeUnvailable = true;
         }
@@ -136,7 +138,7 @@ public class BounceEventEnemyController : NetworkBehaviour
     /// </summary>
     void OnDisable()
     {
-        healthContainer.Disabled();
+        healthContainer.enabled = false;
     }
 
     public override void OnNetworkSpawn()
@@ -165,7 +167,7 @@ public class BounceEventEnemyController : NetworkBehaviour
     
     public void PlayDropSound()
     {
-        soundPlayer.PlaySound(NetworkObject.NetworkObjectId, config.enemyDropEnemySoundIdentifier);
+        soundPlayer.dropAudio.PlayRandomClip();
     }
     
     public void UseBounce()
@@ -180,7 +182,7 @@ public class BounceEventEnemyController : NetworkBehaviour
     /// </summary>
     public bool HasBouncesLeft()
     {
-        return currentNumberOfBounces < config.maxAmountOfBounces;
+        return currentNumberOfBounces < maxAmountOfBounces;
     }
 
     public void StartDespawn()
@@ -204,7 +206,7 @@ public class BounceEventEnemyController : NetworkBehaviour
         
         // Called on the server only, and currentTarget must be set first. The target's position
         // here becomes the arc start sent to all clients.
-        CompressedPosition parabolicStartPosition = currentTarget.GetCompressedPosition();
+        CompressedPosition parabolicStartPosition = currentTarget.transform.position;
         
         TransitionToDropRpc(parabolicStartPosition);    
     }
@@ -220,13 +222,13 @@ public class BounceEventEnemyController : NetworkBehaviour
 
         // Each client checks the target itself. If it is no longer valid here, the drop ends where
         // it started, at the server-sent position.
-        if (!currentTarget.IsValid())
+        if (!currentTarget.isActiveAndEnabled)
         {
-            parabolicEndPosition = parabolicStartPosition.ToVector3();
+            parabolicEndPosition = (Vector3)parabolicStartPosition;
         }
         else
         {
-            parabolicEndPosition = currentTarget.GetPosition();
+            parabolicEndPosition = currentTarget.transform.position;
         }
 
         // Same order on every peer. The visuals show while hits, targeting and health are turned
@@ -234,25 +236,16 @@ public class BounceEventEnemyController : NetworkBehaviour
         visuals.SetActive(true);
         hitCollider.enabled = false;
         
-        spellTarget.SetEnabled(false);
-        healthContainer.Disabled();
+        spellTarget.enabled = false;
+        healthContainer.enabled = false;
         
         // Reset runs on each drop, so IsAlive reports true again after an earlier despawn.
         despawner.Reset();
         
         animationPlayer.TransitionToDrop();
-        
-        // Rolled on every client, not sent from the server, so the box/no-box choice can differ
-        // between peers. A stat of 0 never shows a box; 100 or more always does.
-        float random = UnityEngine.Random.Range(0f, 100f);
 
-        bool didSpawnBox = random < runData.GetStatValue(ModifierStatCategory.BounceEventEnemyBoxChance);
-        
-        effectPlayer.SetIsBox(didSpawnBox);
-        
-        effectPlayer.SetDropPositions(parabolicStartPosition.ToVector3(), parabolicEndPosition);
-        
-        effectPlayer.TransitionToDrop();
+        // The landing spot is marked for the drop's whole duration.
+        effectPlayer.ShowDamageIndicator(parabolicEndPosition, config.DropDamageRadius, config.DropDuration);
     }
     
     public void TransitionToIdle()
@@ -266,7 +259,7 @@ public class BounceEventEnemyController : NetworkBehaviour
         // argument. For example, a stat of 25 passes when the roll falls in [0, 25).
         float random = UnityEngine.Random.Range(0f, 100f);
         
-        bool didSpawnTreasure = random < runData.GetStatValue(ModifierStatCategory.BounceEventEnemyTreasureDropPercentage);
+        bool didSpawnTreasure = random < treasureDropPercentage;
 
         // The outcome travels as a float, 1 for treasure and 0 for none. TransitionToIdleRpc does
         // not read it.
@@ -278,12 +271,10 @@ public class BounceEventEnemyController : NetworkBehaviour
     {
         // In idle the hit collider, health and spell target are all on and the visuals are hidden.
         // This is the inverse of the drop and bounce states.
-        effectPlayer.SetIsDropped(false);
-        
         hitCollider.enabled = true;
-        healthContainer.Enabled();
+        healthContainer.enabled = true;
         
-        spellTarget.SetEnabled(true);
+        spellTarget.enabled = true;
         
         visuals.SetActive(false);
     }
@@ -296,7 +287,7 @@ public class BounceEventEnemyController : NetworkBehaviour
         }
         
         // Only the start is sent. SetBouncePositions gets no end position from this controller.
-        CompressedPosition parabolicStartPosition = currentTarget.GetCompressedPosition();
+        CompressedPosition parabolicStartPosition = currentTarget.transform.position;
         
         TransitionToBounceRpc(parabolicStartPosition);    
     }
@@ -309,13 +300,12 @@ public class BounceEventEnemyController : NetworkBehaviour
         visuals.SetActive(true);
         hitCollider.enabled = false;
         
-        spellTarget.SetEnabled(false);
-        healthContainer.Disabled();
+        spellTarget.enabled = false;
+        healthContainer.enabled = false;
         
         animationPlayer.TransitionToBounce();
         
-        // Unlike a drop, a bounce leaves the despawner alone and does not roll for a box.
-        effectPlayer.SetBouncePositions(parabolicStartPosition.ToVector3());
-        effectPlayer.TransitionToBounce();
+        // Unlike a drop, a bounce leaves the despawner alone.
+        effectPlayer.PlayBounceImpactEffect((Vector3)parabolicStartPosition);
     }
 }

@@ -8,13 +8,18 @@ public partial class BounceEventEnemyDespawner : EnemyDespawner
     private EnemyHealthContainer healthContainer;
     private bool isDespawning;
 
+    private void Awake()
+    {
+        healthContainer = GetComponent<EnemyHealthContainer>();
+    }
+
     // Called when the object is enabled
     private void OnEnable()
     {
         // With no container set, nothing subscribes, so depletion never reaches this despawner.
         if (healthContainer != null)
         {
-            healthContainer.onDepleted += OnHealthDepleted;
+            healthContainer.OnHealthDepleted = (Il2CppSystem.Action<bool, DamageInfo>)Il2CppSystem.Delegate.Combine(healthContainer.OnHealthDepleted, (Il2CppSystem.Action<bool, DamageInfo>)new System.Action<bool, DamageInfo>(OnHealthDepleted));
         }
     }
 
@@ -25,8 +30,23 @@ public partial class BounceEventEnemyDespawner : EnemyDespawner
         {
             // Pairs with OnEnable so repeated enable cycles add no duplicate handlers and disabled
             // despawners get no calls.
-            healthContainer.onDepleted -= OnHealthDepleted;
+            healthContainer.OnHealthDepleted = (Il2CppSystem.Action<bool, DamageInfo>)Il2CppSystem.Delegate.Remove(healthContainer.OnHealthDepleted, (Il2CppSystem.Action<bool, DamageInfo>)new System.Action<bool, DamageInfo>(OnHealthDepleted));
         }
+    }
+
+    private void OnHealthDepleted(bool isDepleted, DamageInfo damageInfo)
+    {
+        DespawnBouncer();
+    }
+
+    public bool HasDespawned()
+    {
+        return isDespawning;
+    }
+
+    public void Reset()
+    {
+        isDespawning = false;
     }
 
     // Method called to despawn the bouncer

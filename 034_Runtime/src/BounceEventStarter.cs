@@ -16,9 +16,14 @@ public class BounceEventStarter : Il2CppSystem.Object
     {
         this.runData  = runData;
         this.targeter = targeter;
+        config = Resources.Load<BounceEventStarterConfiguration>(ConfigPath);
     }
 
-    public static string ConfigPath;
+    public BounceEventStarter(IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public static string ConfigPath = nameof(BounceEventStarterConfiguration);
 
     public BounceEventStarterConfiguration config;
     public IRunData                        runData;
@@ -31,14 +36,14 @@ public class BounceEventStarter : Il2CppSystem.Object
 
     private List<SpellTarget> GetTargets()
     {
-        return targeter.GetTargets(config.targeterConfiguration);
+        return System.Linq.Enumerable.ToList(targeter.GetTargets(new SpellTargeterConfig(null, null, null)));
     }
 
     private async Task SpawnBouncers()
     {
-        // Rounds grow with the square root of difficulty, truncated, plus three: Difficulty 10
-        // gives 3 + 3 = 6 rounds.
-        int numberOfEnemies = (int)MathF.Sqrt(runData.Difficulty) + 3;
+        // Rounds grow with the square root of difficulty, truncated, plus three: Nightmare (2)
+        // gives 1 + 3 = 4 rounds.
+        int numberOfEnemies = (int)MathF.Sqrt((int)runData.SelectedDifficulty) + 3;
         for (int i = 0; i < numberOfEnemies; i++)
         {
             // Targets are picked again each round; an empty list spawns nothing that round.
@@ -59,8 +64,8 @@ public class BounceEventStarter : Il2CppSystem.Object
 
     private void SpawnBouncer(SpellTarget target)
     {
-        // Loads the prefab on every spawn; a missing resource returns null and this throws.
-        BounceUp bounceUp = UnityEngine.Object.Instantiate<BounceUp>(Resources.Load<GameObject>(config.globalPrefabName).GetComponent<BounceUp>());
+        // Instantiates the configured bouncer for every spawn; without a prefab this throws.
+        BounceEventEnemyController bounceUp = UnityEngine.Object.Instantiate(config.BouncerEnemyPrefab).GetComponent<BounceEventEnemyController>();
         bounceUp.SetTarget(target);
     }
 }

@@ -9,7 +9,7 @@ using VContainer;
 using Il2CppPhasmophobia.Objectives;
 using Color = UnityEngine.Color;
 
-public partial class CapturePoint : NetworkBehaviour
+public partial class CapturePoint : NetworkBehaviour, IAmObjective
 {
     public float requiredCaptureTimeInSeconds;
 
@@ -21,9 +21,9 @@ public partial class CapturePoint : NetworkBehaviour
 
     public float timeLimitInSeconds = 45;
 
-    public static readonly float OriginalRadius;
+    public static readonly float OriginalRadius = 5f;
 
-    public static readonly float DecayRate; // progress per second decrease when not being captured
+    public static readonly float DecayRate = 1f; // progress per second decrease when not being captured
 
     public static readonly float EnterAnimationDuration;
 
@@ -83,12 +83,12 @@ public partial class CapturePoint : NetworkBehaviour
             // Radius depends on players in range at Awake, read from OriginalRadius set just
             // above; only the server applies this scaling.
             radius = GetRadiusForNumberOfPlayers();
-            gameplayEvents.BroadcastObjectiveStarted(this);
-            timeLimitTimer = new CountDownTimer(timeLimitInSeconds, false);
-            timeLimitTimer.OnChange += time =>
+            objectiveDirector.NotifyObjectiveStarted(this);
+            timeLimitTimer = new CountDownTimer(timeLimitInSeconds);
+            timeLimitTimer.OnUpdated += () =>
             {
                 // Only a countdown reaching zero or below ends the objective, as a failure.
-                if (time > 0) return;
+                if (timeLimitTimer.GetTimeLeftInSeconds() > 0) return;
                 // Time has run out, fail objective
                 EndObjective(false);
             };
@@ -105,7 +105,7 @@ public partial class CapturePoint : NetworkBehaviour
     {
         if (IsServer)
         {
-            timeLimitTimer.Tick(Time.deltaTime);
+            timeLimitTimer.Update(Time.deltaTime);
             UpdateProgressOnOwner();
         }
     }
@@ -113,22 +113,18 @@ public partial class CapturePoint : NetworkBehaviour
     public override void OnNetworkSpawn()
     {
         base.OnNetworkSpawn();
-        if (NetworkManager.IsServer)
-        {
-            directionPointerManager.DisplayPointerOnPlayers(transform);
-        }
-
         if (NetworkManager.IsClient)
         {
-            directionPointerManager.DisplayPointerOnClient(transform);
+            directionPointerManager.StartPointingTowardsObjective(transform, configuration.Icon);
         }
+        // The entry animation must finish before the objective may end.
+        Invoke(nameof(SetSpawningComplete), EnterAnimationDuration);
         UpdateVisualEffects();
     }
 
     public override void OnNetworkDespawn()
     {
         base.OnNetworkDespawn();
-        gameplayPlayerManager.AllowPlayersToRevive();
     }
 
     // Expose publicly the completion tracker
@@ -147,6 +143,16 @@ public partial class CapturePoint : NetworkBehaviour
         return timeLimitTimer;
     }
 
+
+    /// <summary>
+    /// Ends the objective once, after the entry animation has finished.
+    /// </summary>
+    public void EndObjective(bool isSuccessful)
+    {
+        if (isDespawning) return;
+        isDespawning = true;
+        StartCoroutine(DelayedObjectiveEnd(isSuccessful));
+    }
 
     private void SetSpawningComplete()
     {
@@ -178,8 +184,8 @@ public partial class CapturePoint : NetworkBehaviour
             return;
         }
 
-        var playersInRange = gameplayPlayerManager.GetGameplayPlayersInMission()
-            .Where(player => player.IsInRange(transform.position, radius)).ToList();
+        var playersInRange = gameplayPlayerManager.AlivePlayers.ToArray()
+            .Where(player => Vector3.Distance(player.transform.position, transform.position) <= radius).ToList();
 
         if (playersInRange.Count > 0)
         {
@@ -193,8 +199,8 @@ public partial class CapturePoint : NetworkBehaviour
 
     private int GetNumberOfPlayersInRange()
     {
-        return gameplayPlayerManager.GetGameplayPlayersInMission()
-            .Where(player => player.IsInRange(transform.position, radius)).ToList().Count;
+        return gameplayPlayerManager.AlivePlayers.ToArray()
+            .Where(player => Vector3.Distance(player.transform.position, transform.position) <= radius).ToList().Count;
     }
 
     private void DecayCaptureTime()
@@ -236,12 +242,9 @@ public partial class CapturePoint : NetworkBehaviour
     {
         playersInRange.ForEach(player =>
         {
-            // 10% of the points evenly dispersed to each player
-            storeManager.EarnCurrencyFromObjective(player, (long)(configuration.reward / playersInRange.Count * 0.1f),
-                true);
             // currentProgress is 1 here, so each player gets 100 / count points, truncated: 3
             // players get 33 each.
-            player.IncreaseContributionPoints((int)(currentProgress / playersInRange.Count * 100));
+            gameplayEvents.OnObjectiveContribution.Trigger(new OnObjectiveContributionEventData(player.OwnerClientId, (int)(currentProgress / playersInRange.Count * 100)));
         });
     }
 
@@ -268,22 +271,18 @@ public partial class CapturePoint : NetworkBehaviour
     {
         // Waits for SetSpawningComplete so the ended broadcast never precedes the spawn sequence.
         yield return new WaitUntil(() => spawningComplete == true);
-        gameplayEvents.BroadcastObjectiveEnded(this, isSuccessful);
+        objectiveDirector.NotifyObjectiveEnded(this, isSuccessful);
         StartCoroutine(DespawnAfterDelay());
     }
 
     private IEnumerator DespawnAfterDelay()
     {
         yield return new WaitForSeconds(2);
-        // Unity's overloaded null check is true once the object is destroyed, so the force path
-        // handles a destroyed capture point.
+        // Unity's overloaded null check is true once the object is destroyed, and then there is
+        // nothing left to despawn.
         if (this != null)
         {
-            FindObjectOfType<CapturePointManager>()?.DespawnCapturePoint(NetworkObject);
-        }
-        else
-        {
-            FindObjectOfType<CapturePointManager>()?.ForceDespawnCapturePoint(NetworkObject);
+            NetworkObject.Despawn();
         }
     }
 

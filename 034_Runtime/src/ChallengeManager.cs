@@ -9,6 +9,9 @@ public class ChallengeManager : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeFieldInfoPtr_Instance;
     private static readonly IntPtr NativeMethodInfoPtr_IsChallengeCompleted_ChallengeKey;
+    private static readonly IntPtr NativeMethodInfoPtr_GetProgress_ChallengeKey;
+    private static readonly IntPtr NativeFieldInfoPtr_OnChallengeCompleted;
+    private static readonly IntPtr NativeFieldInfoPtr_OnChallengeLockStateChanged;
 
     static ChallengeManager()
     {
@@ -16,6 +19,9 @@ public class ChallengeManager : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ChallengeManager>.NativeClassPtr);
         NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeManager>.NativeClassPtr, "<Instance>k__BackingField");
         NativeMethodInfoPtr_IsChallengeCompleted_ChallengeKey = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ChallengeManager>.NativeClassPtr, false, "IsChallengeCompleted", "System.Boolean", "ChallengeKey");
+        NativeMethodInfoPtr_GetProgress_ChallengeKey = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ChallengeManager>.NativeClassPtr, false, "GetProgress", "ChallengeProgress", "ChallengeKey");
+        NativeFieldInfoPtr_OnChallengeCompleted = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeManager>.NativeClassPtr, "OnChallengeCompleted");
+        NativeFieldInfoPtr_OnChallengeLockStateChanged = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeManager>.NativeClassPtr, "OnChallengeLockStateChanged");
     }
 
     public ChallengeManager(IntPtr pointer) : base(pointer)
@@ -31,6 +37,40 @@ public class ChallengeManager : Il2CppSystem.Object
             return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ChallengeManager>(ptr);
         }
         set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
+
+    public unsafe Il2CppSystem.Action<ChallengeKey> OnChallengeCompleted
+    {
+        get => GetField<Il2CppSystem.Action<ChallengeKey>>(NativeFieldInfoPtr_OnChallengeCompleted);
+        set => SetField(NativeFieldInfoPtr_OnChallengeCompleted, value);
+    }
+
+    public unsafe Il2CppSystem.Action OnChallengeLockStateChanged
+    {
+        get => GetField<Il2CppSystem.Action>(NativeFieldInfoPtr_OnChallengeLockStateChanged);
+        set => SetField(NativeFieldInfoPtr_OnChallengeLockStateChanged, value);
+    }
+
+    public unsafe ChallengeProgress GetProgress(ChallengeKey challenge)
+    {
+        IntPtr* args = stackalloc IntPtr[1] { (IntPtr)(&challenge) };
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetProgress_ChallengeKey, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ChallengeProgress>(result);
+    }
+
+    public bool IsChallengeCompleted(ChallengeConfiguration challenge) => IsChallengeCompleted(challenge.Challenge);
+
+    private unsafe T GetField<T>(IntPtr field) where T : Il2CppSystem.Object
+    {
+        IntPtr ptr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field));
+        return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<T>(ptr);
+    }
+
+    private void SetField(IntPtr field, Il2CppSystem.Object value)
+    {
+        IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(field), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 
     public unsafe bool IsChallengeCompleted(ChallengeKey challenge)

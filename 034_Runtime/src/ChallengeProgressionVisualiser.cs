@@ -1,10 +1,10 @@
 using System.Linq;
 using UnityEngine;
 
-using SelvoMex.Common.UI;
-
 public class ChallengeProgressionVisualiser : ProgressionVisualizer
 {
+    private Il2CppSystem.Action<ChallengeKey> onChallengeCompleted;
+
     // Called when the object is first loaded or enabled
     public override void Start()
     {
@@ -12,7 +12,8 @@ public class ChallengeProgressionVisualiser : ProgressionVisualizer
 
         // Subscribe only after the base setup has run, so completion events refresh a visualiser
         // that is already initialised.
-        ChallengeManager.instance.challengeCompleted += OnChallengeCompleted;
+        onChallengeCompleted = (System.Action<ChallengeKey>)OnChallengeCompleted;
+        ChallengeManager.Instance.OnChallengeCompleted = Il2CppSystem.Delegate.Combine(ChallengeManager.Instance.OnChallengeCompleted, onChallengeCompleted).Cast<Il2CppSystem.Action<ChallengeKey>>();
     }
 
     // Called when the object is destroyed
@@ -20,7 +21,7 @@ public class ChallengeProgressionVisualiser : ProgressionVisualizer
     {
         // Remove the handler so the manager's event stops calling into this object once it is
         // destroyed.
-        ChallengeManager.instance.challengeCompleted -= OnChallengeCompleted;
+        ChallengeManager.Instance.OnChallengeCompleted = Il2CppSystem.Delegate.Remove(ChallengeManager.Instance.OnChallengeCompleted, onChallengeCompleted)?.Cast<Il2CppSystem.Action<ChallengeKey>>();
     }
 
     // Called when a challenge is completed
@@ -39,13 +40,13 @@ public class ChallengeProgressionVisualiser : ProgressionVisualizer
     protected float CalculateProgress()
     {
         // If the current challenge is not in the challenge manager, return 0
-        if (ChallengeManager.challenges[challengeKey] == null)
+        if (ChallengeManager.Instance.GetProgress(challengeKey) == null)
             return 0;
 
         // Calculate the progress as the ratio of the base progress to the total progress
-        int progress = ChallengeManager.challenges.First(challenge => challenge.Key == challengeKey).Value.progress;
+        int progress = ChallengeManager.Instance.GetProgress(challengeKey).Value;
         // The cast to float avoids integer division, so 3 of 4 gives 0.75 rather than 0.
-        return progress / (float)ChallengeManager.challenges[challengeKey].progressRequired;
+        return progress / (float)GetProgressRequired();
     }
 
     // Override to sets visuals depending on current progression
@@ -55,6 +56,12 @@ public class ChallengeProgressionVisualiser : ProgressionVisualizer
         // exceed the requirement.
         progressVisual.fillAmount = CalculateProgress();
         // Shows the raw counts, such as "3/4".
-        progressText.text = $"{ChallengeManager.challenges[challengeKey].progress}/{ChallengeManager.challenges[challengeKey].progressRequired}";
+        progressText.text = $"{ChallengeManager.Instance.GetProgress(challengeKey).Value}/{GetProgressRequired()}";
+    }
+
+    // The progress a challenge needs is its configuration's target value.
+    private int GetProgressRequired()
+    {
+        return ChallengeConfigurationRepository.Get().Find((System.Predicate<ChallengeConfiguration>)(configuration => configuration.Challenge == challengeKey)).TargetValue;
     }
 }

@@ -8,6 +8,14 @@ using UnityEngine.Rendering;
 /// </summary>
 public class CleanObjectiveZone : MonoBehaviour
 {
+    public CleanObjectiveZone()
+    {
+    }
+
+    public CleanObjectiveZone(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// Gets the current cleaning progress as a normalized value.
     /// </summary>
@@ -198,17 +206,16 @@ public class CleanObjectiveZone : MonoBehaviour
         sharedMaterial.SetTexture(MaskTextureReference, sourceTexture);
         foreach (var cleanObjectiveParticleEmitter in particleEmitters)
         {
-            // The rect's y extent is world z, so it goes into the z component and the emitter
-            // surface stays flat in y.
-            cleanObjectiveParticleEmitter.surfaceSize = new Vector3(GetBounds().size.x, 0f, GetBounds().size.y);
-            cleanObjectiveParticleEmitter.surfaceMaterial.SetTexture(MaskTextureReference, sourceTexture);
-            if (colors != Color.white && cleanObjectiveParticleEmitter.surfaceMaterial.HasColor("_Color"))
+            // Each emitter draws its particles with the material of its own renderer.
+            var surfaceMaterial = cleanObjectiveParticleEmitter.GetComponent<Renderer>().sharedMaterial;
+            surfaceMaterial.SetTexture(MaskTextureReference, sourceTexture);
+            if (colors != Color.white && surfaceMaterial.HasColor("_Color"))
             {
-                cleanObjectiveParticleEmitter.surfaceMaterial.SetColor("_Color", colors);
+                surfaceMaterial.SetColor("_Color", colors);
             }
-            if (color != Color.white && cleanObjectiveParticleEmitter.surfaceMaterial.HasColor("_TintColor"))
+            if (color != Color.white && surfaceMaterial.HasColor("_TintColor"))
             {
-                cleanObjectiveParticleEmitter.surfaceMaterial.SetColor("_TintColor", color);
+                surfaceMaterial.SetColor("_TintColor", color);
             }
         }
     }
@@ -251,7 +258,7 @@ public class CleanObjectiveZone : MonoBehaviour
     /// <returns>Pixel colors for the current mask.</returns>
     private Color[] GetCurrentPixels()
     {
-        return null;
+        return readableTexture.GetPixels();
     }
 
     /// <summary>

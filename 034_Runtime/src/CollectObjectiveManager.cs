@@ -7,11 +7,11 @@ using VContainer;
 using Il2CppPhasmophobia.Objectives;
 
 // Manages the specific gameplay loop for the Collect ObjectiveType.
-public class CollectObjectiveManager : NetworkBehaviour
+public class CollectObjectiveManager : NetworkBehaviour, IAmObjective
 {
     [SerializeField] private NetworkObject collectablePrefab;
     [SerializeField] private int collectablesPerPlayer;  // Number of collectables per player
-    private ObjectiveConfiguration configuration;
+    [SerializeField] private ObjectiveConfiguration configuration;
 
     [SerializeField] private float timeLimitInSeconds; // Optional timed collect objective.
     public static float ExtraCollectablesMultiplier = 2f;
@@ -50,13 +50,13 @@ public class CollectObjectiveManager : NetworkBehaviour
 
     void Update()
     {
-        timeLimitTimer?.UpdateCountdown();
+        timeLimitTimer?.Update(Time.deltaTime);
     } 
 
     public override void OnNetworkSpawn() {
         foreach (var collectable in currentCollectables)
         {
-            collectable.OnCollectableCollected += OnCollectableCollected;
+            collectable.OnCollected += OnCollectableCollected;
         }
         if (!IsServer)
         {
@@ -65,8 +65,8 @@ public class CollectObjectiveManager : NetworkBehaviour
         // Only the server builds the tracker. The target is the player count times the per-player
         // amount, so 4 players with 3 each need 12. Clients return earlier and keep only their
         // collectable subscriptions.
-        completionTracker = new CompletionTracker(GameplayPlayerManager.PlayerCache.Count * collectablesPerPlayer);
-        completionTracker.OnProgressChanged += OnProgressChanged;
+        completionTracker = new CompletionTracker(gameplayPlayerManager.Identities.Count * collectablesPerPlayer);
+        completionTracker.OnUpdated += () => OnProgressChanged((int)completionTracker.CurrentProgress, (int)completionTracker.TargetProgress);
         currentCollectedAmount.Value = 0;
         InitializeOnOwner();
     }
@@ -78,7 +78,7 @@ public class CollectObjectiveManager : NetworkBehaviour
             // unsubscribing.
             if (collectable != null)
             {
-                collectable.OnCollectableCollected -= OnCollectableCollected;
+                collectable.OnCollected -= OnCollectableCollected;
             }
         }
     }
@@ -90,43 +90,47 @@ public class CollectObjectiveManager : NetworkBehaviour
     public virtual CompletionTracker GetCompletionTracker() => completionTracker;
 
     public virtual void EndObjective(bool success) {
-        // The end request is raised before the win or lose store entry is added.
-        gameplayEvents.RequestObjectiveEnd(success);
-		if (success) {
-			storeManager.AddToStore(StoreId.COLLECT_OBJECTIVE_WIN);
-		} else {
-			storeManager.AddToStore(StoreId.COLLECT_OBJECTIVE_LOSE);
-		}
+        // The objective ends once; the remaining collectables go after a delay.
+        if (isDespawning) return;
+        isDespawning = true;
+        objectiveDirector.NotifyObjectiveEnded(this, success);
+        StartCoroutine(DespawnAfterDelay());
     }
 
     // Initializes the timer
     void InitializeOnOwner() {
         timeLimitTimer = new CountDownTimer(timeLimitInSeconds);
-        // Timer expiry always ends the objective as a loss.
-        timeLimitTimer.OnTimerEnded += () => EndObjective(false);
+        // Timer expiry always ends the objective as a loss; a limit of 0 leaves it untimed.
+        timeLimitTimer.OnUpdated += () =>
+        {
+            if (timeLimitInSeconds > 0 && timeLimitTimer.IsTimeLimitReached()) EndObjective(false);
+        };
         if (IsServer)
         {
             SetTargetCollectables();
+            // More collectables are spawned than are needed.
+            StartCoroutine(SpawnCollectablesSequence((int)(totalCollectablesTarget * ExtraCollectablesMultiplier)));
         }
     }
 
     // Stores the target number of collectables
     void SetTargetCollectables() {
-        totalCollectablesTarget = GameplayPlayerManager.PlayerCache.Count * collectablesPerPlayer;
+        totalCollectablesTarget = gameplayPlayerManager.Identities.Count * collectablesPerPlayer;
     }
 
     void SpawnCollectable(Vector3 position) {
         var collectable = Instantiate(collectablePrefab, position, Quaternion.identity).GetComponent<NetworkObject>();
         collectable.Spawn();
         // Tracked here so despawn and unsubscribe can reach every spawned collectable.
-        currentCollectables.Add(collectable.GetComponent<Collectable>());
+        var spawnedCollectable = collectable.GetComponent<Collectable>();
+        spawnedCollectable.OnCollected += OnCollectableCollected;
+        currentCollectables.Add(spawnedCollectable);
     }
 
     IEnumerator SpawnCollectablesSequence(int totalCollectibles) { 
         var usedPositions = new List<Vector3>();
         for (int _i = 0; _i < totalCollectibles; _i++) {
-            var spawnPosition = mapPositionProvider.GetPositionForObjective(
-                MatchType.Collect, i => {
+            Func<Vector3, bool> isFarFromUsedPositions = i => {
                     // A candidate position is rejected if it lies within 1 unit of any earlier
                     // base position. Stored positions are taken before the quadrant offset, so the
                     // spacing applies to base positions only.
@@ -135,8 +139,13 @@ public class CollectObjectiveManager : NetworkBehaviour
                         if (Vector3.Distance(i, usedPos) < 1) return false;
                     }
                     return true;
-                });
-            int playerCount = GameplayPlayerManager.PlayerCache.Count;
+                };
+            Vector3 spawnPosition;
+            do
+            {
+                spawnPosition = mapPositionProvider.GetRandomPosition();
+            } while (!isFarFromUsedPositions(spawnPosition));
+            int playerCount = gameplayPlayerManager.Identities.Count;
             // Spawns are split into one batch per player, and each batch is shifted to a different
             // quadrant offset. For example, 10 items and 3 players give a batch size of ceil(10/3)
             // = 4. Items 0-3 get (+7,+7), items 4-7 get (-7,+7), and items 8-9 get (+7,-7).
@@ -153,33 +162,19 @@ public class CollectObjectiveManager : NetworkBehaviour
     }
 
     void OnCollectableCollected(Collectable collectable, ulong senderId) {
-        gameplayEvents.PlayerLocalScoreChanged(senderId, 1);
+        currentCollectedAmount.Value++;
         RecordObjectiveContribution(senderId);
-        completionTracker.RecordAction(ActionTypeEnum.Collect);
+        completionTracker.Update(1);
     }
 
     void RecordObjectiveContribution(ulong senderClientID) {
-        // The current score plus one is passed, which matches the point just added for this
-        // collect.
-        var playerScore = ((GameplayEventBus)gameplayEvents).GetPlayerLocalScore(senderClientID) + 1;
-        ((GameplayEventBus)gameplayEvents).SetWinningPlayer(senderClientID, playerScore);
+        // Each collect counts one point for the player who made it.
+        gameplayEvents.OnObjectiveContribution.Trigger(new OnObjectiveContributionEventData(senderClientID, 1));
     }
 
     void OnProgressChanged(int newValue, int maxValue) {
 		Debug.LogWarning($"[COLLECT OBJECTIVE] Progress changed: {newValue}/{maxValue}");
-        // Avoid reapeating shimmer on the last player that do the collect action
-        if (currentCollectedAmount.Value != ((currentCollectedAmount.Value / 5) * 5)) {
-			foreach (var player in gameplayPlayerManager.PlayerCache) {
-				ClientManager.Instance.tokensManager.RequestUpdate(player.OwnerClientId, ResourceType.DENOMINATION, 5,0, storeManager.GetValue(StoreId.COLLECT_ITEM_BONUS));
-			}
-		} else {
-			foreach (var player in gameplayPlayerManager.PlayerCache) {
-				ClientManager.Instance.tokensManager.RequestUpdate(player.OwnerClientId, ResourceType.DENOMINATION, 0,0, storeManager.GetValue(StoreId.COLLECT_ITEM_BONUS));
-			}
-			UIManager.Instance.CreateEffectBonus();
-		}
-        // Reaching or passing the tracker maximum ends the round as a win, after tokens have been
-        // requested for this step.
+        // Reaching or passing the tracker maximum ends the round as a win.
         if (newValue >= maxValue) {
             EndObjective(true);
         }

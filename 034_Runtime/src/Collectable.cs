@@ -23,11 +23,20 @@ public class Collectable : NetworkBehaviour
 
     public bool hasBeenPickedUp = false;
 
-    private void OnTriggerEnter(Collider other) { }
+    /// <summary>
+    /// The first player to touch it collects it.
+    /// </summary>
+    private void OnTriggerEnter(Collider other)
+    {
+        var player = other.GetComponentInParent<GameplayPlayer>();
+        if (hasBeenPickedUp || player == null) return;
+        hasBeenPickedUp = true;
+        OnCollected?.Invoke(this, player.OwnerClientId);
+    }
 
     private void DespawnDelayed() { }
 
-    private void Despawn() { }
+    public void Despawn() { }
 
     public void Hide() { }
 

@@ -6,6 +6,15 @@ public class CompletionTracker : Il2CppSystem.Object
     public event Action OnUpdated;
     public float TargetProgress { get; private set; }
     public float CurrentProgress { get; private set; }
+
+    public CompletionTracker(float targetProgress)
+    {
+        TargetProgress = targetProgress;
+    }
+
+    public CompletionTracker(IntPtr pointer) : base(pointer)
+    {
+    }
     
     public void Update(float increase)
     {

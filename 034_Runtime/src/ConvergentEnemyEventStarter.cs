@@ -3,7 +3,7 @@ using UnityEngine;
 
 public partial class ConvergentEnemyEventStarter : Il2CppSystem.Object
 {
-    public static string ConfigPath;
+    public static string ConfigPath = nameof(ConvergentEnemyEventStarterConfiguration);
     public ConvergentEnemyEventStarterConfiguration config;
 
     public IGameplayPlayerManager gameplayPlayerManager;
@@ -11,6 +11,11 @@ public partial class ConvergentEnemyEventStarter : Il2CppSystem.Object
     public ConvergentEnemyEventStarter(IGameplayPlayerManager gameplayPlayerManager)
     {
         this.gameplayPlayerManager = gameplayPlayerManager;
+        config = Resources.Load<ConvergentEnemyEventStarterConfiguration>(ConfigPath);
+    }
+
+    public ConvergentEnemyEventStarter(System.IntPtr pointer) : base(pointer)
+    {
     }
 
     public virtual async Task StartEvent()
@@ -24,17 +29,30 @@ public partial class ConvergentEnemyEventStarter : Il2CppSystem.Object
         }
 
         // Both rings use the same count; radius 1.4 is the tight ring, 3 the wide one.
-        SpawnEnemyCircle(target.Position, config.EnemyCountPerCircle, 1.4f);
+        SpawnEnemyCircle(target.transform.position, config.NumberOfEnemies, 1.4f);
 
-        SpawnEnemyCircle(target.Position, config.EnemyCountPerCircle, 3);
+        SpawnEnemyCircle(target.transform.position, config.NumberOfEnemies, 3);
     }
 
     private async Task<GameplayPlayer> GetRandomPlayer()
     {
         // No players yields null; StartEvent then warns and spawns nothing.
-        if (gameplayPlayerManager.ActivePlayers.Count == 0) return null;
+        if (gameplayPlayerManager.AlivePlayers.Count == 0) return null;
 
         // Int Random.Range excludes the max, so the index stays within 0..Count-1.
-        return gameplayPlayerManager.ActivePlayers[UnityEngine.Random.Range(0, gameplayPlayerManager.ActivePlayers.Count)];
+        return gameplayPlayerManager.AlivePlayers[UnityEngine.Random.Range(0, gameplayPlayerManager.AlivePlayers.Count)];
+    }
+
+    /// <summary>
+    /// Spawns count enemies evenly on a circle of the given radius around center, each facing it.
+    /// </summary>
+    private void SpawnEnemyCircle(Vector3 center, int count, float radius)
+    {
+        for (int i = 0; i < count; i++)
+        {
+            float angle = i * 2f * Mathf.PI / count;
+            Vector3 position = center + new Vector3(Mathf.Cos(angle), 0f, Mathf.Sin(angle)) * radius;
+            UnityEngine.Object.Instantiate(config.ConvergentEventEnemyPrefab, position, Quaternion.LookRotation(center - position)).Spawn();
+        }
     }
 }

@@ -1,63 +1,85 @@
+using System.Linq;
 using UnityEngine;
+using VContainer;
 
 public partial class CorruptionScreenEffectVisualiser : MonoBehaviour
 {
     /// <summary>
-    /// Toggled by handlers in other parts of this partial class; this part only wires and unwires
-    /// them.
+    /// Toggled by the handlers below; the local player's status and corruption drive them.
     /// </summary>
     public FullScreenPassRendererFeatureController screenEffectController;
 
+    private IGameplayPlayerManager gameplayPlayerManager;
+    private Il2CppSystem.Action<PlayerStatus> onStateChanged;
+    private Il2CppSystem.Action<CorruptionState> onCorruptionStateChanged;
+
+    [Inject]
+    private void Construct(IGameplayPlayerManager gameplayPlayerManager)
+    {
+        this.gameplayPlayerManager = gameplayPlayerManager;
+    }
+
     private void Awake()
     {
-        var localPlayerIdentity = PlayerIdentity.Local;
+        var localPlayerIdentity = gameplayPlayerManager.LocalIdentity;
 
-        if (localPlayerIdentity)
+        if (localPlayerIdentity != null)
             RegisterPlayerIdentity(localPlayerIdentity);
     }
 
     private void OnDestroy()
     {
-        var localPlayerIdentity = PlayerIdentity.Local;
+        var localPlayerIdentity = gameplayPlayerManager.LocalIdentity;
 
-        if (localPlayerIdentity)
+        if (localPlayerIdentity != null)
         {
-            localPlayerIdentity.playerStatus.playerStatus.corruptionState
-                .OnValueChanged -= ShowEffectOnCorruptionStateChanged;
             // Unsubscribes the same handlers added in RegisterPlayerIdentity so the identity's
             // events stop calling into a destroyed object.
-            localPlayerIdentity.playerStatusChanged -= RegisterPlayer;
+            localPlayerIdentity.remove_OnStateChanged(onStateChanged);
 
-            var localPlayer = localPlayerIdentity.CurrentPlayer;
+            var localPlayer = GetLocalPlayer();
 
             if (localPlayer != null)
             {
-                localPlayer.playerStatus.onStatusChanged -= HideEffectOnDown;
+                localPlayer.GetComponentInChildren<CorruptionApplyer>()?.remove_OnCorruptionStateChanged(onCorruptionStateChanged);
                 // Forces the hidden path on teardown so the full-screen effect is not left on
                 // after this object goes away.
-                HideEffectOnDown(PlayerStatus.Dead);
+                HideEffectOnDown(PlayerStatus.Down);
             }
         }
     }
 
-    private void RegisterPlayerIdentity(GameplayPlayerIdentity localPlayerIdentity)
+    private void RegisterPlayerIdentity(IGameplayPlayerIdentity localPlayerIdentity)
     {
-        localPlayerIdentity.playerStatusChanged += RegisterPlayer;
-        localPlayerIdentity.playerStatus.playerStatus.corruptionState
-            .OnValueChanged += ShowEffectOnCorruptionStateChanged;
+        onStateChanged = (System.Action<PlayerStatus>)HideEffectOnDown;
+        localPlayerIdentity.add_OnStateChanged(onStateChanged);
 
-        var localPlayer = localPlayerIdentity.CurrentPlayer;
+        var localPlayer = GetLocalPlayer();
 
         if (localPlayer != null)
             RegisterPlayer(localPlayer);
     }
 
-    /// <summary>
-    /// Runs again whenever the identity reports a new player, so each current player gets its own
-    /// status subscription.
-    /// </summary>
     private void RegisterPlayer(GameplayPlayer localPlayer)
     {
-        localPlayer.playerStatus.onStatusChanged += HideEffectOnDown;
+        onCorruptionStateChanged = (System.Action<CorruptionState>)ShowEffectOnCorruptionStateChanged;
+        localPlayer.GetComponentInChildren<CorruptionApplyer>()?.add_OnCorruptionStateChanged(onCorruptionStateChanged);
+    }
+
+    private GameplayPlayer GetLocalPlayer() =>
+        gameplayPlayerManager.TargetablePlayers?.ToArray().FirstOrDefault(gameplayPlayerManager.IsPlayerLocalPlayer);
+
+    /// <summary>
+    /// The effect shows while the local player is corrupted.
+    /// </summary>
+    private void ShowEffectOnCorruptionStateChanged(CorruptionState state)
+    {
+        screenEffectController.SetIntensity(state == CorruptionState.None ? 0 : 1);
+    }
+
+    private void HideEffectOnDown(PlayerStatus status)
+    {
+        if (status == PlayerStatus.Down)
+            screenEffectController.SetIntensity(0);
     }
 }

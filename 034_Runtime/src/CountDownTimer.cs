@@ -6,6 +6,15 @@ public class CountDownTimer : Il2CppSystem.Object
     public event Action OnUpdated;
     public float timeLimitInSeconds;
     public float currentTimeInSeconds;
+
+    public CountDownTimer(float timeLimitInSeconds)
+    {
+        this.timeLimitInSeconds = timeLimitInSeconds;
+    }
+
+    public CountDownTimer(IntPtr pointer) : base(pointer)
+    {
+    }
     
     public void Update(float deltaTime)
     {

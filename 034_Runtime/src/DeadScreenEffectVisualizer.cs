@@ -1,35 +1,49 @@
 using UnityEngine;
+using VContainer;
 
 public partial class DeadScreenEffectVisualizer : MonoBehaviour
 {
     public FullScreenPassRendererFeatureController screenEffectController;
 
+    private IGameplayPlayerManager gameplayPlayerManager;
+    private Il2CppSystem.Action<PlayerStatus> onStateChanged;
+
+    [Inject]
+    private void Construct(IGameplayPlayerManager gameplayPlayerManager)
+    {
+        this.gameplayPlayerManager = gameplayPlayerManager;
+    }
+
     private void Awake()
     {
-        var playerIdentity = PlayerIdentity.Local;
+        var playerIdentity = gameplayPlayerManager.LocalIdentity;
 
-        if (playerIdentity)
+        if (playerIdentity != null)
             RegisterPlayerIdentity(playerIdentity);
     }
 
     private void OnDestroy()
     {
-        var playerIdentity = PlayerIdentity.Local;
+        var playerIdentity = gameplayPlayerManager.LocalIdentity;
 
         // Mirrors Awake: only unsubscribes when a local identity exists, since none was registered
         // otherwise.
         if (playerIdentity != null)
         {
-            playerIdentity.playerStatus.playerStatus.onStatusChanged -= UpdateEffect;
-            playerIdentity.playerStatus.playerStatus.OnPlayerStatusChanged -= UpdateEffect;
+            playerIdentity.remove_OnStateChanged(onStateChanged);
         }
     }
 
-    private void RegisterPlayerIdentity(GameplayPlayerIdentity playerIdentity)
+    private void RegisterPlayerIdentity(IGameplayPlayerIdentity playerIdentity)
     {
-        // Subscribes to both status events so the effect updates whichever one fires; OnDestroy
-        // removes both.
-        playerIdentity.playerStatus.playerStatus.onStatusChanged += UpdateEffect;
-        playerIdentity.playerStatus.playerStatus.OnPlayerStatusChanged += UpdateEffect;
+        // OnDestroy removes this subscription.
+        onStateChanged = (System.Action<PlayerStatus>)UpdateEffect;
+        playerIdentity.add_OnStateChanged(onStateChanged);
+    }
+
+    private void UpdateEffect(PlayerStatus status)
+    {
+        // The effect shows while the local player is down.
+        screenEffectController.SetIntensity(status == PlayerStatus.Down ? 1 : 0);
     }
 }

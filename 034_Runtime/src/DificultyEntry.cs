@@ -29,6 +29,14 @@ public partial class DificultyEntry : MonoBehaviour
 	private void Start()
 	{
 		// Visuals follow the difficulty stored in the current run data.
-		SetVisualsAndTextForDifficulty(runData.Difficulty);
+		SetVisualsAndTextForDifficulty(runData.SelectedDifficulty);
+	}
+
+	private void SetVisualsAndTextForDifficulty(Difficulty difficulty)
+	{
+		DifficultyConfiguration configuration = difficultyConfigurations.Find(c => c.Difficulty == difficulty);
+		difficultyLocalizer.SetEntry(configuration.GetNameEntry());
+		difficultyText.color = configuration.NameColor;
+		icon.sprite = configuration.Icon;
 	}
 }

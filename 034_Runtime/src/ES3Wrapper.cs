@@ -142,6 +142,18 @@ public class ES3Wrapper : Il2CppSystem.Object
         return IL2CPP.PointerToValueGeneric<T>(returned, false, true);
     }
 
+    public virtual unsafe void Save<T>(string key, T value)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exception;
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(key);
+        // A value type is passed by address, a string or proxy as its native object.
+        args[1] = value is string text ? IL2CPP.ManagedStringToIl2Cpp(text) : typeof(T).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value) : IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+        IL2CPP.il2cpp_runtime_invoke(ES3Wrapper.MethodInfoStoreGeneric_Save_Public_Virtual_Final_New_Void_String_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     // Constructors
 
     public ES3Wrapper(IntPtr pointer) : base(pointer)

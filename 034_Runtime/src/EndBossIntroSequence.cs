@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Unity.Netcode;
+using VContainer;
 
 /// <summary>
 /// Main controller for the End Boss introduction sequence that handles boss spawn timing,
@@ -32,6 +33,7 @@ public class EndBossIntroSequence : NetworkBehaviour {
     private ISpellTargeter targeter;
     private float timeOfLastAttack;
 
+    [Inject]
     private void Construct(IStoreManager storeManager, ISpellTargeter targeter) {
         this.storeManager = storeManager;
         this.targeter = targeter;
@@ -39,7 +41,7 @@ public class EndBossIntroSequence : NetworkBehaviour {
 
     private void Awake() {
         // Validate sequence timing
-        float requiredDuration = animationPlayer.totalDuration + bossSpawnDelayAfterAnimation + 0.98f;
+        float requiredDuration = animationPlayer.GetSpawnEndBossAnimationDuration() + bossSpawnDelayAfterAnimation + 0.98f;
         
         // The serialized value is replaced whenever it differs from the animation-derived total.
         // For example, 15.380 + 0.333 + 0.98 gives 16.693s.
@@ -54,61 +56,32 @@ public class EndBossIntroSequence : NetworkBehaviour {
     /// Timing: Animation plays first (15.380s), then boss spawns.
     /// </summary>
     public IEnumerator ExecuteCoroutine(Action startObjectiveCallback) {
-        // This returns before any controls or movement are locked, so an unassigned player leaves
-        // the input state unchanged.
         if (animationPlayer == null) {
             Debug.LogWarning("<color=red>[EndBossIntroSequence]</color> Animation player is not assigned!");
             yield break;
         }
         
-        // Disable player controls until animation is complete and boss is spawned
-        PlayerInputController.SetPlayerControlStatesChangedOnce(false);
-        
-        // Disable player movement and input
-        PlayerPositionNetworkSync playerPositionNetworkSync = FindObjectOfType<PlayerPositionNetworkSync>();
-        if (playerPositionNetworkSync != null) {
-            playerPositionNetworkSync.SetPlayerMovementBlocked(true);
-        }
-        
-        PlayerInputController playerInputController = FindObjectOfType<PlayerInputController>();
-        if (playerInputController != null) {
-            playerInputController.SetSpellsBlocked(true);
-        }
-        
         // Start animation completely independently - don't wait for anything else including map setup
         if (animationPlayer != null && IsHost) {
-            // Notify all players that the animation has started
-            animationPlayer.PlayIntroAnimationClientRpc();
+            animationPlayer.PlaySpawningEndBossAnimation();
+            soundPlayer?.PlayFullIntroSound();
         }
         
         // Wait for the full spawn delay (0.333s) + 2 second cloud effect time
         yield return new WaitForSeconds(bossSpawnDelayAfterAnimation + 2f);
         
-        // Spawn the End Boss at the correct time during the animation
-        yield return StartCoroutine(animationPlayer.SpawnEndBossCoroutine());
-        
-        // Re-enable player controls after boss spawn
-        PlayerInputController.SetPlayerControlStatesChangedOnce(true);
+        // The End Boss spawns as the spawning animation ends
+        yield return new WaitForSeconds(animationPlayer.GetSpawnEndBossAnimationDuration());
         
         // Start boss AOE attacks (host only for networking)
         if (IsHost && targeter != null && storeManager != null) {
-            // Disable host damage to boss when AI takes control
-            if (EndBossEncounterController.Instance != null) {
-                // This must happen before the spawn-circle damage so the boss is excluded from
-                // host damage.
-                EndBossEncounterController.Instance.DisableHostDamageToBoss();
-            }
-            
             // This is a single hit on the enemies at spawn, unlike the repeated player damage
             // during the marker loop.
             DamageAllInSpawnCircle();
-            // Only the host waits here for the territories to be destroyed. Other clients go
-            // straight on to the markers.
-            yield return new WaitForAllPlayerEnemyTerritoriesDestroyedEvent();
         }
         
-        // Set up navigation markers for end boss spawn positions
-        List<Vector3> spawnPositions = animationPlayer.FindEndBossSpawnPositions();
+        // The navigation marker points at the end boss spawn position
+        List<Vector3> spawnPositions = new List<Vector3> { transform.position };
         GameObject navigationMarkerInstance = null;
         float time = 0f;
         // Each spawn position holds the marker for two seconds. With 3 positions the loop runs
@@ -140,6 +113,8 @@ public class EndBossIntroSequence : NetworkBehaviour {
         
         yield return new WaitForSeconds(1f);  // 1 second after cloud effect
         startObjectiveCallback?.Invoke();
+        // Only now, since disabling the object stops the coroutine running here.
+        DisableGameObject();
     }
 
     /// <summary>
@@ -154,9 +129,7 @@ public class EndBossIntroSequence : NetworkBehaviour {
     /// </summary>
     private void DamageAllInSpawnCircle() {
         IEnumerable<SpellTarget> targets = GetTargetsInRange();
-        // INCOMING_IGNORES_DEFENSE applies the full amount regardless of target defense.
-        storeManager.DoTargetGroupedSpellDamage(targets, damageDoneToEnemies, targeter, HealthModificationType.INCOMING_IGNORES_DEFENSE);
-        storeManager.DoAreaOfEffectSpellImpactEffect(targets, transform.position, endBossSpawnRadius, transform.up, 10f, targeter);
+        DamageTargets(targets, damageDoneToEnemies);
     }
 
     /// <summary>
@@ -168,11 +141,17 @@ public class EndBossIntroSequence : NetworkBehaviour {
         // every frame.
         if (Time.time - timeOfLastAttack >= timeBetweenAttacks) {
             timeOfLastAttack = Time.time;
-            DisableGameObject();
             IEnumerable<SpellTarget> targets = GetTargetsInRange();
-            storeManager.DoTargetGroupedSpellDamage(targets, damageDoneToPlayers, targeter, HealthModificationType.INCOMING_IGNORES_DEFENSE);
-            storeManager.DoAreaOfEffectSpellPushForce(targets, transform.position, HealthModificationType.INCOMING_IGNORES_DEFENSE);
-            storeManager.DoAreaOfEffectSpellImpactEffect(targets, transform.position, endBossSpawnRadius, transform.up, 10f, targeter);
+            DamageTargets(targets, damageDoneToPlayers);
+        }
+    }
+
+    /// <summary>
+    /// Damages each target's health container by the full amount.
+    /// </summary>
+    private static void DamageTargets(IEnumerable<SpellTarget> targets, float damage) {
+        foreach (SpellTarget target in targets) {
+            target.GetComponentInParent<HealthContainer>()?.TryToDamage(damage, null, false);
         }
     }
 
@@ -180,9 +159,9 @@ public class EndBossIntroSequence : NetworkBehaviour {
     /// Returns all SpellTargets within the spawn circle area for AOE effects.
     /// </summary>
     private IEnumerable<SpellTarget> GetTargetsInRange() {
-        // Each enumeration reruns OverlapSphere, so the damage, push and impact calls each take a
-        // fresh query. Colliders whose root has no NetworkRoot are dropped.
-        return Physics.OverlapSphere(transform.position, endBossSpawnRadius, storeManager.GetTargetableMask()).Select(c => c.transform.root.GetComponent<NetworkRoot>()).Where(r => r != null).Select(r => new SpellTarget(r, r.transform.position));
+        // Each enumeration reruns OverlapSphere. Colliders with no SpellTarget above them are
+        // dropped, and a target with several colliders counts once.
+        return Physics.OverlapSphere(transform.position, endBossSpawnRadius).Select(c => c.GetComponentInParent<SpellTarget>()).Where(t => t != null).Distinct();
     }
 
     /// <summary>

@@ -19,8 +19,8 @@ public class EnemyEventStarterController : Il2CppSystem.Object
         intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(runData);
         intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(targeter);
 
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-            NativeMethodInfoPtr__ctor_Public_Void_IGameplayPlayerManager_IRunData_ISpellTargeter_0,
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IGameplayPlayerManager_IRunData_ISpellTargeter_0,
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
             (void**)intPtr, out var obj);
 
         Il2CppException.RaiseExceptionIfNecessary(obj);

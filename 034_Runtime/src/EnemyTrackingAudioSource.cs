@@ -1,5 +1,7 @@
 using Unity.Netcode;
 using System.Collections.Generic;
+using System.Linq;
+using VContainer;
 using UnityEngine;
 
 public partial class EnemyTrackingAudioSource : NetworkBehaviour
@@ -8,6 +10,7 @@ public partial class EnemyTrackingAudioSource : NetworkBehaviour
     public List<Enemy> enemiesToTrack;
     public IGameplayPlayerManager gameplayPlayerManager;
 
+    [Inject]
     void Construct(IGameplayPlayerManager gameplayPlayerManager)
     {
         this.gameplayPlayerManager = gameplayPlayerManager;
@@ -17,10 +20,15 @@ public partial class EnemyTrackingAudioSource : NetworkBehaviour
 
     }
 
+    /// <summary>
+    /// The player of this client, among the targetable players.
+    /// </summary>
+    GameplayPlayer LocalPlayer => gameplayPlayerManager.TargetablePlayers?.ToArray().FirstOrDefault(gameplayPlayerManager.IsPlayerLocalPlayer);
+
     void Update() {
-        if(gameplayPlayerManager.RelevantPlayerEntity == null) return;
+        if(LocalPlayer == null) return;
         
-        var closestEnemies = GetClosestTwoEnemies(gameplayPlayerManager.RelevantPlayerEntity.Model.transform.position);
+        var closestEnemies = GetClosestTwoEnemies(LocalPlayer.transform.position);
         // A null result leaves the source where it was this frame.
         if (closestEnemies == null) return;
 
@@ -50,12 +58,22 @@ public partial class EnemyTrackingAudioSource : NetworkBehaviour
         this.enemiesToTrack = enemies;
     }
 
-    private static Vector3 GetCenterPositionOf(List<Transform> closestEnemies)
+    /// <summary>
+    /// The transforms of the two tracked enemies nearest to position, or null with fewer than two.
+    /// </summary>
+    private List<Transform> GetClosestTwoEnemies(Vector3 position)
+    {
+        var closest = (enemiesToTrack ?? new List<Enemy>())
+            .OrderBy(enemy => Vector3.Distance(enemy.transform.position, position)).Take(2).Select(enemy => enemy.transform).ToList();
+        return closest.Count < 2 ? null : closest;
+    }
+
+    private Vector3 GetCenterPositionOf(List<Transform> closestEnemies)
     {
         var closestEnemyDistances = new List<float>
         {
-            Vector3.Distance(Singleton<GameManager>.instance.Player.Model.transform.position, closestEnemies[0].position),
-            Vector3.Distance(Singleton<GameManager>.instance.Player.Model.transform.position, closestEnemies[1].position)
+            Vector3.Distance(LocalPlayer.transform.position, closestEnemies[0].position),
+            Vector3.Distance(LocalPlayer.transform.position, closestEnemies[1].position)
         };
         const float maxDistance = 120f;
         const float maxOffset = 50f;
@@ -67,8 +85,8 @@ public partial class EnemyTrackingAudioSource : NetworkBehaviour
         // player.
         var positionToMoveTowards = (closestEnemies[0].position - closestEnemies[1].position).normalized * positionOffset;
         var closestEnemiesCenter = (closestEnemies[0].position + closestEnemies[1].position) / 2;
-        var oldDistance = Vector3.Distance(Singleton<GameManager>.instance.Player.Model.transform.position,closestEnemiesCenter);
-        var newDistance = Vector3.Distance(Singleton<GameManager>.instance.Player.Model.transform.position, closestEnemiesCenter + positionToMoveTowards);
+        var oldDistance = Vector3.Distance(LocalPlayer.transform.position,closestEnemiesCenter);
+        var newDistance = Vector3.Distance(LocalPlayer.transform.position, closestEnemiesCenter + positionToMoveTowards);
         // Of the two directions along that line, keep the one that moves the point away from the
         // player.
         if (newDistance < oldDistance) positionToMoveTowards *= -1;

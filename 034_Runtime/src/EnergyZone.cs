@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.Events;
+using VContainer;
 
 public class EnergyZone : MonoBehaviour
 {
@@ -29,6 +30,7 @@ public class EnergyZone : MonoBehaviour
     public PlayerSpellDamageInfo damageInfo;
     public ISpellTargeter targeter;
 
+    [Inject]
     private void Construct(ISpellTargeter targeter)
     {
         this.targeter = targeter;
@@ -40,10 +42,6 @@ public class EnergyZone : MonoBehaviour
         // Starting one interval in the past makes the first Update see a full interval elapsed, so
         // damage ticks on the first frame instead of one interval later.
         lastDamageTickTime = -damageTickInterval;
-        
-        // Invoke reads warmupDuration now, during Awake, so a later Setup call cannot change when
-        // the exit starts.
-        Invoke(nameof(TriggerExit), warmupDuration);
     }
 
     void Update()
@@ -95,29 +93,21 @@ public class EnergyZone : MonoBehaviour
         // MoveSpeed is static, so this overwrites the speed for every EnergyZone, not only this
         // one.
         MoveSpeed = moveSpeed;
+        // The exit starts warmupDuration after Setup, so the duration set here takes effect.
+        Invoke(nameof(TriggerExit), warmupDuration);
     }
 
     private void TickDamage()
     {
         lastDamageTickTime = Time.time;
         
-        // The zone's own layer decides the isEnemy flag passed to every hitbox it hits.
         var isEnemy = gameObject.layer == LayerMask.NameToLayer("Enemy");
         var hitboxes = GetHitboxesInRange();
 
         for (var i = 0; i < hitboxes.Count; i++)
         {
             var hitbox = hitboxes[i];
-            hitbox.Hit(new PlayerHitboxHitOptions
-            {
-                hitboxId = hitbox.id,
-                isCrit = false,
-                isEnemy = isEnemy,
-                amount = damageInfo.damageAmount.value,
-                floatingText = damageInfo.floatingText,
-                source = DamageSource.PlayerAbility,
-                sourceId = damageInfo.spellId
-            });
+            hitbox.Hit(damageInfo);
         }
     }
 

@@ -80,7 +80,7 @@ public class FallingStar : MonoBehaviour
 
     private void SpawnExplosion()
     {
-        this.hitboxToHit.DamageMeBabey(GetDamageInfo());
+        this.hitboxToHit.Hit(GetDamageInfo());
         Instantiate(explosionPrefab, this.transform.position, Quaternion.identity);
     }
 

@@ -17,4 +17,22 @@ public class GameplayPlayerIdentity : NetworkBehaviour
     public GameplayPlayerIdentity(IntPtr pointer) : base(pointer)
     {
     }
+
+    private IntPtr Field(string name) => IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GameplayPlayerIdentity>.NativeClassPtr, name));
+
+    /// <summary>
+    /// The player's local and network views, each with its data and character resource, which the test
+    /// utilities' spell infusion reads (TestStarter, part 035): the native fields of those names.
+    /// </summary>
+    public unsafe PlayerProfile Player
+    {
+        get => Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<PlayerProfile>(*(IntPtr*)Field(nameof(Player)));
+        set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), Field(nameof(Player)), IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
+
+    public unsafe PlayerProfile Photon
+    {
+        get => Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<PlayerProfile>(*(IntPtr*)Field(nameof(Photon)));
+        set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), Field(nameof(Photon)), IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
 }

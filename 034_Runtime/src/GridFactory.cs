@@ -17,6 +17,7 @@ public class GridFactory : Il2CppSystem.Object
     private static readonly IntPtr MethodPopulateGridCells;
     private static readonly IntPtr MethodMarkCellsConnectedToCenterAsAvailable;
     private static readonly IntPtr MethodConstructor;
+    private static readonly IntPtr MethodIsOccupiableTile;
 
     static GridFactory()
     {
@@ -41,6 +42,8 @@ public class GridFactory : Il2CppSystem.Object
         MethodPopulateGridCells = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668344);
         MethodMarkCellsConnectedToCenterAsAvailable = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668345);
         MethodConstructor = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668351);
+        // The first commit gives no token for this one, so it is found by name.
+        MethodIsOccupiableTile = IL2CPP.GetIl2CppMethod(classPtr, false, "IsOccupiableTile", "System.Boolean", "Grid", "System.Int32", "System.Int32");
     }
 
     // Constructors
@@ -72,6 +75,17 @@ public class GridFactory : Il2CppSystem.Object
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(grid);
         Invoke(MethodMarkCellsConnectedToCenterAsAvailable, (void**)args);
+    }
+
+    public static unsafe bool IsOccupiableTile(Il2CppObjectBase grid, int x, int y)
+    {
+        void** args = stackalloc void*[3];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(grid);
+        args[1] = &x;
+        args[2] = &y;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodIsOccupiableTile, IntPtr.Zero, args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     private unsafe IntPtr Invoke(IntPtr method, void** args)

@@ -1,8 +1,5 @@
 using System.Linq;
-using Runtime.Data;
-using Runtime.DataCollectors;
-using Runtime.Player.SpellCaster;
-using Runtime.SpellGraph.Nodes.Damage;
+using Runtime;
 
 /// <summary>
 /// Forwards life steal healed by slash spells to the challenge collector while subscribed;
@@ -12,20 +9,22 @@ public class HealFromLifeStealChallengeTracker
 
 {
     private ILocalPlayer localPlayer;
+    private readonly System.Action<HealFromLifeStealWithSlashSpellEventArgs> onLifeStealWithSlashSpell;
 
     public HealFromLifeStealChallengeTracker(ILocalPlayer localPlayer)
     {
         this.localPlayer = localPlayer;
+        onLifeStealWithSlashSpell = OnLifeStealWithSlashSpell;
     }
 
     public virtual void StartTracking()
     {
-        Wings.Core.Events.SpellEvents.HealFromLifeStealWithSlashSpell += OnLifeStealWithSlashSpell;
+        LocalEvents.OnHealFromLifeStealWithSlashSpell.Subscribe(onLifeStealWithSlashSpell);
     }
 
     public virtual void StopTracking()
     {
-        Wings.Core.Events.SpellEvents.HealFromLifeStealWithSlashSpell -= OnLifeStealWithSlashSpell;
+        LocalEvents.OnHealFromLifeStealWithSlashSpell.Unsubscribe(onLifeStealWithSlashSpell);
     }
 
     private void OnLifeStealWithSlashSpell(HealFromLifeStealWithSlashSpellEventArgs healFromLifeStealWithSlashSpell)
@@ -37,8 +36,8 @@ public class HealFromLifeStealChallengeTracker
             return;
         }
 
-        // A collector is created through the container on every event instead of being held here.
-        GameplayChallengeCollector gameplayChallengeCollector = Wings.Core.Injection.DIContainer.instance.Create(typeof(GameplayChallengeCollector).FullName).Cast<GameplayChallengeCollector>();
-        gameplayChallengeCollector.OnAddLifeStealProgress(localPlayer, healFromLifeStealWithSlashSpell.creatureType, healFromLifeStealWithSlashSpell.value);
+        // A collector is created on every event instead of being held here.
+        GameplayChallengeCollector gameplayChallengeCollector = new GameplayChallengeCollector();
+        gameplayChallengeCollector.OnAddLifeStealProgress(localPlayer, healFromLifeStealWithSlashSpell.Health);
     }
 }

@@ -1,24 +1,28 @@
-using Runtime.Stats;
 using UnityEngine;
-using UnityEngine.Scripting;
-using Wings.Core.Events;
 
 public partial class HealFromLowHealthChallengeTracker
 {
-    public static readonly float LowHealthFactor;
+    /// <summary>
+    /// The fraction of max health at or below which the player counts as low on health.
+    /// </summary>
+    public static readonly float LowHealthFactor = 0.5f;
 
     private ILocalPlayer localPlayer;
     private bool reachedLowHealthTreshold;
     private HealthContainer healthContainer;
+    private readonly Il2CppSystem.Action<GameplayPlayer> onLocalPlayerSpawned;
+    private readonly Il2CppSystem.Action<float, float> onHealthChanged;
 
     public HealFromLowHealthChallengeTracker(ILocalPlayer localPlayer)
     {
         this.localPlayer = localPlayer;
+        onLocalPlayerSpawned = (System.Action<GameplayPlayer>)OnLocalPlayerSpawned;
+        onHealthChanged = (System.Action<float, float>)OnHealthChanged;
     }
 
     public virtual void StartTracking()
     {
-        SpellEvents.gameplayPlayerSpawned += OnLocalPlayerSpawned;
+        GameplayPlayer.add_OnLocalSpawned(onLocalPlayerSpawned);
     }
 
     /// <summary>
@@ -27,9 +31,9 @@ public partial class HealFromLowHealthChallengeTracker
     /// </summary>
     public virtual void StopTracking()
     {
-        SpellEvents.gameplayPlayerSpawned -= OnLocalPlayerSpawned;
+        GameplayPlayer.remove_OnLocalSpawned(onLocalPlayerSpawned);
         if (healthContainer != null)
-            healthContainer.onHealthChanged -= OnHealthChanged;
+            healthContainer.OnHealthChanged = Il2CppSystem.Delegate.Remove(healthContainer.OnHealthChanged, onHealthChanged)?.Cast<Il2CppSystem.Action<float, float>>();
     }
 
     /// <summary>
@@ -39,10 +43,25 @@ public partial class HealFromLowHealthChallengeTracker
     private void OnLocalPlayerSpawned(GameplayPlayer player)
     {
         if (healthContainer != null)
-            healthContainer.onHealthChanged -= OnHealthChanged;
-        // Reads the component from the stored local player, not from the spawned player argument.
-        healthContainer = localPlayer.GetComponent<HealthContainer>();
+            healthContainer.OnHealthChanged = Il2CppSystem.Delegate.Remove(healthContainer.OnHealthChanged, onHealthChanged)?.Cast<Il2CppSystem.Action<float, float>>();
+        healthContainer = player.HealthContainer;
         if (healthContainer != null)
-            healthContainer.onHealthChanged += OnHealthChanged;
+            healthContainer.OnHealthChanged = Il2CppSystem.Delegate.Combine(healthContainer.OnHealthChanged, onHealthChanged).Cast<Il2CppSystem.Action<float, float>>();
+    }
+
+    /// <summary>
+    /// Falling to low health arms the tracker; healing back to full health from there counts.
+    /// </summary>
+    private void OnHealthChanged(float currentHealth, float maxHealth)
+    {
+        if (currentHealth <= maxHealth * LowHealthFactor)
+        {
+            reachedLowHealthTreshold = true;
+        }
+        else if (reachedLowHealthTreshold && currentHealth >= maxHealth)
+        {
+            reachedLowHealthTreshold = false;
+            new GameplayChallengeCollector().OnAddHealFromLowHealthProgress(localPlayer);
+        }
     }
 }

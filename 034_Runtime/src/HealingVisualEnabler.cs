@@ -14,10 +14,6 @@ public class HealingVisualEnabler : MonoBehaviour
 {
 	private static readonly IntPtr NativeFieldInfoPtr_healingVisual;
 
-	/// <summary>
-	/// Resolved but not wrapped by any member here, so ShowHealingVisual cannot be called through
-	/// this proxy.
-	/// </summary>
 	private static readonly IntPtr NativeMethodInfoPtr_ShowHealingVisual_Public_Void_Boolean_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
@@ -52,6 +48,14 @@ public class HealingVisualEnabler : MonoBehaviour
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void ShowHealingVisual(bool show)
+	{
+		void** args = stackalloc void*[1];
+		args[0] = &show;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowHealingVisual_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

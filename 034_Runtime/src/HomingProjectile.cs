@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Unity.Netcode;
 using UnityEngine;
 using Runtime;
+using VContainer;
 
 public class HomingProjectile : NetworkBehaviour
 {
@@ -21,10 +22,12 @@ public class HomingProjectile : NetworkBehaviour
     private GameplayPlayer target;
     private float startDoingDamageTimestamp;
     private bool isDespawning;
+    private float spawnTime;
         
     private IGameplayPlayerManager gameplayPlayerManager;
     private IPlayerMovementSpeedFactorCalculator playerMovementSpeedFactorCalculator;
 
+    [Inject]
     private void Construct(
         IGameplayPlayerManager gameplayPlayerManager,
         IPlayerMovementSpeedFactorCalculator playerMovementSpeedFactorCalculator
@@ -46,7 +49,7 @@ public class HomingProjectile : NetworkBehaviour
 
         if (IsServer)
         {
-            if (!isDespawning && Timekeeper.instance.clock.predictedTimeOnUpdate > lifeTime)
+            if (!isDespawning && Time.time - spawnTime > lifeTime)
             {
                 StartDespawnRpc();
             }
@@ -71,6 +74,7 @@ public class HomingProjectile : NetworkBehaviour
     public override void OnNetworkSpawn()
     {
         base.OnNetworkSpawn();
+        spawnTime = Time.time;
         PlayHitEffect();
     }
 
@@ -81,7 +85,7 @@ public class HomingProjectile : NetworkBehaviour
     [Rpc(SendTo.NotServer)]
     public void SetTargetRpc(ulong playerId)
     {
-        target = gameplayPlayerManager.GetGameplayPlayer(playerId);
+        target = gameplayPlayerManager.GetClientPlayer(playerId);
     }
 
     private bool HasHitPlayer(Collider other)
@@ -91,7 +95,7 @@ public class HomingProjectile : NetworkBehaviour
             return false;
         }
 
-        var hitbox = other.GetComponentCached<Hitbox>();
+        var hitbox = other.GetComponent<Hitbox>();
         // A hit counts only on the target player's own hitbox.
         return hitbox != null && hitbox.OwnerClientId == target.OwnerClientId;
     }
@@ -128,7 +132,7 @@ public class HomingProjectile : NetworkBehaviour
             return 1f;
         }
 
-        return playerMovementSpeedFactorCalculator.Calculate(target, Timekeeper.instance.clock.predictedTimeOnUpdate) * target.GetPower();
+        return playerMovementSpeedFactorCalculator.Calculate(Time.time);
     }
 
     [Rpc(SendTo.ClientsAndHost)]
@@ -136,7 +140,7 @@ public class HomingProjectile : NetworkBehaviour
     {
         // Every receiver sets the damage start time, but only the server starts the shrink and
         // marks isDespawning, which keeps Update from sending this RPC again each frame.
-        startDoingDamageTimestamp = Timekeeper.instance.clock.predictedTimeOnUpdate + graceTimeBeforeDoingDamage;
+        startDoingDamageTimestamp = Time.time + graceTimeBeforeDoingDamage;
 
         if (!IsServer)
         {
@@ -162,7 +166,7 @@ public class HomingProjectile : NetworkBehaviour
             // toward 0. With a 0.5 s trail and duration 1, the shrink lasts about 0.5 s.
             for (float originalTime = trailRenderer.time, time = originalTime;
                  time > 0;
-                 time -= Timekeeper.instance.clock.predictedDeltaTime / duration)
+                 time -= Time.deltaTime / duration)
             {
                 // The trail can be destroyed while the coroutine is waiting between frames, so it
                 // is checked again on each pass.
@@ -191,14 +195,7 @@ public class HomingProjectile : NetworkBehaviour
 
     private void DoDamage(Hitbox hitbox)
     {
-        float timestamp = Timekeeper.instance.clock.predictedTimeOnUpdate;
-
-        hitbox.GetNetworkCharacter().GetStatModifierController().AddStatusEffect(
-            target.OwnerClientId,
-            timestamp,
-            timestamp,
-            lifeTime
-        );
+        hitbox.HealthContainer.TryToDamage(damage, null, false);
     }
 
     private void PlayHitEffect()

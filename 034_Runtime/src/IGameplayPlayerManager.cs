@@ -216,6 +216,15 @@ public class IGameplayPlayerManager : Il2CppObjectBase
             return r;
         }
 
+        public unsafe virtual GameplayPlayer GetClientPlayer(ulong clientId)
+        {
+            nint* ptr = stackalloc nint[1];
+            ptr[0] = (nint)(&clientId);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IGameplayPlayerManager.NativeMethodInfoPtr_GetClientPlayer_Public_Abstract_Virtual_New_GameplayPlayer_UInt64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out nint intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return ret == 0 ? null : Il2CppObjectPool.Get<GameplayPlayer>(ret);
+        }
+
         public unsafe virtual float GetStatFor(ulong clientId, StatType stat)
         {
             nint* ptr = stackalloc nint[2];

@@ -23,6 +23,13 @@ public class IMapPositionProvider : Il2CppObjectBase
         NativeMethodInfoPtr_IsPositionAvailable_Public_Abstract_Virtual_New_Boolean_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100667444);
     }
 
+    /// <summary>
+    /// For a managed implementation: a native object of its own class is made for it.
+    /// </summary>
+    protected IMapPositionProvider()
+    {
+    }
+
     public IMapPositionProvider(IntPtr pointer) : base(pointer)
     {
     }

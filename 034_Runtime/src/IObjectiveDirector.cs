@@ -65,6 +65,15 @@ public class IObjectiveDirector : Il2CppObjectBase
         Il2CppException.RaiseExceptionIfNecessary(untargetedExc);
     }
 
+    public virtual unsafe void NotifyObjectiveEnded(IAmObjective objective, bool isSuccessful)
+    {
+        void** args = stackalloc void*[2];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)objective);
+        args[1] = &isSuccessful;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IObjectiveDirector.NativeMethodInfoPtr_NotifyObjectiveEnded_Public_Abstract_Virtual_New_Void_IAmObjective_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     /// <summary>
     /// Accessor for event subscription; the value has to be an Il2Cpp Action, because a plain
     /// managed delegate has no native pointer to pass.

@@ -26,28 +26,26 @@ public class LaserCollisionChecker : MonoBehaviour
 	// Called when a spellcast collider enters another collider
 	private void OnTriggerEnter(Collider other)
 	{
-		if (other.gameObject.layer == LayerConstants.EnemiesLayer)
+		if (other.gameObject.layer == LayerMask.NameToLayer("Enemy"))
 		{
 			// Enemy sits on a parent of the hit collider, so a hit on any child collider still
 			// resolves to one Enemy.
 			Enemy enemy = other.GetComponentInParent<Enemy>();
 			// if this enemy is not alive, ignore it
-			if (enemy == null || !enemy.isAlive)
+			if (enemy == null || enemy.hitbox.HealthContainer?.CurrentHealth <= 0)
 			{
 				return;
 			}
 
-			// The laser currently doesn't hit enemies that are reciving a projectile or don't have a health component
-			if (enemy.IsBeingHitByProjectile || enemy.GetComponentInChildren<Health>() == null)
+			// The laser currently doesn't hit enemies that don't have a health component
+			if (enemy.GetComponentInChildren<HealthContainer>() == null)
 			{
 				return;
 			}
 			// Hit the enemy: lower the health of the enemy and apply the damage over the network
-			damageInfo.source = gameplayPlayerManager.gameplayPlayer;
-			// Damage is applied locally first and then sent over the network; both calls get the
-			// same damageInfo.
-			enemy.ApplyDamage(damageInfo);
-			enemy.ApplyDamageOverNetwork(damageInfo);
+			damageInfo._OwnerClientId_k__BackingField = gameplayPlayerManager.LocalIdentity.OwnerClientId;
+			// The hitbox applies the damage; its health container syncs it over the network.
+			enemy.hitbox.Hit(damageInfo);
 		}
 	}
 

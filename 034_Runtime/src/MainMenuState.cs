@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 /// <summary>
 /// Proxy of the native base of the main menu states; each state overrides Enter and Exit.
 /// </summary>
-public class MainMenuState : Il2CppSystem.Object
+public partial class MainMenuState : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeMethodInfoPtr_Enter;
     private static readonly IntPtr NativeMethodInfoPtr_Exit;

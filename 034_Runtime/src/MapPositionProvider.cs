@@ -5,16 +5,16 @@ using UnityEngine;
 
 public partial class MapPositionProvider : IMapPositionProvider
 {
-	public Vector3 GetRandomPosition()
+	public override Vector3 GetRandomPosition()
 	{
 		// The free-tile list is built once on first call and reused, so later changes to the grid
 		// are not picked up.
 		availablePositions ??= BuildAvailablePositionsCache(grid);
 		// Random.Range with ints excludes the upper bound; an empty list makes this index throw.
-		return availablePositions[Random.Range(0, availablePositions.Count)];
+		return availablePositions[UnityEngine.Random.Range(0, availablePositions.Count)];
 	}
 
-	public void DrawGizmos()
+	public override void DrawGizmos()
 	{
 		if (Application.isPlaying && availablePositions is { })
 		{

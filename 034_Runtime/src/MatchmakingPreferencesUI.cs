@@ -19,6 +19,8 @@ public partial class MatchmakingPreferencesUI : Singleton<MatchmakingPreferences
         canSearchAnyWorldWorldToggle.onValueChanged.AddListener(OnCanSearchAnyWorldChanged);
         canSearchAnyDifficultyToggle.onValueChanged.AddListener(OnCanSearchAnyDifficultyChanged);
         canSearchAnyModifiersToggle.onValueChanged.AddListener(OnCanSearchAnyModifiersChanged);
+        runSetupPanel.add_OnRunSetupOpen((System.Action)OnRunSetupOpen);
+        runSetupPanel.add_OnRunSetupClose((System.Action)OnRunSetupClose);
     }
 
     /// <summary>

@@ -1,11 +1,13 @@
 using System.Collections.Generic;
 using UnityEngine;
+using VContainer;
 
 public class Meteor : MonoBehaviour
 {
 	/// <summary>
 	/// The targeter is set here rather than in Awake, so it stays null until Construct is called.
 	/// </summary>
+	[Inject]
 	public void Construct(ISpellTargeter targeter)
 	{
 		this.targeter = targeter;

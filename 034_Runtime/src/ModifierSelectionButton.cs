@@ -1,5 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
+using Runtime;
 
 public class ModifierSelectionButton : SelectableButton
 {
@@ -14,7 +15,7 @@ public class ModifierSelectionButton : SelectableButton
 
     public Image iconImageOff;
 
-    protected override void Awake()
+    public override void Awake()
     {
         base.Awake();
     }
@@ -25,10 +26,10 @@ public class ModifierSelectionButton : SelectableButton
     /// </summary>
     public void Set(ModifierConfiguration configuration)
     {
-        Modifier = configuration.GetModifierIdentifier();
+        Modifier = configuration.Modifier;
     }
 
-    protected override void Click()
+    public override void Click()
     {
         base.Click();
     }

@@ -72,6 +72,16 @@ public class OnObjectiveContributionEventData : Il2CppSystem.Object
     /// Wraps an existing native object without creating or copying one, so the pointer must refer
     /// to a live instance of this class.
     /// </summary>
+    public unsafe OnObjectiveContributionEventData(ulong contributerClientId, float contribution)
+        : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<OnObjectiveContributionEventData>.NativeClassPtr))
+    {
+        void** args = stackalloc void*[2];
+        args[0] = &contributerClientId;
+        args[1] = &contribution;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(OnObjectiveContributionEventData.NativeMethodInfoPtr__ctor_Public_Void_UInt64_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out nint exceptionPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+    }
+
     public OnObjectiveContributionEventData(nint pointer) : base(pointer)
     {
     }

@@ -2,13 +2,14 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Il2CppPhasmophobia.Objectives;
+using Il2CppAssemblies;
 using Unity.Netcode;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using VContainer;
 using Random = UnityEngine.Random;
 
-public class OrderObjective : NetworkBehaviour
+public class OrderObjective : NetworkBehaviour, IAmObjective
 {
     [SerializeField] public ObjectiveConfiguration objectiveConfiguration;
     [SerializeField] public float timeLimitInSeconds;
@@ -30,14 +31,9 @@ public class OrderObjective : NetworkBehaviour
     [SerializeField] public int interactions = 0;
     [SerializeField] private int interactableObjectsAmount = 0;
 
-    void Awake()
-    {
-        SubscribeToEvents();
-    }
-
     private void Update()
     {
-        completionTracker.OnUpdate();
+        timeLimitTimer?.Update(Time.deltaTime);
     }
 
     [Inject]
@@ -59,6 +55,10 @@ public class OrderObjective : NetworkBehaviour
     public override void OnNetworkSpawn()
     {
         base.OnNetworkSpawn();
+        if (IsServer)
+        {
+            SpawnInteractables();
+        }
     }
 
     public virtual ObjectiveConfiguration GetConfiguration()
@@ -84,7 +84,10 @@ public class OrderObjective : NetworkBehaviour
 
     private void SpawnInteractablesSequence()
     {
-        interactableObjectsAmount = baseAmountOfInteractableObjects + (int)Math.Round((gameplayPlayerManager.GetGameplayPlayers().Count - 1) * amountOfInteractableObjectsPerExtraPlayer);
+        interactableObjectsAmount = baseAmountOfInteractableObjects + (int)Math.Round((gameplayPlayerManager.Identities.Count - 1) * amountOfInteractableObjectsPerExtraPlayer);
+        // One step per interactable, taken in order.
+        completionTracker = new CompletionTracker(interactableObjectsAmount);
+        SubscribeToEvents();
         var positions = GetSpawnPositions();
 
         for (var i = 0; i < interactableObjectsAmount; i++)
@@ -93,75 +96,31 @@ public class OrderObjective : NetworkBehaviour
             SpawnInteractable(positions[i]);
         }
 
-        gameplayPlayerManager.GetActions().Enable();
-
-        timeLimitTimer.OnCompleted.AddListener((UnityEngine.Events.UnityAction)(() =>
+        // The countdown runs from here, ticked by Update.
+        timeLimitTimer = new CountDownTimer(timeLimitInSeconds);
+        timeLimitTimer.OnUpdated += () =>
         {
-            if (!IsSpawned) return;
+            if (!IsSpawned || !timeLimitTimer.IsTimeLimitReached()) return;
             EndObjectiveRpc(false);
-        }));
-        timeLimitTimer.StartCountDown();
+        };
     }
 
     private List<Vector3> GetSpawnPositions()
     {
         var positions = new List<Vector3>();
 
-        var useRandomPositions = mapPositionProvider.GetRandomPositions().Count <= 0;
-        float minX, maxX, minZ, maxZ;
-
-        if (useRandomPositions)
-        {
-            mapPositionProvider.GetFallbackBoundaries(out minX, out maxX, out minZ, out maxZ);
-        }
-        else
-        {
-            var mapPositions = mapPositionProvider.GetRandomPositions();
-            var limit = Math.Min(mapPositions.Count, interactableObjectsAmount);
-
-            for (var i = 0; i < limit; i++)
-            {
-                positions.Add(mapPositions[i]);
-            }
-
-            var size = (int)Math.Max(interactableObjectsAmount - mapPositions.Count, 0);
-
-            for (var i = 0; i < size; i++)
-            {
-                positions.Add(Vector3.zero);
-            }
-
-            mapPositionProvider.GetFallbackBoundaries(out minX, out maxX, out minZ, out maxZ);
-        }
-
         for (var i = 0; i < interactableObjectsAmount; i++)
         {
-            if (!useRandomPositions && !(positions[i] == Vector3.zero))
-            {
-                continue;
-            }
-
             Vector3 randomPosition;
 
+            // Random map positions are drawn until one is clear of obstacles and of the others.
             do
             {
-                if (useRandomPositions)
-                {
-                    var randomX = Random.Range(minX, maxX);
-                    var randomZ = Random.Range(minZ, maxZ);
-
-                    randomPosition = new Vector3(randomX, 0.1f, randomZ);
-                }
-                else
-                {
-                    randomPosition = new Vector3(Random.Range(minX, maxX), 0.1f, Random.Range(minZ, maxZ));
-                }
+                var mapPosition = mapPositionProvider.GetRandomPosition();
+                randomPosition = new Vector3(mapPosition.x, 0.1f, mapPosition.z);
             } while (IsPositionOccupiedByObstacle(randomPosition) || OverlapsWithOtherInteractables(positions, randomPosition));
 
-            if (useRandomPositions)
-                positions.Add(randomPosition);
-            else
-                positions[i] = randomPosition;
+            positions.Add(randomPosition);
         }
 
         return positions;
@@ -180,7 +139,7 @@ public class OrderObjective : NetworkBehaviour
 
     private bool IsPositionOccupiedByObstacle(Vector3 position)
     {
-        var hit = Physics.OverlapSphere(position, 1.5f, gameplayPlayerManager.GetLayerMask());
+        var hit = Physics.OverlapSphere(position, 1.5f, Layers.ObstacleMask);
 
         if (hit.Length <= 0) return false;
 
@@ -191,8 +150,13 @@ public class OrderObjective : NetworkBehaviour
 
     void SubscribeToEvents()
     {
-        completionTracker.OnDirty.AddListener((UnityEngine.Events.UnityAction)(() => UpdateCompletionRpc((int)completionTracker.GetCompletion())));
-        completionTracker.OnCompleted.AddListener((UnityEngine.Events.UnityAction)(() => EndObjectiveRpc(true)));
+        completionTracker.OnUpdated += OnCompletionUpdated;
+    }
+
+    void OnCompletionUpdated()
+    {
+        UpdateCompletionRpc((int)completionTracker.CurrentProgress);
+        if (completionTracker.IsCompleted()) EndObjectiveRpc(true);
     }
 
     private void SpawnInteractable(Vector3 randomPosition)
@@ -203,19 +167,10 @@ public class OrderObjective : NetworkBehaviour
             Quaternion.identity
         );
 
-        var currentInteractableIndex = interactableObjects!.Count;
-
         var interactable = instance.GetComponent<OrderObjectiveInteractable>();
 
-        interactable.Construct(
-            "Vynthax Interaction",
-            () => OnInteract(interactable),
-            storeManager,
-            gameplayPlayerManager.GetActions(),
-            objectiveDirector,
-            directionPointerManager,
-            currentInteractableIndex
-        );
+        interactable.Construct(gameplayPlayerManager);
+        interactable.add_OnInteract(new Action<OrderObjectiveInteractable>(OnInteract));
 
         instance.Spawn();
         interactableObjects.Add(interactable);
@@ -223,13 +178,12 @@ public class OrderObjective : NetworkBehaviour
 
     private void OnInteract(OrderObjectiveInteractable interactable)
     {
-        UpdateInteractableState(interactable.GetIndex());
+        UpdateInteractableState(interactableObjects.IndexOf(interactable));
     }
 
     private void UpdateInteractableState(int interactableId)
     {
         var interactable = interactableObjects[interactableId];
-        var oldCanBeSeen = interactable.canBeSeen;
 
         if (interactableId == interactions)
         {
@@ -237,47 +191,32 @@ public class OrderObjective : NetworkBehaviour
 
             if (interactable.IsSpawned)
             {
-                interactable.canBeInteracted = false;
-                interactable.canBeSeen = false;
+                interactable.state = OrderObjectiveInteractableState.Correct;
+                // A done interactable is no longer pointed at.
+                directionPointerManager.StopPointing(interactable.transform);
             }
 
             OnCorrectInteraction(interactableId);
         }
         else
         {
-            interactable.mistakesDone++;
-
-            Debug.Log(interactable.mistakesDone);
+            interactable.state = OrderObjectiveInteractableState.Incorrect;
 
             OnIncorrectInteraction(interactableId);
-
-            if (interactable.mistakesDone >= 2)
-            {
-                if (interactableId - 1 >= 0)
-                {
-                    interactableObjects[interactableId - 1].mistakesDone = 0;
-                }
-            }
-        }
-
-        if (oldCanBeSeen != interactable.canBeSeen)
-        {
-            directionPointerManager.UpdatePointers();
         }
     }
 
     [Rpc(SendTo.ClientsAndHost, RequireOwnership = false)]
     private void UpdateCompletionRpc(int completion)
     {
-        storeManager.SetActiveObjectiveCompletion(completion);
-        gameplayPlayerManager.GetRadialTaskHUD().SetFillAmount(GetStepProgressForFeedback());
+        Debug.Log($"Order objective: {completion} steps done, progress {GetStepProgressForFeedback()}");
     }
 
     private void OnCorrectInteraction(int interactableId)
     {
         Debug.LogWarning("Correct interaction!");
 
-        completionTracker.IncrementSteps();
+        completionTracker.Update(1);
     }
 
     private void OnIncorrectInteraction(int interactableId)
@@ -287,9 +226,9 @@ public class OrderObjective : NetworkBehaviour
 
     private float GetStepProgressForFeedback()
     {
-        var current = (float)completionTracker.GetCurrentSteps();
+        var current = completionTracker.CurrentProgress;
 
-        return current / (float)completionTracker.GetRequiredSteps();
+        return current / completionTracker.TargetProgress;
     }
 
     [Rpc(SendTo.Everyone, RequireOwnership = false)]
@@ -302,8 +241,7 @@ public class OrderObjective : NetworkBehaviour
 
     private void UnsubscribeFromEvents()
     {
-        completionTracker.OnDirty.RemoveAllListeners();
-        completionTracker.OnCompleted.RemoveAllListeners();
+        completionTracker.OnUpdated -= OnCompletionUpdated;
     }
 
     public void EndObjective(bool isSuccessful)
@@ -317,7 +255,7 @@ public class OrderObjective : NetworkBehaviour
         {
             foreach (var interactable in interactableObjects)
             {
-                interactable.PlayEndAnimation();
+                interactable.animationPlayer.PlayObjectiveCompletedAnimation();
                 yield return new WaitForSeconds(0.5f);
             }
         }
@@ -329,15 +267,14 @@ public class OrderObjective : NetworkBehaviour
 
         UnsubscribeFromEvents();
 
-        timeLimitTimer.Stop();
+        // Dropping the timer stops its countdown.
+        timeLimitTimer = null;
 
         yield return new WaitForSeconds(0.2f);
 
         StartCoroutine(PlayEndAnimations(isSuccessful));
 
-        objectiveDirector.Complete(isSuccessful);
-
-        gameplayPlayerManager.GetActions().FindAction("Interact").RemoveAllBindingOverrides();
+        objectiveDirector.NotifyObjectiveEnded(this, isSuccessful);
 
         if (IsServer)
         {
@@ -351,9 +288,10 @@ public class OrderObjective : NetworkBehaviour
     IEnumerator DespawnAfterDelay()
     {
         var despawnDelay = CalculateDespawnDelay();
+        yield return new WaitForSeconds(despawnDelay);
         foreach (var obj in interactableObjects)
         {
-            obj.NetworkObject.StartCoroutine(obj.Despawn(despawnDelay));
+            obj.NetworkObject.Despawn();
         }
 
         yield return new WaitForSeconds(1f);

@@ -55,6 +55,12 @@ public class PickUpItemEvent : AnalyticsEvent
 			// value out, so changing the result does not touch the event.
 			return *(PickUpItem*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 		}
+		set
+		{
+			IntPtr* args = stackalloc IntPtr[1] { (IntPtr)(&value) };
+			IL2CPP.il2cpp_runtime_invoke(PickUpItemEvent.NativeMethodInfoPtr_set_PickUpItem_Public_set_Void_PickUpItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
 	}
 
 	// Constructor

@@ -1,9 +1,10 @@
-using Gameplay.Player;
+using Runtime.Player;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using Unity.Netcode;
 using UnityEngine;
+using VContainer;
 
 public partial class PlayerGhost : NetworkBehaviour
 {
@@ -21,10 +22,11 @@ public partial class PlayerGhost : NetworkBehaviour
     [NonSerialized]public float deactivateDelay;
 
     static public HashSet<PlayerGhost> AllGhosts = new();
-    static public readonly int Despawn;
+    static public readonly int Despawn = Animator.StringToHash("Despawn");
 
     public IGameplayPlayerManager playerManager;
 
+    [Inject]
     private void Construct(IGameplayPlayerManager playerManager)
     {
         this.playerManager = playerManager;
@@ -73,7 +75,7 @@ public partial class PlayerGhost : NetworkBehaviour
 
             //This ensures that all position changes in the frame have been executed.
 
-            ghostRigidbody.position = playerManager.GhostTransformAccess.position;
+            ghostRigidbody.position = transform.position;
         }
     }
 #pragma warning restore UNT0013
@@ -86,7 +88,7 @@ public partial class PlayerGhost : NetworkBehaviour
             Quaternion rotation = transform.rotation;
 
             GameObject returningGhostObject = GameObject.Instantiate(returningGhostPrefab, currentPosition, rotation);
-            PlayerReturningGhost returningGhost = returningGhostObject.GetComponent<PlayerReturningGhost>();
+            ReturningPlayerGhost returningGhost = returningGhostObject.GetComponent<ReturningPlayerGhost>();
 
             Debug.Assert(returningGhost != null);
 
@@ -94,7 +96,7 @@ public partial class PlayerGhost : NetworkBehaviour
             returningGhostNetworkObject.Spawn(true);
 
             // Need to be no later than this late because maybe the target cannot be known earlier.
-            returningGhost.targetTransform = targetReviveZone.zoneCenter.transformFromForTargetPosition;
+            returningGhost.StartReturningToReviver(targetReviveZone);
 
             DespawnOnAllClientsRpc();
         }
@@ -102,10 +104,28 @@ public partial class PlayerGhost : NetworkBehaviour
 
     private void Deactivate()
     {
-        DelayedUnityAction confirmDespawn = new(deactivateDelay, () =>
-        {
-            BecameAvailable();
-        });
+        Invoke(nameof(BecameAvailable), deactivateDelay);
+    }
+
+    [Rpc(SendTo.Everyone)]
+    private void DespawnOnAllClientsRpc()
+    {
+        animator.SetTrigger(Despawn);
+        Deactivate();
+    }
+
+    private void BecameAvailable()
+    {
+        gameObject.SetActive(false);
+    }
+
+    /// <summary>
+    /// Shows the ghost again once its revive has happened.
+    /// </summary>
+    public void Activate()
+    {
+        gameObject.SetActive(true);
+        EnableMovement();
     }
 
     private void Destroy()
@@ -115,5 +135,9 @@ public partial class PlayerGhost : NetworkBehaviour
     public PlayerGhost()
     {
 
+    }
+
+    public PlayerGhost(IntPtr pointer) : base(pointer)
+    {
     }
 }

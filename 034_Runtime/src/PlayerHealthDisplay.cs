@@ -14,6 +14,8 @@ public class PlayerHealthDisplay : MonoBehaviour
     public IGameplayPlayerManager gameplayPlayerManager;
     public IStoreManager storeManager;
     private float? previousHealth;
+    private float maxHealth;
+    private PlayerReviveZone localReviveZone;
 
     public void Construct(IGameplayPlayerManager gameplayPlayerManager, IStoreManager storeManager)
     {
@@ -23,23 +25,16 @@ public class PlayerHealthDisplay : MonoBehaviour
 
     public void Awake()
     {
-        bar.maxValue = PlayerHealth.PLAYER_HEALTH_MAX;
-        // Each subscription is followed by a direct call with the current value, so a player,
-        // identity or zone that already spawned before Awake is still picked up. The handlers
-        // ignore null for things not spawned yet.
-        gameplayPlayerManager.OnLocalPlayerIdentitySpawned += OnLocalPlayerIdentitySpawned;
-        OnLocalPlayerIdentitySpawned(gameplayPlayerManager.localPlayerIdentity);
-        gameplayPlayerManager.OnLocalPlayerSpawned += OnLocalPlayerSpawned;
-        OnLocalPlayerSpawned(gameplayPlayerManager.localPlayer);
-        gameplayPlayerManager.OnLocalReviveZoneSpawned += OnLocalReviveZoneSpawned;
-        OnLocalReviveZoneSpawned(gameplayPlayerManager.localReviveZone);
+        // The identity's status is followed from the start; the player and its revive zone as they
+        // spawn. The handlers ignore null for things not spawned yet.
+        OnLocalPlayerIdentitySpawned(gameplayPlayerManager.LocalIdentity);
+        GameplayPlayer.add_OnLocalSpawned((Action<GameplayPlayer>)OnLocalPlayerSpawned);
+        PlayerReviveZone.OnLocalSpawned += OnLocalReviveZoneSpawned;
+        OnLocalReviveZoneSpawned(localReviveZone);
         // These subscriptions stay in place while the object is inactive in the store, because
         // deactivation does not run OnDestroy. That way OnExitStore can reactivate it.
-        storeManager.OnStoreEntered += OnEnterStore;
-        storeManager.OnStoreExited += OnExitStore;
-        // if they're currently on the store, just hide it.
-        if (storeManager.isInStore)
-            OnEnterStore();
+        storeManager.add_OnEnterStore((Action)OnEnterStore);
+        storeManager.add_OnExitStore((Action)OnExitStore);
     }
 
     public void LateUpdate()
@@ -55,33 +50,22 @@ public class PlayerHealthDisplay : MonoBehaviour
     {
         if (gameplayPlayerManager != null)
         {
-            gameplayPlayerManager.OnLocalPlayerIdentitySpawned -= OnLocalPlayerIdentitySpawned;
-            if (gameplayPlayerManager.localPlayerIdentity != null)
+            PlayerReviveZone.OnLocalSpawned -= OnLocalReviveZoneSpawned;
+            if (localReviveZone != null)
             {
-                gameplayPlayerManager.localPlayerIdentity.Player.Unit.Health.Health.OnValueChanged -= OnHealthChanged;
-            }
-            // The zone is looked up again through the identity, so this only unsubscribes from the
-            // zone that the identity still reports.
-            if (gameplayPlayerManager.localPlayerIdentity != null && gameplayPlayerManager.localPlayerIdentity.Player.tryGetReviveZone(out var reviveZone))
-            {
-                reviveZone.OnStateChanged -= OnReviveZoneStateChanged;
-                reviveZone.OnProgressUpdated -= OnReviveProgressUpdated;
+                localReviveZone.OnStateChanged -= OnReviveZoneStateChanged;
+                localReviveZone.OnProgressUpdated -= OnReviveProgressUpdated;
             }
             // Clearing the field means a second OnDestroy call skips this block.
             gameplayPlayerManager = null;
         }
-        if (storeManager != null)
-        {
-            storeManager.OnStoreEntered -= OnEnterStore;
-            storeManager.OnStoreExited -= OnExitStore;
-        }
     }
 
-    private void OnLocalPlayerIdentitySpawned(GameplayPlayerIdentity playerIdentity)
+    private void OnLocalPlayerIdentitySpawned(IGameplayPlayerIdentity playerIdentity)
     {
         if (playerIdentity != null)
         {
-            playerIdentity.Player.Unit.Health.Health.OnValueChanged += OnHealthChanged;
+            playerIdentity.add_OnStateChanged((Action<PlayerStatus>)OnPlayerStateChanged);
         }
     }
 
@@ -89,19 +73,22 @@ public class PlayerHealthDisplay : MonoBehaviour
     {
         if (player != null)
         {
-            player.stateChanged += OnPlayerStateChanged;
-            OnPlayerStateChanged(player.status);
+            maxHealth = player.HealthContainer.MaxHealth;
+            bar.maxValue = maxHealth;
+            // The synced value reports the previous health first and the new one second.
+            player.HealthContainer.SyncedCurrentHealth.OnValueChanged += (previous, current) => OnHealthChanged(current, previous);
         }
     }
 
     private void OnLocalReviveZoneSpawned(PlayerReviveZone reviveZone)
     {
+        localReviveZone = reviveZone;
         if (reviveZone != null)
         {
             reviveZone.OnStateChanged += OnReviveZoneStateChanged;
             reviveZone.OnProgressUpdated += OnReviveProgressUpdated;
-            OnReviveZoneStateChanged(reviveZone.bl_PlayerInZone);
-            OnReviveProgressUpdated(reviveZone.bl_Progress);
+            OnReviveZoneStateChanged(reviveZone.IsPlayerInZone);
+            OnReviveProgressUpdated(reviveZone.Progress);
         }
         else
         {
@@ -128,7 +115,7 @@ public class PlayerHealthDisplay : MonoBehaviour
         // otherwise if health was reduced, play hit animation.
         // otherwise, stop hit animation.
         if (!isActiveAndEnabled)
-            animations.SetAnimatorState(null);
+            animations.UpdateLowHealthAnimation(false);
         else if (IsProbablyRegeneration(health, previousHealth))
             UpdateAnimations(health);
         else
@@ -139,10 +126,10 @@ public class PlayerHealthDisplay : MonoBehaviour
 
     private void UpdateAnimations(float health)
     {
-        if (bar.value <= (PlayerHealth.PLAYER_HEALTH_MAX / 2) && health != 0)
+        if (bar.value <= (maxHealth / 2) && health != 0)
         {
             // less or equal to 50%
-            animations.SetAnimatorState(HealthStateAnimations.HealthState.Warning);
+            animations.UpdateLowHealthAnimation(true);
         }
         else if (health == 0)
         {
@@ -152,7 +139,8 @@ public class PlayerHealthDisplay : MonoBehaviour
         else
         {
             // greater than 50%
-            animations.SetAnimatorState(HealthStateAnimations.HealthState.Regen);
+            animations.UpdateLowHealthAnimation(false);
+            animations.PlayHealedAnimation();
         }
     }
 
@@ -161,14 +149,14 @@ public class PlayerHealthDisplay : MonoBehaviour
         if (health != 0)
         {
             // show fancy hit thing
-            animations.SetAnimatorState(HealthStateAnimations.HealthState.Hit);
+            animations.PlayDamageTakenAnimation();
             leftCorner.SetActive(true);
             rightCorner.SetActive(true);
         }
         else
         {
             // remove everything
-            animations.SetAnimatorState(null);
+            animations.UpdateLowHealthAnimation(false);
             text.text = "Dead";
             leftCorner.SetActive(false);
             rightCorner.SetActive(false);
@@ -187,7 +175,7 @@ public class PlayerHealthDisplay : MonoBehaviour
             return false;
         if (health < previousHealth)
             return false;
-        if (bar.value <= (PlayerHealth.PLAYER_HEALTH_MAX / 2))
+        if (bar.value <= (maxHealth / 2))
             return false;
         return true;
     }
@@ -200,7 +188,7 @@ public class PlayerHealthDisplay : MonoBehaviour
             // This keeps the text between the first '(' and the next ')', so "Zone
             // (TLG_Manual_Revive)" becomes "TLG_Manual_Revive". A name without parentheses is used
             // whole.
-            string name = gameplayPlayerManager.localReviveZone.zone.name;
+            string name = localReviveZone.name;
             if (name.Contains('('))
                 name = name.Substring(name.IndexOf("(") + 1);
             if (name.Contains(')'))
@@ -233,13 +221,10 @@ public class PlayerHealthDisplay : MonoBehaviour
 
     private void OnReviveProgressUpdated(float revivePercentage)
     {
-        if (gameplayPlayerManager.localReviveZone == null)
+        if (localReviveZone == null)
             return;
 
-        // The state is only set when it differs, so repeated progress updates do not restart the
-        // Regen animation.
-        if (animations.state != HealthStateAnimations.HealthState.Regen)
-            animations.SetAnimatorState(HealthStateAnimations.HealthState.Regen);
+        animations.UpdateBeingRevivedAnimation(true);
 
         reviveProgress.anchorMax = new Vector2(1, revivePercentage);
     }
@@ -248,7 +233,7 @@ public class PlayerHealthDisplay : MonoBehaviour
     {
         // A missing revive zone gives null, which counts as not in the zone. The corners are
         // hidden when the player is downed or dead, but stay shown while they are in the zone.
-        bool setInactive = gameplayPlayerManager.localReviveZone?.bl_PlayerInZone != true && (status == PlayerStatus.Downed || status == PlayerStatus.Dead);
+        bool setInactive = localReviveZone?.IsPlayerInZone != true && status == PlayerStatus.Down;
         leftCorner.SetActive(!setInactive);
         rightCorner.SetActive(!setInactive);
     }

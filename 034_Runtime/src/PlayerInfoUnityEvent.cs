@@ -44,8 +44,8 @@ public class PlayerInfoUnityEvent : AnalyticsEvent
 	}
 
 	/// <summary>
-	/// Copies identity and join flags as they are, and turns the Spells list into one capped level
-	/// per enchantment. Each GetLevelFor call walks Spells twice.
+	/// Copies identity and join flags as they are, and turns the Enchantments list into one capped
+	/// level per enchantment.
 	/// </summary>
 	public static PlayerInfoUnityEvent FromAnalyticsEvent(PlayerInfoEvent playerInfoEvent)
 	{
@@ -78,15 +78,11 @@ public class PlayerInfoUnityEvent : AnalyticsEvent
 
     private static int GetLevelFor(PlayerInfoEvent playerInfoEvent, Enchantment enchantment)
     {
-        // Level is the number of entries in Spells for this enchantment, capped at 5 before the
-        // bonus is added. Spells must not be null, or Count throws. No matches gives 0.
-        var level = playerInfoEvent.Spells.Count(enchantmentInfo => enchantmentInfo.Enchantment == enchantment);
+        // Level is the number of entries in Enchantments for this enchantment, capped at 5.
+        // Enchantments must not be null, or Count throws. No matches gives 0.
+        var level = playerInfoEvent.Enchantments.Count(enchantmentInfo => enchantmentInfo.Enchantment == enchantment);
         level = Math.Min(5, level);
-        // One extra level if any matching entry is named "MagicX12", however many there are. It is
-        // added after the cap, so 7 matching entries including one "MagicX12" give min(5, 7) + 1 =
-        // 6.
-        level += playerInfoEvent.Spells.Count(enchantmentInfo => enchantmentInfo.Enchantment == enchantment && enchantmentInfo.Name == "MagicX12") > 0 ? 1 : 0;
-        // The result can reach at most 6, so this cap to 10 leaves it unchanged.
+        // The result can reach at most 5, so this cap to 10 leaves it unchanged.
         level = Math.Min(10, level);
 
 	    return level;

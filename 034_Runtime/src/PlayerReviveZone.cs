@@ -42,7 +42,25 @@ public class PlayerReviveZone : NetworkBehaviour
   public PlayerGhost playerGhost;
   private bool wasBeingRevived;
 
-  private bool GhostModeActive => shouldBeRevivedAsLastManStanding && GameplayPlayerManager.NUmberofPlayers > 1;
+  /// <summary>
+  /// The revives the party has left; the host lowers it when a teammate revives this player.
+  /// </summary>
+  public static NetworkVariable<int> CurrentRevives = new NetworkVariable<int>(0);
+  private int numberOfRevives;
+
+  private bool GhostModeActive => shouldBeRevivedAsLastManStanding && playerManager.Identities.Count > 1;
+
+  public bool IsPlayerInZone => reviversInZone.Count > 0;
+
+  public float Progress => currentReviveTime / ReviveDuration;
+
+  public PlayerReviveZone()
+  {
+  }
+
+  public PlayerReviveZone(IntPtr pointer) : base(pointer)
+  {
+  }
 
   [Inject]
   private void Construct(IGameplayPlayerManager gameplayPlayerManager, IGameplayEventBus gameplayEvents, IRunData runData, IAnalyticsService analyticsService)
@@ -57,19 +75,14 @@ public class PlayerReviveZone : NetworkBehaviour
   {
     if (IsHost)
     {
-      runData.CurrentRevives.AddChangeListener(OnCurrentRevivesChanged);
+      CurrentRevives.OnValueChanged += OnCurrentRevivesChanged;
     }
   }
 
   private void Start()
   {
     usingReviveItem = false;
-    Vector3 revivePosition = transform.position;
-    revivePosition = GraphUtility.GetClosestPointOnGraph(revivePosition);
-    if (revivePosition != transform.position)
-    {
-      transform.position = revivePosition;
-    }
+    AssurePosition();
   }
 
   private void Update()
@@ -77,7 +90,7 @@ public class PlayerReviveZone : NetworkBehaviour
     if (reviversInZone.Count > 0)
     {
       wasBeingRevived = true;
-      if (!playerGhost && shouldBeRevivedAsLastManStanding && GameplayPlayerManager.IsPlayerAlive(GameData.Instance.LocalPlayer.NetworkObjectId)) SpawnPlayerGhost();
+      if (!playerGhost && shouldBeRevivedAsLastManStanding && playerManager.IsPlayerInGame(NetworkManager.LocalClientId)) SpawnPlayerGhost();
     }
   }
 
@@ -87,7 +100,7 @@ public class PlayerReviveZone : NetworkBehaviour
     UpdateProgress();
 
 
-    if (reviversInZone.Count > 0 && !reviversInZone.Exists(reviver => reviver.ClientId == GameData.Instance.LocalPlayer.OwnerClientId))
+    if (reviversInZone.Count > 0 && !reviversInZone.Exists(reviver => reviver.ClientId == NetworkManager.LocalClientId))
     {
       ShowPlayerIndicator();
     }
@@ -96,7 +109,19 @@ public class PlayerReviveZone : NetworkBehaviour
       HidePlayerIndicator();
     }
 
-    if (!IsServer || IsBeingRevived()) return;
+    if (!IsServer) return;
+
+    if (IsBeingRevived())
+    {
+      // The revivers raise the progress by their revive speed; a full bar revives the player.
+      currentReviveTime += GetReviveIncrement(false) * NetworkManager.NetworkTickSystem.TickRate * ReviveDuration * Time.deltaTime;
+      if (currentReviveTime >= ReviveDuration)
+      {
+        StartReviveSequenceRpc();
+        HandleRevive();
+      }
+      return;
+    }
 
     currentReviveTime = Mathf.Max(0, currentReviveTime - Time.deltaTime);
   }
@@ -111,7 +136,7 @@ public class PlayerReviveZone : NetworkBehaviour
 
     if (IsHost)
     {
-      runData.CurrentRevives.RemoveChangeListener(OnCurrentRevivesChanged);
+      CurrentRevives.OnValueChanged -= OnCurrentRevivesChanged;
     }
   }
 
@@ -119,7 +144,7 @@ public class PlayerReviveZone : NetworkBehaviour
   {
     if (other.TryGetComponent(out PlayerReviver reviver) && reviver.IsOwner)
     {
-      TryReviveOnOwner();
+      TryReviveOnOwner(reviver);
     }
   }
 
@@ -133,12 +158,6 @@ public class PlayerReviveZone : NetworkBehaviour
 
   public override void OnNetworkSpawn()
   {
-    if (IsHost)
-    {
-      gameplayEvents.areaData.StartAutoRevive(this);
-      gameplayEvents.areaData.RegisterRevive(this);
-    }
-
     OnSpawned?.Invoke(this);
 
     if (IsOwner)
@@ -150,21 +169,16 @@ public class PlayerReviveZone : NetworkBehaviour
   public override void OnNetworkDespawn()
   {
     base.OnNetworkDespawn();
-
-    if (IsHost)
-    {
-      gameplayEvents.areaData.UnregisterRevive(this);
-    }
   }
 
   private void ShowPlayerIndicator()
   {
-    PlayerLabelsManager.SubscribeToTarget(transform);
+    reviveVisualiser?.gameObject.SetActive(true);
   }
 
   private void SpawnPlayerGhost()
   {
-    playerGhost = PlayerGhostManager.Instance.CreatePlayerGhost(transform.position);
+    playerGhost = PlayerGhost.AllGhosts.FirstOrDefault(ghost => !ghost.isActiveAndEnabled);
   }
 
   [Rpc(SendTo.Server, RequireOwnership = false)]
@@ -174,9 +188,9 @@ public class PlayerReviveZone : NetworkBehaviour
 
     foreach (var player in reviversInZone)
     {
-      if (player.TryGetComponent(out PlayerIdentity playerIdentity))
+      if (player.TryGetComponent(out PlayerGhost ghost))
       {
-        playerIdentity.SetPlayerGhost(playerRef);
+        ghost.Activate();
         ghostSetCount++;
       }
     }
@@ -189,17 +203,17 @@ public class PlayerReviveZone : NetworkBehaviour
 
   private void HidePlayerIndicator()
   {
-    PlayerLabelsManager.CutOffFromTarget(transform);
+    reviveVisualiser?.gameObject.SetActive(false);
   }
 
   private void AssurePosition()
   {
-    var closestPoint = GraphUtility.GetPlayerPositionForClosestPoint(transform.position, playerManager.alivePlayers.Select(p => p.transform.position).ToList());
+    // The zone sits on the navigation mesh, at the closest point to where the player went down.
+    var closestPoint = UnityEngine.AI.NavMesh.SamplePosition(transform.position, out var hit, ReviveRange, UnityEngine.AI.NavMesh.AllAreas) ? hit.position : Vector3.zero;
     if (closestPoint != Vector3.zero)
     {
       Debug.Log("Assuring position, revive found position " + closestPoint);
       transform.position = closestPoint;
-      gameplayEvents.MPCData.MPCDialogueEvent?.Invoke("DangerRevive", playerLookAt: transform);
     }
   }
 
@@ -208,107 +222,73 @@ public class PlayerReviveZone : NetworkBehaviour
     if (!wasBeingRevived) return;
 
     wasBeingRevived = false;
-    reviversInZone.Clear();
+
+    ReviveIfOwner();
 
     if (ReviveIsComplete()
-        && GameplayPlayerManager.NUmberofPlayers > 1
+        && playerManager.Identities.Count > 1
         && (IsHost || IsOwner))
     {
       RecordRevivePerformed();
     }
 
-    GameData.Instance.ActionDistanceFromLastRevive.Value = Vector3.Distance(GameData.Instance.LocalPlayer.transform.position, transform.position);
-    GameData.Instance.ActionTimestampFromLastRevive.Value = DateTime.UtcNow;
-
     if (playerGhost)
     {
-      var playerIdentity = playerGhost.transform.parent.GetComponent<PlayerIdentity>();
-
-      if (!playerIdentity.collectedByNetworkObject)
-      {
-        NetworkObjectReference playerRef = playerGhost.GetComponent<NetworkObject>();
-        playerIdentity.SetCollectedByNonGhostPlayer();
-        SetGhostReferenceRpc(playerRef);
-      }
-
+      NetworkObjectReference playerRef = playerGhost.GetComponent<NetworkObject>();
+      SetGhostReferenceRpc(playerRef);
       playerGhost.Activate();
     }
 
-    ReviveIfOwner();
+    reviversInZone.Clear();
   }
 
   private void RecordRevivePerformed()
   {
-    List<PlayerReviver> actualPlayers = GameplayPlayerManager.IsPlayerAlive(GameData.Instance.LocalPlayer.NetworkObjectId)
+    List<PlayerReviver> actualPlayers = playerManager.IsPlayerInGame(NetworkManager.LocalClientId)
       ? reviversInZone.Where(reviver => reviver.IsPlayerActuallyAlive).ToList()
       : reviversInZone.Where(reviver => !reviver.IsPlayerActuallyAlive).ToList();
     List<ulong> revivers = actualPlayers.Select(player => player.ClientId).ToList();
 
     ulong localClientId = NetworkObject.OwnerClientId;
-    bool isGhost = runData.CurrentRevives.Value > 0 && revivers.Any(reviver => reviver != localClientId);
-
-    List<Player> cachedPlayerList = Player.LastCachedLobbyList.metadata.ToList();
-
-    List<string> username = revivers.Select(r => cachedPlayerList.First(player => player.name.Contains(r.ToString(), StringComparison.OrdinalIgnoreCase)).displayName).ToList();
-    gameplayEvents.OnRevivePerformed(revivers.Select(r => cachedPlayerList.First(player => player.name.Contains(r.ToString(), StringComparison.OrdinalIgnoreCase)).id).ToList());
-
-    analyticsService.RecordReviveEvent(transform.position, GameplayPlayerManager.GetAnyAlivePlayerPosition(previousPosition: transform.position), username, fromGhost: isGhost);
+    bool isGhost = CurrentRevives.Value > 0 && revivers.Any(reviver => reviver != localClientId);
 
     LogReviveEvent(revivers,
-      isGhost ? ReviveSource.Ghost :
-      usingReviveItem ? ReviveSource.Item : ReviveSource.Players);
-    if (gameplayEvents.IsTutorial)
+      isGhost ? ReviveSource.LastManStanding :
+      usingReviveItem ? ReviveSource.ArchmagesBlessing : ReviveSource.PlayerRevive);
+    if (CurrentRevives.Value > 0 && revivers.Any(reviver => reviver != localClientId))
     {
-      runData.SetRevives();
+      CurrentRevives.Value -= 1;
     }
-    else
-    {
-      if (runData.CurrentRevives.Value > 0 && revivers.Any(reviver => reviver != localClientId))
-      {
-        runData.IncreaseRevives(-1, username, context: isGhost ? "Ghost\n" : "");
-      }
-    }
+    numberOfRevives++;
   }
 
   private void LogReviveEvent(List<ulong> revivers, ReviveSource source)
   {
-    List<Player> cachedPlayerList = Player.LastCachedLobbyList.metadata.ToList();
-    string reviverNames = string.Join(", ", revivers.Select(r => cachedPlayerList.First(player => player.name.Contains(r.ToString(), StringComparison.OrdinalIgnoreCase)).displayName));
+    string reviverNames = string.Join(", ", revivers);
 
-    if (source == ReviveSource.Ghost)
+    if (source == ReviveSource.LastManStanding)
     {
       revivers = revivers.Where(IsRevivePerfomedAsGhost).ToList();
     }
 
-    Debug.Log(source == ReviveSource.Players ? $"Revive in {transform.position}, revivers: {reviverNames}"
-      : source == ReviveSource.Item ? $"Revive in {transform.position}, from item"
+    Debug.Log(source == ReviveSource.PlayerRevive ? $"Revive in {transform.position}, revivers: {reviverNames}"
+      : source == ReviveSource.ArchmagesBlessing ? $"Revive in {transform.position}, from item"
       : $"Revive in {transform.position}, from {reviverNames} ghost");
 
-    if (NetworkObject.IsLocalPlayer)
-    {
-      var myAnalyticsId = Player.GetLocalPlayerAnalyticUserId();
-      foreach (var reviver in revivers)
-      {
-        var reviverAnalyticsId = cachedPlayerList.First(player => player.name.Equals(reviver.ToString())).userAnalyticsId;
-        if (reviverAnalyticsId.Equals(myAnalyticsId))
-        {
-          runData.LocalStat.Value += !usingReviveItem ? 1 : 0;
-          runData.LocalRevives.IncreaseByValue(reviver);
-        }
-        else
-        {
-          var rl = runData.LocalRevives.GetOrDefault(reviver);
-          if (rl != null) runData.LocalRevives.DecreaseByValue(reviver);
-        }
-      }
-    }
+    var reviveEvent = new ReviveEvent();
+    reviveEvent.DeadPlayerId = NetworkObject.OwnerClientId.ToString();
+    reviveEvent.RevivingPlayer1Id = revivers.Count > 0 ? revivers[0].ToString() : null;
+    reviveEvent.RevivingPlayer2Id = revivers.Count > 1 ? revivers[1].ToString() : null;
+    reviveEvent.RevivingPlayer3Id = revivers.Count > 2 ? revivers[2].ToString() : null;
+    reviveEvent.ReviveSource = source;
+    analyticsService.LogEvent(reviveEvent);
   }
 
   private bool IsRevivePerfomedAsGhost(ulong playerId)
   {
     var localClientId = NetworkObject.OwnerClientId;
 
-    return GameplayPlayerManager.IsPlayerAlive(localClientId) ? reviversInZone.Any(reviver => reviver.ClientId == localClientId && !reviver.IsPlayerActuallyAlive)
+    return playerManager.IsPlayerInGame(localClientId) ? reviversInZone.Any(reviver => reviver.ClientId == localClientId && !reviver.IsPlayerActuallyAlive)
       : reviversInZone.Any(reviver => reviver.ClientId != localClientId && reviver.IsPlayerActuallyAlive);
   }
 
@@ -330,31 +310,22 @@ public class PlayerReviveZone : NetworkBehaviour
 
   private float GetReviveIncrement(bool self = true)
   {
-    runData.RegisterRevive();
-
     var reviveSpeedModifier = self
       ? 1f
       : reviversInZone.Max(reviver => reviver.ReviveSpeed);
 
-    var revivedMultiplier = Mathf.Lerp(2, 1, runData.NumberOfRevives / 2f);
+    var revivedMultiplier = Mathf.Lerp(2, 1, numberOfRevives / 2f);
 
     var revSpeed = reviveSpeedModifier / (ReviveDuration / revivedMultiplier);
 
     return revSpeed / NetworkManager.NetworkTickSystem.TickRate;
   }
 
-  private void TryReviveOnOwner()
+  private void TryReviveOnOwner(PlayerReviver reviver)
   {
     if (usingReviveItem) return;
 
-    RevivePlayer();
-    if (IsBeingRevived())
-    {
-      PlayerStateManager state = GameData.Instance.LocalPlayer.GetComponent<PlayerStateManager>();
-      Color color;
-      ColorUtility.TryParseHtmlString(state.healthyColor, out color);
-      state.ModelOutline(color);
-    }
+    RevivePlayer(reviver);
   }
 
   public void EnableUsingReviveItem()
@@ -368,9 +339,8 @@ public class PlayerReviveZone : NetworkBehaviour
     usingReviveItem = true;
   }
 
-  private void RevivePlayer()
+  private void RevivePlayer(PlayerReviver reviver)
   {
-    var reviver = GameData.Instance.LocalPlayer.GetComponent<PlayerReviver>();
     if (reviver && !reviversInZone.Contains(reviver))
     {
       reviversInZone.Add(reviver);
@@ -380,11 +350,6 @@ public class PlayerReviveZone : NetworkBehaviour
   [Rpc(SendTo.Server, RequireOwnership = false)]
   private void StartReviveSequenceRpc()
   {
-    if (!enableDebugDraw)
-    {
-      gameplayEvents.MPCData.MPCDialogueEvent?.Invoke("Revive", playerLookAt: transform);
-    }
-
     AddHealthToRevivingPlayers();
   }
 
@@ -392,7 +357,7 @@ public class PlayerReviveZone : NetworkBehaviour
   {
     foreach (var player in reviversInZone)
     {
-      var playerHealth = player.GetComponent<PlayerHealth>();
+      var playerHealth = player.GetComponent<PlayerHealthContainer>();
       if (playerHealth != null)
       {
         playerHealth.AddHealth(HealthBonusForReviving);
@@ -434,13 +399,12 @@ public class PlayerReviveZone : NetworkBehaviour
     isReviveComplete = true;
     OnStateChanged?.Invoke(isReviveComplete);
 
-    if (!playerGhost && GameplayPlayerManager.IsPlayerAlive(GameData.Instance.LocalPlayer.NetworkObjectId) && GameplayPlayerManager.NUmberofPlayers > 1) SpawnPlayerGhost();
+    if (!playerGhost && playerManager.IsPlayerInGame(NetworkManager.LocalClientId) && playerManager.Identities.Count > 1) SpawnPlayerGhost();
   }
 
   [Rpc(SendTo.Server, RequireOwnership = false)]
   public void DespawnRpc()
   {
-    analyticsService.RecordPowerupUsed(transform.position, gameplayEvents.RoomIsCleared(), usingReviveItem, NetworkObject.NetworkObjectId);
     Destroy(gameObject);
   }
 
@@ -448,7 +412,8 @@ public class PlayerReviveZone : NetworkBehaviour
   {
     if (oldValue > newValue && reviveVisualiser)
     {
-      reviveVisualiser.Active = reviveVisualiser.Active;
+      // The zone's visual stays while revives are left.
+      reviveVisualiser.Active = newValue > 0;
 
       if (reviveVisualiser.Active)
       {

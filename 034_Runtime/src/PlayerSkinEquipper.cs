@@ -1,25 +1,21 @@
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 
-[RequireComponent(typeof(PlayerCharacter))]
+/// <summary>
+/// The gameplay player sets the skin of its identity through SetSkin.
+/// </summary>
+[RequireComponent(typeof(GameplayPlayer))]
 public class PlayerSkinEquipper : MonoBehaviour
 {
     public List<SkinEffect> skinEffects;
-
-    private void Awake()
-    {
-        // Only later skin changes trigger SetSkin.
-        GetComponent<PlayerCharacter>().Skin.onValueChanged.AddListener((Il2CppSystem.Action<
-            CharacterSkinResource>)SetSkin);
-    }
 
     public void SetSkin(CharacterSkinResource skinResource)
     {
         // Every effect object is hidden first, so effects from the previous skin do not stay
         // visible when the new skin lists different ones or none.
         HideSkinEffects();
-        if (skinResource.skinEffectTypes.Count > 0)
-            ShowSkinEffects(skinResource.skinEffectTypes);
+        if (skinResource.SkinEffectTypes.Count > 0)
+            ShowSkinEffects(skinResource.SkinEffectTypes);
     }
 
     private void ShowSkinEffects(List<SkinEffectType> skinEffectTypes)
@@ -40,7 +36,7 @@ public class PlayerSkinEquipper : MonoBehaviour
     private GameObject GetSkinEffectObject(SkinEffectType skinEffectType)
     {
         // With duplicate entries for one type, the first listed wins.
-        var skinEffect = skinEffects.Find((Il2CppSystem.Predicate<SkinEffect>)(skinEffect =>
+        var skinEffect = skinEffects.Find((System.Predicate<SkinEffect>)(skinEffect =>
             skinEffect.SkinEffectType == skinEffectType));
         return skinEffect?.SkinEffectObject;
     }

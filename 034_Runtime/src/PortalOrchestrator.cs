@@ -151,15 +151,15 @@ public partial class PortalOrchestrator : NetworkBehaviour
     void CompleteTeleportRpc(ulong clientId, int portalIndex)
     {
         if (portalIndex < 0 || portalIndex >= portals.Count) return;
+        ClearTeleportConnection(clientId, portals[portalIndex]);
         var connection = GetOrCreateConnection(portals[portalIndex]);
-        ClearTeleportConnection(clientId, connection);
         SetConnectionToClose(connection);
     }
 
-    void ClearTeleportConnection(ulong clientId, PortalConnection connection)
+    void ClearTeleportConnection(ulong clientId, Portal portal)
     {
-        sequencer.Complete(clientId, connection.PortalA);
-        connection.TeleportingPlayers.Remove(clientId);
+        sequencer.Complete(clientId, portal);
+        currentConnections.ForEach((System.Action<PortalConnection>)(connection => connection.TeleportingPlayers.Remove(clientId)));
     }
 
     private IEnumerator ActivateNewPortalsAfterConnectionClosed(PortalConnection connection)

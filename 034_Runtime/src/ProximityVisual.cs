@@ -21,10 +21,8 @@ public class ProximityVisual : MonoBehaviour
     )
     {
         UpdateSize(size);
-        if (isHealing) healingVisual.Enable();
-        else healingVisual.Disable();
-        if (dealsMoreDamageTowardsCenter) dealsMoreDamageTowardsCenterVisual.Enable();
-        else dealsMoreDamageTowardsCenterVisual.Disable();
+        healingVisual.ShowHealingVisual(isHealing);
+        dealsMoreDamageTowardsCenterVisual.ShowDealsMoreDamageTowardsCenterVisual(dealsMoreDamageTowardsCenter);
         PunchScale(size);
         PreviousSize = size;
     }
@@ -38,15 +36,6 @@ public class ProximityVisual : MonoBehaviour
 
     private void PunchScale(float size)
     {
-        var query = from node in GetComponentsInChildren<ShieldBreakerDome>() select node;
-        var flag = query.Any();
-        // Skips the punch only while growing on a client that has a ShieldBreakerDome child; the
-        // size already set by UpdateSize then stays.
-        if (PreviousSize < size && HostManager.IsClient && flag)
-        {
-            return;
-        }
-
         // Stops any running punch so two coroutines never lerp the same scale.
         StopAllCoroutines();
         // Resets to the old size so the punch visibly animates from previous to new; PreviousSize

@@ -83,9 +83,9 @@ public class PushObjectivePushable : NetworkBehaviour
         var originPosition = visual.transform.position;
         var floatPosition = new Vector3(originPosition.x, originPosition.y + 1f, originPosition.z);
         var elapsedTime = 0f;
-        while (elapsedTime < TimeToReachFloatPosition)
+        while (elapsedTime < TimeToKeepFloatingAway)
         {
-            visual.transform.position = Vector3.Lerp(originPosition, floatPosition, elapsedTime / TimeToReachFloatPosition);
+            visual.transform.position = Vector3.Lerp(originPosition, floatPosition, elapsedTime / TimeToKeepFloatingAway);
 
             elapsedTime += Time.deltaTime;
             yield return null;
@@ -103,9 +103,9 @@ public class PushObjectivePushable : NetworkBehaviour
     private void SendPushRequest(GameplayPlayer pusher)
     {
         lastLocalPushTime = Time.time;
-        var networkObjectReference = new NetworkObjectReference(pusher.ParentNetworkObject);
-        var roundTripTime = pusher.ParentNetworkObject.GetComponentOrThrow<PlayerBrainInputs>().OwnerRoundTripTimeInSeconds;
-        PlayerPushInputs.SetActionUpForPushGamepadInput();
+        var networkObjectReference = new NetworkObjectReference(pusher.NetworkObject);
+        // No round-trip time is measured here, so the push is sent without a latency.
+        double roundTripTime = 0;
         SendPushRequestToServerRpc(networkObjectReference, roundTripTime);
     }
     
@@ -116,8 +116,7 @@ public class PushObjectivePushable : NetworkBehaviour
         if (pusherReference.TryGet(out var pusherNetworkObject))
         {
             var pusherId = pusherNetworkObject.OwnerClientId;
-            var pusher = ((PlayerEntityRegistry)InternalBehavioursRegistry.GetOnOwner(pusherId,"PlayerEntityRegistry")).Player;
-            var direction = CalculatePushDirection(pusher.Visuals.PlayerPushFollower);
+            var direction = CalculatePushDirection(pusherNetworkObject.transform);
             LastPusherId = pusherId;
             StartCoroutine(AddForceOnServer(direction, (float)latency));
         }
@@ -154,7 +153,7 @@ public class PushObjectivePushable : NetworkBehaviour
     [Rpc(SendTo.ClientsAndHost)]
     private void PlayEffectsOnClientsRpc()
     {
-        pushAudioSource.PlayWithRandomClip();
+        pushAudioSource.PlayRandomClip();
         explosionIndicator.gameObject.SetActive(false);
         explosionIndicator.localEulerAngles = Vector3.zero;
         pushPreparationParticles.Stop();

@@ -166,6 +166,15 @@ public class ReviveEvent : AnalyticsEvent
 				return *(ReviveSource*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}
+		set
+		{
+			unsafe
+			{
+				IntPtr* args = stackalloc IntPtr[1] { (IntPtr)(&value) };
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ReviveSource_Public_set_Void_ReviveSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+			}
+		}
 	}
 
 	/// <summary>

@@ -6,10 +6,12 @@ public class ReviveScreenEffectVisualizer : MonoBehaviour
 
     private void Awake() {
         screenEffectController.SetIntensity(0);
+        PlayerReviveZone.OnLocalSpawned += RegisterReviveZone;
     }
 
     private void OnDestroy() {
         screenEffectController.SetIntensity(0);
+        PlayerReviveZone.OnLocalSpawned -= RegisterReviveZone;
     }
 
     private void RegisterPlayerIdentity(GameplayPlayerIdentity playerIdentity)
@@ -19,14 +21,16 @@ public class ReviveScreenEffectVisualizer : MonoBehaviour
 
     private void RegisterReviveZone(PlayerReviveZone reviveZone)
     {
-        reviveZone.Status.Preview.OnValueChanged += UpdateEffect;
-        reviveZone.Progress.OnValueChanged += UpdateProgress;
+        // The local player's zone exists while the player is down; it ends with the revive.
+        reviveZone.OnStateChanged += isReviveComplete => UpdateEffect(isReviveComplete ? PlayerStatus.Alive : PlayerStatus.Down);
+        reviveZone.OnProgressUpdated += UpdateProgress;
+        UpdateEffect(PlayerStatus.Down);
     }
 
     private void UpdateEffect(PlayerStatus status)
     {
-        // A knocked-down player who is also dead gets no revive overlay.
-        var weight = status.HasFlag(PlayerStatus.KnockDown) && !status.HasFlag(PlayerStatus.Death) ? 1 : 0;
+        // Only a downed player gets the revive overlay.
+        var weight = status == PlayerStatus.Down ? 1 : 0;
         screenEffectController.FadeInto(1, weight, 0.6f, null);
     }
     

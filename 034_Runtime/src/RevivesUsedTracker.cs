@@ -1,7 +1,9 @@
+using Il2CppInterop.Runtime;
+
 /// <summary>
 /// Tracks the amount of times the player revived.
 /// </summary>
-public class RevivesUsedTracker : IGameplayStatTracker
+public class RevivesUsedTracker : IStatTracker
 {
 
     /// <summary>
@@ -25,6 +27,7 @@ public class RevivesUsedTracker : IGameplayStatTracker
     /// dereference it with the null-forgiving operator.
     /// </summary>
     public RevivesUsedTracker(ulong trackerClientId, IGameplayEventBus gameplayEvents)
+        : base(IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(RevivesUsedTracker))))
     {
         // Not checked by the handler, so each revive event on the bus adds one, whoever it belongs
         // to.
@@ -38,27 +41,27 @@ public class RevivesUsedTracker : IGameplayStatTracker
     /// Starts listening on the gameplay event bus for specific
     /// events to track.
     /// </summary>
-    public virtual void StartTracking()
-        => this.gameplayEvents!.SubscribeHandler<OnReviveUsedEventData>(OnReviveUsed);
+    public override void StartTracking()
+        => this.gameplayEvents!.OnReviveUsed.Subscribe(new System.Action<OnReviveUsedEventData>(OnReviveUsed));
 
     /// <summary>
     /// Stops listening to gameplay events from the event bus.
     /// </summary>
-    public virtual void StopTracking()
-        => this.gameplayEvents!.UnsubscribeHandler<OnReviveUsedEventData>(OnReviveUsed);
+    public override void StopTracking()
+        => this.gameplayEvents!.OnReviveUsed.Unsubscribe(new System.Action<OnReviveUsedEventData>(OnReviveUsed));
 
     /// <summary>
     /// Tracked stat type
     /// </summary>
     /// <returns></returns>
-    public virtual GameplayStatType GetStatType()
-        => GameplayStatType.ReviveUsed;
+    public override GameplayStatType GetStatType()
+        => GameplayStatType.RevivesUsed;
 
     /// <summary>
     /// Value of the stat
     /// </summary>
     /// <returns></returns>
-    public virtual float GetStatValue()
+    public override float GetStatValue()
         => revivesUsed;
 
     /// <summary>

@@ -27,12 +27,14 @@ public class RunManager : NetworkSingleton<RunManager>
     public NetworkVariable<int> CurrentWave;
     public NetworkVariable<int> CycleNumber;
     public Action<float> OnRunProgressed;
+    [SerializeField] private float waveDifficultyMultiplierPerWaveBeaten;
 
     [Inject]
-    private void Construct(IEnemyEventStarterController enemyEventStarterController, IEnemySpawner enemySpawner)
+    private void Construct(IEnemyEventStarterController enemyEventStarterController, IEnemySpawner enemySpawner, IRunData runData)
     {
         this.enemyEventStarterController = enemyEventStarterController;
         this.enemySpawner = enemySpawner;
+        this.runData = runData;
     }
 
     public override void Awake()
@@ -60,12 +62,22 @@ public class RunManager : NetworkSingleton<RunManager>
         OnRunFinished();
     }
 
+    private void OnRunFinished()
+    {
+        // In endless mode the defeated boss starts the next cycle; otherwise the run ends here.
+        runHasStarted = false;
+        if (runData.IsEndlessModeEnabled)
+        {
+            StartNewCycle();
+        }
+    }
+
     public virtual float GetWaveDifficultyMultiplier()
     {
         // Grows with the square root of waves reached, so each wave adds less than the one before.
         // Example: a per-wave value of 0.5 at wave 8 gives sqrt(4) = 2.
         return Mathf.Sqrt(
-            +(Configuration.waveDifficultyMultiplierPerWaveBeaten * CurrentWave.Value)
+            +(waveDifficultyMultiplierPerWaveBeaten * CurrentWave.Value)
         );
     }
 
@@ -111,7 +123,7 @@ public class RunManager : NetworkSingleton<RunManager>
         // Fraction of the world's time budget used. Example: 150 seconds into a 600-second world
         // gives 0.25. It is not clamped, so it exceeds 1 past the time limit, and a zero time
         // budget would divide by zero.
-        currentProgress = currentRunTimeInSeconds / Configuration.timeToFinishWorldInSeconds;
+        currentProgress = currentRunTimeInSeconds / Configuration.RunDurationInSeconds;
         OnRunProgressed?.Invoke(currentProgress);
     }
 
@@ -123,6 +135,7 @@ public class RunManager : NetworkSingleton<RunManager>
         var worlds = new[] { World.VerdantMeadows, World.CrystalFrostlands };
         var randomWorld = worlds[Random.Range(0, worlds.Length)];
         var runConfiguration = GetRunConfigurationForWorld(randomWorld);
+        currentWorld = randomWorld;
         Configuration = runConfiguration;
         currentCycleTimeInSeconds = 0;
         StartRunOnServerRpc();
@@ -134,7 +147,8 @@ public class RunManager : NetworkSingleton<RunManager>
         // Network variable writes are only allowed on the server, so this path must run there.
         CycleNumber.Value += 1;
         currentProgress = 0;
-        var runConfiguration = GetRunConfigurationForWorld(Configuration.world);
+        currentCycleTimeInSeconds = 0;
+        var runConfiguration = GetRunConfigurationForWorld(currentWorld);
         Configuration = runConfiguration;
         StartRunOnServerRpc();
     }
@@ -159,8 +173,9 @@ public class RunManager : NetworkSingleton<RunManager>
 
     private IEnumerator StartWaves()
     {
-        var waves = Configuration.waves;
-        var timeBetweenWavesInSeconds = Configuration.timeBetweenWavesInSeconds;
+        var waves = Configuration.Waves;
+        // The waves are spread evenly over the world's duration.
+        var timeBetweenWavesInSeconds = Configuration.RunDurationInSeconds / waves.Count;
         for (var index = 0; index < waves.Count; index++)
         {
             var wave = waves[index];
@@ -195,14 +210,14 @@ public class RunManager : NetworkSingleton<RunManager>
     {
         // An event qualifies only when both the difficulty threshold and the required wave have
         // been reached. The multiplier is recomputed for each event.
-        return Configuration.events.Where(enemyEvent =>
-            enemyEvent.recommendedWaveDifficultyMultiplier <= GetWaveDifficultyMultiplier() &&
-            enemyEvent.requiredWave <= GetCurrentWave());
+        return Configuration.Events.Where(enemyEvent =>
+            (float)enemyEvent.Difficulty <= GetWaveDifficultyMultiplier() &&
+            enemyEvent.Wave <= GetCurrentWave());
     }
 
     private void TrySpawnEliteEnemy()
     {
-        if (enemySpawner == null || Configuration.eliteEnemies == null)
+        if (enemySpawner == null || Configuration.EliteEnemies == null)
         {
             return;
         }
@@ -219,8 +234,8 @@ public class RunManager : NetworkSingleton<RunManager>
 
     private IEnumerable<EliteEnemyConfiguration> EliteEnemiesForCurrentCycleTime()
     {
-        return Configuration.eliteEnemies.Where(eliteEnemy =>
-            eliteEnemy.minTimeElapsedBeforeSpawningInSeconds <= currentCycleTimeInSeconds);
+        return Configuration.EliteEnemies.Where(eliteEnemy =>
+            eliteEnemy.SpawnTimeInSeconds() <= currentCycleTimeInSeconds);
     }
 
     private void StartWave(WaveConfiguration waveConfiguration, int waveIndex)
@@ -231,15 +246,15 @@ public class RunManager : NetworkSingleton<RunManager>
         // Shown as the zero-based index but stored one-based, so the first wave is shown as "Wave
         // 0" while CurrentWave is 1.
         CurrentWave.Value = waveIndex + 1;
-        // Each wave starts one spawn event chosen at random, and it keeps spawning after later
-        // waves begin.
-        StartCoroutine(waveConfiguration.enemySpawnEvents.Random().StartSpawningContinuously());
+        // Each wave starts spawning its enemies, which keep spawning after later waves begin.
+        enemySpawner.StartSpawning(waveConfiguration);
     }
 
     private IEnumerator StartEvent(EventConfiguration enemyEvent)
     {
-        Debug.Log("Starting event: " + enemyEvent.title + ": " + enemyEvent.description);
-        yield return enemyEventStarterController.StartEvent(CurrentWave.Value, enemyEvent);
+        Debug.Log("Starting event: " + enemyEvent.EnemyEvent + " at wave " + CurrentWave.Value);
+        enemyEventStarterController.StartEvent(enemyEvent.EnemyEvent);
+        yield return null;
     }
 
     private void SpawnEliteEnemy(EliteEnemyConfiguration eliteEnemy)
@@ -257,7 +272,7 @@ public class RunManager : NetworkSingleton<RunManager>
             return;
         }
 
-        enemySpawner.SpawnEnemy(eliteEnemy.enemyPrefab, 1, true);
+        enemySpawner.SpawnEliteEnemy(eliteEnemy);
         eliteEnemiesThatHaveBeenSpawned.Add(eliteEnemy);
     }
 
@@ -266,7 +281,7 @@ public class RunManager : NetworkSingleton<RunManager>
 
     private void DisplayWaveInfo(WaveConfiguration waveConfiguration, int waveIndex, Objective? objective = null)
     {
-        var waveInfo = "Wave " + waveIndex + ": " + waveConfiguration.waveInfo;
+        var waveInfo = "Wave " + waveIndex + ": " + waveConfiguration.name;
         if (objective != null)
         {
             waveInfo += " <color=#00FF00ff> " + "Objective: " + objective + "</color>";
@@ -301,4 +316,6 @@ public class RunManager : NetworkSingleton<RunManager>
 
     private IEnemyEventStarterController enemyEventStarterController;
     private IEnemySpawner enemySpawner;
+    private IRunData runData;
+    private World currentWorld;
 }

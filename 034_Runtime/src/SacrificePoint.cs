@@ -4,6 +4,7 @@ using Unity.Netcode;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
+using Il2CppPhasmophobia.Objectives;
 
 public class SacrificePoint : NetworkBehaviour
 {

@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 
 public class ScreenBoundariesDrawer : MonoBehaviour
@@ -28,14 +29,15 @@ public class ScreenBoundariesDrawer : MonoBehaviour
             Color.yellow
         };
         int colorIndex = 0;
-        foreach (ScreenBoundary screenBoundary in screenBoundariesManager.AllScreenBoundaries)
+        foreach (ScreenBoundaries screenBoundary in screenBoundariesManager.GetAllScreenBoundaries().ToArray())
         {
             Gizmos.color = colors[colorIndex];
-            // Size.y is used as the depth (Z) with zero height, so each outline lies flat in the
-            // XZ plane.
-            Gizmos.DrawWireCube(
-                screenBoundary.Position,
-                new Vector3(screenBoundary.Size.x, 0, screenBoundary.Size.y));
+            // Each outline joins the area's corners in order, the last back to the first.
+            var corners = screenBoundary.GetWorldCornerPositions();
+            for (int i = 0; i < corners.Count; i++)
+            {
+                Gizmos.DrawLine(corners[i], corners[(i + 1) % corners.Count]);
+            }
             // Wraps back to white after yellow, so the sixth area reuses the first colour; e.g.
             // index 4 becomes 5 % 5 = 0.
             colorIndex = ++colorIndex % colors.Length;

@@ -11,7 +11,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 /// This wraps a native ScriptableObject. Its four ints are a start and end day and month, and
 /// whether the event is active is computed only on the native side.
 /// </summary>
-public class SeasonalEventConfiguration : UnityEngine.ScriptableObject
+public partial class SeasonalEventConfiguration : UnityEngine.ScriptableObject
 {
     
     private static readonly System.IntPtr NativeFieldInfoPtr_startDay;

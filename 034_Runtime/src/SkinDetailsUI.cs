@@ -1,6 +1,5 @@
 using System.Linq;
 using Cinemachine.Utility;
-using EvdaDor.EOS;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Localization.Components;
@@ -34,7 +33,7 @@ public partial class SkinDetailsUI : MonoBehaviour
 		}
 		else
 		{
-			skinNameText.SetText(skin.skinName);
+			skinNameText.SetText(skin.NameEntry);
 			SetTextOpacity(skinNameText, 1f);
 		}
 		if (skinDescriptionLocalization)
@@ -44,20 +43,20 @@ public partial class SkinDetailsUI : MonoBehaviour
 		}
 		else
 		{
-			skinDescriptionText.text = skin.description;
+			skinDescriptionText.text = skin.DescriptionEntry;
 			SetTextOpacity(skinDescriptionText, 1f);
 		}
 	}
 
 	private void ShowChallengeFor(CharacterSkinResource skin)
 	{
-		// Takes the first challenge whose rewards grant exactly this skin; entries with no
-		// challengeID or no rewards are skipped, so an unset challenge never matches.
-		ChallengeConfiguration obj = Global.BackgroundConfigurationResource.baseChallengeBackground.challenges.FirstOrDefault(c => c.challengeID != null && c.rewards != null && c.rewards.characterSkin.IsNotNullAnd(s => s == skin));
+		// Takes the first challenge that unlocks this skin; a skin with no challenge in the map
+		// never matches.
+		ChallengeConfiguration obj = ChallengeConfigurationRepository.Get().FirstOrDefault(c => CharacterSkinResource.SkinToChallengeMap.TryGetValue(skin.SkinId, out var challenge) && challenge == c.Challenge);
 
 		if (obj is ChallengeConfiguration)
         {
-			challengeProgressPanel.SetChallenge(obj.challengeID);
+			challengeProgressPanel.SetChallenge(obj.Challenge);
 		}
 		else
         {
@@ -65,5 +64,12 @@ public partial class SkinDetailsUI : MonoBehaviour
 			// a later skin with a challenge relies on SetChallenge to show it again.
 			challengeProgressPanel.gameObject.SetActive(false);
         }
+	}
+
+	private static void SetTextOpacity(TMP_Text text, float opacity)
+	{
+		var color = text.color;
+		color.a = opacity;
+		text.color = color;
 	}
 }

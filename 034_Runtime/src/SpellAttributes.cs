@@ -218,6 +218,23 @@ public class SpellAttributes : Il2CppSystem.Object
   {
   }
 
+  public unsafe SpellAttributes(Il2CppSystem.Collections.Generic.List<BaseStat> stats, SpellType spellType)
+    : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpellAttributes>.NativeClassPtr))
+  {
+    void** args = stackalloc void*[2] { (void*)IL2CPP.Il2CppObjectBaseToPtr(stats), &spellType };
+    IL2CPP.il2cpp_runtime_invoke(SpellAttributes.NativeMethodInfoPtr__ctor_Public_Void_List_1_BaseStat_SpellType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
+  }
+
+  /// <summary>The spell's modifiers as PlayerStats keeps them, on the managed side.</summary>
+  public readonly List<StatModifier> SpellDetails = new();
+
+  public StatModifier GetModifier(StatType statType) => SpellDetails.Find(modifier => modifier.GetStatType() == statType);
+
+  public bool HasModifier(StatType statType) => GetModifier(statType) != null;
+
+  public bool TryGetModifier(StatType statType, out StatModifier modifier) => (modifier = GetModifier(statType)) != null;
+
   /// <summary>
   /// These backing-field accessors allow writes that the native properties hide, such as the
   /// private setters of Element and TotalPerformedDamage.

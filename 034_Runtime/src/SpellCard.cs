@@ -3,6 +3,7 @@ using UnityEngine;
 using UnityEngine.Localization;
 using UnityEngine.Localization.Components;
 using UnityEngine.UI;
+using DalroNia.Runtime.GameData;
 
 /// <summary>
 /// Shop card for a spell item: shows the spell's localized title and description, or a maxed-out
@@ -23,52 +24,46 @@ public class SpellCard : StoreCard
         base.Show(item, spellInformationProvider);
         // Cards without a granted spell keep only what the base Show set up; colours and frame are
         // skipped too.
-        if (item.grantedSpell == null) return;
-        // Maxed out when the player's current power level already equals or exceeds the offered
-        // one, e.g. owned 3, offered 3.
-        if (spellInformationProvider.SpellDescriptor.powerLevel <= item.grantedSpell.powerLevel)
+        if (item is not SpellItem grantedSpell) return;
+        // Maxed out when the player already has the spell the card offers.
+        if (spellInformationProvider.GetEquippedSpells().Contains(grantedSpell.Configuration.SpellType))
         {
             SetTitle("HUD.Spells.MaxedOut.Title");
             SetDescription("HUD.Spells.MaxedOut.Description");
         }
         else
         {
-            SetTitle(item.displayName.entry);
-            SetDescription(item.displayDescription.entry);
+            SetTitle(item.TitleEntry);
+            SetDescription(item.DescriptionEntry);
         }
 
         SetColors();
-        // Runs after the base Show so the frame reads the storeItem it stored and uses the icon
-        // container's frame sprite.
-        SetFrame(iconContainer);
+        // Runs after the base Show and uses the spell's icon container.
+        SetFrame(grantedSpell.Configuration.IconContainer);
     }
 
     private void SetTitle(string localizedTitleEntry)
     {
-        localizedTitle.StringReference = new LocalizedString(LocalizationManager.TablesReferences.UI,
+        localizedTitle.StringReference = new LocalizedString("UI",
             localizedTitleEntry);
     }
 
     private void SetDescription(string descriptionEntry)
     {
-        localizedDescription.StringReference = new LocalizedString(LocalizationManager.TablesReferences.UI,
+        localizedDescription.StringReference = new LocalizedString("UI",
             descriptionEntry);
     }
 
 
     private void SetColors()
     {
-        panelBottomHighlight.color = theme.panelBottomHighlight;
-        panelHighlight.color = theme.panelHighlight;
+        ColorUtility.TryParseHtmlString(theme.SpellHexadecimal, out var spellColor);
+        panelBottomHighlight.color = spellColor;
+        panelHighlight.color = spellColor;
     }
 
     private void SetFrame(SpellIconContainer iconContainer)
     {
-        var spellFrameData = new SpellFrameData(
-            iconContainer.spellIconFrame.sprite,
-            storeItem.grantedSpell.powerLevel,
-            storeItem.grantedSpell.anchor
-        );
-        spellFrameVisualizer.UpdateContent(spellFrameData);
+        spellFrameVisualizer.Visualize(ElementType.None, iconContainer.DefaultIcon);
     }
 }

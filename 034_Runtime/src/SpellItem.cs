@@ -51,7 +51,7 @@ public class SpellItem : StoreItem
 
 	[CallerCount(5)]
 	[CachedScanResults(RefRangeStart = 96339, RefRangeEnd = 96344, XrefRangeStart = 96338, XrefRangeEnd = 96339, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe SpellItem(string titleEntry, string descriptionEntry, SpellConfiguration configuration) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpellItem>.NativeClassPtr))
+	public unsafe SpellItem(string titleEntry, string descriptionEntry, SpellConfiguration configuration) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpellItem>.NativeClassPtr), titleEntry, descriptionEntry)
 	{
 		var __this = (IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 		// Arguments go in a stack buffer of native pointers, in the same order as the native

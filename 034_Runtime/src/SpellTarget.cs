@@ -76,6 +76,10 @@ public class SpellTarget : MonoBehaviour {
 		return hitbox.transform.position;
 	}
 
+	public void DoDamage(PlayerSpellDamageInfo damageInfo) {
+		hitbox.Hit(damageInfo);
+	}
+
 	public void OnDrawGizmos() {
 		
 	}

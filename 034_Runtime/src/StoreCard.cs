@@ -194,6 +194,13 @@ public class StoreCard : MonoBehaviour {
         InvokeWithoutArguments(NativeMethodInfoPtr_PlayRevealSound_Public_Void_0);
     }
 
+    public unsafe void SetSelected(bool selected) {
+        nint* args = stackalloc nint[1];
+        args[0] = (nint)(&selected);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSelected_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     [CallerCount(0)]
     public virtual unsafe void Show(StoreItem storeItem, IProvideSpellInformation spellInformationProvider) {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

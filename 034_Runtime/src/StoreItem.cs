@@ -17,5 +17,12 @@ public abstract class StoreItem : Il2CppSystem.Object
     {
     }
 
+    /// <summary>For a new native item made from managed code: its keys are kept here too.</summary>
+    protected StoreItem(System.IntPtr pointer, string titleEntry, string descriptionEntry) : base(pointer)
+    {
+        TitleEntry = titleEntry;
+        DescriptionEntry = descriptionEntry;
+    }
+
     public abstract bool IsEquivalentIgnoringRarity(StoreItem itemToCompare);
 }

@@ -276,6 +276,14 @@ public partial class StoreManager : NetworkSingleton<StoreManager>
     private static readonly IntPtr NativeMethodInfoPtr_ShutdownOnClientsRpc_Private_Void_RpcParams_0;
     private static readonly IntPtr NativeMethodInfoPtr_StartCountdown_Private_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_StopCountdown_Private_Void_0;
+
+    /// <summary>Offers a new store in place of these items.</summary>
+    public unsafe void Reroll(Il2CppSystem.Collections.Generic.List<StoreItem> items)
+    {
+        void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(items) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reroll_Public_Void_List_1_StoreItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
     private static readonly IntPtr NativeMethodInfoPtr_Unpause_Public_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_UpdateFailedToChooseCounts_Private_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_WarnAboutKickOnClientsRpc_Private_Void_RpcParams_0;

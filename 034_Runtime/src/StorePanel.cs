@@ -8,6 +8,7 @@ using UnityEngine.EventSystems;
 using UnityEngine.Localization.Components;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
+using DalroNia.Runtime.GameData;
 
 public partial class StorePanel : Singleton<StorePanel>
 {
@@ -45,6 +46,10 @@ public partial class StorePanel : Singleton<StorePanel>
 				this.FadeEffectPanel.SetActive(false);
 			}
 		}
+	}
+
+	public StorePanel()
+	{
 	}
 
 	public StorePanel(IntPtr pointer) : base(pointer)
@@ -151,7 +156,7 @@ public partial class StorePanel : Singleton<StorePanel>
 	{
 		foreach (var card in this.activeImprovementCards)
 		{
-			card.ShowReveal();
+			card.PlayRevealSound();
 			// Real-time waits keep the reveal stagger running when timeScale is zero. Each card is
 			// shown 0.15s after the one before it.
 			yield return new WaitForSecondsRealtime(.15f);
@@ -172,13 +177,33 @@ public partial class StorePanel : Singleton<StorePanel>
 		EventSystem.current.SetSelectedGameObject(firstItemButton.gameObject);
 	}
 
+	/// <summary>
+	/// Shows the item on a new card of its kind, or on a debug card.
+	/// </summary>
+	private StoreCard SpawnCard(StoreItem item, bool isDebug)
+	{
+		GameObject prefab = isDebug ? debugItemCardPrefab : item switch
+		{
+			SpellItem => spellCard,
+			SpellImprovementItem => spellImprovementCard,
+			SpellInfusionItem => spellInfusionCard,
+			SpellVariantItem => spellVariantCard,
+			TorroDex.Runtime.ArtifactItem => artifactCard,
+			CharacterImprovementItem => characterImprovementCard,
+			_ => reviveCard
+		};
+		var card = Object.Instantiate(prefab, isDebug ? debugCardParent : cardParent).GetComponentInChildren<StoreCard>();
+		card.Show(item, null);
+		return card;
+	}
+
 	public void ChooseCard(StoreCard card)
 	{
 		HasChosenCard = true;
 
 		this.TriggerSelectedCardAnimation(card);
 
-		Plugin.Instance.StartCoroutine(ChooseCardSequence());
+		StartCoroutine(ChooseCardSequence());
 	}
 
 	public IEnumerator ChooseCardSequence()
@@ -197,10 +222,9 @@ public partial class StorePanel : Singleton<StorePanel>
 
 		// Only the local player's pick plays the ignite sound and animation. Picks from other
 		// players just remove the card.
-		if (card.IsLocal)
+		if (card.isHighlighted)
 		{
-			AudioManager.Play2D(SoundSlot.Env_Ignite, false, 1f);
-			card.IgniteCardAndAnnounce();
+			card.SetSelected(true);
 		}
 		else
 		{
@@ -227,13 +251,13 @@ public partial class StorePanel : Singleton<StorePanel>
 
 	public void Reroll()
 	{
-		if (GameManager.Instance == null)
+		if (StoreManager.Instance == null)
 		{
-			Plugin.Logger.LogError("Game manager not initialized. This is a bug");
+			Debug.LogError("Store manager not initialized. This is a bug");
 			return;
 		}
 
-		GameManager.Instance.Client.OptionsReroller.RequestReroll();
+		StoreManager.Instance.Reroll(shopItems);
 	}
 
 	void SetRerollState(IReroller reroller)
@@ -244,29 +268,10 @@ public partial class StorePanel : Singleton<StorePanel>
 		}
 
 		this.rerollButton.gameObject.SetActive(true);
-		this.rerollButton.Locked = !reroller.CanReroll;
+		this.rerollButton.Button.interactable = reroller.CanReroll();
 
-		// The reroll label is filled only while Steam is initialized, because the persona name
-		// lookup goes through SteamFriends.
-		if (SteamManager.Initialized)
-		{
-			var rerollPlayerData = reroller.RerolledByWho;
-
-			if (rerollPlayerData.HasValue)
-			{
-				var name = SteamFriends.GetFriendPersonaName(new SteamId() { Value = rerollPlayerData.Value.Player.PlayerSteamID });
-
-				this.rerollInformationProvider.Initialize($"last re-rolled by {name}");
-			}
-			else
-			{
-				this.rerollInformationProvider.Initialize(null);
-			}
-		}
-		else
-		{
-			Debug.LogError("[WIP-LOG][ERROR] REROLL Player data not found");
-		}
+		// The reroll label tells who re-rolled last.
+		this.rerollInformationProvider.SetInfo(reroller);
 	}
 
 	public void ForceChoice()
@@ -289,6 +294,17 @@ public partial class StorePanel : Singleton<StorePanel>
 		this.moreInfoButtonPrompt.SetActive(active);
 	}
 
+	/// <summary>
+	/// Counts down from countdownDuration seconds; at zero, a card is chosen for a player who has
+	/// not chosen one.
+	/// </summary>
+	public void StartCountdown(float countdownDuration)
+	{
+		countdownTimer = countdownDuration;
+		isCountdownTimerActive = true;
+		this.countdownPanel.SetActive(true);
+	}
+
 	public void StopCountdown()
 	{
 		isCountdownTimerActive = false;
@@ -308,9 +324,9 @@ public partial class StorePanel : Singleton<StorePanel>
 			return;
 		}
 
-		foreach (StandardStoreCardAnimator storeCard in this.cardParent.GetComponentsInChildren<StandardStoreCardAnimator>(true))
+		foreach (StoreCard storeCard in this.cardParent.GetComponentsInChildren<StoreCard>(true))
 		{
-			storeCard.ShowDecisionAdvancedCard();
+			storeCard.animator.SetTrigger(StoreCard.NotSelected);
 		}
 
 		this.countdownPanel.SetActive(false);
@@ -338,9 +354,9 @@ public partial class StorePanel : Singleton<StorePanel>
 		{
 			StopCountdown();
 
-			foreach (StandardStoreCardAnimator storeCard in this.cardParent.GetComponentsInChildren<StandardStoreCardAnimator>(true))
+			foreach (StoreCard storeCard in this.cardParent.GetComponentsInChildren<StoreCard>(true))
 			{
-				storeCard.ShowDecisionAdvancedCard();
+				storeCard.animator.SetTrigger(StoreCard.NotSelected);
 			}
 		}
 	}

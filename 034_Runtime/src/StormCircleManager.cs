@@ -23,6 +23,17 @@ public partial class StormCircleManager : MonoBehaviour
         return stormCircle;
     }
 
+    /// <summary>
+    /// Spawns a circle from the prefab on the network and keeps it.
+    /// </summary>
+    private StormCircle SpawnStormCircle()
+    {
+        NetworkObject instance = Instantiate(stormCirclePrefab);
+        instance.Spawn();
+        stormCircle = instance.GetComponent<StormCircle>();
+        return stormCircle;
+    }
+
     public void DespawnStormCircle()
     {
         // Only drops the reference, so the next GetOrCreate spawns a new circle.

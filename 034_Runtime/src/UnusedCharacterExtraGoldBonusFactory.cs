@@ -67,6 +67,14 @@ public class UnusedCharacterExtraGoldBonusFactory : Il2CppSystem.Object
     {
     }
 
+    public unsafe UnusedCharacterExtraGoldBonusFactory(ChallengeManager challengeManager, CharacterId selectedCharacterId)
+      : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnusedCharacterExtraGoldBonusFactory>.NativeClassPtr))
+    {
+        IntPtr* args = stackalloc IntPtr[2] { IL2CPP.Il2CppObjectBaseToPtr(challengeManager), (IntPtr)(&selectedCharacterId) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ChallengeManager_CharacterId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     /// <summary>
     /// Lookups depend on the class pointer set just above, so the order must stay as it is.
     /// </summary>

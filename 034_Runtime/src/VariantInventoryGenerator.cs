@@ -11,12 +11,12 @@ public class VariantInventoryGenerator : StoreInventoryGenerator
     bool isSinglePlayer;
 
     public VariantInventoryGenerator(IGetStoreItems getStoreItems, IProvideSpellInformation spellInformation, IProvideCharacterStats characterStats, IProvidePlayerStatus playerStatus, bool isSinglePlayer, IIsStatApplicableChecker statApplicableChecker)
-        : base(getStoreItems, spellInformation, characterStats, playerStatus, statApplicableChecker) {
+        : base(getStoreItems, spellInformation, characterStats) {
         this.isSinglePlayer = isSinglePlayer;
         improvementInventoryGenerator = new ImprovementInventoryGenerator(getStoreItems, spellInformation, characterStats, playerStatus, statApplicableChecker);
     }
 
-    public override List<StoreItem> Generate() {
+    public override Il2CppSystem.Collections.Generic.List<StoreItem> Generate() {
         return base.Generate();
     }
 
@@ -40,7 +40,7 @@ public class VariantInventoryGenerator : StoreInventoryGenerator
         return true;
     }
 
-    protected override int GetInterestingnessForItem(StoreItem item, List<StoreItem> itemsAlreadyInStore) {
+    public override int GetInterestingnessForItem(StoreItem item, Il2CppSystem.Collections.Generic.List<StoreItem> itemsAlreadyInStore) {
         var baseInterestingness = base.GetInterestingnessForItem(item, itemsAlreadyInStore);
         if (item.storeType != StoreType.VariantImprovement) return baseInterestingness;
         var spellVariantItemSoFar = itemsAlreadyInStore.FirstOrDefault(x => x.storeType == StoreType.Spell && x.spellTypeItem == item.underlyingSpellItem.spellType);

@@ -32,6 +32,14 @@ public class DealsMoreDamageTowardsCenterVisualEnabler : UnityEngine.MonoBehavio
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    public unsafe void ShowDealsMoreDamageTowardsCenterVisual(bool show)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &show;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowDealsMoreDamageTowardsCenterVisual_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     /// <summary>
     /// Wraps an existing native object without running its constructor.
     /// </summary>

@@ -7,8 +7,7 @@ using System;
 namespace Runtime;
 
 /// <summary>
-/// Wrapper for a native interface type; only its Calculate method handle is resolved, and no
-/// managed Calculate call is exposed.
+/// Wrapper for a native interface type; Calculate dispatches to the native implementation.
 /// </summary>
 public class IPlayerMovementSpeedFactorCalculator : Il2CppObjectBase
 {
@@ -25,5 +24,14 @@ public class IPlayerMovementSpeedFactorCalculator : Il2CppObjectBase
     public IPlayerMovementSpeedFactorCalculator(IntPtr pointer)
         : base(pointer)
     {
+    }
+
+    public virtual unsafe float Calculate(float value)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &value;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Calculate_Public_Abstract_Virtual_New_Single_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(float*)IL2CPP.il2cpp_object_unbox(result);
     }
 }

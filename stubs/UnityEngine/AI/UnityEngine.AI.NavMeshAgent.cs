@@ -8,5 +8,9 @@ namespace UnityEngine.AI
         public NavMeshAgent(IntPtr pointer) : base(pointer) { }
 
         public NavMeshAgent() : base() { }
+
+        public float speed { get; set; } = 3.5f;
+
+        public Vector3 velocity { get; set; }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for Cinemachine.CinemachineBrain: puts its camera where the live virtual camera's Follow target is, looking at its LookAt target, each LateUpdate or ManualUpdate; blends here are cuts.
+// Stand-in for Cinemachine.CinemachineBrain: puts its camera where the live virtual camera's shot is (its Follow target plus offset), looking at its LookAt target, each LateUpdate or ManualUpdate; blends here are cuts.
 using System;
 using System.Linq;
 using UnityEngine;
@@ -24,7 +24,7 @@ namespace Cinemachine
             if (shot == null)
                 return;
             if (shot.m_Follow != null)
-                shot.transform.position = transform.position = shot.m_Follow.position;
+                shot.transform.position = transform.position = shot.m_Follow.position + shot.m_FollowOffset;
             if (shot.m_LookAt != null)
                 transform.LookAt(shot.m_LookAt);
         }

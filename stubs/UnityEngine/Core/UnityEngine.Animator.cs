@@ -34,9 +34,21 @@ namespace UnityEngine
         /// <summary>A trigger reads as a set bool, as in Unity, until the state machine would use it.</summary>
         public void SetTrigger(int id) => bools[id] = true;
 
+        public void ResetTrigger(string name) => bools[StringToHash(name)] = false;
+
         int playingState;
 
         /// <summary>Plays the state at once; here the state's hash is kept as the one playing.</summary>
         public void Play(string stateName) => playingState = StringToHash(stateName);
+
+        public void Play(string stateName, int layer, float normalizedTime) => Play(stateName);
+
+        readonly Dictionary<int, float> floats = new();
+
+        public void SetFloat(int id, float value) => floats[id] = value;
+
+        public void SetFloat(string name, float value) => SetFloat(StringToHash(name), value);
+
+        public float GetFloat(int id) => floats.TryGetValue(id, out var value) ? value : 0f;
     }
 }

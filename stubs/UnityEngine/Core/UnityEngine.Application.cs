@@ -8,6 +8,9 @@ namespace UnityEngine
         /// <summary>The build's version string (Player Settings); the host can set it.</summary>
         public static string version { get; set; } = "1.0";
 
+        /// <summary>True: the host plays the game.</summary>
+        public static bool isPlaying => true;
+
         public static void Quit() { }
 
         public static void OpenURL(string url) { }

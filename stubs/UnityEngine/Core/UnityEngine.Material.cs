@@ -29,5 +29,6 @@ namespace UnityEngine
         public void SetTexture(string name, Texture value) => properties[name] = value;
         public Texture GetTexture(string name) => properties.TryGetValue(name, out var v) ? (Texture)v : null;
         public bool HasProperty(string name) => properties.ContainsKey(name);
+        public bool HasColor(string name) => properties.TryGetValue(name, out var v) && v is Color;
     }
 }

@@ -8,5 +8,15 @@ namespace UnityEngine
         public Renderer(IntPtr pointer) : base(pointer) { }
 
         public Renderer() : base() { }
+
+        /// <summary>The world-space box the renderer takes up; here it is as set, centred on the object at first.</summary>
+        public Bounds bounds { get => m_Bounds ?? new Bounds(transform.position, Vector3.one); set => m_Bounds = value; }
+
+        Bounds? m_Bounds;
+
+        public Material sharedMaterial { get; set; }
+
+        /// <summary>The renderer's material; here the same as its shared material.</summary>
+        public Material material { get => sharedMaterial; set => sharedMaterial = value; }
     }
 }

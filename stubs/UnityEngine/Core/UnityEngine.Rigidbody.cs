@@ -17,6 +17,13 @@ namespace UnityEngine
 
         public Vector3 velocity { get; set; }
 
+        public Vector3 linearVelocity { get => velocity; set => velocity = value; }
+
+        public bool freezeRotation { get; set; }
+
+        /// <summary>The body's position, which is its transform's.</summary>
+        public Vector3 position { get => transform.position; set => transform.position = value; }
+
         /// <summary>An impulse or velocity change takes effect at once; a force or acceleration over one fixed step.</summary>
         public void AddForce(Vector3 force, ForceMode mode)
         {

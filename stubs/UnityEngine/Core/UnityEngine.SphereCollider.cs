@@ -8,5 +8,7 @@ namespace UnityEngine
         public SphereCollider(IntPtr pointer) : base(pointer) { }
 
         public SphereCollider() : base() { }
+
+        public float radius { get; set; } = 0.5f;
     }
 }

@@ -8,5 +8,21 @@ namespace UnityEngine
         public Texture2D(IntPtr pointer) : base(pointer) { }
 
         public Texture2D() : base() { }
+
+        Color[] pixels = new Color[0];
+
+        public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain, bool linear) : base()
+        {
+            this.width = width;
+            this.height = height;
+            pixels = new Color[width * height];
+        }
+
+        public Color[] GetPixels() => (Color[])pixels.Clone();
+
+        public void SetPixels(Color[] colors) => pixels = (Color[])colors.Clone();
+
+        /// <summary>Uploads the pixels to the GPU; there is none here.</summary>
+        public void Apply() { }
     }
 }

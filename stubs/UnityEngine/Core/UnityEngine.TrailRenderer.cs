@@ -8,5 +8,11 @@ namespace UnityEngine
         public TrailRenderer(IntPtr pointer) : base(pointer) { }
 
         public TrailRenderer() : base() { }
+
+        public float time { get; set; } = 5f;
+
+        public float startWidth { get; set; } = 1f;
+
+        public float endWidth { get; set; } = 1f;
     }
 }

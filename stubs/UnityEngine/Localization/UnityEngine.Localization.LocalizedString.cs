@@ -10,9 +10,18 @@ namespace UnityEngine.Localization
 
         public LocalizedString() : base() { }
 
+        public LocalizedString(string tableReference, TableEntryReference entryReference) : base()
+        {
+            TableReference = tableReference;
+            TableEntryReference = entryReference;
+        }
+
         public string TableReference { get; set; }
 
         public TableEntryReference TableEntryReference { get; set; }
+
+        /// <summary>The values the entry's placeholders are filled with.</summary>
+        public System.Collections.Generic.IList<object> Arguments { get; set; }
 
         public void SetReference(string table, TableEntryReference entry)
         {

@@ -4,5 +4,7 @@ namespace UnityEngine.UI
     public struct Navigation
     {
         public Selectable selectOnLeft { get; set; }
+
+        public Selectable selectOnRight { get; set; }
     }
 }

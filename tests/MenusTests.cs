@@ -1,0 +1,443 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Cinemachine;
+using Il2CppInterop.Runtime;
+using TMPro;
+using Unity.Services.Analytics;
+using UnityEngine;
+using UnityEngine.Audio;
+using UnityEngine.EventSystems;
+using UnityEngine.InputSystem;
+using UnityEngine.Localization;
+using UnityEngine.Localization.Components;
+using UnityEngine.Localization.Settings;
+using UnityEngine.UI;
+using Xunit;
+
+public unsafe class MenusTests
+{
+    static void SetField(object target, string name, object value) =>
+        target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
+
+    static IntPtr Box(bool value) => IL2CPP.il2cpp_value_box(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Boolean"), &value);
+
+    [Fact]
+    public void J44_MouseOnlyAndLanguageSettingsApplyAndReadBackTheSavedValue()
+    {
+        var ctorArgs = new List<string>();
+        IL2CPP.RegisterMethodBody("GameSettingBase", ".ctor", (obj, args) =>
+        {
+            ctorArgs.Add(IL2CPP.Il2CppStringToManaged((IntPtr)args[0]) + "=" + Il2CppSystem.Convert.ToInt32(new Il2CppSystem.Object((IntPtr)args[1])));
+            return IntPtr.Zero;
+        });
+
+        var mouseOnly = new MouseOnlySetting { Key = "Slot1" };
+        Assert.False(Il2CppSystem.Convert.ToBoolean(mouseOnly.GetSavedValue()));
+        mouseOnly.Apply(true);
+        Assert.Equal(1, PlayerPrefs.GetInt("MouseOnlySlot1"));
+        Assert.True(Il2CppSystem.Convert.ToBoolean(mouseOnly.GetSavedValue()));
+        Assert.True(mouseOnly.IsOn);
+
+        var english = new Locale { LocaleName = "English" };
+        var serbian = new Locale { LocaleName = "Српски" };
+        LocalizationSettings.AvailableLocales.Locales.AddRange(new[] { english, serbian });
+        var language = new LanguageSetting { Key = "Slot1" };
+        language.Apply(13);
+        Assert.Same(serbian, LocalizationSettings.SelectedLocale);
+        Assert.Equal(13, Il2CppSystem.Convert.ToInt32(language.GetSavedValue()));
+        language.Apply(0);
+        Assert.Same(english, LocalizationSettings.SelectedLocale);
+        LocalizationSettings.AvailableLocales.Locales.Clear();
+
+        Assert.Equal(new[] { "MouseOnly=0", "Language=0" }, ctorArgs);
+    }
+
+    [Fact]
+    public void J44_VolumeAndShadowSettingsReachTheNativeBase()
+    {
+        var calls = new List<string>();
+        IL2CPP.RegisterMethodBody("VolumeSettingBase", ".ctor", (obj, args) =>
+        {
+            calls.Add($"{(IntPtr)args[0] != IntPtr.Zero} {IL2CPP.Il2CppStringToManaged((IntPtr)args[1])} {IL2CPP.Il2CppStringToManaged((IntPtr)args[2])}");
+            return IntPtr.Zero;
+        });
+        IL2CPP.RegisterMethodBody("VolumeSettingBase", "Apply", (obj, args) => { calls.Add("apply " + Il2CppSystem.Convert.ToInt32(new Il2CppSystem.Object((IntPtr)args[0]))); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("GameSettingBase", "Apply", (obj, args) => { calls.Add("quality " + Il2CppSystem.Convert.ToInt32(new Il2CppSystem.Object((IntPtr)args[0]))); return IntPtr.Zero; });
+
+        var mixer = new AudioMixer();
+        new MasterVolumeSetting(mixer).Apply(7);
+        new MusicVolumeSetting(mixer).Apply(3);
+        new ShadowQualitySetting(null).Apply((int)ShadowQualitySetting.ShadowQuality.Low);
+
+        Assert.Equal(new[] { "True MasterVolume MasterVolume", "apply 7", "True MusicVolume MusicVolume", "apply 3", "quality 1" }, calls);
+    }
+
+    [Fact]
+    public void J44_SelectorCyclesItsOptionsAndDisablesTheButtonsAtTheEnds()
+    {
+        PlayerLoop.Reset();
+        var left = new InputAction();
+        IL2CPP.RegisterMethodBody("Controls.UIActions", "get_Left", (obj, args) => left.Pointer);
+        IL2CPP.RegisterMethodBody("Controls.UIActions", "get_Right", (obj, args) => left.Pointer);
+        var go = new GameObject("selector");
+        go.SetActive(false);
+        var selector = go.AddComponent<Selector>();
+        selector.previousButton = new GameObject("prev").AddComponent<Button>();
+        selector.nextButton = new GameObject("next").AddComponent<Button>();
+        selector.valueText = go.AddComponent<TextMeshProUGUI>();
+        selector.valueLocalizeString = go.AddComponent<LocalizeStringEvent>();
+        selector.localizationMode = Selector.LocalizationMode.OnlyTerms;
+        go.SetActive(true);
+        var picked = new List<string>();
+        selector.add_OnOptionSelected(new Action<string>(picked.Add));
+        var options = new Il2CppSystem.Collections.Generic.List<string>();
+        foreach (var o in new[] { "Low", "Mid", "High" }) options.Add(o);
+        selector.SetOptions(options);
+
+        selector.SelectOption("Low");
+        Assert.False(selector.previousButton.interactable);
+        Assert.True(selector.nextButton.interactable);
+        selector.SelectNext();
+        selector.SelectNext();
+        selector.SelectNext();
+
+        Assert.Equal("High", selector.selectedOption);
+        Assert.Equal("High", selector.valueText.text);
+        Assert.Equal("Options_AbsoluteSensitivity_2", selector.valueLocalizeString.Entry);
+        Assert.True(selector.previousButton.interactable);
+        Assert.False(selector.nextButton.interactable);
+        Assert.Equal(new[] { "Mid", "High" }, picked);
+        selector.SelectPrevious();
+        Assert.Equal("Mid", selector.selectedOption);
+    }
+
+    [Fact]
+    public void J44_SettingSliderMasterVolumeAlsoSetsMusicEffectsAndAmbient()
+    {
+        PlayerLoop.Reset();
+        var manager = new GameObject("settings").AddComponent<SettingsManager>();
+        var mixer = new AudioMixer();
+        manager.audioMixer = mixer;
+        var go = new GameObject("slider");
+        go.SetActive(false);
+        var slider = go.AddComponent<SettingSlider>();
+        slider.setting = GameSettingType.MasterVolume;
+        slider.slider = go.AddComponent<Slider>();
+        slider.valueText = go.AddComponent<TextMeshProUGUI>();
+        go.SetActive(true);
+
+        slider.slider.value = 0.8f;
+
+        float db(string name) { Assert.True(mixer.GetFloat(name, out var v)); return v; }
+        Assert.Equal(20f * Mathf.Log10(0.8f), db("MasterVolume"), 3);
+        foreach (var group in new[] { "MusicVolume", "SFXVolume", "AmbientVolume" })
+            Assert.Equal(20f * Mathf.Log10(0.6f), db(group), 3);
+        Assert.Equal("80", slider.valueText.text);
+    }
+
+    [Fact]
+    public void J45_ControlsMapsAndTheInputProviderForwardToTheRuntime()
+    {
+        var controls = new Controls();
+        var move = new InputAction();
+        controls.m_Gameplay_Move = move;
+        Assert.Same(move, new Controls.GameplayActions(controls).Move);
+
+        var point = new InputAction();
+        IL2CPP.RegisterMethodBody("Controls.UIActions", "get_Point", (obj, args) => point.Pointer);
+        Assert.Same(point, controls.UI.Point);
+
+        var provider = new ActionMapInputProvider();
+        IL2CPP.RegisterMethodBody("ActionMapInputProvider", "GetMoveInput", (obj, args) =>
+        {
+            var v = obj == provider.Pointer ? new Vector2(0.5f, -1f) : Vector2.zero;
+            return IL2CPP.il2cpp_value_box(IntPtr.Zero, &v);
+        });
+        Assert.Equal(new Vector2(0.5f, -1f), provider.GetMoveInput());
+    }
+
+    static UnityAnalyticsService StartAnalytics(string consent)
+    {
+        PlayerPrefs.SetString(Constants.PLAYER_PREFS_ANALYTICS_CONSENT, consent);
+        var service = new GameObject("analytics").AddComponent<UnityAnalyticsService>();
+        service.Initialize();
+        return service;
+    }
+
+    [Fact]
+    public void J58_StoredConsentStartsOrStopsDataCollection()
+    {
+        PlayerLoop.Reset();
+        StartAnalytics(Constants.MENU_OPTION_YES);
+        PlayerLoop.Run(6f, 0.5f);
+        Assert.False(AnalyticsService.Instance.isDataCollectionRestricted);
+
+        StartAnalytics(Constants.MENU_OPTION_NO);
+        Assert.True(AnalyticsService.Instance.isDataCollectionRestricted);
+    }
+
+    [Fact]
+    public void J58_RestrictedCollectionIsRetriedEveryFiveSecondsForAMinute()
+    {
+        int attempts = 0;
+        Action<LogType, string> count = (type, text) => { if (text.StartsWith("isCheckingDataCollection:")) attempts++; };
+        Debug.Logged += count;
+        try
+        {
+            PlayerLoop.Reset();
+            AnalyticsService.Instance.ConsentRequired = true;
+            StartAnalytics(Constants.MENU_OPTION_YES);
+            PlayerLoop.Run(4f, 0.5f);
+            Assert.Equal(1, attempts);
+            PlayerLoop.Run(90f, 0.5f);
+            Assert.Equal(13, attempts);
+        }
+        finally
+        {
+            Debug.Logged -= count;
+            AnalyticsService.Instance.ConsentRequired = false;
+        }
+    }
+
+    [Fact]
+    public void J58_UnityEventConversionHandsOnTheEventAndWrapsTheCopy()
+    {
+        var source = new ObjectiveCompletedEvent();
+        var copy = new ObjectiveCompletedUnityEvent();
+        IntPtr given = IntPtr.Zero;
+        IL2CPP.RegisterMethodBody("ObjectiveCompletedUnityEvent", "FromAnalyticsEvent", (obj, args) => { given = (IntPtr)args[0]; return copy.Pointer; });
+
+        Assert.Same(copy, ObjectiveCompletedUnityEvent.FromAnalyticsEvent(source));
+        Assert.Equal(source.Pointer, given);
+    }
+
+    [Fact]
+    public void J59_ES3WrapperSavesBacksUpRestoresDeletesAndLoads()
+    {
+        var files = new Dictionary<string, Dictionary<string, int>>();
+        var names = new Dictionary<IntPtr, string>();
+        Dictionary<string, int> backup = null;
+        Dictionary<string, int> File(IntPtr obj) => files.TryGetValue(names[obj], out var f) ? f : null;
+        IL2CPP.RegisterMethodBody("ES3Wrapper", ".ctor", (obj, args) => { names[obj] = IL2CPP.Il2CppStringToManaged((IntPtr)args[0]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("ES3Wrapper", "Save", (obj, args) =>
+        {
+            (File(obj) ?? (files[names[obj]] = new()))[IL2CPP.Il2CppStringToManaged((IntPtr)args[0])] = *(int*)args[1];
+            return IntPtr.Zero;
+        });
+        IL2CPP.RegisterMethodBody("ES3Wrapper", "Load", (obj, args) => { int v = File(obj)[IL2CPP.Il2CppStringToManaged((IntPtr)args[0])]; return IL2CPP.il2cpp_value_box(IntPtr.Zero, &v); });
+        IL2CPP.RegisterMethodBody("ES3Wrapper", "SaveExists", (obj, args) => Box(File(obj) != null));
+        IL2CPP.RegisterMethodBody("ES3Wrapper", "BackupExists", (obj, args) => Box(backup != null));
+        IL2CPP.RegisterMethodBody("ES3Wrapper", "CreateBackup", (obj, args) => { backup = new(File(obj)); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("ES3Wrapper", "DeleteFile", (obj, args) => { files.Remove(names[obj]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("ES3Wrapper", "TryRestoreBackup", (obj, args) => { bool ok = backup != null; if (ok) files[names[obj]] = backup; return Box(ok); });
+
+        var save = new ES3Wrapper("progress.es3");
+        Assert.False(save.SaveExists());
+        save.Save("gold", 120);
+        Assert.True(save.SaveExists());
+        save.CreateBackup();
+        Assert.True(save.BackupExists());
+        save.Save("gold", 5);
+        save.DeleteFile();
+        Assert.False(save.SaveExists());
+        Assert.True(save.TryRestoreBackup());
+        Assert.Equal(120, save.Load<int>("gold"));
+    }
+
+    [Fact]
+    public void J60_RandomClipNeverRepeatsAndStaysInItsPitchAndVolumeRanges()
+    {
+        PlayerLoop.Reset();
+        UnityEngine.Random.InitState(11);
+        var player = new GameObject("footsteps").AddComponent<AudioSourceWithRandomClip>();
+        player.audioSource = player.gameObject.AddComponent<AudioSource>();
+        player.clips = new[] { new AudioClip(), new AudioClip(), new AudioClip() };
+        player.useRandomPitch = player.useRandomVolume = true;
+        (player.minPitch, player.maxPitch, player.minVolume, player.maxVolume) = (0.9f, 1.1f, 0.5f, 0.7f);
+
+        var played = new List<AudioClip>();
+        for (int i = 0; i < 40; i++)
+        {
+            player.PlayRandomClip();
+            played.Add(player.audioSource.clip);
+            Assert.InRange(player.audioSource.pitch, 0.9f, 1.1f);
+            Assert.InRange(player.audioSource.volume, 0.5f, 0.7f);
+        }
+        Assert.True(player.IsPlaying());
+        Assert.All(played.Zip(played.Skip(1)), pair => Assert.NotSame(pair.First, pair.Second));
+        Assert.Equal(3, played.Distinct().Count());
+    }
+
+    [Fact]
+    public void J60_AmbientSoundPlayerCrossfadesIntoNightModeAndBack()
+    {
+        PlayerLoop.Reset();
+        var ambient = new GameObject("ambient").AddComponent<AmbientSoundPlayer>();
+        ambient.regularAudioSource = ambient.gameObject.AddComponent<AudioSource>();
+        ambient.nightModeAudioSource = ambient.gameObject.AddComponent<AudioSource>();
+        ambient.regularAudioSource.clip = ambient.nightModeAudioSource.clip = new AudioClip();
+        (ambient.regularVolume, ambient.nightModeVolume) = (0.8f, 0.6f);
+        ambient.regularAudioSource.volume = 0.8f;
+        INightModeEffect effect = ambient;
+
+        effect.Execute();
+        Assert.True(ambient.nightModeAudioSource.isPlaying);
+        PlayerLoop.Run(1f, 0.1f);
+        Assert.InRange(ambient.regularAudioSource.volume, 0.35f, 0.5f);
+        Assert.InRange(ambient.nightModeAudioSource.volume, 0.2f, 0.35f);
+        PlayerLoop.Run(1.5f, 0.1f);
+        Assert.True(ambient.regularAudioSource.volume < 0.1f);
+        Assert.True(ambient.nightModeAudioSource.volume > 0.5f);
+
+        effect.Restore();
+        PlayerLoop.Run(2.5f, 0.1f);
+        Assert.True(ambient.regularAudioSource.isPlaying);
+        Assert.True(ambient.regularAudioSource.volume > 0.7f);
+        Assert.True(ambient.nightModeAudioSource.volume < 0.1f);
+    }
+
+    [Fact]
+    public void J61_PanelsSelectTheirFirstElementAndAnimateOpen()
+    {
+        PlayerLoop.Reset();
+        EventSystem.current = null;
+        var panel = new GameObject("panel").AddComponent<AnimatedNavigateablePanel>();
+        panel.animator = panel.gameObject.AddComponent<Animator>();
+        panel.firstSelected = new GameObject("play");
+
+        panel.Open();
+        Assert.Same(panel.firstSelected, EventSystem.current.currentSelectedGameObject);
+        Assert.True(panel.animator.GetBool("open"));
+        panel.Close();
+        Assert.False(panel.animator.GetBool("open"));
+
+        var other = new GameObject("settings").AddComponent<NavigateablePanel>();
+        other.firstSelected = new GameObject("back");
+        other.Open();
+        Assert.Same(panel.firstSelected, EventSystem.current.currentSelectedGameObject);
+    }
+
+    [Fact]
+    public void J61_CursorServiceHidesAndLocksTheCursorAfterIdleTimeInMouseMode()
+    {
+        PlayerLoop.Reset();
+        Cursor.visible = true;
+        Cursor.lockState = CursorLockMode.None;
+        var detector = new IInputActivityDetector(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("Runtime.dll", "", "InputActivityDetector")));
+        var enabled = new List<bool>();
+        IL2CPP.RegisterMethodBody("IInputActivityDetector", "SetEnabled", (obj, args) => { enabled.Add(*(bool*)args[0]); return IntPtr.Zero; });
+        var go = new GameObject("cursor");
+        go.SetActive(false);
+        var navigator = go.AddComponent<UINavigator>();
+        var service = go.AddComponent<CursorService>();
+        SetField(service, "uiNavigator", navigator);
+        SetField(service, "timeBeforeAutoHide", 3f);
+        SetField(service, "inputActivityDetector", detector);
+        go.SetActive(true);
+
+        PlayerLoop.Run(2.5f, 0.5f);
+        Assert.True(Cursor.visible);
+        PlayerLoop.Run(1f, 0.5f);
+        Assert.False(Cursor.visible);
+        Assert.Equal(CursorLockMode.Locked, Cursor.lockState);
+        Assert.Equal(new[] { true }, enabled);
+    }
+
+    [Fact]
+    public void J61_HapticsRunTheMotorsForADurationAndRampThem()
+    {
+        PlayerLoop.Reset();
+        var pad = new Gamepad();
+        pad.MakeCurrent();
+        var haptics = new GameObject("haptics").AddComponent<HapticsManager>();
+
+        haptics.StartHapticFeedback(0.7f, 1f);
+        Assert.Equal(0.7f, pad.lowFrequencyMotorSpeed);
+        PlayerLoop.Run(0.9f, 0.1f);
+        Assert.Equal(0.7f, pad.highFrequencyMotorSpeed);
+        PlayerLoop.Run(0.2f, 0.1f);
+        Assert.Equal(0f, pad.highFrequencyMotorSpeed);
+
+        haptics.StartHapticRampUpFeedback(0.2f, 1f, 1f);
+        PlayerLoop.Run(0.5f, 0.1f);
+        Assert.InRange(pad.lowFrequencyMotorSpeed, 0.55f, 0.75f);
+        PlayerLoop.Run(1f, 0.1f);
+        Assert.Equal(1f, pad.lowFrequencyMotorSpeed, 3);
+    }
+
+    [Fact]
+    public void J61_FollowCameraCutsToItsTargetAndLooksAtIt()
+    {
+        PlayerLoop.Reset();
+        var cam = new GameObject("camera");
+        var brain = cam.AddComponent<CinemachineBrain>();
+        var follow = cam.AddComponent<FollowCamera>();
+        follow.virtualCamera = new GameObject("vcam").AddComponent<CinemachineVirtualCamera>();
+        var target = new GameObject("player").transform;
+        target.position = new Vector3(4f, 0f, 2f);
+
+        follow.SetTarget(target);
+        Assert.Same(target, follow.virtualCamera.m_Follow);
+        Assert.Same(target, follow.virtualCamera.m_LookAt);
+        Assert.Equal(new Vector3(4f, 0f, -8f), cam.transform.position);
+        Assert.Equal(1f, Vector3.Dot(cam.transform.forward, Vector3.forward), 3);
+        Assert.Equal(CinemachineBlendDefinition.Style.EaseInOut, brain.m_DefaultBlend.m_Style);
+
+        follow.SnapToTarget(target);
+        Assert.Equal(CinemachineBlendDefinition.Style.Cut, brain.m_DefaultBlend.m_Style);
+        PlayerLoop.Frame();
+        Assert.Equal(CinemachineBlendDefinition.Style.EaseInOut, brain.m_DefaultBlend.m_Style);
+    }
+
+    [Fact]
+    public void J61_GameUpdateCountdownPicksItsEntryAndPanelFromTheTimeLeft()
+    {
+        GameUpdateCountdownUI Countdown(TimeSpan left)
+        {
+            var ui = new GameObject("countdown").AddComponent<GameUpdateCountdownUI>();
+            ui.outInFuturePanel = new GameObject("soon");
+            ui.outNowPanel = new GameObject("now");
+            ui.timeRemainingLocalizer = ui.gameObject.AddComponent<LocalizeStringEvent>();
+            SetField(ui, "targetDate", DateTime.Now + left);
+            PlayerLoop.Frame();
+            return ui;
+        }
+
+        PlayerLoop.Reset();
+        var soon = Countdown(TimeSpan.FromHours(36));
+        Assert.Equal(GameUpdateCountdownUI.DaysEntry, soon.timeRemainingLocalizer.Entry);
+        Assert.True(soon.outInFuturePanel.activeSelf);
+        Assert.False(soon.outNowPanel.activeSelf);
+
+        var out_ = Countdown(TimeSpan.FromHours(-2));
+        Assert.Equal(GameUpdateCountdownUI.HoursEntry, out_.timeRemainingLocalizer.Entry);
+        Assert.False(out_.outInFuturePanel.activeSelf);
+        Assert.True(out_.outNowPanel.activeSelf);
+    }
+
+    [Fact]
+    public void J62_QuadAndRectContainment()
+    {
+        Vector3 a = new(0, 0, 0), b = new(2, 0, 0), c = new(2, 0, 2), d = new(0, 0, 2);
+        Assert.True(QuadUtilities.IsPointInsideQuad(new Vector3(0.5f, 0, 0.5f), a, b, c, d));
+        Assert.True(QuadUtilities.IsPointInsideQuad(new Vector3(1.5f, 0, 1f), a, b, c, d));
+        Assert.False(QuadUtilities.IsPointInsideQuad(new Vector3(2.5f, 0, 1f), a, b, c, d));
+        Assert.False(QuadUtilities.IsPointInsideQuad(new Vector3(1f, 0.5f, 1f), a, b, c, d));
+
+        var outer = new Rect(0, 0, 10, 10);
+        Assert.True(outer.Contains(new Rect(2, 2, 3, 3)));
+        Assert.False(outer.Contains(new Rect(8, 8, 3, 3)));
+        Assert.False(outer.Contains(outer));
+    }
+
+    [Fact]
+    public void J62_WaitUntillPollsUntilItsConditionHolds()
+    {
+        int polls = 0;
+        Assert.True(TaskUtilities.WaitUntill(() => ++polls >= 3, 1).Wait(5000));
+        Assert.Equal(3, polls);
+        Assert.True(TaskUtilities.WaitUntill(null).IsCompleted);
+    }
+}

@@ -1,0 +1,573 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using ContentCompliance.Runtime.Code.Portals;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Runtime;
+using Runtime.Analytics.Service;
+using Runtime.Player;
+using Unity.Netcode;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+// Group 034-player: pickups and XP (J53), the player (J54), progression and selection (J55), run flow (J57).
+public unsafe class PlayerTests
+{
+    static T Native<T>()
+    {
+        System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
+        return (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(T))));
+    }
+
+    static IntPtr Box<T>(T value) where T : unmanaged => IL2CPP.il2cpp_value_box(IntPtr.Zero, &value);
+
+    static object Call(object target, string method, params object[] args) =>
+        target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+
+    static void Set(object target, string field, object value) =>
+        target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
+
+    static NetworkManager Host()
+    {
+        var nm = new GameObject("NetworkManager").AddComponent<NetworkManager>();
+        nm.StartHost();
+        return nm;
+    }
+
+    /// <summary>A component added to an inactive object, so its fields can be set before it wakes.</summary>
+    static T Inactive<T>(string name, out GameObject go) where T : Component
+    {
+        go = new GameObject(name);
+        go.SetActive(false);
+        return go.AddComponent<T>();
+    }
+
+    static ExperienceOrb Orb(string name, float experience)
+    {
+        var go = new GameObject(name);
+        go.AddComponent<Rigidbody>();
+        var orb = go.AddComponent<ExperienceOrb>();
+        orb.NumberOfExperience = experience;
+        return orb;
+    }
+
+    [Fact]
+    public void J53_RandomDrop_WaitsForBlockAndCooldown_AsksTheKillersLuck_AndAnnouncesOnce()
+    {
+        PlayerLoop.Reset();
+        Host();
+        var manager = Native<IGameplayPlayerManager>();
+        var luckAskedFor = new List<ulong>();
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "IsPlayerInGame", (obj, args) => Box(true));
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "GetStatFor", (obj, args) =>
+        {
+            Assert.Equal(StatType.Luck, *(StatType*)args[1]);
+            luckAskedFor.Add(*(ulong*)args[0]);
+            return Box(2f);
+        });
+        var spawner = new GameObject("Spawner").AddComponent<PickupSpawner>();
+        Call(spawner, "Construct", manager);
+        spawner.orbs = new List<ExperienceOrb>();
+        var health = new GameObject("Health");
+        spawner.healthPickup = health.AddComponent<NetworkObject>();
+        int announced = 0;
+        spawner.OnSpawned += _ => announced++;
+
+        PlayerLoop.Run(5f, 0.5f);
+        spawner.SpawnRandomDrop(Vector3.zero, 7);
+        Assert.Equal(0, announced);
+
+        PlayerLoop.Run(6f, 0.5f);
+        spawner.SpawnRandomDrop(Vector3.zero, 7);
+        Assert.Equal(1, announced);
+        Assert.Equal(new ulong[] { 7, 7 }, luckAskedFor);
+
+        spawner.SpawnRandomDrop(Vector3.zero, 7);
+        Assert.Equal(1, announced);
+    }
+
+    [Fact]
+    public void J53_RandomWithProbability_PicksByCumulativeWeights()
+    {
+        RandomWithProbability.SetRandomProvider(new MockRandomProvider(0.3f));
+        Assert.Equal(1, RandomWithProbability.GetItemByProbability(new List<float> { 1, 3 }));
+        RandomWithProbability.SetRandomProvider(new MockRandomProvider(0.2f));
+        Assert.Equal(0, RandomWithProbability.GetItemByProbability(new List<float> { 1, 3 }));
+        Assert.Equal(0, RandomWithProbability.GetItemByProbability(new List<float>()));
+    }
+
+    [Fact]
+    public void J53_MagnetPickup_DriftsAndItsServerPickupPullsEveryOrbToThePlayer()
+    {
+        PlayerLoop.Reset();
+        Host();
+        var magnet = Inactive<MagnetPickup>("Magnet", out var magnetObject);
+        var animator = magnetObject.AddComponent<Animator>();
+        Set(magnet, "animator", animator);
+        magnetObject.AddComponent<NetworkObject>().Spawn();
+        magnetObject.SetActive(true);
+        magnet.SetRiverVelocity(new Vector3(0, 0, 2));
+        PlayerLoop.Frame(0.1f);
+        Assert.Equal(0.2f, magnet.transform.position.z, 3);
+
+        var orb = Orb("Orb", 1);
+        var orbs = new Il2CppSystem.Collections.Generic.List<ExperienceOrb>();
+        orbs.Add(orb);
+        ExperienceOrb.AllOrbs = orbs;
+        var attracted = new List<ulong>();
+        IL2CPP.RegisterMethodBody("ExperienceOrb", "SetAttractedBy", (obj, args) => { attracted.Add(*(ulong*)args[0]); return IntPtr.Zero; });
+        var player = new GameObject("Player").AddComponent<GameplayPlayer>();
+        var collider = new GameObject("Body").AddComponent<Collider>();
+        collider.transform.SetParent(player.transform);
+
+        Call(magnet, "OnTriggerEnter", collider);
+        Call(magnet, "OnTriggerEnter", collider);
+
+        Assert.True(magnet.hasBeenPickedUp);
+        Assert.Equal(new[] { magnet.NetworkObjectId }, attracted);
+        Assert.True(animator.GetBool(MagnetPickup.Pickup));
+    }
+
+    [Fact]
+    public void J53_GameObjectPool_GetsReleasesAndIsClearedByItsLastUser()
+    {
+        PlayerLoop.Reset();
+        var pool = new GameObject("Pool").AddComponent<GameObjectPool>();
+        var prefab = new GameObject("Fish");
+        pool.Initialize("fish", 1, prefab, 1, 4);
+        pool.Initialize("fish", 2, prefab, 1, 4);
+
+        var fish = pool.Get("fish", new Vector3(1, 2, 3));
+        Assert.True(fish.activeSelf);
+        Assert.Equal(new Vector3(1, 2, 3), fish.transform.position);
+        bool reset = false;
+        pool.Release("fish", fish, () => reset = true);
+        Assert.True(reset);
+        Assert.False(fish.activeSelf);
+
+        pool.FlagForDestruction("fish", 1);
+        Assert.True(pool.HasPool("fish"));
+        pool.FlagForDestruction("fish", 2);
+        Assert.False(pool.HasPool("fish"));
+        Assert.Equal("pools does not contain fish", Assert.Throws<Exception>(() => pool.Get("fish", Vector3.zero)).Message);
+    }
+
+    class Mover : MonoBehaviour, IBridgePlayerMover
+    {
+        public float lastFactor;
+        public Vector3 Velocity { get; set; } = Vector3.one;
+        public bool IsTeleporting => false;
+        public int AssurePositionIn { get; set; }
+        public Vector3 CachedPosition => Vector3.zero;
+        public float speed => 1;
+        public float terrainSpeedMultiplier { get; set; }
+        public bool isExternalVelocityAvailable => false;
+        public bool isRoadDetected { get; set; }
+        public RiverCheckResult riverCheckResult => default;
+        public void MoveBy(float x, float y, float speedMultiplier) => lastFactor = speedMultiplier;
+        public void SetRiverVelocity(Vector3 velocity) { }
+    }
+
+    [Fact]
+    public void J54_PlayerMotor_SpeedIsRoadTimesLavaTimesStrongestSlowTimesTerrain()
+    {
+        PlayerLoop.Reset();
+        Host();
+        IL2CPP.RegisterMethodBody("SlowDownStack", ".ctor", (obj, args) =>
+        {
+            var stack = Il2CppObjectPool.Get<SlowDownStack>(obj);
+            stack.Source = Il2CppObjectPool.Get<Il2CppSystem.Object>((IntPtr)args[0]);
+            stack.SlowAmount = *(float*)args[1];
+            return IntPtr.Zero;
+        });
+        var motor = Inactive<PlayerMotor>("Player", out var go);
+        go.AddComponent<NetworkObject>().Spawn();
+        var mover = go.AddComponent<Mover>();
+        Set(motor, "physicsbody", go.AddComponent<Rigidbody>());
+        go.AddComponent<Animator>();
+        motor.Construct(null, Native<IInputProvider>(), null);
+        go.SetActive(true);
+
+        mover.isRoadDetected = false;     // off the road: 1.5
+        motor.HasEnteredLavaZone();       // one lava zone: 2
+        var ice = new GameObject("Ice");
+        motor.AddSlowDownStack(new GameObject("Mud"), 0.8f);
+        motor.AddSlowDownStack(ice, 0.5f);
+        motor.AddSlowDownStack(ice, 0.1f);  // one stack a source
+        mover.terrainSpeedMultiplier = 1; // (1 + 1) ^ e^0 = 2
+        PlayerLoop.Frame();
+        Assert.Equal(1.5f * 2f * 0.5f * 2f, mover.lastFactor, 4);
+        Assert.True(motor.IsSlowedBySlowZone());
+
+        mover.isRoadDetected = true;
+        motor.HasExitedLavaZone();
+        motor.HasExitedLavaZone();        // clamped at no lava
+        motor.RemoveSlowDownStack(ice);
+        mover.terrainSpeedMultiplier = 0;  // 1 ^ (1/e) = 1
+        PlayerLoop.Frame();
+        Assert.Equal(0.8f, mover.lastFactor, 4);
+    }
+
+    static PlayerDamageInfo Hit(float damage)
+    {
+        var info = Native<PlayerDamageInfo>();
+        info.Damage = damage;
+        return info;
+    }
+
+    [Fact]
+    public void J54_HitboxHit_AppliesItemAndWeakspotMultipliersThroughTheHealthContainer()
+    {
+        PlayerLoop.Reset();
+        Host();
+        var dealt = new List<(float damage, IntPtr info)>();
+        IL2CPP.RegisterMethodBody("HealthContainer", "TryToDamage", (obj, args) => { dealt.Add((*(float*)args[0], (IntPtr)args[1])); return IntPtr.Zero; });
+        var manager = Native<IGameplayPlayerManager>();
+        var identities = new Il2CppSystem.Collections.Generic.List<GameplayPlayerIdentity>();
+        identities.Add(Native<GameplayPlayerIdentity>());
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_Identities", (obj, args) => identities.Pointer);
+        var go = new GameObject("Enemy");
+        go.AddComponent<HealthContainer>();
+        var hitbox = go.AddComponent<Hitbox>();
+        Call(hitbox, "Construct", manager, null);
+        hitbox.SetDamageMultiplier(1);
+        var inventory = ItemManager.Instance.GetPlayerInventory(0);
+        inventory.Items.Clear();
+        inventory.Items.Add(ItemEnum.FlashOfInspiration);
+        inventory.FlashOfInspirationBonusDamage = new FormulaConstants { value = 20, secondaryValue = 10 };
+        inventory.Items.Add(ItemEnum.AlchemistVoid1);
+        inventory.BoonOfTheFoolVoidEffectReduceValue = new FormulaConstants { value = 50, secondaryValue = 0 };
+
+        hitbox.hitboxType = HitboxType.Default;
+        var info = Hit(100);
+        hitbox.Hit(info);
+        // 100 × 0.5 (void); the flash bonus is for weakspots only.
+        Assert.Equal((50f, info.Pointer), dealt.Last());
+
+        hitbox.hitboxType = HitboxType.Weakspot;
+        hitbox.Hit(Hit(100));
+        // (100 + 30%) × 0.5, then × (3 - 1) for the weakspot.
+        Assert.Equal(130f, dealt.Last().damage, 3);
+        inventory.Items.Clear();
+    }
+
+    [Fact]
+    public void J54_HealthBurner_AppliesAnEvenShareEverySecond_NTimes()
+    {
+        PlayerLoop.Reset();
+        var ticks = new List<float>();
+        var played = new List<ElementType>();
+        IL2CPP.RegisterMethodBody("HealthContainer", "TryToDamage", (obj, args) => { ticks.Add(*(float*)args[0]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("FireVisualizer", "PlayEffect", (obj, args) => { played.Add(*(ElementType*)args[0]); return IntPtr.Zero; });
+        var burner = new HealthBurner(Native<HealthContainer>(), Native<FireVisualizer>());
+        var info = Hit(0);
+        info.Element = ElementType.Fire;
+
+        burner.Burn(30, 10, info);
+        for (int frame = 0; frame < 30; frame++)
+        {
+            PlayerLoop.Frame(0.5f);
+            burner.Update();
+        }
+
+        Assert.Equal(Enumerable.Repeat(3f, 10), ticks);
+        Assert.Equal(new[] { ElementType.Fire }, played);
+    }
+
+    class Analytics : IAnalyticsService
+    {
+        public readonly List<AnalyticsEvent> Logged = new();
+        public void Initialize() { }
+        public void LogEvent(AnalyticsEvent analyticsEvent) => Logged.Add(analyticsEvent);
+        public string GetSessionId() => "";
+        public void StartCollectingData() { }
+        public void StopCollectingData() { }
+    }
+
+    [Fact]
+    public void J54_PlayerReviveZone_ReviversRaiseTheProgressAndTheReviveHappens()
+    {
+        PlayerLoop.Reset();
+        Host();
+        var manager = Native<IGameplayPlayerManager>();
+        var identities = new Il2CppSystem.Collections.Generic.List<GameplayPlayerIdentity>();
+        identities.Add(Native<GameplayPlayerIdentity>());
+        identities.Add(Native<GameplayPlayerIdentity>());
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_Identities", (obj, args) => identities.Pointer);
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "IsPlayerInGame", (obj, args) => Box(true));
+        var sources = new List<ReviveSource>();
+        IL2CPP.RegisterMethodBody("ReviveEvent", "set_ReviveSource", (obj, args) => { sources.Add(*(ReviveSource*)args[0]); return IntPtr.Zero; });
+        var analytics = new Analytics();
+        var zone = Inactive<PlayerReviveZone>("Zone", out var zoneObject);
+        Call(zone, "Construct", manager, null, null, analytics);
+        zoneObject.AddComponent<NetworkObject>().Spawn();
+        zoneObject.SetActive(true);
+        var teammate = new GameObject("Teammate");
+        teammate.AddComponent<NetworkObject>().SpawnWithOwnership(1);
+        teammate.AddComponent<GameplayPlayer>();
+        var reviver = teammate.AddComponent<PlayerReviver>();
+        var progress = new List<float>();
+        bool? revived = null;
+        zone.OnProgressUpdated += progress.Add;
+        zone.OnStateChanged += complete => revived = complete;
+
+        zone.reviversInZone.Add(reviver);
+        PlayerLoop.Run(0.5f, 0.1f);
+        Assert.Null(revived);
+        Assert.True(zone.Progress > 0.4f && zone.Progress < 0.6f);
+        PlayerLoop.Run(0.6f, 0.1f);
+
+        Assert.True(revived);
+        Assert.True(progress.Zip(progress.Skip(1), (a, b) => b >= a).All(x => x));
+        Assert.Empty(zone.reviversInZone);
+        Assert.Equal(new[] { ReviveSource.PlayerRevive }, sources);
+        Assert.IsType<ReviveEvent>(Assert.Single(analytics.Logged));
+    }
+
+    [Fact]
+    public void J54_ScreenEffectIntensity_IsMissingOverMaxOverThreshold_AndTheHealthDisplayFollowsHealth()
+    {
+        PlayerLoop.Reset();
+        var spawnedHandlers = new List<Il2CppSystem.Action<GameplayPlayer>>();
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "add_OnLocalSpawned", (obj, args) =>
+        {
+            spawnedHandlers.Add(Il2CppObjectPool.Get<Il2CppSystem.Action<GameplayPlayer>>((IntPtr)args[0]));
+            return IntPtr.Zero;
+        });
+        var player = new GameObject("Player").AddComponent<GameplayPlayer>();
+        var health = Native<PlayerHealthContainer>();
+        health.SyncedCurrentHealth = new NetworkVariable<float>(100);
+        player.healthContainer = health;
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "get_HealthContainer", (obj, args) => health.Pointer);
+        IL2CPP.RegisterMethodBody("HealthContainer", "get_MaxHealth", (obj, args) => Box(100f));
+
+        var visualizer = Inactive<LowHealthScreenEffectVisualizer>("LowHealth", out var lowHealthObject);
+        visualizer.screenEffectController = lowHealthObject.AddComponent<FullScreenPassRendererFeatureController>();
+        lowHealthObject.SetActive(true);
+
+        var animations = new List<string>();
+        foreach (var name in new[] { "PlayHealedAnimation", "PlayDamageTakenAnimation" })
+            IL2CPP.RegisterMethodBody("HealthStateAnimations", name, (obj, args) => { animations.Add(name); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("HealthStateAnimations", "UpdateLowHealthAnimation", (obj, args) => { animations.Add("Low:" + *(bool*)args[0]); return IntPtr.Zero; });
+        var display = Inactive<PlayerHealthDisplay>("Display", out var displayObject);
+        display.bar = new GameObject("Bar").AddComponent<UnityEngine.UI.Slider>();
+        display.text = displayObject.AddComponent<TMPro.TextMeshProUGUI>();
+        display.leftCorner = new GameObject("Left");
+        display.rightCorner = new GameObject("Right");
+        display.reviveProgress = new GameObject("Revive").AddComponent<RectTransform>();
+        display.animations = displayObject.AddComponent<HealthStateAnimations>();
+        display.Construct(Native<IGameplayPlayerManager>(), Native<IStoreManager>());
+        displayObject.SetActive(true);
+        foreach (var handler in spawnedHandlers)
+            handler.Invoke(player);
+
+        health.OnHealthChanged.Invoke(25, 100);
+        health.OnHealthChanged.Invoke(20, 100);
+        Assert.Equal((80f / 100f) / 0.5f, visualizer.screenEffectController.Intensity, 4);
+
+        health.SyncedCurrentHealth.Value = 40;
+        health.SyncedCurrentHealth.Value = 45;
+        health.SyncedCurrentHealth.Value = 90;
+        Assert.Equal(new[] { "PlayDamageTakenAnimation", "PlayDamageTakenAnimation", "Low:False", "PlayHealedAnimation" }, animations);
+        Assert.Equal(90f, display.bar.value);
+    }
+
+    [Fact]
+    public void J55_CharacterRankProgression_TwoHundredMinutesAtRankZeroGiveRankOneWithTwentyLeft()
+    {
+        var progression = new CharacterRankProgression(new Dictionary<CharacterId, CharacterRankProgress>());
+        progression.AddProgressForCharacter(CharacterId.MoonMage, 200);
+        var progress = progression.GetOrCreateProgressForCharacter(CharacterId.MoonMage);
+        Assert.Equal(1, progress.CurrentRank);
+        Assert.Equal(20f, progress.ProgressTowardsNextRank);
+
+        // From rank 1 on, progress counts at the minimum multiplier: 0.3 × 1400 = 420 reaches rank 2.
+        progression.AddProgressForCharacter(CharacterId.MoonMage, 1400);
+        Assert.Equal(2, progress.CurrentRank);
+        Assert.Equal(720f, progression.GetMinutesRequiredForRank(3));
+        Assert.Throws<ArgumentOutOfRangeException>(() => progression.GetMinutesRequiredForRank(16));
+        Assert.Throws<ArgumentOutOfRangeException>(() => progression.GetMinutesRequiredForRank(-1));
+    }
+
+    [Fact]
+    public void J55_CharacterBonuses_FindAddSaveAndLoad()
+    {
+        IL2CPP.RegisterMethodBody("UnusedCharacterExtraGoldBonus", ".ctor", (obj, args) =>
+        {
+            Il2CppObjectPool.Get<UnusedCharacterExtraGoldBonus>(obj)._TargetCharacterId_k__BackingField = *(CharacterId*)args[0];
+            return IntPtr.Zero;
+        });
+        IL2CPP.RegisterMethodBody("ICharacterBonus", "get_TargetCharacterId", (obj, args) => Box(Il2CppObjectPool.Get<UnusedCharacterExtraGoldBonus>(obj)._TargetCharacterId_k__BackingField));
+        IL2CPP.RegisterMethodBody("ICharacterBonus", "get_BonusType", (obj, args) => Box(CharacterBonusType.UnusedCharacterExtraGoldBonus));
+        IL2CPP.RegisterMethodBody("ICharacterBonus", "ToSaveData", (obj, args) =>
+        {
+            var data = Native<CharacterBonusSaveData>();
+            data._TargetCharacterId_k__BackingField = Il2CppObjectPool.Get<UnusedCharacterExtraGoldBonus>(obj)._TargetCharacterId_k__BackingField;
+            return data.Pointer;
+        });
+        IL2CPP.RegisterMethodBody("CharacterBonusSaveData", "get_TargetCharacterId", (obj, args) => Box(Il2CppObjectPool.Get<CharacterBonusSaveData>(obj)._TargetCharacterId_k__BackingField));
+
+        var bonuses = new CharacterBonuses();
+        bonuses.Add(new UnusedCharacterExtraGoldBonus(CharacterId.Hatty).Cast<ICharacterBonus>());
+        Assert.Equal(CharacterId.Hatty, bonuses.GetUnusedCharacterExtraGoldBonus(CharacterId.Hatty)._TargetCharacterId_k__BackingField);
+        Assert.Null(bonuses.GetUnusedCharacterExtraGoldBonus(CharacterId.Ludwig));
+
+        var loaded = new CharacterBonuses();
+        loaded.LoadFromSaveData(bonuses.GetSaveData());
+        Assert.NotNull(loaded.GetUnusedCharacterExtraGoldBonus(CharacterId.Hatty));
+        loaded.LoadFromSaveData(null);
+        Assert.Single(loaded.activeBonuses);
+    }
+
+    [Fact]
+    public void J55_RevivesUsedTracker_RaisesItsValueFromTheBus()
+    {
+        var subscribers = new List<Il2CppSystem.Action<OnReviveUsedEventData>>();
+        var reviveUsed = Native<GameEvent<OnReviveUsedEventData>>();
+        IL2CPP.RegisterMethodBody("IGameplayEventBus", "get_OnReviveUsed", (obj, args) => reviveUsed.Pointer);
+        IL2CPP.RegisterMethodBody("GameEvent`1", "Subscribe", (obj, args) =>
+        {
+            subscribers.Add(Il2CppObjectPool.Get<Il2CppSystem.Action<OnReviveUsedEventData>>((IntPtr)args[0]));
+            return IntPtr.Zero;
+        });
+        var tracker = new RevivesUsedTracker(3, Native<IGameplayEventBus>());
+        tracker.StartTracking();
+        subscribers.Single().Invoke(Native<OnReviveUsedEventData>());
+        subscribers.Single().Invoke(Native<OnReviveUsedEventData>());
+        Assert.Equal(GameplayStatType.RevivesUsed, tracker.GetStatType());
+        Assert.Equal(2f, tracker.GetStatValue());
+    }
+
+    class Spawner : IEnemySpawner
+    {
+        public readonly List<WaveConfiguration> Waves = new();
+        public void StartSpawning(WaveConfiguration wave) => Waves.Add(wave);
+        public void SpawnEliteEnemy(EliteEnemyConfiguration enemyType) { }
+    }
+
+    [Fact]
+    public void J57_RunManagerStartRun_PicksAWorldConfiguration_AndEachWaveStartsAnAllowedEvent()
+    {
+        PlayerLoop.Reset();
+        Host();
+        var started = new List<EnemyEvent>();
+        IL2CPP.RegisterMethodBody("IEnemyEventStarterController", "StartEvent", (obj, args) => { started.Add(*(EnemyEvent*)args[0]); return IntPtr.Zero; });
+        var waves = new Il2CppSystem.Collections.Generic.List<WaveConfiguration>();
+        waves.Add(new WaveConfiguration());
+        waves.Add(new WaveConfiguration());
+        var events = new Il2CppSystem.Collections.Generic.List<EventConfiguration>();
+        var early = new EventConfiguration();
+        early.EnemyEvent = (EnemyEvent)1;
+        var late = new EventConfiguration();
+        late.EnemyEvent = (EnemyEvent)2;
+        late.Wave = 5;
+        events.Add(early);
+        events.Add(late);
+        var configuration = Native<RunConfiguration>();
+        configuration.Waves = waves;
+        configuration.Events = events;
+        configuration.RunDurationInSeconds = 100;
+        var manager = Inactive<RunManager>("RunManager", out var go);
+        go.AddComponent<NetworkObject>().Spawn();
+        Set(manager, "verdantMeadowsConfiguration", configuration);
+        Set(manager, "frozenAncientsConfiguration", configuration);
+        Set(manager, "waveInfoText", go.AddComponent<TMPro.TextMeshProUGUI>());
+        var spawner = new Spawner();
+        Call(manager, "Construct", Native<IEnemyEventStarterController>(), spawner, Native<IRunData>());
+        go.SetActive(true);
+
+        manager.StartRun();
+        PlayerLoop.Frame();
+        Assert.Same(configuration, manager.Configuration);
+        Assert.Equal(new[] { waves[0] }, spawner.Waves);
+        Assert.Equal(1, manager.GetCurrentWave());
+        PlayerLoop.Run(50f, 1f);
+        Assert.Equal(new[] { waves[0], waves[1] }, spawner.Waves);
+        Assert.Equal(new[] { (EnemyEvent)1, (EnemyEvent)1 }, started);
+        Assert.Equal(0.5f, manager.GetCurrentProgress(), 1);
+    }
+
+    [Fact]
+    public void J57_GameplayEndManager_HostQuitAbandonsTheRunAndReturnsToTheMenu()
+    {
+        PlayerLoop.Reset();
+        var network = Host();
+        var end = Inactive<GameplayEndManager>("End", out var go);
+        go.AddComponent<NetworkObject>().Spawn();
+        go.SetActive(true);
+        bool ended = false;
+        end.OnRunHasEnded += () => ended = true;
+
+        end.NotifyQuitOnHostRpc(0);
+        Assert.True(end.IsEndingRun);
+        Assert.True(ended);
+        PlayerLoop.Run(4f, 0.5f);
+        Assert.Equal("Main Menu", SceneManager.GetActiveScene().name);
+        Assert.False(network.IsListening);
+    }
+
+    [Fact]
+    public void J57_Portals_OrchestratorOpensPortals_AndATeleportRequestBuildsItsConnection()
+    {
+        PlayerLoop.Reset();
+        Host();
+        var prepared = new List<ulong>();
+        IL2CPP.RegisterMethodBody("TeleportSequencer", "Prepare", (obj, args) => { prepared.Add(*(ulong*)args[0]); return IntPtr.Zero; });
+        var orchestrator = Inactive<PortalOrchestrator>("Portals", out var go);
+        go.AddComponent<NetworkObject>();
+        orchestrator.maxAmountOfActivePortals = 2;
+        orchestrator.sequencer = go.AddComponent<TeleportSequencer>();
+        orchestrator.portals = new Il2CppSystem.Collections.Generic.List<Portal>();
+        for (int i = 0; i < 3; i++)
+        {
+            var portal = new GameObject("Portal" + i).AddComponent<Portal>();
+            portal.trigger = portal.gameObject.AddComponent<Collider>();
+            portal.animationPlayer = portal.gameObject.AddComponent<PortalAnimationPlayer>();
+            portal.soundPlayer = portal.gameObject.AddComponent<PortalSoundPlayer>();
+            orchestrator.portals.Add(portal);
+        }
+        go.SetActive(true);
+        go.GetComponent<NetworkObject>().Spawn();
+
+        Assert.Equal(2, orchestrator.activePortalIndices.Count);
+        var from = orchestrator.portals[orchestrator.activePortalIndices[0]];
+        var player = new GameObject("Player");
+        player.AddComponent<NetworkObject>().SpawnWithOwnership(1);
+        player.AddComponent<GameplayPlayer>();
+        var body = player.AddComponent<Collider>();
+        Call(from, "OnTriggerEnter", body);
+        Assert.Empty(prepared);
+
+        PlayerLoop.Run(3f, 0.5f);
+        Call(from, "OnTriggerEnter", body);
+        Assert.Equal(new ulong[] { 1 }, prepared);
+        var connection = Assert.Single(orchestrator.currentConnections);
+        Assert.Same(from, connection.PortalA);
+        Assert.NotSame(from, connection.PortalB);
+        Assert.Same(connection.PortalB, connection.GetConnected(from));
+    }
+
+    [Fact]
+    public void J57_RunOverviewPanel_ShowsTheNoticeOfARunWithoutLocalStats()
+    {
+        PlayerLoop.Reset();
+        var panel = new GameObject("Overview").AddComponent<RunOverviewPanel>();
+        panel.missionCompletedPanel = new GameObject("Completed");
+        panel.missionFailedPanel = new GameObject("Failed");
+        panel.missionAbandonedPanel = new GameObject("Abandoned");
+        panel.Close();
+        var record = Native<RunRecord>();
+        record.State = RunState.IsAbandoned;
+        var withStats = Native<RunRecordWithLocalStats>();
+        withStats._RunRecord_k__BackingField = record;
+        IL2CPP.RegisterMethodBody("RunRecordWithLocalStats", "get_RunRecord", (obj, args) => Il2CppObjectPool.Get<RunRecordWithLocalStats>(obj)._RunRecord_k__BackingField.Pointer);
+
+        panel.Open(withStats);
+        Assert.True(panel.IsOpen);
+        Assert.True(panel.missionAbandonedPanel.activeSelf);
+        Assert.False(panel.missionCompletedPanel.activeSelf || panel.missionFailedPanel.activeSelf);
+    }
+}
