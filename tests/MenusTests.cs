@@ -49,6 +49,7 @@ public unsafe class MenusTests
         Assert.Equal(13, Il2CppSystem.Convert.ToInt32(language.GetSavedValue()));
         language.Apply(0);
         Assert.Same(english, LocalizationSettings.SelectedLocale);
+        Assert.Throws<InvalidOperationException>(() => language.Apply(14));
         LocalizationSettings.AvailableLocales.Locales.Clear();
 
         Assert.Equal(new[] { "MouseOnly=0", "Language=0" }, ctorArgs);
@@ -418,6 +419,37 @@ public unsafe class MenusTests
     }
 
     [Fact]
+    public void J61_PartyOverviewAddsAndRemovesPlayersAsTheyJoinAndLeave()
+    {
+        PlayerLoop.Reset();
+        var identities = new Il2CppSystem.Collections.Generic.List<GameplayPlayerIdentity>();
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_Identities", (obj, args) => identities.Pointer);
+        var manager = new IGameplayPlayerManager(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("Runtime.dll", "", "GameplayPlayerManager")));
+        GameplayPlayerIdentity Identity() => new GameplayPlayerIdentity(IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(GameplayPlayerIdentity))));
+        var (alice, bob) = (Identity(), Identity());
+        var go = new GameObject("party");
+        go.SetActive(false);
+        var party = go.AddComponent<GameplayPartyOverviewUI>();
+        party.playerOverviewPrefab = new GameObject("overview", typeof(GameplayPlayerOverviewUI));
+        party.content = new GameObject("content").transform;
+        SetField(party, "gameplayPlayerManager", manager);
+        go.SetActive(true);
+        Assert.False(party.playerOverviewPrefab.activeSelf);
+
+        identities.Add(alice);
+        identities.Add(bob);
+        PlayerLoop.Frame();
+        Assert.Equal(new[] { alice, bob }, party.playerOverviews.Select(o => o.Identity));
+        Assert.All(party.playerOverviews, o => Assert.True(o.gameObject.activeSelf));
+        Assert.Equal(2, party.content.childCount);
+
+        identities.Remove(alice);
+        PlayerLoop.Frame();
+        Assert.Equal(new[] { bob }, party.playerOverviews.Select(o => o.Identity));
+        Assert.Equal(1, party.content.childCount);
+    }
+
+    [Fact]
     public void J62_QuadAndRectContainment()
     {
         Vector3 a = new(0, 0, 0), b = new(2, 0, 0), c = new(2, 0, 2), d = new(0, 0, 2);
@@ -430,6 +462,7 @@ public unsafe class MenusTests
         Assert.True(outer.Contains(new Rect(2, 2, 3, 3)));
         Assert.False(outer.Contains(new Rect(8, 8, 3, 3)));
         Assert.False(outer.Contains(outer));
+        Assert.Equal(new Rect(7, 3, 6, 2), new SpawnableArea { Center = new Vector2(10, 4), Size = new Vector2(6, 2) }.ToRect());
     }
 
     [Fact]

@@ -55,6 +55,23 @@ public unsafe class PlayerTests
     }
 
     [Fact]
+    public void J53_SpawnExperience_SplitsIntoWholeOrbsAndSplitsTheRestAgain()
+    {
+        PlayerLoop.Reset();
+        var spawner = new GameObject("Spawner").AddComponent<PickupSpawner>();
+        var prefabs = new[] { Orb("Five", 5), Orb("One", 1) };
+        spawner.orbs = new List<ExperienceOrb> { prefabs[0] };
+        spawner.leftOverExperienceOrb = prefabs[1];
+
+        spawner.SpawnExperience(Vector3.zero, 23);
+
+        var spawned = UnityEngine.Object.FindObjectsOfType<ExperienceOrb>().Except(prefabs).Select(o => o.NumberOfExperience).ToList();
+        Assert.Equal(4, spawned.Count(v => v == 5));
+        Assert.Equal(3, spawned.Count(v => v == 1));
+        Assert.Equal(23f, spawned.Sum());
+    }
+
+    [Fact]
     public void J53_RandomDrop_WaitsForBlockAndCooldown_AsksTheKillersLuck_AndAnnouncesOnce()
     {
         PlayerLoop.Reset();
@@ -225,6 +242,7 @@ public unsafe class PlayerTests
         Host();
         var dealt = new List<(float damage, IntPtr info)>();
         IL2CPP.RegisterMethodBody("HealthContainer", "TryToDamage", (obj, args) => { dealt.Add((*(float*)args[0], (IntPtr)args[1])); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("HealthContainer", "CanNotTakeDamage", (obj, args) => Box(false));
         var manager = Native<IGameplayPlayerManager>();
         var identities = new Il2CppSystem.Collections.Generic.List<GameplayPlayerIdentity>();
         identities.Add(Native<GameplayPlayerIdentity>());
@@ -439,6 +457,27 @@ public unsafe class PlayerTests
         subscribers.Single().Invoke(Native<OnReviveUsedEventData>());
         Assert.Equal(GameplayStatType.RevivesUsed, tracker.GetStatType());
         Assert.Equal(2f, tracker.GetStatValue());
+    }
+
+    [Fact]
+    public void J55_DifficultySelection_NavigatesRightToTheNextAndLeftToThePrevious()
+    {
+        PlayerLoop.Reset();
+        var controller = Inactive<DifficultySelectionController>("Difficulty", out _);
+        controller.difficultySelectionButtonPrefab = new GameObject("Prefab");
+        controller.difficultyButtons = Enumerable.Range(0, 3).Select(i => new GameObject("Button" + i, typeof(UnityEngine.UI.Button)).AddComponent<DifficultySelectionButton>()).ToList();
+        IL2CPP.RegisterMethodBody("ButtonInteractionHook", "get_Button", (obj, args) => Il2CppObjectPool.Get<DifficultySelectionButton>(obj).GetComponent<UnityEngine.UI.Button>().Pointer);
+        controller.currentNavigatedButton = controller.difficultyButtons[1];
+
+        Call(controller, "NavigateToRightButton", default(UnityEngine.InputSystem.InputAction.CallbackContext));
+        Assert.Same(controller.difficultyButtons[2], controller.currentNavigatedButton);
+        Call(controller, "NavigateToRightButton", default(UnityEngine.InputSystem.InputAction.CallbackContext));
+        Assert.Same(controller.difficultyButtons[2], controller.currentNavigatedButton);
+        Call(controller, "NavigateToLeftButton", default(UnityEngine.InputSystem.InputAction.CallbackContext));
+        Call(controller, "NavigateToLeftButton", default(UnityEngine.InputSystem.InputAction.CallbackContext));
+        Call(controller, "NavigateToLeftButton", default(UnityEngine.InputSystem.InputAction.CallbackContext));
+        Assert.Same(controller.difficultyButtons[0], controller.currentNavigatedButton);
+        Assert.Same(controller.difficultyButtons[0].gameObject, UnityEngine.EventSystems.EventSystem.current.currentSelectedGameObject);
     }
 
     class Spawner : IEnemySpawner

@@ -7,7 +7,7 @@ public class CompletionTracker : Il2CppSystem.Object
     public float TargetProgress { get; private set; }
     public float CurrentProgress { get; private set; }
 
-    public CompletionTracker(float targetProgress)
+    public CompletionTracker(int targetProgress)
     {
         TargetProgress = targetProgress;
     }

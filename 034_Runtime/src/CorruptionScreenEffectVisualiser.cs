@@ -41,7 +41,7 @@ public partial class CorruptionScreenEffectVisualiser : MonoBehaviour
 
             if (localPlayer != null)
             {
-                localPlayer.GetComponentInChildren<CorruptionApplyer>()?.remove_OnCorruptionStateChanged(onCorruptionStateChanged);
+                localPlayer.ElementEffectHandler?.CorruptionApplyer?.remove_OnCorruptionStateChanged(onCorruptionStateChanged);
                 // Forces the hidden path on teardown so the full-screen effect is not left on
                 // after this object goes away.
                 HideEffectOnDown(PlayerStatus.Down);
@@ -63,7 +63,7 @@ public partial class CorruptionScreenEffectVisualiser : MonoBehaviour
     private void RegisterPlayer(GameplayPlayer localPlayer)
     {
         onCorruptionStateChanged = (System.Action<CorruptionState>)ShowEffectOnCorruptionStateChanged;
-        localPlayer.GetComponentInChildren<CorruptionApplyer>()?.add_OnCorruptionStateChanged(onCorruptionStateChanged);
+        localPlayer.ElementEffectHandler?.CorruptionApplyer?.add_OnCorruptionStateChanged(onCorruptionStateChanged);
     }
 
     private GameplayPlayer GetLocalPlayer() =>

@@ -48,7 +48,7 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
     private void Awake()
     {
         healthContainer = GetComponent<HealthContainer>();
-        GetComponent<CorruptionApplyer>().add_OnCorruptionStateChanged(new Action<CorruptionState>(OnEnemyCorruptionStateChanged));
+        healthContainer.ElementEffectHandler.CorruptionApplyer.add_OnCorruptionStateChanged(new Action<CorruptionState>(OnEnemyCorruptionStateChanged));
         // BufferSize is static and read once here, so it must be set before any enemy wakes.
         // Two snapshots are needed to interpolate between.
         snapshotBuffer = new SnapshotBuffer(BufferSize, 2);

@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
+using Runtime.Player;
 
 /// <summary>
 /// Holds one random-clip source per ground kind: ordinary ground, ice and river. It also keeps a

@@ -18,6 +18,8 @@ public class GameplayPartyOverviewUI : MonoBehaviour
 
     public List<GameplayPlayerOverviewUI> playerOverviews = null!;
 
+    [Inject] private IGameplayPlayerManager gameplayPlayerManager;
+
     void Awake()
     {
         playerOverviews = new();
@@ -28,7 +30,21 @@ public class GameplayPartyOverviewUI : MonoBehaviour
 
     void OnDestroy()
     {
+        ClearOverviews();
+    }
 
+    /// <summary>
+    /// Keeps one overview per identity the player manager lists, as players join and leave.
+    /// </summary>
+    void Update()
+    {
+        var identities = gameplayPlayerManager.Identities;
+        foreach (var identity in identities)
+            if (!playerOverviews.Exists(overview => overview.Identity == identity))
+                AddPlayerOverview(identity);
+        foreach (var overview in playerOverviews.ToArray())
+            if (!identities.Contains(overview.Identity))
+                RemovePlayerOverview(overview.Identity);
     }
 
     void ClearOverviews()
@@ -48,14 +64,14 @@ public class GameplayPartyOverviewUI : MonoBehaviour
         // The template stays inactive in the scene.
         var obj = GameObject.Instantiate(playerOverviewPrefab, content).GetComponent<GameplayPlayerOverviewUI>();
         obj.gameObject.SetActive(true);
-        obj.SetIdentity(identity);
+        obj.Setup(identity, obj.spellConfigurations);
 
         playerOverviews.Add(obj);
     }
 
     void RemovePlayerOverview(GameplayPlayerIdentity identity)
     {
-        var obj = playerOverviews.Find(playerOverview => playerOverview.identity == identity);
+        var obj = playerOverviews.Find(playerOverview => playerOverview.Identity == identity);
         // Unity's null check also treats an already destroyed panel as absent.
         if (obj)
         {

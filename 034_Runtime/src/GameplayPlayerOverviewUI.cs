@@ -55,6 +55,8 @@ public class GameplayPlayerOverviewUI : MonoBehaviour
     /// </summary>
     public void Setup(GameplayPlayerIdentity identity, List<SpellConfiguration> spellConfigurations)
     {
+        Identity = identity;
+        this.spellConfigurations = spellConfigurations;
     }
 
     public void RegisterPlayer(GameplayPlayer gameplayPlayer)

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 public class ServerPlayerStatsTracker : NetworkBehaviour, IServerPlayerStatsTracker {
-	public HashSet<PlayerStatsTracker> playerStatsTrackers;
+	public HashSet<PlayerStatsTracker> playerStatsTrackers = new HashSet<PlayerStatsTracker>();
 	public ISessionManager session;
 	public IGameplayEventBus gameplayEvents;
 

@@ -81,8 +81,7 @@ public class SettingsPanel : NavigateablePanel
 
     private void HideSubPanel()
     {
-        // Navigation is re-enabled and the current sub-panel cleared only once the hide callback
-        // runs.
+        // Navigation is re-enabled and the current sub-panel cleared once the sub-panel is closed.
         currentSubPanel.Panel.Close();
         HandleSubPanelClosed();
     }

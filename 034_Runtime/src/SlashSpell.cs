@@ -1,34 +1,30 @@
-using RPG.Attributes;
-using RPG.Characters;
-using RPG.Networking.Management;
-using RPG.Saves;
-using RPG.Spells;
-using RPG.Spells.Pooled;
 using UnityEngine;
+using VContainer;
 
 public partial class SlashSpell : PlayerSpell
 {
     public AudioSourceWithRandomClip castAudioSource;
     public bool shouldFlipVisual = false;
     private ISpellTargeter targeter;
+    [Inject]
     private void Construct(ISpellTargeter targeter)
     {
         this.targeter = targeter;
     }
 
-    protected override void Cast()
+    public override void Cast()
     {
         // Returning early on clients, a missing caster or too little MP means nothing is spent and
         // nothing is spawned.
-        if (!IsServer || !caster || !EnoughMP()) // Only the server may spawn NetworkObjects
+        if (!IsServer || !Caster || !IsReadyToCast()) // Only the server may spawn NetworkObjects
             return;
 
-        // Mana is spent only after every check has passed.
-        SpendMP();
+        // The base cast (its cooldown) runs only after every check has passed.
+        base.Cast();
 
-        SlashConfig config = CreateSpellConfigAtCastTime(BaseDamageInfo, caster.MovementComponent.transform.position, shouldFlipVisual, GetRangeWithExtraBuffer());
+        SlashConfig config = CreateSpellConfigAtCastTime(CreateSpellDamageInfo(), Caster.transform.position, shouldFlipVisual, GetRangeWithExtraBuffer());
 
-        CastSlashSpell(caster.MovementComponent.transform.position, shouldFlipVisual, 0);
+        CastSlashSpell(Caster.transform.position, shouldFlipVisual, 0);
     }
 
     float GetRangeWithExtraBuffer()

@@ -1,12 +1,13 @@
 using DG.Tweening;
 using UnityEngine;
 using UnityEngine.InputSystem;
+using VContainer;
 
 public class StatPanelShower : MonoBehaviour
 {
 	public CanvasGroup canvasGroup;
 
-	public StatPanel_Player playerStatsPanel;
+	public StatPanel playerStatsPanel;
 
 	public StatPanel_Spells spellStatsPanel;
 
@@ -20,16 +21,26 @@ public class StatPanelShower : MonoBehaviour
 
 	public IPlayerStats playerStats;
 
+	private IGameplayPlayerManager gameplayPlayerManager;
+
+	private Il2CppSystem.Action<ImprovementType> onImprovementAdded;
+
+	[Inject]
+	private void Construct(IGameplayPlayerManager gameplayPlayerManager)
+	{
+		this.gameplayPlayerManager = gameplayPlayerManager;
+	}
+
 	private void Awake()
 	{
-		SetLocalPlayerStats(GameManagers.Instance.InputManager.localPlayerId);
+		SetLocalPlayerStats(gameplayPlayerManager.LocalIdentity);
 		canvasGroup.alpha = 0f;
-		if (!controls.playerControls.asset.enabled)
+		if (!controls.asset.enabled)
 		{
-			controls.playerControls.asset.Enable();
+			controls.asset.Enable();
 		}
-		controls.playerControls.StatPanel.Open.action.performed += ShowStats;
-		controls.playerControls.StatPanel.Close.action.performed += HideStats;
+		controls.Gameplay.ShowStats.performed += ShowStats;
+		controls.Gameplay.ShowStats.canceled += HideStats;
 		spellStatsPanel.gameObject.SetActive(true);
 	}
 
@@ -46,50 +57,43 @@ public class StatPanelShower : MonoBehaviour
 
 	private void OnEnable()
 	{
-		controls.playerControls.StatPanel.Open.action.Enable();
-		controls.playerControls.StatPanel.Close.action.Enable();
+		controls.Gameplay.ShowStats.Enable();
+		controls.Gameplay.ShowStats.Enable();
 		IPlayerStats obj = playerStats;
 		if (obj != null)
 		{
 			// The listener is only attached when playerStats was already set, which Awake does
 			// before the first OnEnable.
-			var onUpgradesUpdated = obj.OnUpgradesUpdated;
-			if (onUpgradesUpdated != null)
-			{
-				onUpgradesUpdated.AddListener(RefreshPlayerStats);
-			}
+			onImprovementAdded ??= (System.Action<ImprovementType>)RefreshPlayerStats;
+			obj.add_OnImprovementAdded(onImprovementAdded);
 		}
 	}
 
 	private void OnDisable()
 	{
-		controls.playerControls.StatPanel.Open.action.Disable();
-		controls.playerControls.StatPanel.Close.action.Disable();
+		controls.Gameplay.ShowStats.Disable();
+		controls.Gameplay.ShowStats.Disable();
 		IPlayerStats obj = playerStats;
 		if (obj != null)
 		{
-			var onUpgradesUpdated = obj.OnUpgradesUpdated;
-			if (onUpgradesUpdated != null)
-			{
-				onUpgradesUpdated.RemoveListener(RefreshPlayerStats);
-			}
+			obj.remove_OnImprovementAdded(onImprovementAdded);
 		}
 	}
 
 	private void OnDestroy()
 	{
 		// This disables the whole shared asset, not just the stat panel actions.
-		controls.playerControls.asset.Disable();
+		controls.asset.Disable();
 	}
 
-	private void SetLocalPlayerStats(GameplayPlayerIdentity playerIdentity)
+	private void SetLocalPlayerStats(IGameplayPlayerIdentity playerIdentity)
 	{
-		playerStats = (IPlayerStats)playerIdentity.GameplayEntityController.Stats;
+		playerStats = playerIdentity.Stats;
 	}
 
 	private bool ShouldStatsBeShown()
 	{
-		if (controls.playerControls.asset.enabled)
+		if (controls.asset.enabled)
 		{
 			return userWantsToSeeStats;
 		}
@@ -115,7 +119,7 @@ public class StatPanelShower : MonoBehaviour
 		canvasGroup.DOKill(false);
 		// With the input asset disabled the panel is forced to alpha 0 right away and the spell
 		// refresh is skipped, so the shown flag stays unset.
-		if (!controls.playerControls.asset.enabled)
+		if (!controls.asset.enabled)
 		{
 			canvasGroup.DOFade(0f, 0f);
 			return;
@@ -127,7 +131,7 @@ public class StatPanelShower : MonoBehaviour
 	private void HideStats()
 	{
 		canvasGroup.DOKill(false);
-		if (!controls.playerControls.asset.enabled)
+		if (!controls.asset.enabled)
 		{
 			canvasGroup.DOFade(0f, 0f);
 		}
@@ -140,7 +144,7 @@ public class StatPanelShower : MonoBehaviour
 
 	private void RefreshPlayerStats(ImprovementType _)
 	{
-		playerStatsPanel.RefreshDisplayedStats();
+		playerStatsPanel.OnOpen();
 	}
 
 	private void RefreshSpellStats()
@@ -148,6 +152,6 @@ public class StatPanelShower : MonoBehaviour
 		// Every refresh sets this flag, including the one from ShowStats, which is what turns on
 		// the once-a-second refresh in Update; only HideStats clears it.
 		statsAreBeingShown = true;
-		spellStatsPanel.RefreshStats();
+		spellStatsPanel.Refresh();
 	}
 }

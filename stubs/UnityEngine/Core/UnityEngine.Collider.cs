@@ -10,5 +10,8 @@ namespace UnityEngine
         public Collider() : base() { }
 
         public bool enabled { get; set; } = true;
+
+        /// <summary>The world-space box around the shape; the stand-in's shapes have no extent, so it is the point at the transform.</summary>
+        public Bounds bounds => new Bounds(transform.position, Vector3.zero);
     }
 }

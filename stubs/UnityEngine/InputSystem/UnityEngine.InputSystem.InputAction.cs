@@ -12,6 +12,9 @@ namespace UnityEngine.InputSystem
         /// <summary>Raised when the action is performed; no device performs it here.</summary>
         public event Action<CallbackContext> performed;
 
+        /// <summary>Raised when the action is released; no device releases it here.</summary>
+        public event Action<CallbackContext> canceled;
+
         public bool enabled { get; private set; }
 
         public void Enable() => enabled = true;

@@ -8,5 +8,11 @@ namespace UnityEngine.InputSystem
         public InputActionAsset(IntPtr pointer) : base(pointer) { }
 
         public InputActionAsset() : base() { }
+
+        public bool enabled { get; private set; }
+
+        public void Enable() => enabled = true;
+
+        public void Disable() => enabled = false;
     }
 }

@@ -1,0 +1,512 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Il2CppInterop.Runtime;
+using Runtime;
+using TMPro;
+using Unity.Netcode;
+using UnityEngine;
+using UnityEngine.Localization.Components;
+using UnityEngine.UI;
+using Xunit;
+using Il2List = Il2CppSystem.Collections.Generic.List<StoreItem>;
+
+/// <summary>Part 034, group 034-combat: spells, spell targeting, stats and modifiers, store (J46-J49).</summary>
+public unsafe class CombatTests
+{
+    static IntPtr Box<T>(T value) where T : unmanaged => IL2CPP.il2cpp_value_box(IntPtr.Zero, &value);
+
+    static T Native<T>(string className) => (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("Runtime.dll", "", className)));
+
+    static void Inject(object target, params object[] services) =>
+        target.GetType().GetMethod("Construct", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, services);
+
+    /// <summary>A hitbox with a health container at a position; the hits that reach it are counted.</summary>
+    static Hitbox Target<THitbox>(string name, Vector3 position, string layer = null) where THitbox : Hitbox
+    {
+        var go = new GameObject(name);
+        go.transform.position = position;
+        if (layer != null)
+            go.layer = LayerMask.NameToLayer(layer);
+        go.AddComponent<SphereCollider>();
+        go.AddComponent<HealthContainer>();
+        return go.AddComponent<THitbox>();
+    }
+
+    /// <summary>Hitbox.Hit asks the target's health container first; a container that can't take damage ends the hit there.</summary>
+    static List<IntPtr> CountHits()
+    {
+        var hits = new List<IntPtr>();
+        IL2CPP.RegisterMethodBody("HealthContainer", "CanNotTakeDamage", (obj, args) => { hits.Add(obj); return Box(true); });
+        return hits;
+    }
+
+    [Fact]
+    public void J46_DamageRulesAndAPlayerSpellDamageInfoMadeThroughTheRuntime()
+    {
+        ulong owner = 0;
+        SpellType spell = default;
+        IL2CPP.RegisterMethodBody("PlayerSpellDamageInfo", ".ctor", (obj, args) => { owner = *(ulong*)args[0]; spell = *(SpellType*)args[1]; return IntPtr.Zero; });
+        var info = new PlayerSpellDamageInfo(7, SpellType.Meteor) { Damage = 50, healingMultiplier = 20, Element = ElementType.Dark };
+        Assert.Equal((7ul, SpellType.Meteor), (owner, spell));
+        Assert.Equal(SpellType.Meteor, info.Spell);
+        Assert.Equal(10f, info.ConvertDamageToHealing());
+        Assert.True(info.ContainsDark());
+        info.Element = ElementType.Acid;
+        Assert.True(info.ContainsDark());
+        info.Element = ElementType.Fire;
+        Assert.False(info.ContainsDark());
+
+        var copy = info.Copy();
+        Assert.NotSame(info, copy);
+        Assert.Equal((50f, 20f, ElementType.Fire, SpellType.Meteor), (copy.Damage, copy.healingMultiplier, copy.Element, copy.Spell));
+    }
+
+    [Fact]
+    public void J46_MeteorHitsTheTargetsItIsGiven()
+    {
+        PlayerLoop.Reset();
+        var hits = CountHits();
+        var first = Target<Hitbox>("First", Vector3.zero);
+        var second = Target<Hitbox>("Second", Vector3.one);
+        var targets = new List<SpellTarget>();
+        foreach (var hitbox in new[] { first, second })
+        {
+            var target = hitbox.gameObject.AddComponent<SpellTarget>();
+            target.hitbox = hitbox;
+            targets.Add(target);
+        }
+        var doDamage = typeof(Meteor).GetMethod("DoDamage", BindingFlags.Static | BindingFlags.NonPublic);
+        doDamage.Invoke(null, new object[] { targets, new PlayerSpellDamageInfo(1, SpellType.Meteor) });
+        Assert.Equal(new[] { first.GetComponent<HealthContainer>().Pointer, second.GetComponent<HealthContainer>().Pointer }, hits);
+    }
+
+    [Fact]
+    public void J46_EnergyZoneGrowsDamagesHitboxesInRangeEveryTickThenShrinksAndIsDestroyed()
+    {
+        PlayerLoop.Reset();
+        var hits = CountHits();
+        var near = Target<Hitbox>("Near", new Vector3(4, 0, 0)).GetComponent<HealthContainer>();
+        var far = Target<Hitbox>("Far", new Vector3(30, 0, 0)).GetComponent<HealthContainer>();
+        var zone = new GameObject("Zone").AddComponent<EnergyZone>();
+        zone.animator = zone.gameObject.AddComponent<Animator>();
+        zone.Setup(new PlayerSpellDamageInfo(1, SpellType.EnergyZone), 3f, 2.5f, 0f);
+
+        PlayerLoop.Run(0.6f);
+        Assert.Equal(new Vector3(3, 3, 3), zone.transform.localScale);
+        PlayerLoop.Run(2f);
+        // Ticks at 0, 1 and 2 seconds reach the hitbox within size + 2, never the one far away.
+        Assert.Equal(3, hits.Count(h => h == near.Pointer));
+        Assert.DoesNotContain(far.Pointer, hits);
+        Assert.True(zone.animator.GetBool(EnergyZone.Exit));
+        PlayerLoop.Run(0.5f);
+        Assert.True(zone.transform.localScale.x < 3f);
+        PlayerLoop.Run(1f);
+        Assert.True(zone == null);
+        Assert.Equal(3, hits.Count);
+    }
+
+    [Fact]
+    public void J46_FallingStarWaitsForAFreeHitboxStrikesItExplodesAndIsDestroyed()
+    {
+        PlayerLoop.Reset();
+        var hits = CountHits();
+        var explosion = new GameObject("Explosion");
+        var star = new GameObject("Star").AddComponent<FallingStar>();
+        star.particlesForFallingStarEffect = new List<ParticleSystem>();
+        star.explosionPrefab = explosion;
+        star.Setup(new PlayerSpellDamageInfo(1, SpellType.FallingStar), 2f, true);
+
+        PlayerLoop.Run(0.5f);
+        Assert.Empty(hits);
+        var player = Target<PlayerHitBox>("Player", new Vector3(1, 0, 0), "PlayerHitbox");
+        PlayerLoop.Frame();
+        Assert.Same(player, star.hitboxToHit);
+        Assert.Contains(star.gameObject, player.lockedBullets);
+        // It strikes min(2 s * 0.143, 0.8) = 0.286 s later.
+        PlayerLoop.Run(0.25f);
+        Assert.Empty(hits);
+        PlayerLoop.Run(0.1f);
+        Assert.Equal(new[] { player.GetComponent<HealthContainer>().Pointer }, hits);
+        // The explosion prefab is copied at the star.
+        Assert.Equal(2, UnityEngine.Object.FindObjectsOfType<Transform>().Count(t => t.name == "Explosion"));
+        Assert.True(star == null);
+    }
+
+    [Fact]
+    public void J46_LaserSpellCastsThenPlaysAudioAndItsCheckerDamagesTheEnemiesItTouches()
+    {
+        PlayerLoop.Reset();
+        var laser = new GameObject("Laser").AddComponent<LaserSpell>();
+        laser.castAudioSource = laser.gameObject.AddComponent<AudioSourceWithRandomClip>();
+        laser.castAudioSource.audioSource = laser.gameObject.AddComponent<AudioSource>();
+        laser.castAudioSource.clips = new[] { new AudioClip() };
+        bool? playingWhenCast = null;
+        IL2CPP.RegisterMethodBody("PlayerSpell", "Cast", (obj, args) => { playingWhenCast = laser.castAudioSource.IsPlaying(); return IntPtr.Zero; });
+        laser.Cast();
+        Assert.False(playingWhenCast);
+        Assert.True(laser.castAudioSource.IsPlaying());
+
+        var hits = CountHits();
+        var enemy = new GameObject("Enemy").AddComponent<Enemy>();
+        var hitbox = Target<Hitbox>("EnemyHitbox", Vector3.zero, "Enemy");
+        hitbox.transform.SetParent(enemy.transform);
+        enemy.hitbox = hitbox;
+        IL2CPP.RegisterMethodBody("HealthContainer", "get_CurrentHealth", (obj, args) => Box(10f));
+        var identity = Native<IGameplayPlayerIdentity>("GameplayPlayerIdentity");
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_LocalIdentity", (obj, args) => identity.Pointer);
+        IL2CPP.RegisterMethodBody("IGameplayPlayerIdentity", "get_OwnerClientId", (obj, args) => Box(5ul));
+        var checker = new GameObject("Checker").AddComponent<LaserCollisionChecker>();
+        Inject(checker, Native<IGameplayPlayerManager>("GameplayPlayerManager"));
+        var info = new PlayerSpellDamageInfo(0, SpellType.Laser);
+        checker.Setup(info);
+
+        EnterTrigger(checker, hitbox.GetComponent<Collider>());
+        Assert.Equal(new[] { hitbox.GetComponent<HealthContainer>().Pointer }, hits);
+        Assert.Equal(5ul, info._OwnerClientId_k__BackingField);
+        // A collider on another layer is no enemy.
+        hitbox.gameObject.layer = LayerMask.NameToLayer("Default");
+        EnterTrigger(checker, hitbox.GetComponent<Collider>());
+        Assert.Single(hits);
+    }
+
+    [Fact]
+    public void J46_PlantThrowsItsSeedThenHealsItsTargetEveryTickUntilItsLifetimeEnds()
+    {
+        PlayerLoop.Reset();
+        var target = Target<Hitbox>("Target", new Vector3(3, 0, 0));
+        var spellTarget = target.gameObject.AddComponent<SpellTarget>();
+        spellTarget.hitbox = target;
+        target.healthContainer = target.GetComponent<HealthContainer>();
+        var targets = new Il2CppSystem.Collections.Generic.List<SpellTarget>();
+        targets.Add(spellTarget);
+        IL2CPP.RegisterMethodBody("ISpellTargeter", "GetTargets", (obj, args) => targets.Pointer);
+        var healed = new List<float>();
+        IL2CPP.RegisterMethodBody("HealthContainer", "AddHealth", (obj, args) => { healed.Add(*(float*)args[0]); return Box(0f); });
+        IL2CPP.RegisterMethodBody("HealthContainer", "CanNotTakeDamage", (obj, args) => Box(false));
+
+        var config = Native<DataStructures.Abilities.PlantConfig>("PlantConfig");
+        config._DamageInfo_k__BackingField = new PlayerSpellDamageInfo(1, SpellType.Plant) { Damage = 10, WillHealBecauseOfVariant = true };
+        config._LifeTime_k__BackingField = 3.5f;
+        config._DamageTickRate_k__BackingField = 1f;
+        config._Size_k__BackingField = 2f;
+        config._AmountOfSizeAndDamageIncreases_k__BackingField = 1;
+        foreach (var field in new[] { "DamageInfo", "LifeTime", "DamageTickRate", "Size", "AmountOfSizeAndDamageIncreases" })
+        {
+            var backing = typeof(DataStructures.Abilities.PlantConfig).GetProperty($"_{field}_k__BackingField");
+            IL2CPP.RegisterMethodBody("PlantConfig", "get_" + field, (obj, args) => backing.GetValue(config) switch
+            {
+                float f => Box(f),
+                int i => Box(i),
+                Il2CppSystem.Object o => o.Pointer,
+                _ => IntPtr.Zero
+            });
+        }
+
+        var plant = new GameObject("Plant").AddComponent<Plant>();
+        foreach (var part in new[] { "visual", "attackerTransform", "seedVisual" })
+            typeof(Plant).GetField(part).SetValue(plant, Child<Transform>(plant, part));
+        plant.healEffectObject = new GameObject("Heal");
+        plant.movementCurve = new AnimationCurve();
+        plant.animations = plant.gameObject.AddComponent<PlantAnimations>();
+        plant.sounds = plant.gameObject.AddComponent<PlantSounds>();
+        Inject(plant, Native<ISpellTargeter>("SpellTargeter"));
+        PlayerLoop.Frame();
+        plant.Setup(config);
+        // The variant raises the config's damage and size by a fifth; hits keep the damage from before.
+        Assert.Equal((12f, 2.4f, 10f), (config.DamageInfo.Damage, config.Size, plant.originalDamage));
+        Assert.True(plant.healEffectObject.activeSelf);
+
+        // The seed flies for about a second, then the plant stands at its target and heals it by
+        // the damage from before the variant, 0.6 s after each attack starts, until its lifetime ends.
+        PlayerLoop.Run(1.5f);
+        Assert.Equal(target.transform.position, plant.transform.position);
+        Assert.Empty(healed);
+        PlayerLoop.Run(0.3f);
+        Assert.Equal(new[] { 10f }, healed);
+        PlayerLoop.Run(3f);
+        Assert.All(healed, amount => Assert.Equal(10f, amount));
+        int heals = healed.Count;
+        PlayerLoop.Run(3f);
+        Assert.Equal(heals, healed.Count);
+    }
+
+    /// <summary>What the physics engine does when a collider enters a trigger.</summary>
+    static void EnterTrigger(MonoBehaviour trigger, Collider other) =>
+        trigger.GetType().GetMethod("OnTriggerEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(trigger, new object[] { other });
+
+    static SpellTarget SpellTargetAt(string name, Vector3 position, string tag = "Enemy")
+    {
+        var go = new GameObject(name) { tag = tag };
+        go.transform.position = position;
+        return go.AddComponent<SpellTarget>();
+    }
+
+    [Fact]
+    public void J47_SpellTargeterKeepsTargetsPassingEveryWhereStatementOrderedByItsOrderStatements()
+    {
+        PlayerLoop.Reset();
+        var tooClose = SpellTargetAt("TooClose", new Vector3(1, 0, 0));
+        var farEnemy = SpellTargetAt("FarEnemy", new Vector3(5, 0, 0));
+        var nearEnemy = SpellTargetAt("NearEnemy", new Vector3(0, 0, 3));
+        var player = SpellTargetAt("Player", new Vector3(9, 0, 0), "Player");
+        SpellTarget.AllSpellTargets = new List<SpellTarget> { farEnemy, tooClose, player, nearEnemy };
+
+        var where = new Il2CppSystem.Collections.Generic.List<IWhereStatement>();
+        where.Add(new WillNotHitCasterStatement(Vector3.zero, 0f, 4f));
+        var order = new Il2CppSystem.Collections.Generic.List<IOrderStatement>();
+        order.Add(new OrderByIsPlayerStatement());
+        order.Add(new OrderByDistanceStatement { position = Vector3.zero });
+        var config = Native<SpellTargeterConfig>("SpellTargeterConfig");
+        IL2CPP.RegisterMethodBody("SpellTargeterConfig", "get_WhereStatements", (obj, args) => where.Pointer);
+        IL2CPP.RegisterMethodBody("SpellTargeterConfig", "get_OrderStatements", (obj, args) => order.Pointer);
+
+        Assert.Equal(new[] { player, nearEnemy, farEnemy }, new SpellTargeter().GetTargets(config).ToArray());
+
+        // Descending distance puts the farthest first among the non-players.
+        order[1].Ordering = Ordering.Descending;
+        Assert.Equal(new[] { player, farEnemy, nearEnemy }, new SpellTargeter().GetTargets(config).ToArray());
+    }
+
+    [Fact]
+    public void J47_OrderStatementsGiveDistanceAngleAndPlayerKeys()
+    {
+        PlayerLoop.Reset();
+        var ahead = SpellTargetAt("Ahead", Vector3.zero);
+        var aside = SpellTargetAt("Aside", new Vector3(10, 0, -10), "Player");
+
+        var distance = new OrderByDistanceStatement { position = new Vector3(0, 0, -10) }.GetOrderValue();
+        Assert.Equal((10f, 10f), (distance(ahead), distance(aside)));
+
+        // The angle between the caster's position plus the direction and the direction: 180 degrees
+        // straight ahead, about 84.3 to the side, so the side target ranks first.
+        var angle = new OrderByIdealAngleToTargetStatement { casterPosition = new Vector3(0, 0, -10) }.GetOrderValue();
+        Assert.Equal(180f, angle(ahead), 3);
+        Assert.Equal(84.29f, angle(aside), 2);
+
+        var isPlayer = new OrderByIsPlayerStatement().GetOrderValue();
+        Assert.Equal((1f, 0f), (isPlayer(ahead), isPlayer(aside)));
+        Assert.Equal(Ordering.Ascending, new OrderByIsPlayerStatement().Ordering);
+    }
+
+    static PlayerStats NewPlayerStats(IGameplayEventBus events = null)
+    {
+        var stats = new GameObject("Player").AddComponent<PlayerStats>();
+        Inject(stats, events, null);
+        PlayerLoop.Frame();
+        stats.characterStats = new List<Stat>();
+        return stats;
+    }
+
+    [Fact]
+    public void J48_ModifiersPrintAsTypeAndValueAndCharacterValueScalesTheFlatSumByThePercentage()
+    {
+        Assert.Equal("Damage: 5", new StaticStatModifier { StatType = StatType.Damage, Value = 5 }.ToString());
+
+        PlayerLoop.Reset();
+        var stats = NewPlayerStats();
+        stats.AddCharacterImprovement(StatType.Health, 50, StatModifiersType.FlatDamage);
+        stats.AddCharacterImprovement(StatType.Health, 20, StatModifiersType.BasePercentageDamage);
+        Assert.Equal(60f, stats.GetCharacterValue(StatType.Health), 4);
+        // A stat nothing mentions is 0, and a percentage without a flat amount gives 0 too.
+        Assert.Equal(0f, stats.GetCharacterValue(StatType.Damage));
+        stats.AddCharacterStatModifier(new StaticStatModifier { StatType = StatType.Damage, Value = 20, modifierValueType = StatModifiersType.BasePercentageDamage });
+        Assert.Equal(0f, stats.GetCharacterValue(StatType.Damage));
+    }
+
+    [Fact]
+    public void J48_PlayerStatsAddsInfusesAndImprovesSpells()
+    {
+        PlayerLoop.Reset();
+        var events = Native<IGameplayEventBus>("GameplayEventBus");
+        var improved = Native<GameEvent<OnSpellImprovedEventData>>("GameEvent`1");
+        var infused = Native<GameEvent<OnSpellInfusedEventData>>("GameEvent`1");
+        IL2CPP.RegisterMethodBody("IGameplayEventBus", "get_OnSpellImproved", (obj, args) => improved.Pointer);
+        IL2CPP.RegisterMethodBody("IGameplayEventBus", "get_OnSpellInfused", (obj, args) => infused.Pointer);
+        var triggered = new List<IntPtr>();
+        IL2CPP.RegisterMethodBody("GameEvent`1", "Trigger", (obj, args) => { triggered.Add(obj); return IntPtr.Zero; });
+
+        var configuration = new SpellConfiguration { SpellType = SpellType.Meteor };
+        configuration.Stats = new Il2CppSystem.Collections.Generic.List<BaseStat>();
+        configuration.Stats.Add(new BaseStat { Stat = StatType.Damage, Value = 10 });
+        var repository = new Il2CppSystem.Collections.Generic.List<SpellConfiguration>();
+        repository.Add(configuration);
+        IL2CPP.RegisterMethodBody("SpellConfigurationRepository", "Get", (obj, args) => repository.Pointer);
+        IntPtr madeFrom = IntPtr.Zero;
+        IL2CPP.RegisterMethodBody("SpellAttributes", ".ctor", (obj, args) => { madeFrom = (IntPtr)args[0]; return IntPtr.Zero; });
+
+        var stats = NewPlayerStats(events);
+        stats.AddSpell(SpellType.Meteor);
+        stats.AddSpell(SpellType.Meteor);
+        Assert.Equal(new[] { SpellType.Meteor }, stats.GetEquippedSpells());
+        Assert.Equal(configuration.Stats.Pointer, madeFrom);
+        Assert.Equal(new[] { improved.Pointer }, triggered);
+
+        stats.AddSpellModifier(SpellType.Meteor, new StaticStatModifier { StatType = StatType.Damage, Value = 10 });
+        stats.AddSpellImprovement(SpellType.Meteor, StatType.Damage, 5);
+        Assert.Equal(15f, stats.GetSpellValue(SpellType.Meteor, StatType.Damage));
+        stats.AddPerformedDamage(SpellType.Meteor, 3);
+        Assert.Equal(18f, stats.GetSpellValue(SpellType.Meteor, StatType.Damage));
+
+        int beforeInfusion = 0;
+        stats.OnBeforeInfusionAdded += () => beforeInfusion++;
+        stats.AddInfusion(SpellType.Meteor, ElementType.Fire);
+        stats.AddInfusion(SpellType.Meteor, ElementType.Ice);
+        stats.AddInfusion(SpellType.Laser, ElementType.Ice);
+        Assert.Equal((float)ElementType.Ice, stats.GetSpellValue(SpellType.Meteor, StatType.Element));
+        Assert.Equal(1, stats.GetAmountOfInfusions());
+        Assert.Equal(1, beforeInfusion);
+        Assert.Equal(new[] { improved.Pointer, infused.Pointer }, triggered);
+    }
+
+    [Fact]
+    public void J48_StatExtensionsFindTheStatOfATypeOrThrow()
+    {
+        var stat = new Stat(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Stat>.NativeClassPtr)) { _StatType_k__BackingField = StatType.Health };
+        IL2CPP.RegisterMethodBody("Stat", "get_StatType", (obj, args) => Box(Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Stat>(obj)._StatType_k__BackingField));
+        var list = new Il2CppSystem.Collections.Generic.List<Stat>();
+        list.Add(stat);
+        Assert.Same(stat, list.Single(StatType.Health));
+        Assert.Null(list.SingleOrDefault(StatType.Damage));
+        Assert.Equal("No stat found", Assert.Throws<Exception>(() => list.Single(StatType.Damage)).Message);
+    }
+
+    static T Child<T>(Component parent, string name) where T : Component
+    {
+        var go = new GameObject(name);
+        go.transform.SetParent(parent.transform);
+        return go.AddComponent<T>();
+    }
+
+    [Fact]
+    public void J49_StorePanelCountsDownShowsWhoIsStillChoosingAndForcesAChoice()
+    {
+        PlayerLoop.Reset();
+        var panel = new GameObject("Store").AddComponent<StorePanel>();
+        panel.countdownPanel = new GameObject("Countdown");
+        panel.countdownText = Child<TMP_Text>(panel, "CountdownText");
+        panel.choosingPlayersText = Child<TMP_Text>(panel, "ChoosingText");
+        panel.playersStillChoosingWarning = new GameObject("Warning");
+        panel.rerollInformationProvider = Child<RerollInformationProvider>(panel, "Reroll");
+        panel.configurations = new Il2CppSystem.Collections.Generic.List<StorePanel.StorePanelConfiguration>();
+        panel.cardParent = new GameObject("Cards").transform;
+        Child<StoreCard>(panel.cardParent, "Card A");
+        Child<StoreCard>(panel.cardParent, "Card B");
+        PlayerLoop.Frame();
+        Assert.Same(panel, StorePanel.Instance);
+
+        panel.StartCountdown(5f);
+        PlayerLoop.Run(0.4f);
+        Assert.Equal("Waiting in  5s", panel.countdownText.text);
+        Assert.True(panel.countdownPanel.activeSelf);
+
+        var ids = new Il2CppSystem.Collections.Generic.List<ulong>();
+        ids.Add(1);
+        panel.SetChoosingPlayers(ids);
+        Assert.Equal("Waiting for 1 More Player to Choose.", panel.choosingPlayersText.text);
+        ids.Add(2);
+        ids.Add(3);
+        panel.SetChoosingPlayers(ids);
+        Assert.Equal("Waiting for 3 More Players to Choose.", panel.choosingPlayersText.text);
+
+        PlayerLoop.Run(4.5f);
+        Assert.False(panel.HasChosenCard);
+        PlayerLoop.Run(0.3f);
+        Assert.True(panel.HasChosenCard);
+        Assert.False(panel.countdownPanel.activeSelf);
+        // The forced pick is no card the local player highlighted: it is removed, and the store waits.
+        PlayerLoop.Frame();
+        Assert.Equal(1, panel.cardParent.childCount);
+        Assert.False(panel.cardParent.gameObject.activeSelf);
+    }
+
+    sealed class SpellInformation : Il2CppSystem.Object, IProvideSpellInformation
+    {
+        public readonly List<SpellType> Equipped = new();
+        public List<SpellType> GetEquippedSpells() => Equipped;
+        public List<SpellVariant> GetSpellVariants(SpellType spell) => new();
+        public int GetLevel(SpellType spell) => 0;
+        public ElementType GetElement(SpellType spell) => ElementType.None;
+    }
+
+    [Fact]
+    public void J49_SpellCardShowsTheSpellsKeysOrTheMaxedOutKeys()
+    {
+        PlayerLoop.Reset();
+        var card = new GameObject("SpellCard").AddComponent<SpellCard>();
+        card.localizedTitle = Child<LocalizeStringEvent>(card, "Title");
+        card.localizedDescription = Child<LocalizeStringEvent>(card, "Description");
+        card.panelHighlight = Child<Image>(card, "Highlight");
+        card.panelBottomHighlight = Child<Image>(card, "BottomHighlight");
+        card.spellFrameVisualizer = Child<SpellFrameVisualizer>(card, "Frame");
+        card.theme = new DalroNia.Runtime.GameData.ThemeResource(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DalroNia.Runtime.GameData.ThemeResource>.NativeClassPtr));
+        var configuration = new SpellConfiguration { SpellType = SpellType.Meteor, IconContainer = new SpellIconContainer() };
+        IL2CPP.RegisterMethodBody("SpellItem", "get_Configuration", (obj, args) => configuration.Pointer);
+        var item = new SpellItem("Spells.Meteor.Title", "Spells.Meteor.Description", configuration);
+        var spells = new SpellInformation();
+
+        card.Show(item, spells);
+        Assert.Equal(("Spells.Meteor.Title", "Spells.Meteor.Description"), (card.localizedTitle.StringReference.TableEntryReference.Key, card.localizedDescription.StringReference.TableEntryReference.Key));
+
+        spells.Equipped.Add(SpellType.Meteor);
+        card.Show(item, spells);
+        Assert.Equal(("HUD.Spells.MaxedOut.Title", "HUD.Spells.MaxedOut.Description"), (card.localizedTitle.StringReference.TableEntryReference.Key, card.localizedDescription.StringReference.TableEntryReference.Key));
+    }
+
+    [Fact]
+    public void J49_TooltipsShowAndHideInfusionsCompareByElementAndTheInfusionMessageWritesSpellThenElement()
+    {
+        PlayerLoop.Reset();
+        var panel = new GameObject("Tooltips");
+        panel.SetActive(false);
+        var tooltips = panel.AddComponent<StoreCardTooltipsPanel>();
+        tooltips.tooltipsGroup = Child<CanvasGroup>(tooltips, "Group");
+        panel.SetActive(true);
+        Assert.Equal(0f, tooltips.tooltipsGroup.alpha);
+        Assert.NotNull(tooltips.tooltipsGroup.GetComponent<VerticalLayoutGroup>());
+        tooltips.Show();
+        Assert.Equal(1f, tooltips.tooltipsGroup.alpha);
+        Assert.False(tooltips.HasTooltips());
+        tooltips.Hide();
+        Assert.Equal(0f, tooltips.tooltipsGroup.alpha);
+
+        var fire = new SpellInfusionItem("fire", "Infusion.Fire", "Infusion.Fire.Description", ElementType.Fire, null);
+        Assert.True(fire.IsEquivalentIgnoringRarity(new SpellInfusionItem("fire2", "t", "d", ElementType.Fire, null)));
+        Assert.False(fire.IsEquivalentIgnoringRarity(new SpellInfusionItem("ice", "t", "d", ElementType.Ice, null)));
+
+        var writer = new FastBufferWriter(16);
+        var message = new SpellInfusionMessage { Spell = SpellType.Meteor, Element = ElementType.Ice };
+        message.NetworkSerialize(new BufferSerializer<BufferSerializerWriter>(new BufferSerializerWriter(writer)));
+        var bytes = writer.ToArray();
+        Assert.Equal(new[] { (int)SpellType.Meteor, (int)ElementType.Ice }, new[] { BitConverter.ToInt32(bytes, 0), BitConverter.ToInt32(bytes, 4) });
+        var read = new SpellInfusionMessage();
+        read.NetworkSerialize(new BufferSerializer<BufferSerializerReader>(new BufferSerializerReader(new FastBufferReader(bytes))));
+        Assert.Equal((SpellType.Meteor, ElementType.Ice), (read.Spell, read.Element));
+    }
+
+    [Fact]
+    public void J49_TheInventoryGeneratorsAndTheStoreItemDatabaseProduceTheirItems()
+    {
+        var spellConfiguration = new SpellConfiguration { SpellType = SpellType.Meteor };
+        var spellData = new SpellData { TitleEntry = "Spells.Meteor.Title", DescriptionEntry = "Spells.Meteor.Description", Configuration = spellConfiguration };
+        var infusionData = new SpellInfusionData { TitleEntry = "Infusion.Fire", DescriptionEntry = "Infusion.Fire.Description", Element = ElementType.Fire, Configuration = spellConfiguration };
+        var data = new Il2CppSystem.Collections.Generic.List<StoreItemData>();
+        data.Add(spellData);
+        data.Add(infusionData);
+        IL2CPP.RegisterMethodBody("StoreItemDataRepository", "Get", (obj, args) => data.Pointer);
+
+        var database = new StoreItemDatabase();
+        var spell = Assert.IsType<SpellItem>(Assert.Single(database.GetSpellItems()));
+        Assert.Equal("Spells.Meteor.Title", spell.TitleEntry);
+        var infusion = Assert.IsType<SpellInfusionItem>(Assert.Single(database.GetSpellInfusionItems()));
+        Assert.Equal((ElementType.Fire, "Infusion.Fire"), (infusion.Element, infusion.TitleEntry));
+        Assert.Same(spellConfiguration, infusion.Configuration);
+        Assert.Empty(database.GetArtifactItems());
+
+        var generator = new Assets.Scripts.Inventory__Items.Scripts.SpellInventoryGenerator(null, null, null);
+        Assert.Equal(0, generator.Generate().Count);
+        Assert.NotSame(generator.Generate(), generator.Generate());
+        Assert.Empty(generator.GetUnequippedSpellItems());
+    }
+}
