@@ -232,6 +232,24 @@ public unsafe class CombatTests
         Assert.Equal(heals, healed.Count);
     }
 
+    [Fact]
+    public void J46_BombLauncherAwakensCastsSpawnsItsBombAndItsCalculatorGivesTheNativeMultiplier()
+    {
+        PlayerLoop.Reset();
+        var calls = new List<(string, IntPtr, IntPtr)>();
+        foreach (var method in new[] { "Awake", "Cast", "SpawnBomb" })
+            IL2CPP.RegisterMethodBody("BombLauncherSpell", method, (obj, args) => { calls.Add((method, obj, args == null ? IntPtr.Zero : (IntPtr)args[0])); return IntPtr.Zero; });
+        var launcher = new GameObject("Launcher").AddComponent<BombLauncherSpell>();
+        PlayerLoop.Frame();
+        launcher.Cast();
+        var bomb = Native<BombLauncherBombConfiguration>("BombLauncherBombConfiguration");
+        launcher.SpawnBomb(bomb);
+        Assert.Equal(new[] { ("Awake", launcher.Pointer, IntPtr.Zero), ("Cast", launcher.Pointer, IntPtr.Zero), ("SpawnBomb", launcher.Pointer, bomb.Pointer) }, calls);
+
+        IL2CPP.RegisterMethodBody("BombLauncherDamageCalculator", "CalculateMultiplier", (obj, args) => Box(1.5f));
+        Assert.Equal(1.5f, Native<BombLauncherDamageCalculator>("BombLauncherDamageCalculator").CalculateMultiplier());
+    }
+
     /// <summary>What the physics engine does when a collider enters a trigger.</summary>
     static void EnterTrigger(MonoBehaviour trigger, Collider other) =>
         trigger.GetType().GetMethod("OnTriggerEnter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(trigger, new object[] { other });
@@ -508,5 +526,59 @@ public unsafe class CombatTests
         Assert.Equal(0, generator.Generate().Count);
         Assert.NotSame(generator.Generate(), generator.Generate());
         Assert.Empty(generator.GetUnequippedSpellItems());
+
+        // The factory makes the variant generator natively; its items come from the native Generate.
+        var generated = new Il2List();
+        generated.Add(spell);
+        var variantGenerator = Native<VariantInventoryGenerator>("VariantInventoryGenerator");
+        IL2CPP.RegisterMethodBody("StoreInventoyGeneratorFactory", "CreateVariantStoreInventoryGenerator", (obj, args) => variantGenerator.Pointer);
+        IL2CPP.RegisterMethodBody("StoreInventoryGenerator", "Generate", (obj, args) => obj == variantGenerator.Pointer ? generated.Pointer : IntPtr.Zero);
+        var made = new StoreInventoyGeneratorFactory(null).CreateVariantStoreInventoryGenerator();
+        Assert.Same(variantGenerator, made);
+        Assert.Same(spell, Assert.Single(made.Generate()));
+    }
+
+    [Fact]
+    public void J49_VariantGeneratorScoresAVariantImprovementByTheSpellsInTheStore()
+    {
+        IL2CPP.RegisterMethodBody("StoreInventoryGenerator", "GetInterestingnessForItem", (obj, args) => Box(5));
+        IL2CPP.RegisterMethodBody("ImprovementItem", "get_Stat", (obj, args) => Box(new ImprovementItem(obj)._Stat_k__BackingField));
+        StoreItem SpellInStore(SpellType type, params SpellVariantItem[] variants)
+        {
+            var item = Native<SpellItem>("SpellItem");
+            item.storeType = StoreType.Spell;
+            item.spellTypeItem = type;
+            item.variantItems.AddRange(variants);
+            return item;
+        }
+        SpellVariantItem Variant(SpellType type, StatType stat)
+        {
+            var variant = Native<SpellVariantItem>("SpellVariantItem");
+            variant.spellType = type;
+            variant.improvementItem = Native<ImprovementItem>("ImprovementItem");
+            variant.improvementItem._Stat_k__BackingField = stat;
+            return variant;
+        }
+        var improvement = Native<ImprovementItem>("ImprovementItem");
+        improvement.storeType = StoreType.VariantImprovement;
+        improvement.underlyingSpellItem = Variant(SpellType.Meteor, StatType.Damage);
+        improvement.improvementItem = improvement;
+        improvement._Stat_k__BackingField = StatType.Damage;
+        int Score(bool singlePlayer, params StoreItem[] inStore)
+        {
+            var generator = new VariantInventoryGenerator(null, null, null, null, singlePlayer, null);
+            var list = new Il2List();
+            foreach (var item in inStore)
+                list.Add(item);
+            return generator.GetInterestingnessForItem(improvement, list);
+        }
+
+        // Other items keep the base score; an improvement for a spell not in the store sinks by 1000.
+        Assert.Equal(5, new VariantInventoryGenerator(null, null, null, null, true, null).GetInterestingnessForItem(SpellInStore(SpellType.Meteor), new Il2List()));
+        Assert.Equal(5 - 1000, Score(true, SpellInStore(SpellType.Laser)));
+        // Only in single player does an improvement a variant of the spell already carries rise by 1000.
+        Assert.Equal(5 + 1000, Score(true, SpellInStore(SpellType.Meteor, Variant(SpellType.Meteor, StatType.Damage))));
+        Assert.Equal(5 - 10, Score(false, SpellInStore(SpellType.Meteor, Variant(SpellType.Meteor, StatType.Damage))));
+        Assert.Equal(5 - 10, Score(true, SpellInStore(SpellType.Meteor, Variant(SpellType.Meteor, StatType.Health))));
     }
 }

@@ -42,6 +42,7 @@ public unsafe class MenusTests
 
         var english = new Locale { LocaleName = "English" };
         var serbian = new Locale { LocaleName = "Српски" };
+        LocalizationSettings.AvailableLocales.Locales.Clear();
         LocalizationSettings.AvailableLocales.Locales.AddRange(new[] { english, serbian });
         var language = new LanguageSetting { Key = "Slot1" };
         language.Apply(13);
@@ -67,12 +68,15 @@ public unsafe class MenusTests
         IL2CPP.RegisterMethodBody("VolumeSettingBase", "Apply", (obj, args) => { calls.Add("apply " + Il2CppSystem.Convert.ToInt32(new Il2CppSystem.Object((IntPtr)args[0]))); return IntPtr.Zero; });
         IL2CPP.RegisterMethodBody("GameSettingBase", "Apply", (obj, args) => { calls.Add("quality " + Il2CppSystem.Convert.ToInt32(new Il2CppSystem.Object((IntPtr)args[0]))); return IntPtr.Zero; });
 
+        IL2CPP.RegisterMethodBody("EffectsVolumeSetting", ".ctor", (obj, args) => { calls.Add($"effects {(IntPtr)args[0] != IntPtr.Zero}"); return IntPtr.Zero; });
+
         var mixer = new AudioMixer();
         new MasterVolumeSetting(mixer).Apply(7);
         new MusicVolumeSetting(mixer).Apply(3);
+        new EffectsVolumeSetting(mixer).Apply(5);
         new ShadowQualitySetting(null).Apply((int)ShadowQualitySetting.ShadowQuality.Low);
 
-        Assert.Equal(new[] { "True MasterVolume MasterVolume", "apply 7", "True MusicVolume MusicVolume", "apply 3", "quality 1" }, calls);
+        Assert.Equal(new[] { "True MasterVolume MasterVolume", "apply 7", "True MusicVolume MusicVolume", "apply 3", "effects True", "apply 5", "quality 1" }, calls);
     }
 
     [Fact]
@@ -157,6 +161,13 @@ public unsafe class MenusTests
             return IL2CPP.il2cpp_value_box(IntPtr.Zero, &v);
         });
         Assert.Equal(new Vector2(0.5f, -1f), provider.GetMoveInput());
+        IL2CPP.RegisterMethodBody("ActionMapInputProvider", "GetMouseMoveInput", (obj, args) =>
+        {
+            var p = *(Vector3*)args[0];
+            var v = new Vector2(p.x, p.z);
+            return IL2CPP.il2cpp_value_box(IntPtr.Zero, &v);
+        });
+        Assert.Equal(new Vector2(3f, -2f), provider.GetMouseMoveInput(new Vector3(3f, 9f, -2f)));
     }
 
     static UnityAnalyticsService StartAnalytics(string consent)
@@ -171,6 +182,7 @@ public unsafe class MenusTests
     public void J58_StoredConsentStartsOrStopsDataCollection()
     {
         PlayerLoop.Reset();
+        AnalyticsService.Instance.ConsentRequired = false;
         StartAnalytics(Constants.MENU_OPTION_YES);
         PlayerLoop.Run(6f, 0.5f);
         Assert.False(AnalyticsService.Instance.isDataCollectionRestricted);
@@ -212,6 +224,28 @@ public unsafe class MenusTests
 
         Assert.Same(copy, ObjectiveCompletedUnityEvent.FromAnalyticsEvent(source));
         Assert.Equal(source.Pointer, given);
+    }
+
+    [Fact]
+    public void J58_PlayerInfoConversionCopiesThePlayerAndCapsEachEnchantmentLevelAtFive()
+    {
+        IL2CPP.RegisterMethodBody("EnchantmentInfo", "get_Enchantment", (obj, args) =>
+        {
+            var e = new EnchantmentInfo(obj)._Enchantment_k__BackingField;
+            return IL2CPP.il2cpp_value_box(IntPtr.Zero, &e);
+        });
+        EnchantmentInfo Info(Enchantment e) =>
+            new EnchantmentInfo(IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(EnchantmentInfo)))) { _Enchantment_k__BackingField = e };
+        var source = new PlayerInfoEvent
+        {
+            PlayerId = "p1", Wizard = "Frost", Outfit = "Robe", JoinedViaInvite = true,
+            Enchantments = Enumerable.Repeat(Enchantment.Luck, 7).Append(Enchantment.Armor).Append(Enchantment.Armor).Select(Info).ToList(),
+        };
+
+        var copy = PlayerInfoUnityEvent.FromAnalyticsEvent(source);
+
+        Assert.Equal(("p1", "Frost", "Robe", true, false), (copy.PlayerId, copy.Wizard, copy.Outfit, copy.JoinedViaInvite, copy.SingleSpell));
+        Assert.Equal((5, 2, 0), (copy.LuckLevel, copy.ArmorLevel, copy.DamageLevel));
     }
 
     [Fact]

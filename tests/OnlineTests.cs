@@ -64,6 +64,9 @@ public unsafe class OnlineTests
         NewNetworkManager();
         SetStatic("Networking.Shared.dll", "NetworkingConstants", "MaxConnectedPlayers", 4);
         LobbyDataKeys.IsMatchmaking = "IsMatchmaking";
+        Application.version = "1.0";
+        SaveSystem.FirstEndless = MetaProgressionSystem.IsEndlessModeUnlocked = false;
+        SquadLobbyManager.Singleton.LobbyInvitationCount = 0;
         var lobbies = new Dictionary<IntPtr, (int players, string version, bool ongoing, bool endless, ulong created, string id)>();
         ILobby Lobby(bool quickplay, int players, string version = "1.0", bool ongoing = false, bool endless = false, ulong created = 0, string id = "other")
         {

@@ -50,6 +50,18 @@ public class ActionMapInputProvider : Il2CppSystem.Object
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public unsafe virtual Vector2 GetMouseMoveInput(Vector3 position)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr num = default(IntPtr);
+        // The Vector3 is passed by address, as value-type arguments are.
+        void** args = stackalloc void*[1] { &position };
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(ActionMapInputProvider.NativeMethodInfoPtr_GetMouseMoveInput_Public_Virtual_Final_New_Vector2_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out num);
+        Il2CppException.RaiseExceptionIfNecessary(num);
+        return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 49426, XrefRangeEnd = 49440, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe ActionMapInputProvider() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ActionMapInputProvider>.NativeClassPtr))
     {
@@ -196,9 +208,6 @@ public class ActionMapInputProvider : Il2CppSystem.Object
 
     private static readonly IntPtr NativeMethodInfoPtr_GetMoveInput_Public_Virtual_Final_New_Vector2_0;
 
-    /// <summary>
-    /// Resolved here, yet no wrapper method in this class uses it.
-    /// </summary>
     private static readonly IntPtr NativeMethodInfoPtr_GetMouseMoveInput_Public_Virtual_Final_New_Vector2_Vector3_0;
 
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -7,8 +7,10 @@ using System;
 /// Managed proxy over a native AndStatement object; the instance holds only a pointer, and all
 /// state lives in the native object's fields.
 /// </summary>
-public class AndStatement : Il2CppSystem.Object
+public class AndStatement : Il2CppSystem.Object, IWhereStatement
 {
+  System.Func<SpellTarget, bool> IWhereStatement.GetStatement() => GetStatement().Invoke;
+
   /// <summary>
   /// Wraps an existing native object at this address; nothing is allocated or run here, so the
   /// native constructor is not invoked.

@@ -36,7 +36,7 @@ public class BounceEventStarter : Il2CppSystem.Object
 
     private List<SpellTarget> GetTargets()
     {
-        return System.Linq.Enumerable.ToList(targeter.GetTargets(new SpellTargeterConfig(null, null, null)));
+        return System.Linq.Enumerable.ToList(targeter.GetTargets(new SpellTargeterConfig(new Il2CppSystem.Nullable<int>(), null, null)));
     }
 
     private async Task SpawnBouncers()

@@ -10,6 +10,7 @@ public class ChallengeManager : Il2CppSystem.Object
     private static readonly IntPtr NativeFieldInfoPtr_Instance;
     private static readonly IntPtr NativeMethodInfoPtr_IsChallengeCompleted_ChallengeKey;
     private static readonly IntPtr NativeMethodInfoPtr_GetProgress_ChallengeKey;
+    private static readonly IntPtr NativeMethodInfoPtr_IsChallengeUnlocked_ChallengeKey;
     private static readonly IntPtr NativeFieldInfoPtr_OnChallengeCompleted;
     private static readonly IntPtr NativeFieldInfoPtr_OnChallengeLockStateChanged;
 
@@ -20,6 +21,7 @@ public class ChallengeManager : Il2CppSystem.Object
         NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeManager>.NativeClassPtr, "<Instance>k__BackingField");
         NativeMethodInfoPtr_IsChallengeCompleted_ChallengeKey = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ChallengeManager>.NativeClassPtr, false, "IsChallengeCompleted", "System.Boolean", "ChallengeKey");
         NativeMethodInfoPtr_GetProgress_ChallengeKey = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ChallengeManager>.NativeClassPtr, false, "GetProgress", "ChallengeProgress", "ChallengeKey");
+        NativeMethodInfoPtr_IsChallengeUnlocked_ChallengeKey = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ChallengeManager>.NativeClassPtr, false, "IsChallengeUnlocked", "System.Boolean", "ChallengeKey");
         NativeFieldInfoPtr_OnChallengeCompleted = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeManager>.NativeClassPtr, "OnChallengeCompleted");
         NativeFieldInfoPtr_OnChallengeLockStateChanged = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeManager>.NativeClassPtr, "OnChallengeLockStateChanged");
     }
@@ -61,6 +63,8 @@ public class ChallengeManager : Il2CppSystem.Object
 
     public bool IsChallengeCompleted(ChallengeConfiguration challenge) => IsChallengeCompleted(challenge.Challenge);
 
+    public bool IsChallengeUnlocked(ChallengeConfiguration challenge) => IsChallengeUnlocked(challenge.Challenge);
+
     private unsafe T GetField<T>(IntPtr field) where T : Il2CppSystem.Object
     {
         IntPtr ptr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field));
@@ -77,6 +81,14 @@ public class ChallengeManager : Il2CppSystem.Object
     {
         IntPtr* args = stackalloc IntPtr[1] { (IntPtr)(&challenge) };
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsChallengeCompleted_ChallengeKey, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    public unsafe bool IsChallengeUnlocked(ChallengeKey challenge)
+    {
+        IntPtr* args = stackalloc IntPtr[1] { (IntPtr)(&challenge) };
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsChallengeUnlocked_ChallengeKey, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }

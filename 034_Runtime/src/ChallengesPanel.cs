@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Localization;
 using TMPro;
-using UI.Panels;
-using UI.Panels.Simple;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.InputSystem;
@@ -87,6 +84,7 @@ public class ChallengesPanel : AnimatedNavigateablePanel
         foreach (var pair in pairs)
         {
             pair.switcher = GetComponentInChildren<PanelSwitcher>();
+            pair.button.onClick.AddListener(() => ShowPanel(pair));
         }
     }
 
@@ -121,7 +119,7 @@ public class ChallengesPanel : AnimatedNavigateablePanel
     {
         // The handler is an anonymous lambda, so it can only be removed by clearing the whole
         // event. Reopening the panel adds another handler.
-        ChallengeManager.Instance.OnChallengeLockStateChanged += () =>
+        ChallengeManager.Instance.OnChallengeLockStateChanged = Il2CppSystem.Delegate.Combine(ChallengeManager.Instance.OnChallengeLockStateChanged, (Il2CppSystem.Action)(System.Action)(() =>
         {
             // The refresh is deferred through a coroutine instead of running inside the event
             // callback.
@@ -144,7 +142,13 @@ public class ChallengesPanel : AnimatedNavigateablePanel
                             break;
                         }
                     }));
-        };
+        })).Cast<Il2CppSystem.Action>();
+    }
+
+    private static System.Collections.IEnumerator DelayAction(Action action)
+    {
+        yield return null;
+        action();
     }
 
     private void UnsubscribeFromEvents()
@@ -217,7 +221,7 @@ public class ChallengesPanel : AnimatedNavigateablePanel
 
         // currentCategory is set before the counters refresh and before currentPair changes,
         // because SetActivenessOfSelectables reads it afterwards.
-        pair.switcher.currentCategory = cachedPair.switcher.categoryPairLookup[cachedPair.button];
+        pair.switcher.currentCategory = cachedPair.switcher.CategoryPairLookup[cachedPair.button];
         for (var i = 0; i < pairs.Count; i++)
         {
             pairs[i].ShowProgressText();

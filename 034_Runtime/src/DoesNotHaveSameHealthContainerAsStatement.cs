@@ -7,8 +7,10 @@ using System;
 /// Managed proxy over the native filter that holds the health container the targets are compared
 /// against.
 /// </summary>
-public class DoesNotHaveSameHealthContainerAsStatement : Il2CppSystem.Object
+public class DoesNotHaveSameHealthContainerAsStatement : Il2CppSystem.Object, IWhereStatement
 {
+  System.Func<SpellTarget, bool> IWhereStatement.GetStatement() => GetStatement().Invoke;
+
   public DoesNotHaveSameHealthContainerAsStatement(nint pointer) : base(pointer)
   {
   }

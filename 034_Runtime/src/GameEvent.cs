@@ -120,10 +120,6 @@ public class GameEvent<T> : Il2CppSystem.Object where T : class
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
-    /// <summary>
-    /// Forwards to the native Subscribe; what happens on duplicate or null subscribers is decided
-    /// natively.
-    /// </summary>
     public unsafe void Trigger(T args)
     {
         global::System.IntPtr ptr;
@@ -132,6 +128,10 @@ public class GameEvent<T> : Il2CppSystem.Object where T : class
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
+    /// <summary>
+    /// Forwards to the native Subscribe; what happens on duplicate or null subscribers is decided
+    /// natively.
+    /// </summary>
     [CallerCount(57)]
     [CachedScanResults(RefRangeEnd = 43411, RefRangeStart = 43354, XrefRangeEnd = 43354, XrefRangeStart = 43349)]
     public unsafe void Subscribe( global::Il2CppSystem.Action<T> subscriber)

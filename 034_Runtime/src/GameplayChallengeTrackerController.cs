@@ -1,16 +1,7 @@
 using System.Collections.Generic;
-using Cinemachine;
-using Runtime.Gameplay.Factions;
+using Runtime;
 using Unity.Mathematics;
-using Runtime.Gameplay.Spells;
-using Runtime.Data.GameServers;
-using Runtime.Creatures;
-using Runtime.Gameplay.Players;
-using Runtime.Gameplay.Stats;
 using UnityEngine;
-using Runtime.Gameplay.Observables;
-using Runtime.Gameplay.Projectiles;
-using Runtime.World;
 using VContainer;
 
 /// <summary>

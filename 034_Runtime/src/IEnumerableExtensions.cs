@@ -82,6 +82,20 @@ public static class IEnumerableExtensions
 			: base(pointer)
 		{
 		}
+
+		/// <summary>
+		/// Closes the nested generic definition over T's native class, then finds its members by name.
+		/// </summary>
+		static __c__0()
+		{
+			Il2CppClassPointerStore<__c__0<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(NativeClassPtr, "<>c__0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type>(new Type[1] { Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+			IntPtr classPtr = Il2CppClassPointerStore<__c__0<T>>.NativeClassPtr;
+			IL2CPP.il2cpp_runtime_class_init(classPtr);
+			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(classPtr, "<>9");
+			NativeFieldInfoPtr___9__0_0 = IL2CPP.GetIl2CppField(classPtr, "<>9__0_0");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__Randomize_b__0_0_Internal_Single_T_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<Randomize>b__0_0", "System.Single", "T");
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_Randomize_Public_Static_IEnumerable_1_T_IEnumerable_1_T_0<T>
@@ -90,10 +104,23 @@ public static class IEnumerableExtensions
 		/// This holds one method pointer per T, because each generic instantiation needs its own
 		/// native method.
 		/// </summary>
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Randomize_Public_Static_IEnumerable_1_T_IEnumerable_1_T_0, NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Type>(new Type[] { Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_Randomize_Public_Static_IEnumerable_1_T_IEnumerable_1_T_0;
+
+	private static readonly IntPtr NativeClassPtr;
+
+	/// <summary>
+	/// A static class can't be a type argument of the pointer store, so its class is kept here; no
+	/// token is known, so Randomize is found by name.
+	/// </summary>
+	static IEnumerableExtensions()
+	{
+		NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "", "IEnumerableExtensions");
+		IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+		NativeMethodInfoPtr_Randomize_Public_Static_IEnumerable_1_T_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, true, "Randomize", "System.Collections.Generic.IEnumerable<T>", "System.Collections.Generic.IEnumerable<T>");
+	}
 
 	[CallerCount(3)]
 	[CachedScanResults(RefRangeStart = 48659, RefRangeEnd = 48662, XrefRangeStart = 48564, XrefRangeEnd = 48659, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -184,6 +184,9 @@ public class ImprovementInventoryGenerator : StoreInventoryGenerator
         InvokeNative(NativeMethodInfoPtr_OfferRespawnItem, (void**)args);
     }
 
+    /// <summary>The store slots the gold bag takes (plain; VariantInventoryGenerator counts it out of the store size).</summary>
+    public int GoldBag;
+
     public IProvidePlayerStatus playerStatusProvider
     {
         get => GetReferenceField<IProvidePlayerStatus>(NativeFieldInfoPtr_playerStatusProvider);

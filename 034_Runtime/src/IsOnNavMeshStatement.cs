@@ -1,5 +1,7 @@
-public partial class IsOnNavMeshStatement : Il2CppSystem.Object
+public partial class IsOnNavMeshStatement : Il2CppSystem.Object, IWhereStatement
 {
+	System.Func<SpellTarget, bool> IWhereStatement.GetStatement() => GetStatement().Invoke;
+
 	// Methods
 	private static readonly nint NativeMethodInfoPtr_GetStatement_Public_Virtual_Final_New_Func_2_SpellTarget_Boolean_0;
 

@@ -1,7 +1,9 @@
 using System;
 
-public partial class IsOutsideRangeStatement : Il2CppSystem.Object
+public partial class IsOutsideRangeStatement : Il2CppSystem.Object, IWhereStatement
 {
+	System.Func<SpellTarget, bool> IWhereStatement.GetStatement() => GetStatement().Invoke;
+
 	/// <summary>
 	/// Field handles are filled in by the static constructor; the properties below read and write
 	/// native memory through them.

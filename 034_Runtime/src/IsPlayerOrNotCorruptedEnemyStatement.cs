@@ -11,8 +11,10 @@ using IntPtr = System.IntPtr;
 /// Managed proxy over a native object; every member forwards to native code through method and
 /// field handles resolved once in the static constructor.
 /// </summary>
-public class IsPlayerOrNotCorruptedEnemyStatement : Object
+public class IsPlayerOrNotCorruptedEnemyStatement : Object, IWhereStatement
 {
+	System.Func<SpellTarget, bool> IWhereStatement.GetStatement() => GetStatement().Invoke;
+
 	/// <summary>
 	/// Wraps an existing native object; the pointer is taken as given and no native constructor
 	/// runs.

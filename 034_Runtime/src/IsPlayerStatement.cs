@@ -10,8 +10,10 @@ using IntPtr = System.IntPtr;
 /// <summary>
 /// Managed proxy for the native player check; same call pattern as the other statement wrappers.
 /// </summary>
-public class IsPlayerStatement : Object
+public class IsPlayerStatement : Object, IWhereStatement
 {
+	System.Func<SpellTarget, bool> IWhereStatement.GetStatement() => GetStatement().Invoke;
+
 	/// <summary>
 	/// Wraps an existing native object without running a native constructor.
 	/// </summary>

@@ -11,8 +11,10 @@ using IntPtr = System.IntPtr;
 /// Proxy for the native line-of-sight check; caster position and projectile speed are native fields
 /// read and written in place.
 /// </summary>
-public class IsPredictedPositionInLineOfSightStatement : Object
+public class IsPredictedPositionInLineOfSightStatement : Object, IWhereStatement
 {
+	System.Func<SpellTarget, bool> IWhereStatement.GetStatement() => GetStatement().Invoke;
+
 	public IsPredictedPositionInLineOfSightStatement(IntPtr pointer) : base(pointer) { }
 
 	[CallerCount(0)]

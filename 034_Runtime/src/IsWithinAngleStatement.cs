@@ -11,8 +11,10 @@ using IntPtr = System.IntPtr;
 /// Proxy for the native angle check; the origin, facing vector and maximum angle live as fields on
 /// the native object.
 /// </summary>
-public class IsWithinAngleStatement : Object
+public class IsWithinAngleStatement : Object, IWhereStatement
 {
+	System.Func<SpellTarget, bool> IWhereStatement.GetStatement() => GetStatement().Invoke;
+
 	public IsWithinAngleStatement(IntPtr pointer) : base(pointer) { }
 
 	[CallerCount(0)]

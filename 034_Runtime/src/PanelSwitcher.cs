@@ -204,6 +204,14 @@ public class PanelSwitcher : Singleton<PanelSwitcher>
 		}
 
 		/// <summary>
+		/// Managed-side members of the challenge tabs (ChallengesPanel): the switcher showing the
+		/// pair and the UI button of its tab.
+		/// </summary>
+		public PanelSwitcher switcher;
+
+		public Button button;
+
+		/// <summary>
 		/// Wraps an existing native object without running its constructor. Use this for pointers
 		/// the game already owns.
 		/// </summary>
@@ -601,6 +609,30 @@ public class PanelSwitcher : Singleton<PanelSwitcher>
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisablePanelNavigation_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
+
+	/// <summary>
+	/// Managed-side category view of the challenge tabs (ChallengesPanel): the category panel
+	/// shown for each tab button, and the one shown now.
+	/// </summary>
+	public System.Collections.Generic.Dictionary<Button, GameObject> CategoryPairLookup = new System.Collections.Generic.Dictionary<Button, GameObject>();
+
+	public GameObject currentCategory;
+
+	/// <summary>Opens the pair and shows its category panel.</summary>
+	public void OpenCategory(ButtonPanelPair pair)
+	{
+		pair.Open();
+		CategoryPairLookup[pair.button].SetActive(true);
+	}
+
+	/// <summary>Closes the pair and hides its category panel.</summary>
+	public void CloseCategory(ButtonPanelPair pair)
+	{
+		pair.Close();
+		CategoryPairLookup[pair.button].SetActive(false);
+	}
+
+	public void OnDestroy() => CategoryPairLookup.Clear();
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 63923, XrefRangeEnd = 63926, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]

@@ -17,7 +17,7 @@ public class PerformanceStressManager : MonoBehaviour
 
     private void OnEnable()
     {
-        controls.Debug.F4.performed += StressPerformance;
+        controls.Gameplay.PerformanceStress.performed += StressPerformance;
         controls.Enable();
     }
 
@@ -25,7 +25,7 @@ public class PerformanceStressManager : MonoBehaviour
     {
         // Detaching mirrors OnEnable, so re-enabling the component never attaches the handler
         // twice.
-        controls.Debug.F4.performed -= StressPerformance;
+        controls.Gameplay.PerformanceStress.performed -= StressPerformance;
         controls.Disable();
     }
 

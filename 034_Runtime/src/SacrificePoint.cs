@@ -2,6 +2,7 @@ using System.Collections;
 using Cinemachine;
 using Unity.Netcode;
 using UnityEngine;
+using VContainer;
 using UnityEngine.Events;
 using UnityEngine.UI;
 using Il2CppPhasmophobia.Objectives;
@@ -72,6 +73,7 @@ public class SacrificePoint : NetworkBehaviour
 	/// Stores the injected services; the other members reach them through these fields, so they are
 	/// unset until this has run.
 	/// </summary>
+	[Inject]
 	private void Construct(IGameplayEventBus gameplayEvents, IObjectiveDirector objectiveDirector, IDirectionPointerManager directionPointerManager, IStoreManager storeManager, IGameplayPlayerManager gameplayPlayerManager)
     {
 		this.gameplayEvents = gameplayEvents;

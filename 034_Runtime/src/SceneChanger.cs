@@ -95,7 +95,7 @@ public class SceneChanger : SingletonPersistent<SceneChanger>
         {
             // We want to trigger when the scene load is complete
             case SceneEventType.LoadEventCompleted:
-                // TargetClientId is an unsigned id, so this test is always true and every
+                // ClientId is an unsigned id, so this test is always true and every
                 // completed load fades out.
                 if (sceneEvent.ClientId >= 0)
                 {

@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using Unity.Netcode;
+using VContainer;
 
 public class SpellActivator : NetworkBehaviour
 {
+    [Inject]
     public void Construct(IGameplayPlayerManager gameplayPlayerManager)
     {
     }

@@ -22,6 +22,14 @@ public class SpellVariantItem : StoreItem
 		NativeMethodInfoPtr_GetModifiedStatTypes_Private_List_1_StatType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpellVariantItem>.NativeClassPtr, 100673403);
 	}
 
+	// The variants of one spell as VariantInventoryGenerator offers them (plain data): the spell, its
+	// variants in order, the bonus variants paired with improvements, and the spell they refer to.
+	public SpellType spellType;
+	public System.Collections.Generic.List<SpellVariantItem> variants = new();
+	public System.Collections.Generic.List<ImprovementSpellVariant> bonusVariants = new();
+	public SpellConfiguration spellReference;
+	public VariantItemType variantItemType;
+
 	public unsafe SpellVariantData Data
 	{
 		get

@@ -25,4 +25,14 @@ public abstract class StoreItem : Il2CppSystem.Object
     }
 
     public abstract bool IsEquivalentIgnoringRarity(StoreItem itemToCompare);
+
+    // What VariantInventoryGenerator reads and writes of an item: its kind, its spell, the variants and
+    // improvement it offers, and the recommendation shown with it. Plain data, kept on the live proxy.
+    public StoreType storeType;
+    public SpellType spellTypeItem;
+    public System.Collections.Generic.List<SpellVariantItem> variantItems = new();
+    public SpellVariantItem underlyingSpellItem;
+    public ImprovementItem improvementItem;
+    public bool isNonCommon;
+    public VariantRecommendationInfo variantRecommendationInfo;
 }

@@ -9,6 +9,14 @@ public static class StringExtensions
 {
 	private static readonly nint NativeMethodInfoPtr_IsSmart_Public_Static_Boolean_String_0;
 
+	static StringExtensions()
+	{
+		// Kept local as in TransformExtensions; found by name.
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "", "StringExtensions");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeMethodInfoPtr_IsSmart_Public_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsSmart", "System.Boolean", "System.String");
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 98421, XrefRangeEnd = 98430, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe bool IsSmart(this string value)

@@ -10,9 +10,9 @@ public class SummonAnimation : MonoBehaviour
 
 	public Animator summonAnimator;
 
-	public static readonly int CycleOffset;
+	public static readonly int CycleOffset = Animator.StringToHash("CycleOffset");
 
-	public static readonly int Despawn;
+	public static readonly int Despawn = Animator.StringToHash("Despawn");
 
 	public float GetDespawnAnimationDuration()
 	{

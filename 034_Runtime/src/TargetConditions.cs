@@ -4,8 +4,10 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using UnityEngine;
 
-public class IsWithinRangeStatement : Il2CppSystem.Object
+public class IsWithinRangeStatement : Il2CppSystem.Object, IWhereStatement
 {
+    System.Func<SpellTarget, bool> IWhereStatement.GetStatement() => GetStatement().Invoke;
+
     static IsWithinRangeStatement()
     {
         // The native class is looked up by assembly and name once; every field and method pointer
@@ -115,8 +117,10 @@ public class IsWithinRangeStatement : Il2CppSystem.Object
     private static readonly IntPtr NativeMethodInfoPtr_IsWithinRange_Private_Boolean_SpellTarget_0;
 }
 
-public class OrStatement : Il2CppSystem.Object
+public class OrStatement : Il2CppSystem.Object, IWhereStatement
 {
+    System.Func<SpellTarget, bool> IWhereStatement.GetStatement() => GetStatement().Invoke;
+
     static OrStatement()
     {
         Il2CppClassPointerStore<OrStatement>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "", "OrStatement");
@@ -300,8 +304,10 @@ public class OrStatement : Il2CppSystem.Object
     }
 }
 
-public class WhereHasMissingHealthStatement : Il2CppSystem.Object
+public class WhereHasMissingHealthStatement : Il2CppSystem.Object, IWhereStatement
 {
+    System.Func<SpellTarget, bool> IWhereStatement.GetStatement() => GetStatement().Invoke;
+
     static WhereHasMissingHealthStatement()
     {
         Il2CppClassPointerStore<WhereHasMissingHealthStatement>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "", "WhereHasMissingHealthStatement");

@@ -7,6 +7,15 @@ using Il2CppInterop.Runtime;
 /// </summary>
 public static class TransformExtensions
 {
+	static TransformExtensions()
+	{
+		// A static class can't be a type argument of the pointer store, so the class is kept local;
+		// no token is known, so the method is found by name.
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "", "TransformExtensions");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeMethodInfoPtr_ToScenePath_Public_Static_String_Transform_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ToScenePath", "System.String", "UnityEngine.Transform");
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 99529, XrefRangeEnd = 99581, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static string ToScenePath(this UnityEngine.Transform transform)

@@ -6,15 +6,14 @@ using UnityEngine.UI;
 
 public class UpgradeButton : ClickableButton {
     /// <summary>
-    /// Animation state keys are static readonly ints with no initializer here, so each stays zero
-    /// unless set elsewhere at type initialization.
+    /// Animator parameter keys, hashed from their names.
     /// </summary>
-    public static readonly int Mastered;
-    public static readonly int Level;
-    public static readonly int RefundTrigger;
-    public static readonly int CanAfford;
-    public static readonly int Complete;
-    public static readonly int UpgradeFailed;
+    public static readonly int Mastered = Animator.StringToHash("Mastered");
+    public static readonly int Level = Animator.StringToHash("Level");
+    public static readonly int RefundTrigger = Animator.StringToHash("RefundTrigger");
+    public static readonly int CanAfford = Animator.StringToHash("CanAfford");
+    public static readonly int Complete = Animator.StringToHash("Complete");
+    public static readonly int UpgradeFailed = Animator.StringToHash("UpgradeFailed");
 
     public Image iconImage { get; set; }
 

@@ -16,6 +16,9 @@ public class VariantInventoryGenerator : StoreInventoryGenerator
         improvementInventoryGenerator = new ImprovementInventoryGenerator(getStoreItems, spellInformation, characterStats, playerStatus, statApplicableChecker);
     }
 
+    public VariantInventoryGenerator(IntPtr pointer) : base(pointer) {
+    }
+
     public override Il2CppSystem.Collections.Generic.List<StoreItem> Generate() {
         return base.Generate();
     }
@@ -47,7 +50,7 @@ public class VariantInventoryGenerator : StoreInventoryGenerator
         // An improvement for a spell not in the store drops by 1000, which sends it to the front
         // of the ascending sort in GetNonCommonImprovements.
         if(spellVariantItemSoFar == null) return baseInterestingness - 1000;
-        var anyVariantsEquipping = spellVariantItemSoFar.variantItems.Any(x => x.variantItemType == VariantItemType.Improvement && item.improvementItem.improvementType == x.improvementItem.improvementType);
+        var anyVariantsEquipping = spellVariantItemSoFar.variantItems.Any(x => x.variantItemType == VariantItemType.Improvement && item.improvementItem.Stat == x.improvementItem.Stat);
         // Only in single-player does an improvement matching one the spell's variants already
         // carry gain 1000; every other case loses 10.
         return baseInterestingness + ((anyVariantsEquipping && isSinglePlayer) ? 1000 : -10);
@@ -55,7 +58,7 @@ public class VariantInventoryGenerator : StoreInventoryGenerator
 
     public List<SpellVariantItem> GetAllPossibleVariantsForEquippedSpells() {
         var itemsAlreadyInStore = new List<StoreItem>();
-        foreach(var spell in GetPlayerStatus().GetEquippedSpells()){
+        foreach(var spell in SpellEquipper.GetEquippedSpells()){
             var spellItem = CreateStoreItemForSpell(spell);
             itemsAlreadyInStore.Add(spellItem);
         }
@@ -68,7 +71,9 @@ public class VariantInventoryGenerator : StoreInventoryGenerator
         currentInventory.AddRange(improvementInventoryGenerator.Generate());
         // The comparer subtracts scores, so the order is ascending and the ±1000 offsets must stay
         // small enough for the subtraction not to overflow.
-        currentInventory.Sort((a,b) => GetInterestingnessForItem(a,itemsAlreadyInStore) - GetInterestingnessForItem(b, itemsAlreadyInStore));
+        var inStore = new Il2CppSystem.Collections.Generic.List<StoreItem>();
+        itemsAlreadyInStore.ForEach(inStore.Add);
+        currentInventory.Sort((a,b) => GetInterestingnessForItem(a,inStore) - GetInterestingnessForItem(b, inStore));
         // The cut to storeSize happens before the non-common filter, so fewer than storeSize items
         // can come back.
         return currentInventory.GetRange(0, Mathf.Min(currentInventory.Count, storeSize)).Where(item => item.isNonCommon).ToList();
@@ -104,7 +109,7 @@ public class VariantInventoryGenerator : StoreInventoryGenerator
         itemsToAddToStore.AddRange(spellVariant.variants.Select(variant => {
             var list = new List<SpellVariantItem>();
             list.Add(variant);
-            return new StoreItem {
+            return new SpellVariantItem(variant.TitleEntry, variant.DescriptionEntry, variant.Data) {
                 variantItems = list,
                 variantRecommendationInfo = new VariantRecommendationInfo(spellVariant.spellReference, null, variant)
             };
@@ -133,4 +138,14 @@ public class VariantInventoryGenerator : StoreInventoryGenerator
         }
         return possibleVariants;
     }
+
+    // A store item for an equipped spell: a new spell item made from the database's item of that spell.
+    StoreItem CreateStoreItemForSpell(SpellType spell) {
+        var data = StoreItemDatabase.GetSpellItems().ToArray().OfType<SpellItem>().First(x => x.Configuration.SpellType == spell);
+        return new SpellItem(data.TitleEntry, data.DescriptionEntry, data.Configuration) { storeType = StoreType.Spell, spellTypeItem = spell };
+    }
+
+    // The database's spell variants not already in the store.
+    List<SpellVariantItem> GetAvailableVariants(List<StoreItem> itemsAlreadyInStore) =>
+        StoreItemDatabase.GetSpellVariantItems().ToArray().OfType<SpellVariantItem>().Where(variant => !itemsAlreadyInStore.Contains(variant)).ToList();
 }

@@ -7,6 +7,9 @@ namespace Il2CppSystem
     {
         public Nullable(IntPtr pointer) : base(pointer) { }
 
+        /// <summary>A nullable without a value (C#'s null).</summary>
+        public Nullable() : base() { }
+
         public Nullable(T value) : base()
         {
             Value = value;

@@ -91,6 +91,14 @@ public class ICanBeLocked : global::Il2CppInterop.Runtime.InteropTypes.Il2CppObj
 public static class ICanBeLockedExtensions {
     private static readonly global::System.IntPtr NativeMethodInfoPtr_IsUnlocked_Public_Static_Boolean_ICanBeLocked_0;
     private static readonly global::System.IntPtr NativeMethodInfoPtr_GetReasonsToLock_Public_Static_List_1_LockReason_ICanBeLocked_0;
+
+    static ICanBeLockedExtensions() {
+        // Kept local as in TransformExtensions; found by name.
+        global::System.IntPtr classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "ICanBeLockedExtensions");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_IsUnlocked_Public_Static_Boolean_ICanBeLocked_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "IsUnlocked", "System.Boolean", "ICanBeLocked");
+        NativeMethodInfoPtr_GetReasonsToLock_Public_Static_List_1_LockReason_ICanBeLocked_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetReasonsToLock", "System.Collections.Generic.List<LockReason>", "ICanBeLocked");
+    }
     
     [global::Il2CppInterop.Common.Attributes.CallerCount(4)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 51674, RefRangeEnd = 51678, XrefRangeStart = 51670, XrefRangeEnd = 51674, MetadataInitTokenRva = 0x0, MetadataInitFlagRva = 0x0)]

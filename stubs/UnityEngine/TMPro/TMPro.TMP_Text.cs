@@ -12,6 +12,8 @@ namespace TMPro
 
     public virtual string text { get; set; }
 
+    public FontStyles fontStyle { get; set; }
+
     public void SetText(string sourceText) => text = sourceText;
     }
 }

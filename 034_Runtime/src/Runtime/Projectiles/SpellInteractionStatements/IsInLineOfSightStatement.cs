@@ -10,8 +10,10 @@ namespace Runtime.Projectiles.SpellInteractionStatements;
 /// Managed proxy for the native IsInLineOfSightStatement; every member forwards into the IL2CPP
 /// runtime through pointers resolved once in the static constructor.
 /// </summary>
-public class IsInLineOfSightStatement : Il2CppSystem.Object
+public class IsInLineOfSightStatement : Il2CppSystem.Object, IWhereStatement
 {
+	System.Func<SpellTarget, bool> IWhereStatement.GetStatement() => GetStatement().Invoke;
+
 	private static readonly nint NativeFieldInfoPtr_spellCasterPosition;
 
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Vector3_0;

@@ -9,8 +9,10 @@ namespace Runtime.Projectiles.SpellInteractionStatements;
 /// Proxy for the native IsNotCasterStatement, which holds the caster's network object id to compare
 /// targets against.
 /// </summary>
-public class IsNotCasterStatement : Il2CppSystem.Object
+public class IsNotCasterStatement : Il2CppSystem.Object, IWhereStatement
 {
+	System.Func<SpellTarget, bool> IWhereStatement.GetStatement() => GetStatement().Invoke;
+
 	private static readonly nint NativeFieldInfoPtr_casterNetworkObjectId;
 
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_UInt64_0;

@@ -9,8 +9,10 @@ namespace Runtime.Projectiles.SpellInteractionStatements;
 /// Proxy for the native IsNotCorruptedStatement; it carries no fields, so its test depends only on
 /// the target.
 /// </summary>
-public class IsNotCorruptedStatement : Il2CppSystem.Object
+public class IsNotCorruptedStatement : Il2CppSystem.Object, IWhereStatement
 {
+	System.Func<SpellTarget, bool> IWhereStatement.GetStatement() => GetStatement().Invoke;
+
 	private static readonly nint NativeMethodInfoPtr_GetStatement_Public_Virtual_Final_New_Func_2_SpellTarget_Boolean_0;
 
 	private static readonly nint NativeMethodInfoPtr_IsNotCorrupted_Private_Boolean_SpellTarget_0;

@@ -8,8 +8,10 @@ namespace Runtime.Projectiles.SpellInteractionStatements;
 /// <summary>
 /// Proxy for the native IsNotEnemyTypeStatement, which excludes targets of one stored enemy type.
 /// </summary>
-public class IsNotEnemyTypeStatement : Il2CppSystem.Object
+public class IsNotEnemyTypeStatement : Il2CppSystem.Object, IWhereStatement
 {
+	System.Func<SpellTarget, bool> IWhereStatement.GetStatement() => GetStatement().Invoke;
+
 	private static readonly nint NativeFieldInfoPtr_EnemyTypeBackingField;
 
 	private static readonly nint NativeMethodInfoPtr_get_EnemyType_Private_get_EnemyType_0;

@@ -1,0 +1,14 @@
+using Unity.Netcode;
+
+/// <summary>
+/// The session as the menus see it: who runs the room, and whether others play in it.
+/// </summary>
+public class GameManager
+{
+    public static GameManager Instance { get; } = new GameManager();
+
+    /// <summary>The host runs the room; so does a game with no session.</summary>
+    public bool IsRoomMaster() => NetworkManager.Singleton == null || NetworkManager.Singleton.IsHost;
+
+    public bool IsMultiplayer() => NetworkManager.Singleton != null && NetworkManager.Singleton.ConnectedClientsIds.Count > 1;
+}
