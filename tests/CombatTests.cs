@@ -539,6 +539,52 @@ public unsafe class CombatTests
     }
 
     [Fact]
+    public void StatPanelShowerFadesInWhileShowStatsIsHeldRefreshingTheSpellStatsEverySecond()
+    {
+        PlayerLoop.Reset();
+        StatPanelShower.SpellStatsRefreshTime = 0f;
+        var asset = new UnityEngine.InputSystem.InputActionAsset();
+        var gameplay = new Controls.GameplayActions();
+        var showStats = new UnityEngine.InputSystem.InputAction();
+        IL2CPP.RegisterMethodBody("Controls", "get_asset", (obj, args) => asset.Pointer);
+        IL2CPP.RegisterMethodBody("Controls", "get_Gameplay", (obj, args) => gameplay.Pointer);
+        IL2CPP.RegisterMethodBody("Controls.GameplayActions", "get_ShowStats", (obj, args) => showStats.Pointer);
+        var identity = Native<IGameplayPlayerIdentity>("GameplayPlayerIdentity");
+        var stats = Native<IPlayerStats>("PlayerStats");
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_LocalIdentity", (obj, args) => identity.Pointer);
+        IL2CPP.RegisterMethodBody("IGameplayPlayerIdentity", "get_Stats", (obj, args) => stats.Pointer);
+        int refreshes = 0;
+        IL2CPP.RegisterMethodBody("StatPanel_Spells", "Refresh", (obj, args) => { refreshes++; return IntPtr.Zero; });
+
+        var go = new GameObject("Stats");
+        go.SetActive(false);
+        var shower = go.AddComponent<StatPanelShower>();
+        shower.canvasGroup = shower.gameObject.AddComponent<CanvasGroup>();
+        shower.controls = new Controls();
+        shower.spellStatsPanel = new GameObject("Spells").AddComponent<StatPanel_Spells>();
+        Inject(shower, Native<IGameplayPlayerManager>("GameplayPlayerManager"));
+        go.SetActive(true);
+        Assert.True(asset.enabled && showStats.enabled);
+        Assert.Same(stats, shower.playerStats);
+        void Raise(string name) => ((Action<UnityEngine.InputSystem.InputAction.CallbackContext>)typeof(UnityEngine.InputSystem.InputAction)
+            .GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(showStats)).Invoke(new UnityEngine.InputSystem.InputAction.CallbackContext());
+
+        Raise("performed");
+        PlayerLoop.Run(0.2f);
+        Assert.Equal((1f, 1), (shower.canvasGroup.alpha, refreshes));
+        PlayerLoop.Run(2.1f);
+        Assert.Equal(3, refreshes);
+        Raise("canceled");
+        PlayerLoop.Run(2f);
+        Assert.Equal((0f, 3, false), (shower.canvasGroup.alpha, refreshes, shower.statsAreBeingShown));
+        // With the input asset off, showing only forces the panel hidden.
+        asset.Disable();
+        Raise("performed");
+        PlayerLoop.Frame();
+        Assert.Equal((0f, 3), (shower.canvasGroup.alpha, refreshes));
+    }
+
+    [Fact]
     public void J49_VariantGeneratorScoresAVariantImprovementByTheSpellsInTheStore()
     {
         IL2CPP.RegisterMethodBody("StoreInventoryGenerator", "GetInterestingnessForItem", (obj, args) => Box(5));

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using Cinemachine;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using TMPro;
 using Unity.Services.Analytics;
 using UnityEngine;
@@ -306,31 +307,43 @@ public unsafe class MenusTests
     }
 
     [Fact]
-    public void J60_AmbientSoundPlayerCrossfadesIntoNightModeAndBack()
+    public void J60_AmbientSoundPlayerCrossfadesIntoNightModeAndBackAsObjectivesStartAndEnd()
     {
         PlayerLoop.Reset();
+        EventManager.Fixed.IsNightMode.RemoveAllListeners();
+        Il2CppSystem.Action<IAmObjective> started = null;
+        Il2CppSystem.Action<IAmObjective, bool> ended = null;
+        IL2CPP.RegisterMethodBody("IObjectiveDirector", "add_OnObjectiveStarted", (obj, args) => { started = Il2CppObjectPool.Get<Il2CppSystem.Action<IAmObjective>>((IntPtr)args[0]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("IObjectiveDirector", "add_OnObjectiveEnded", (obj, args) => { ended = Il2CppObjectPool.Get<Il2CppSystem.Action<IAmObjective, bool>>((IntPtr)args[0]); return IntPtr.Zero; });
+        var night = new GameObject("night");
+        night.SetActive(false);
+        night.AddComponent<NightModeController>().objectiveDirector = new IObjectiveDirector(IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(IObjectiveDirector))));
         var ambient = new GameObject("ambient").AddComponent<AmbientSoundPlayer>();
+        ambient.transform.SetParent(night.transform);
         ambient.regularAudioSource = ambient.gameObject.AddComponent<AudioSource>();
         ambient.nightModeAudioSource = ambient.gameObject.AddComponent<AudioSource>();
         ambient.regularAudioSource.clip = ambient.nightModeAudioSource.clip = new AudioClip();
         (ambient.regularVolume, ambient.nightModeVolume) = (0.8f, 0.6f);
         ambient.regularAudioSource.volume = 0.8f;
-        INightModeEffect effect = ambient;
+        night.SetActive(true);
+        PlayerLoop.Frame(0f);
 
-        effect.Execute();
+        started.Invoke(null);
         Assert.True(ambient.nightModeAudioSource.isPlaying);
         PlayerLoop.Run(1f, 0.1f);
         Assert.InRange(ambient.regularAudioSource.volume, 0.35f, 0.5f);
         Assert.InRange(ambient.nightModeAudioSource.volume, 0.2f, 0.35f);
+        Assert.InRange(Plugin.Instance.NightSkyValue.x, 1.4f, 1.6f);
         PlayerLoop.Run(1.5f, 0.1f);
         Assert.True(ambient.regularAudioSource.volume < 0.1f);
         Assert.True(ambient.nightModeAudioSource.volume > 0.5f);
 
-        effect.Restore();
+        ended.Invoke(null, true);
         PlayerLoop.Run(2.5f, 0.1f);
         Assert.True(ambient.regularAudioSource.isPlaying);
         Assert.True(ambient.regularAudioSource.volume > 0.7f);
         Assert.True(ambient.nightModeAudioSource.volume < 0.1f);
+        EventManager.Fixed.IsNightMode.RemoveAllListeners();
     }
 
     [Fact]

@@ -394,6 +394,34 @@ public unsafe class PlayerTests
     }
 
     [Fact]
+    public void J54_PlayerGhost_OnTheServerSendsAReturningGhostToTheZoneThenGoesAway()
+    {
+        PlayerLoop.Reset();
+        Host();
+        var prefab = new GameObject("ReturningPrefab");
+        prefab.AddComponent<NetworkObject>();
+        prefab.AddComponent<ReturningPlayerGhost>();
+        var targets = new List<IntPtr>();
+        IL2CPP.RegisterMethodBody("ReturningPlayerGhost", "StartReturningToReviver", (obj, args) => { targets.Add((IntPtr)args[0]); return IntPtr.Zero; });
+        var ghost = Inactive<PlayerGhost>("Ghost", out var ghostObject);
+        ghostObject.AddComponent<Rigidbody>();
+        ghostObject.AddComponent<Animator>();
+        ghostObject.AddComponent<NetworkObject>().Spawn();
+        ghost.returningGhostPrefab = prefab;
+        ghost.deactivateDelay = 0.5f;
+        ghostObject.SetActive(true);
+        Assert.Contains(ghost, PlayerGhost.AllGhosts);
+        var zone = Inactive<PlayerReviveZone>("Zone", out _);
+
+        ghost.SpawnReturningGhostThenDespawnIfServer(zone);
+        Assert.Equal(new[] { zone.Pointer }, targets);
+        Assert.True(ghostObject.activeSelf);
+        PlayerLoop.Run(0.6f, 0.1f);
+        Assert.False(ghostObject.activeSelf);
+        Assert.DoesNotContain(ghost, PlayerGhost.AllGhosts);
+    }
+
+    [Fact]
     public void J55_CharacterRankProgression_TwoHundredMinutesAtRankZeroGiveRankOneWithTwentyLeft()
     {
         var progression = new CharacterRankProgression(new Dictionary<CharacterId, CharacterRankProgress>());
@@ -478,6 +506,148 @@ public unsafe class PlayerTests
         Call(controller, "NavigateToLeftButton", default(UnityEngine.InputSystem.InputAction.CallbackContext));
         Assert.Same(controller.difficultyButtons[0], controller.currentNavigatedButton);
         Assert.Same(controller.difficultyButtons[0].gameObject, UnityEngine.EventSystems.EventSystem.current.currentSelectedGameObject);
+    }
+
+    [Fact]
+    public void J55_CharacterSelection_SelectsTheSavedCharacter_AndTheHighlightWraps()
+    {
+        PlayerLoop.Reset();
+        var controller = Inactive<CharacterSelectionController>("Characters", out _);
+        controller.characterButtons = new[] { CharacterId.Reginald, CharacterId.MoonMage, CharacterId.SunMage }.Select(id =>
+        {
+            var button = new GameObject(id.ToString()).AddComponent<CharacterButton>();
+            button.animator = button.gameObject.AddComponent<Animator>();
+            var resource = Native<CharacterResource>();
+            resource.Id = id;
+            Set(button, "<Config>k__BackingField", resource);
+            return button;
+        }).ToList();
+        var saved = new List<CharacterId>();
+        IL2CPP.RegisterMethodBody("ILocalPlayer", "set_SelectedCharacterId", (obj, args) => { saved.Add(*(CharacterId*)args[0]); return IntPtr.Zero; });
+        Call(controller, "Construct", Native<ILocalPlayer>());
+        var highlighted = new List<CharacterId>();
+        controller.OnCharacterHighlighted += highlighted.Add;
+
+        controller.SetInitialSelection(CharacterId.SunMage);
+        controller.SetInitialSelection(CharacterId.Hatty);
+        Assert.Equal(new[] { CharacterId.SunMage, CharacterId.Reginald }, saved);
+        Call(controller, "MoveHighlight", -1);
+        Call(controller, "MoveHighlight", 1);
+        Call(controller, "MoveHighlight", 1);
+        Assert.Equal(new[] { CharacterId.SunMage, CharacterId.Reginald, CharacterId.MoonMage }, highlighted);
+    }
+
+    [Fact]
+    public void J55_HealFromLowHealthChallengeTracker_CountsAHealToFullAfterFallingToHalf()
+    {
+        Il2CppSystem.Action<GameplayPlayer> onSpawned = null;
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "add_OnLocalSpawned", (obj, args) => { onSpawned = Il2CppObjectPool.Get<Il2CppSystem.Action<GameplayPlayer>>((IntPtr)args[0]); return IntPtr.Zero; });
+        var health = Native<PlayerHealthContainer>();
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "get_HealthContainer", (obj, args) => health.Pointer);
+        var progressed = new List<IntPtr>();
+        IL2CPP.RegisterMethodBody("GameplayChallengeCollector", "OnAddHealFromLowHealthProgress", (obj, args) => { progressed.Add((IntPtr)args[0]); return IntPtr.Zero; });
+        var localPlayer = Native<ILocalPlayer>();
+
+        new HealFromLowHealthChallengeTracker(localPlayer).StartTracking();
+        onSpawned.Invoke(Native<GameplayPlayer>());
+        foreach (var current in new[] { 60f, 100f, 50f, 90f, 100f, 100f })
+            health.OnHealthChanged.Invoke(current, 100f);
+        Assert.Equal(new[] { localPlayer.Pointer }, progressed);
+    }
+
+    [Fact]
+    public void J55_GameplayChallengeTrackers_RiseFromTheLocalEventsAndThePlayerRecords()
+    {
+        PlayerLoop.Reset();
+        var channels = new Dictionary<IntPtr, IntPtr>();
+        IL2CPP.RegisterMethodBody("GameEvent`1", "Subscribe", (obj, args) => { channels[obj] = (IntPtr)args[0]; return IntPtr.Zero; });
+        var native = typeof(PlayerTests).GetMethod(nameof(Native), BindingFlags.NonPublic | BindingFlags.Static);
+        foreach (var channel in typeof(LocalEvents).GetProperties(BindingFlags.Public | BindingFlags.Static))
+            channel.SetValue(null, native.MakeGenericMethod(channel.PropertyType).Invoke(null, null));
+        void Raise<T>(GameEvent<T> channel, T args) where T : class => Il2CppObjectPool.Get<Il2CppSystem.Action<T>>(channels[channel.Pointer]).Invoke(args);
+        var element = Native<TrackedGameplayElement>();
+        element.ID = 7;
+        IL2CPP.RegisterMethodBody("IChallengeTracker", "GetTrackedGameplayElement", (obj, args) => element.Pointer);
+        IL2CPP.RegisterMethodBody("TrackedGameplayElement", "GetAmount", (obj, args) => Box(3));
+        var raised = new List<IntPtr>();
+        IL2CPP.RegisterMethodBody("IChallengeTracker", "IncreaseValueByAmount", (obj, args) => { Assert.Equal(1L, *(long*)args[0]); raised.Add(obj); return IntPtr.Zero; });
+        var records = Native<GameplayRecordsController>();
+        IL2CPP.RegisterMethodBody("GameplayRecordsController", "GetInstance", (obj, args) => records.Pointer);
+        IL2CPP.RegisterMethodBody("GameplayRecordsController", "CheckForReachLevel", (obj, args) => Box(*(int*)args[0] == 7 && *(int*)args[1] >= 5));
+        IL2CPP.RegisterMethodBody("GameplayRecordsController", "CheckRunCompleteObjectiveForPlayer", (obj, args) => Box(false));
+        var run = Native<RunRecordWithLocalStats>();
+        IL2CPP.RegisterMethodBody("WorldEndedEventArgs", "get_RunRecordWithLocalStats", (obj, args) => run.Pointer);
+        IL2CPP.RegisterMethodBody("RunRecordWithLocalStats", "get_RunRecord", (obj, args) => IntPtr.Zero);
+        var recordController = Native<PlayerRecordController>();
+        var record = Native<PlayerRecord>();
+        recordController.PlayerRecord = record;
+        IL2CPP.RegisterMethodBody("ILocalPlayer", "get_playerRecordController", (obj, args) => recordController.Pointer);
+        IChallengeTracker amuse = Native<AmuseChallengeTracker>(), revive = Native<ReviveChallengeTracker>(), kill = Native<KillAttackerChallengeTracker>();
+        var controller = Inactive<GameplayChallengeTrackerController>("Challenges", out var controllerObject);
+        controller.challengeTrackers = new List<IChallengeTracker> { amuse, revive, kill };
+        Call(controller, "Construct", Native<ILocalPlayer>(), Native<IGameplayPlayerManager>());
+        controllerObject.SetActive(true);
+        PlayerLoop.Frame(0.1f);
+
+        Raise(LocalEvents.OnPlayerRevived, Native<PlayerRevivedEventArgs>());
+        Raise(LocalEvents.OnCommonStoreRerollSaved, Native<CommonStoreRerollSavedEventArgs>());
+        var levelUp = Native<LeveledUpEventArgs>();
+        levelUp.NewLevel = 5;
+        Raise(LocalEvents.OnLeveledUp, levelUp);
+        record.AttemptedRunsCounter = 2;
+        Raise(LocalEvents.OnPlayerDied, new PlayerDiedEventArgs());
+        Assert.Equal(1, recordController.AttemptedRunsCounter);
+        Assert.Equal(new[] { revive.Pointer, amuse.Pointer, amuse.Pointer, revive.Pointer, kill.Pointer }, raised);
+
+        raised.Clear();
+        record.ClientId = 4;
+        record.AttemptedRunsCounter = 3;
+        record.KilledCreatures = 3;
+        var saved = SaveSystem.GetList(PlayerProgressionConstants.PLAYER_RECORDS_KEY);
+        saved.Clear();
+        saved.Add(record);
+        var worldEnded = Native<WorldEndedEventArgs>();
+        worldEnded.localPlayerRecord = Native<PlayerRecord>();
+        worldEnded.localPlayerRecord.ClientId = 4;
+        Raise(LocalEvents.OnWorldEnded, worldEnded);
+        Assert.Equal(new[] { kill.Pointer, amuse.Pointer, revive.Pointer, kill.Pointer }, raised);
+    }
+
+    [Fact]
+    public void ChallengesPanel_CountsTheCompletedChallengesOfATab_AndRecountsAFrameAfterALockChange()
+    {
+        PlayerLoop.Reset();
+        var completed = new HashSet<ChallengeKey> { (ChallengeKey)1 };
+        IL2CPP.RegisterMethodBody("ChallengeManager", "IsChallengeCompleted", (obj, args) => Box(completed.Contains(*(ChallengeKey*)args[0])));
+        IL2CPP.RegisterMethodBody("ChallengeManager", "IsChallengeUnlocked", (obj, args) => Box(true));
+        ChallengeManager.Instance = Native<ChallengeManager>();
+        var panel = Inactive<ChallengesPanel>("Challenges", out var panelObject);
+        var switcher = new GameObject("Switcher").AddComponent<PanelSwitcher>();
+        switcher.transform.SetParent(panelObject.transform);
+        var pairs = new List<ChallengesPanel.CategoryButtonPanelPair>();
+        foreach (var keys in new[] { new[] { 1, 2 }, new[] { 3 } })
+        {
+            var pair = new ChallengesPanel.CategoryButtonPanelPair { button = new GameObject("Tab").AddComponent<UnityEngine.UI.Button>() };
+            pair.button.gameObject.AddComponent<TMPro.TextMeshProUGUI>();
+            pair.categoryProgressText = new GameObject("Count").AddComponent<TMPro.TextMeshProUGUI>();
+            var category = new GameObject("Category").AddComponent<ChallengeCategoryPanel>();
+            category.category.challengeConfigurations = keys.Select(k => { var c = Native<ChallengeConfiguration>(); c.Challenge = (ChallengeKey)k; return c; }).ToList();
+            switcher.CategoryPairLookup[pair.button] = category.gameObject;
+            pairs.Add(pair);
+        }
+        Set(panel, "pairs", pairs);
+        Set(panel, "currentPair", pairs[0]);
+        panelObject.SetActive(true);
+
+        panel.Open();
+        Assert.Equal("<color=#ffffff>1/2", pairs[0].categoryProgressText.text);
+        Assert.Equal(TMPro.FontStyles.Underline, pairs[0].button.GetComponentInChildren<TMPro.TMP_Text>().fontStyle);
+        completed.Add((ChallengeKey)2);
+        ChallengeManager.Instance.OnChallengeLockStateChanged.Invoke();
+        Assert.Equal("<color=#ffffff>1/2", pairs[0].categoryProgressText.text);
+        PlayerLoop.Frame();
+        Assert.Equal("Challenge.AllChallengesCompletedShort", pairs[0].categoryProgressText.text);
+        Assert.False(pairs[1].categoryProgressText.gameObject.activeSelf);
     }
 
     class Spawner : IEnemySpawner

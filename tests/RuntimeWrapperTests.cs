@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using Xunit;
 
@@ -24,6 +25,13 @@ public unsafe class RuntimeWrapperTests
         IL2CPP.RegisterMethodBody("DelayedBarController", "SetFull", (obj, args) => { filled = obj; return IntPtr.Zero; });
         bar.SetFull();
         Assert.Equal(bar.Pointer, filled);
+        // ... and one taking a wrapper on a plain base (DamageInfo) answers with the native bool.
+        var handler = new GameObject("Handler").AddComponent<ElementEffectHandler>();
+        var hit = new EnvironmentalDamageInfo();
+        IntPtr bypassed = IntPtr.Zero;
+        IL2CPP.RegisterMethodBody("ElementEffectHandler", "ShouldBypassElementEffect", (obj, args) => { bypassed = (IntPtr)args[0]; return Box(obj == handler.Pointer); });
+        Assert.True(handler.ShouldBypassElementEffect(hit));
+        Assert.Equal(hit.Pointer, bypassed);
 
         // Plain objects: Apply hands its argument to the native method, GetSavedValue's native result
         // comes back as the same object; a string field reads back and a native string comes back managed.
@@ -50,6 +58,13 @@ public unsafe class RuntimeWrapperTests
         Assert.Equal(3, chunk._Count_k__BackingField);
         IL2CPP.RegisterMethodBody("Chunk`1", "get_Start", (obj, args) => Box(7));
         Assert.Equal(7, chunk.Start);
+        // GameEvent<T>.Trigger hands the plain event data to the native method, which gets the same object back.
+        var killed = new OnEnemyKilledEventData(7);
+        var onKilled = new GameEvent<OnEnemyKilledEventData>();
+        IntPtr triggered = IntPtr.Zero;
+        IL2CPP.RegisterMethodBody("GameEvent`1", "Trigger", (obj, args) => { triggered = obj == onKilled.Pointer ? (IntPtr)args[0] : IntPtr.Zero; return IntPtr.Zero; });
+        onKilled.Trigger(killed);
+        Assert.Same(killed, Il2CppObjectPool.Get<OnEnemyKilledEventData>(triggered));
 
         // An interface wrapper: the call reaches the interface's method with the pointer argument.
         var manager = new IDirectionPointerManager(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("Runtime.dll", "", "TestScreenPointerManager")));
@@ -68,6 +83,22 @@ public unsafe class RuntimeWrapperTests
         AnalyticsSetting.add_OnStartCollectingData(started);
         Assert.Equal(IntPtr.Zero, addedOn);
         Assert.Equal(started.Pointer, added);
+        // A static extension class resolves its method and turns the boxed answer into a bool.
+        string smartAsked = null;
+        IL2CPP.RegisterMethodBody("StringExtensions", "IsSmart", (obj, args) => { smartAsked = IL2CPP.Il2CppStringToManaged((IntPtr)args[0]); return Box(obj == IntPtr.Zero); });
+        Assert.True("{0} gold".IsSmart());
+        Assert.Equal("{0} gold", smartAsked);
+    }
+
+    [Fact]
+    public void NativeWhereStatementComesBackAsThePlainInterfaceWithItsPredicate()
+    {
+        // AndStatement hands back its statements as IWhereStatement; a native one answers with its native predicate.
+        var notPlayer = new IsNotPlayerStatement();
+        var and = new AndStatement(null, null) { statement = notPlayer };
+        Il2CppSystem.Func<SpellTarget, bool> none = (System.Func<SpellTarget, bool>)(target => target == null);
+        IL2CPP.RegisterMethodBody("IsNotPlayerStatement", "GetStatement", (obj, args) => obj == notPlayer.Pointer ? none.Pointer : IntPtr.Zero);
+        Assert.True(and.statement.GetStatement()(null));
     }
 
     [Fact]

@@ -1,7 +1,8 @@
 using System.Collections;
 using UnityEngine;
+using Runtime;
 
-public class AmbientSoundPlayer : MonoBehaviour, INightModeEffect
+public class AmbientSoundPlayer : MonoBehaviour, ITimedAction
 {
     public AudioSource regularAudioSource;
     public AudioSource nightModeAudioSource;
@@ -9,9 +10,40 @@ public class AmbientSoundPlayer : MonoBehaviour, INightModeEffect
     public float nightModeVolume;
     public static readonly float Duration = 2f;
 
-    public void Execute() => LerpToNightMode();
+    void Start()
+    {
+        EventManager.Fixed.IsNightMode.AddListener(value =>
+        {
+            if (value)
+            {
+                LerpToNightMode();
+            }
+            else
+            {
+                LerpToRegularMode();
+            }
+        });
+    }
 
-    public void Restore() => LerpToRegularMode();
+    public void Execute() =>
+        Timer.Instance.Register(this, (actionTime, originalActionTime) =>
+        {
+            // With a ratio of 0.25 this passes (1.25, 0, 0.75, 0), so the first and third values
+            // always sum to 2.
+            var percent = (actionTime / originalActionTime);
+
+            Plugin.Instance.SetNightSkyValue(1.0f + percent, 0.0f, 1.0f - percent, 0.0f);
+        }, true);
+
+    public void Restore() =>
+        Timer.Instance.Register(this, (actionTime, originalActionTime) =>
+        {
+            // Restore ends up passing the same values as Execute for the same ratio. With 0.25,
+            // percent is 0.75, giving (1.25, 0, 0.75, 0).
+            var percent = 1.0f - (actionTime / originalActionTime);
+
+            Plugin.Instance.SetNightSkyValue(2.0f - percent, 0.0f, percent, 0.0f);
+        }, true);
 
     private void LerpToNightMode()
     {

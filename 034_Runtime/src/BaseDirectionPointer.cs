@@ -67,6 +67,7 @@ public class BaseDirectionPointer : MonoBehaviour
         NativeMethodInfoPtr_SetTarget_Public_Void_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDirectionPointer>.NativeClassPtr, 100664715);
         NativeMethodInfoPtr_GetScreenPosition_Private_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDirectionPointer>.NativeClassPtr, 100664716);
         NativeMethodInfoPtr_IsOnScreen_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDirectionPointer>.NativeClassPtr, 100664717);
+        NativeMethodInfoPtr_SetIcon_Public_BaseDirectionPointer_Sprite_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BaseDirectionPointer>.NativeClassPtr, false, "SetIcon", "BaseDirectionPointer", "UnityEngine.Sprite");
         NativeMethodInfoPtr_RotateTowardsTarget_Private_Void_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDirectionPointer>.NativeClassPtr, 100664718);
         NativeMethodInfoPtr_ClampPositionToScreenEdge_Private_Void_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDirectionPointer>.NativeClassPtr, 100664719);
         NativeMethodInfoPtr_OnTargetSet_Protected_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDirectionPointer>.NativeClassPtr, 100664720);
@@ -132,6 +133,19 @@ public class BaseDirectionPointer : MonoBehaviour
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTarget_Public_Void_Transform_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetIcon_Public_BaseDirectionPointer_Sprite_0;
+
+    /// <summary>Sets the pointer's icon on the native side; returns this pointer.</summary>
+    public unsafe BaseDirectionPointer SetIcon(Sprite icon)
+    {
+        IntPtr* arguments = stackalloc IntPtr[1];
+        arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(icon);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIcon_Public_BaseDirectionPointer_Sprite_0,
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return this;
     }
 
     [CallerCount(2)]

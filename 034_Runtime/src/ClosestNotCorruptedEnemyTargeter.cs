@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
@@ -20,6 +19,12 @@ public class ClosestNotCorruptedEnemyTargeter : IClosestNotCorruptedEnemyTargete
     
     public override void Setup(Transform enemyTransform)
     {
+        if(targeter == null)
+        {
+            // A null targeter passed to the constructor is replaced here from the enemy manager,
+            // so the warning path below only runs if that also yields null.
+            targeter = EnemyManager.Instance.enemyTargeter.GetTargeter();
+        }
         this.enemyTransform = enemyTransform;
     }
 
@@ -30,13 +35,23 @@ public class ClosestNotCorruptedEnemyTargeter : IClosestNotCorruptedEnemyTargete
             Debug.LogWarning("Targeter is missing. Spell will be random.");
             return GetRandomPosition();
         }
+        
+        targeter.SetTarget(GetSpellTarget());
+        targeter.SetStartAndDirection(new Vector2(enemyTransform.position.x, enemyTransform.position.y), AimDirection.down);
+        targeter.Update();
 
-        return GetSpellTarget();
+        Vector3 result = targeter.GetEffectPosition();
+
+        // The target is cleared after reading the effect position so the shared targeter does not
+        // carry it into the next query.
+        targeter.ResetTarget();
+
+        return result;
     }
 
     public override Vector3 GetCurrentTargetPosition()
     {
-        var closestEnemy = GetNearestEnemy(enemy => !enemy.GetComponent<ElementEffectHandler>().IsCorrupted());
+        var closestEnemy = EnemyManager.Instance.GetNearestEnemy(enemyTransform.position, enemy => !enemy.GetComponent<ElementEffectHandler>().IsCorrupted());
         if (closestEnemy == null)
         {
             return GetRandomPosition();
@@ -45,26 +60,21 @@ public class ClosestNotCorruptedEnemyTargeter : IClosestNotCorruptedEnemyTargete
         return closestEnemy.transform.position;
     }
 
-    private Vector3 GetSpellTarget()
+    private SpellTarget GetSpellTarget()
     {
-        var closestEnemy = GetNearestEnemy(enemy => !enemy.GetComponent<ElementEffectHandler>().IsCorrupted());
+        var closestEnemy = EnemyManager.Instance.GetNearestEnemy(enemyTransform.position, enemy => !enemy.GetComponent<ElementEffectHandler>().IsCorrupted());
         if (closestEnemy == null)
         {
             // With no valid enemy, the spell lands two units below the caster, e.g. caster at (3,
             // 5) gives (3, 3).
-            return new Vector3(enemyTransform.position.x, enemyTransform.position.y - 2);
+            return new SpellTarget {playerSpawnLocation = new Vector3(enemyTransform.position.x, enemyTransform.position.y - 2)};
         }
         
-        return closestEnemy.transform.position;
-    }
-
-    /// <summary>
-    /// The nearest of all enemies that match, or null.
-    /// </summary>
-    private Enemy GetNearestEnemy(Func<Enemy, bool> match)
-    {
-        return Enemy.AllEnemies?.ToArray().Where(match)
-            .OrderBy(enemy => Vector3.Distance(enemy.transform.position, enemyTransform.position)).FirstOrDefault();
+        return new SpellTarget {
+            hitLocation = closestEnemy.transform.position,
+            playerSpawnLocation = closestEnemy.transform.position,
+            hitCharacter = null
+        };;
     }
 
     private Vector3 GetRandomPosition()

@@ -49,7 +49,7 @@ public class ConvergentEnemyBranchConnector : NetworkBehaviour
 
     [Rpc(SendTo.ClientsAndHost)] //  If called by server, it will run locally on the server and on all clients.
     public void InitializeRpc(NetworkObjectReference leftEnemy, NetworkObjectReference rightEnemy) {
-        Debug.Log($"Called InitializeRpc on {gameObject.GetInstanceID()}");
+        DebugLogger.Info($"Called InitializeRpc on {gameObject.GetInstanceID()}");
         // TryGet fails while the neighbour has not yet spawned on this client; Update draws nothing
         // until both neighbours are set.
         leftEnemy.TryGet(out this.enemyToMyLeft);

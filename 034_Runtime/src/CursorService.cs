@@ -34,7 +34,7 @@ public class CursorService : MonoBehaviour
             {
                 // Resetting before hiding restarts the countdown, so the cursor is hidden again
                 // every timeBeforeAutoHide seconds while auto-hide stays on.
-                inactiveMouseTimer = 0.0f;
+                UIUtilities.SetIfPossible(ref inactiveMouseTimer, 0.0f);
                 HideCursor();
             }
         }
@@ -63,7 +63,7 @@ public class CursorService : MonoBehaviour
         // Awake can run before injection, so a missing navigator is skipped here.
         if (!uiNavigator) return;
 
-        inactiveMouseTimer = 0.0f;
+        UIUtilities.SetIfPossible(ref inactiveMouseTimer, 0.0f);
 
         // Any mode other than Keyboard or Mouse leaves enableAutoHide as it was.
         if (uiNavigator.CurrentNavigationMode == NavigationMode.Keyboard)

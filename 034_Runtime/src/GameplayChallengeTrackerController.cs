@@ -21,14 +21,41 @@ public class GameplayChallengeTrackerController : MonoBehaviour
         this.playerManager = playerManager;
     }
 
+    private readonly List<System.Action> unsubscribers = new List<System.Action>();
+
     private void Start()
     {
         challengeTrackers.ForEach(tracker => tracker.Display());
+        Listen(LocalEvents.OnPlayerDied, OnLocalPlayerDied);
+        Listen(LocalEvents.OnWorldEnded, OnLocalWorldEnded);
+        Listen(LocalEvents.OnSpellInfused, OnLocalSpellInfused);
+        Listen(LocalEvents.OnSpellDamagePerformed, OnLocalSpellDamagePerformed);
+        Listen(LocalEvents.OnCommonStoreRerollSaved, OnLocalCommonStoreRerollSaved);
+        Listen(LocalEvents.OnLeveledUp, OnLocalLeveledUp);
+        Listen(LocalEvents.OnPlayerRevived, OnLocalPlayerRevived);
+        Listen(LocalEvents.OnSpellEquipped, OnLocalSpellEquipped);
+        Listen(LocalEvents.OnSpellAugmented, OnLocalSpellAugmented);
+        Listen(LocalEvents.OnHealthPotionCollected, OnLocalHealthPotionCollected);
+        Listen(LocalEvents.OnSpellImproved, OnLocalSpellImproved);
+        Listen(LocalEvents.OnFungiRetrieved, OnLocalFungiRetrieved);
+        Listen(LocalEvents.OnHealByLocalPlayer, OnHealByLocalPlayer);
+        Listen(LocalEvents.OnFriendlyFireDamageTaken, OnFriendlyFireDamageTaken);
+        Listen(LocalEvents.OnArtifactCollected, OnLocalArtifactCollected);
     }
     
     private void OnDestroy()
     {
         challengeTrackers.ForEach(tracker => tracker.Hide());
+        unsubscribers.ForEach(unsubscribe => unsubscribe());
+        unsubscribers.Clear();
+    }
+
+    /// <summary>Subscribes a handler to a local event, to be unsubscribed on destroy.</summary>
+    private void Listen<T>(GameEvent<T> gameEvent, System.Action<T> handler) where T : class
+    {
+        Il2CppSystem.Action<T> subscriber = handler;
+        gameEvent.Subscribe(subscriber);
+        unsubscribers.Add(() => gameEvent.Unsubscribe(subscriber));
     }
     
     private void OnLocalPlayerDied(PlayerDiedEventArgs eventArgs)
@@ -49,15 +76,15 @@ public class GameplayChallengeTrackerController : MonoBehaviour
         SaveSystem.GetList(PlayerProgressionConstants.PLAYER_RECORDS_KEY).ForEach(x =>
         {
             PlayerRecord playerRecord = (PlayerRecord)x;
-            if (eventArgs.localPlayerRecord.ID == playerRecord.ID)
+            if (eventArgs.localPlayerRecord.ClientId == playerRecord.ClientId)
             {
-                ProgressChallengesForCompletedObjectives(eventArgs.runRecord);
+                ProgressChallengesForCompletedObjectives(eventArgs.RunRecordWithLocalStats.RunRecord);
                 ProgressChallengesForKills(playerRecord);
                 ProgressChallengesForAttemptedRuns(playerRecord);
                 
                 // Keeps only stats still at their default before this run that rose above it, so a
                 // stat already improved in an earlier run does not count again.
-                List<Stat> playerStats = playerRecord.PlayerStats.FindAll(statItem => (double) statItem.StatPreviousValue == (double) statItem.statData.defaultValue && (double) statItem.StatPreviousValue < (double) statItem.StatValue);
+                List<Stat> playerStats = playerRecord.PlayerStats.FindAll(statItem => (double) statItem.StatPreviousValue == (double) statItem.statData.defaultValue && (double) statItem.StatPreviousValue < (double) statItem.GetValue());
                 
                 ProgressChallengesForPlayerStats(playerStats);
             }
@@ -98,7 +125,7 @@ public class GameplayChallengeTrackerController : MonoBehaviour
             {
                 // Sets the tracker to the stat value rather than adding, with the fractional part
                 // cut off by the cast, e.g. 12.7 becomes 12.
-                matchingTracker.IncreaseValueBySetAmount((long)stat.StatValue);
+                matchingTracker.IncreaseValueBySetAmount((long)stat.GetValue());
             }
         });
     }

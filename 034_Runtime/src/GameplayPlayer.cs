@@ -222,6 +222,9 @@ public class GameplayPlayer : NetworkBehaviour
 
     public unsafe ElementEffectHandler ElementEffectHandler => ToObject<ElementEffectHandler>(Invoke(NativeMethodInfoPtr_get_ElementEffectHandler_Public_get_ElementEffectHandler_0, null));
 
+    /// <summary>The player's character component (Supernatural DLC), on the player's own object.</summary>
+    public Runtime.DLC.Supernatural.Character Character => GetComponent<Runtime.DLC.Supernatural.Character>();
+
     // Event accessors
 
     public static unsafe void add_OnSpawned(Il2CppSystem.Action<GameplayPlayer> value)

@@ -9,6 +9,8 @@ public class IChallengeTracker : Il2CppObjectBase
 
     private static readonly IntPtr NativeMethodInfoPtr_StopTracking_Public_Abstract_Virtual_New_Void_0;
 
+    private static readonly IntPtr NativeMethodInfoPtr_Display, NativeMethodInfoPtr_Hide, NativeMethodInfoPtr_GetTrackedGameplayElement, NativeMethodInfoPtr_IncreaseValueByAmount, NativeMethodInfoPtr_IncreaseValueBySetAmount;
+
     /// <summary>
     /// Method handles are looked up once per type by metadata token and reused by every call.
     /// </summary>
@@ -18,6 +20,11 @@ public class IChallengeTracker : Il2CppObjectBase
         Il2CppClassPointerStore<IChallengeTracker>.NativeClassPtr = classPtr;
         NativeMethodInfoPtr_StartTracking_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664280);
         NativeMethodInfoPtr_StopTracking_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664281);
+        NativeMethodInfoPtr_Display = IL2CPP.GetIl2CppMethod(classPtr, false, "Display", "System.Void");
+        NativeMethodInfoPtr_Hide = IL2CPP.GetIl2CppMethod(classPtr, false, "Hide", "System.Void");
+        NativeMethodInfoPtr_GetTrackedGameplayElement = IL2CPP.GetIl2CppMethod(classPtr, false, "GetTrackedGameplayElement", "TrackedGameplayElement");
+        NativeMethodInfoPtr_IncreaseValueByAmount = IL2CPP.GetIl2CppMethod(classPtr, false, "IncreaseValueByAmount", "System.Void", "System.Int64");
+        NativeMethodInfoPtr_IncreaseValueBySetAmount = IL2CPP.GetIl2CppMethod(classPtr, false, "IncreaseValueBySetAmount", "System.Void", "System.Int64");
     }
 
     public IChallengeTracker(IntPtr pointer) : base(pointer)
@@ -36,7 +43,21 @@ public class IChallengeTracker : Il2CppObjectBase
         InvokeVirtual(NativeMethodInfoPtr_StopTracking_Public_Abstract_Virtual_New_Void_0);
     }
 
-    private unsafe void InvokeVirtual(IntPtr methodInfo)
+    public virtual void Display() => InvokeVirtual(NativeMethodInfoPtr_Display);
+
+    public virtual void Hide() => InvokeVirtual(NativeMethodInfoPtr_Hide);
+
+    public virtual TrackedGameplayElement GetTrackedGameplayElement()
+    {
+        IntPtr result = InvokeVirtual(NativeMethodInfoPtr_GetTrackedGameplayElement);
+        return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<TrackedGameplayElement>(result);
+    }
+
+    public virtual unsafe void IncreaseValueByAmount(long amount) => InvokeVirtual(NativeMethodInfoPtr_IncreaseValueByAmount, (IntPtr)(&amount));
+
+    public virtual unsafe void IncreaseValueBySetAmount(long amount) => InvokeVirtual(NativeMethodInfoPtr_IncreaseValueBySetAmount, (IntPtr)(&amount));
+
+    private unsafe IntPtr InvokeVirtual(IntPtr methodInfo, IntPtr argument = default)
     {
         // Throws before any native call if this wrapper has no native object behind it.
         IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -44,9 +65,10 @@ public class IChallengeTracker : Il2CppObjectBase
         // tracker runs its own StartTracking or StopTracking rather than the abstract slot.
         IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(instance, methodInfo);
         IntPtr exception;
-        // Both methods take no arguments, so the argument array is null; any native exception
+        // Without an argument the argument array is null; any native exception
         // comes back through the out parameter instead of unwinding.
-        IL2CPP.il2cpp_runtime_invoke(method, instance, (void**)null, out exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, argument == IntPtr.Zero ? null : (void**)&argument, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result;
     }
 }

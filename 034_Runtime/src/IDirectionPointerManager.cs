@@ -45,6 +45,7 @@ public class IDirectionPointerManager : Il2CppObjectBase
         NativeMethodInfoPtr_StartPointingTowardsHealthPotion_Public_Abstract_Virtual_New_Void_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IDirectionPointerManager>.NativeClassPtr, 100664761);
         NativeMethodInfoPtr_StopPointing_Public_Abstract_Virtual_New_Void_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IDirectionPointerManager>.NativeClassPtr, 100664762);
         NativeMethodInfoPtr_ShouldShowPickupPointer_Public_Abstract_Virtual_New_Boolean_PickupDirectionPointer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IDirectionPointerManager>.NativeClassPtr, 100664763);
+        NativeMethodInfoPtr_UpdatePointers_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IDirectionPointerManager>.NativeClassPtr, false, "UpdatePointers", "System.Void");
     }
 
     [CallerCount(0)]
@@ -99,6 +100,16 @@ public class IDirectionPointerManager : Il2CppObjectBase
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
         IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_StartPointingTowardsHealthPotion_Public_Abstract_Virtual_New_Void_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_UpdatePointers_Public_Abstract_Virtual_New_Void_0;
+
+    /// <summary>Refreshes which pointers show, e.g. after a target's visibility changed.</summary>
+    public virtual unsafe void UpdatePointers()
+    {
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_UpdatePointers_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

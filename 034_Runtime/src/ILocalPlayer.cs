@@ -181,6 +181,18 @@ public class ILocalPlayer : Il2CppObjectBase
 		}
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_get_playerRecordController;
+
+	public unsafe virtual PlayerRecordController playerRecordController
+	{
+		get
+		{
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ILocalPlayer.NativeMethodInfoPtr_get_playerRecordController), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr num);
+			Il2CppException.RaiseExceptionIfNecessary(num);
+			return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlayerRecordController>(intPtr);
+		}
+	}
+
 	public unsafe virtual CharacterRankProgression CharacterRankProgression
 	{
 		[CallerCount(0)]
@@ -479,6 +491,7 @@ public class ILocalPlayer : Il2CppObjectBase
 	static ILocalPlayer()
 	{
 		Il2CppClassPointerStore<ILocalPlayer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "", "ILocalPlayer");
+		ILocalPlayer.NativeMethodInfoPtr_get_playerRecordController = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ILocalPlayer>.NativeClassPtr, false, "get_playerRecordController", "PlayerRecordController");
 		ILocalPlayer.NativeMethodInfoPtr_get_SelectedCharacterId_Public_Abstract_Virtual_New_get_CharacterId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ILocalPlayer>.NativeClassPtr, 100667411);
 		ILocalPlayer.NativeMethodInfoPtr_set_SelectedCharacterId_Public_Abstract_Virtual_New_set_Void_CharacterId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ILocalPlayer>.NativeClassPtr, 100667412);
 		ILocalPlayer.NativeMethodInfoPtr_get_Gold_Public_Abstract_Virtual_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ILocalPlayer>.NativeClassPtr, 100667413);

@@ -21,6 +21,8 @@ public class IMapPositionProvider : Il2CppObjectBase
         NativeMethodInfoPtr_GetRandomPosition_Public_Abstract_Virtual_New_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100667442);
         NativeMethodInfoPtr_DrawGizmos_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100667443);
         NativeMethodInfoPtr_IsPositionAvailable_Public_Abstract_Virtual_New_Boolean_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100667444);
+        NativeMethodInfoPtr_GetRandomPositions_Public_Abstract_Virtual_New_List_1_Vector3_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "GetRandomPositions", "System.Collections.Generic.List<UnityEngine.Vector3>");
+        NativeMethodInfoPtr_GetFallbackBoundaries_Public_Abstract_Virtual_New_Void_byref_Single_byref_Single_byref_Single_byref_Single_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "GetFallbackBoundaries", "System.Void", "System.Single&", "System.Single&", "System.Single&", "System.Single&");
     }
 
     /// <summary>
@@ -49,6 +51,29 @@ public class IMapPositionProvider : Il2CppObjectBase
         // The runtime returns the Vector3 boxed; unboxing reads it by value, so the result never
         // aliases native memory.
         return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetRandomPositions_Public_Abstract_Virtual_New_List_1_Vector3_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetFallbackBoundaries_Public_Abstract_Virtual_New_Void_byref_Single_byref_Single_byref_Single_byref_Single_0;
+
+    /// <summary>The map's preset random positions; may be empty.</summary>
+    public virtual unsafe Il2CppSystem.Collections.Generic.List<Vector3> GetRandomPositions()
+    {
+        IntPtr exception;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_GetRandomPositions_Public_Abstract_Virtual_New_List_1_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<Vector3>(result);
+    }
+
+    /// <summary>The x and z bounds random positions are drawn from when the map has none preset.</summary>
+    public virtual unsafe void GetFallbackBoundaries(out float minX, out float maxX, out float minZ, out float maxZ)
+    {
+        float a = 0, b = 0, c = 0, d = 0;
+        void** args = stackalloc void*[4] { &a, &b, &c, &d };
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_GetFallbackBoundaries_Public_Abstract_Virtual_New_Void_byref_Single_byref_Single_byref_Single_byref_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        (minX, maxX, minZ, maxZ) = (a, b, c, d);
     }
 
     [CallerCount(0)]

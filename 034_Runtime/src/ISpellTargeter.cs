@@ -48,5 +48,47 @@ public class ISpellTargeter : Il2CppObjectBase
 	{
 		Il2CppClassPointerStore<ISpellTargeter>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "", "ISpellTargeter");
 		ISpellTargeter.NativeMethodInfoPtr_GetTargets_Public_Abstract_Virtual_New_IEnumerable_1_SpellTarget_SpellTargeterConfig_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISpellTargeter>.NativeClassPtr, 100672449);
+		IntPtr cls = Il2CppClassPointerStore<ISpellTargeter>.NativeClassPtr;
+		NativeMethodInfoPtr_SetTarget_Public_Abstract_Virtual_New_Void_SpellTarget_0 = IL2CPP.GetIl2CppMethod(cls, false, "SetTarget", "System.Void", "SpellTarget");
+		NativeMethodInfoPtr_SetStartAndDirection_Public_Abstract_Virtual_New_Void_Vector2_AimDirection_0 = IL2CPP.GetIl2CppMethod(cls, false, "SetStartAndDirection", "System.Void", "UnityEngine.Vector2", "AimDirection");
+		NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(cls, false, "Update", "System.Void");
+		NativeMethodInfoPtr_GetEffectPosition_Public_Abstract_Virtual_New_Vector3_0 = IL2CPP.GetIl2CppMethod(cls, false, "GetEffectPosition", "UnityEngine.Vector3");
+		NativeMethodInfoPtr_ResetTarget_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(cls, false, "ResetTarget", "System.Void");
 	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetTarget_Public_Abstract_Virtual_New_Void_SpellTarget_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetStartAndDirection_Public_Abstract_Virtual_New_Void_Vector2_AimDirection_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetEffectPosition_Public_Abstract_Virtual_New_Vector3_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ResetTarget_Public_Abstract_Virtual_New_Void_0;
+
+	/// <summary>Runs the targeter's own override of the method, raising a native exception here.</summary>
+	private unsafe IntPtr InvokeVirtual(IntPtr method, void** args)
+	{
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), method), this.Pointer, args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result;
+	}
+
+	public unsafe virtual void SetTarget(SpellTarget target)
+	{
+		void** args = stackalloc void*[1];
+		args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
+		InvokeVirtual(NativeMethodInfoPtr_SetTarget_Public_Abstract_Virtual_New_Void_SpellTarget_0, args);
+	}
+
+	public unsafe virtual void SetStartAndDirection(UnityEngine.Vector2 start, AimDirection direction)
+	{
+		void** args = stackalloc void*[2];
+		args[0] = &start;
+		args[1] = &direction;
+		InvokeVirtual(NativeMethodInfoPtr_SetStartAndDirection_Public_Abstract_Virtual_New_Void_Vector2_AimDirection_0, args);
+	}
+
+	public unsafe virtual void Update() => InvokeVirtual(NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_Void_0, null);
+
+	public unsafe virtual UnityEngine.Vector3 GetEffectPosition() => *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_GetEffectPosition_Public_Abstract_Virtual_New_Vector3_0, null));
+
+	public unsafe virtual void ResetTarget() => InvokeVirtual(NativeMethodInfoPtr_ResetTarget_Public_Abstract_Virtual_New_Void_0, null);
 }

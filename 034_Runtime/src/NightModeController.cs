@@ -10,6 +10,7 @@ using VContainer;
 /// player at night can register as a night mode effect.
 /// </summary>
 [DefaultExecutionOrder(1300)]
+[RequireComponent(typeof(Targetable))]
 public class NightModeController : MonoBehaviour {
     [SerializeField] public IObjectiveDirector objectiveDirector;
     [SerializeField] public List<INightModeEffect> effects;
@@ -48,6 +49,7 @@ public class NightModeController : MonoBehaviour {
 
     void OnObjectiveStarted(IAmObjective objective) {
         effects.ForEach(effect => effect.Execute());
+        EventManager.Fixed.IsNightMode.Invoke(true);
     }
 
     /// <summary>
@@ -55,5 +57,6 @@ public class NightModeController : MonoBehaviour {
     /// </summary>
     void OnObjectiveEnded(IAmObjective objective, bool success) {
         effects.ForEach(effect => effect.Restore());
+        EventManager.Fixed.IsNightMode.Invoke(false);
     }
 }

@@ -28,6 +28,7 @@ public class ObjectiveDirectionPointer : BaseDirectionPointer {
 
 
    public new ObjectiveDirectionPointer SetIcon(Sprite icon) {
+      base.SetIcon(icon);
       iconImage.sprite = icon;
       return this;
    }

@@ -109,18 +109,61 @@ public class OrderObjective : NetworkBehaviour, IAmObjective
     {
         var positions = new List<Vector3>();
 
+        var useRandomPositions = mapPositionProvider.GetRandomPositions().Count <= 0;
+        float minX, maxX, minZ, maxZ;
+
+        if (useRandomPositions)
+        {
+            mapPositionProvider.GetFallbackBoundaries(out minX, out maxX, out minZ, out maxZ);
+        }
+        else
+        {
+            var mapPositions = mapPositionProvider.GetRandomPositions();
+            var limit = Math.Min(mapPositions.Count, interactableObjectsAmount);
+
+            for (var i = 0; i < limit; i++)
+            {
+                positions.Add(mapPositions[i]);
+            }
+
+            var size = (int)Math.Max(interactableObjectsAmount - mapPositions.Count, 0);
+
+            for (var i = 0; i < size; i++)
+            {
+                positions.Add(Vector3.zero);
+            }
+
+            mapPositionProvider.GetFallbackBoundaries(out minX, out maxX, out minZ, out maxZ);
+        }
+
         for (var i = 0; i < interactableObjectsAmount; i++)
         {
+            if (!useRandomPositions && !(positions[i] == Vector3.zero))
+            {
+                continue;
+            }
+
             Vector3 randomPosition;
 
-            // Random map positions are drawn until one is clear of obstacles and of the others.
             do
             {
-                var mapPosition = mapPositionProvider.GetRandomPosition();
-                randomPosition = new Vector3(mapPosition.x, 0.1f, mapPosition.z);
+                if (useRandomPositions)
+                {
+                    var randomX = Random.Range(minX, maxX);
+                    var randomZ = Random.Range(minZ, maxZ);
+
+                    randomPosition = new Vector3(randomX, 0.1f, randomZ);
+                }
+                else
+                {
+                    randomPosition = new Vector3(Random.Range(minX, maxX), 0.1f, Random.Range(minZ, maxZ));
+                }
             } while (IsPositionOccupiedByObstacle(randomPosition) || OverlapsWithOtherInteractables(positions, randomPosition));
 
-            positions.Add(randomPosition);
+            if (useRandomPositions)
+                positions.Add(randomPosition);
+            else
+                positions[i] = randomPosition;
         }
 
         return positions;
@@ -184,6 +227,7 @@ public class OrderObjective : NetworkBehaviour, IAmObjective
     private void UpdateInteractableState(int interactableId)
     {
         var interactable = interactableObjects[interactableId];
+        var oldCanBeSeen = interactable.canBeSeen;
 
         if (interactableId == interactions)
         {
@@ -191,18 +235,32 @@ public class OrderObjective : NetworkBehaviour, IAmObjective
 
             if (interactable.IsSpawned)
             {
-                interactable.state = OrderObjectiveInteractableState.Correct;
-                // A done interactable is no longer pointed at.
-                directionPointerManager.StopPointing(interactable.transform);
+                interactable.canBeInteracted = false;
+                interactable.canBeSeen = false;
             }
 
             OnCorrectInteraction(interactableId);
         }
         else
         {
-            interactable.state = OrderObjectiveInteractableState.Incorrect;
+            interactable.mistakesDone++;
+
+            Debug.Log(interactable.mistakesDone);
 
             OnIncorrectInteraction(interactableId);
+
+            if (interactable.mistakesDone >= 2)
+            {
+                if (interactableId - 1 >= 0)
+                {
+                    interactableObjects[interactableId - 1].mistakesDone = 0;
+                }
+            }
+        }
+
+        if (oldCanBeSeen != interactable.canBeSeen)
+        {
+            directionPointerManager.UpdatePointers();
         }
     }
 

@@ -29,6 +29,9 @@ public class OrderObjectiveInteractable : NetworkBehaviour
 		OrderObjectiveInteractable.NativeFieldInfoPtr_OrderInteractableRadius = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OrderObjectiveInteractable>.NativeClassPtr, "OrderInteractableRadius");
 		OrderObjectiveInteractable.NativeFieldInfoPtr_gameplayPlayerManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OrderObjectiveInteractable>.NativeClassPtr, "gameplayPlayerManager");
 		OrderObjectiveInteractable.NativeFieldInfoPtr_state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OrderObjectiveInteractable>.NativeClassPtr, "state");
+		OrderObjectiveInteractable.NativeFieldInfoPtr_canBeSeen = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OrderObjectiveInteractable>.NativeClassPtr, "canBeSeen");
+		OrderObjectiveInteractable.NativeFieldInfoPtr_canBeInteracted = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OrderObjectiveInteractable>.NativeClassPtr, "canBeInteracted");
+		OrderObjectiveInteractable.NativeFieldInfoPtr_mistakesDone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OrderObjectiveInteractable>.NativeClassPtr, "mistakesDone");
 		// Methods are looked up by metadata token, not by name. Each token is tied to one build of
 		// the native assembly, so all of them must be regenerated together whenever that assembly
 		// changes.
@@ -197,6 +200,29 @@ public class OrderObjectiveInteractable : NetworkBehaviour
 		{
 			*(OrderObjectiveInteractableState*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(OrderObjectiveInteractable.NativeFieldInfoPtr_state)) = value;
 		}
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_canBeSeen;
+	private static readonly IntPtr NativeFieldInfoPtr_canBeInteracted;
+	private static readonly IntPtr NativeFieldInfoPtr_mistakesDone;
+
+	/// <summary>Whether the direction pointers show this interactable (value field, read in place).</summary>
+	public unsafe bool canBeSeen
+	{
+		get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canBeSeen));
+		set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canBeSeen)) = value;
+	}
+
+	public unsafe bool canBeInteracted
+	{
+		get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canBeInteracted));
+		set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_canBeInteracted)) = value;
+	}
+
+	public unsafe int mistakesDone
+	{
+		get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mistakesDone));
+		set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mistakesDone)) = value;
 	}
 
 	/// <summary>

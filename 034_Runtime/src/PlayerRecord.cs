@@ -24,6 +24,9 @@ public unsafe class PlayerRecord : Il2CppSystem.Object
     private static readonly nint NativeFieldInfoPtr_Stats;
     private static readonly nint NativeFieldInfoPtr_HasEarnedTeamAward;
     private static readonly nint NativeFieldInfoPtr_TeamAward;
+    private static readonly nint NativeFieldInfoPtr_AttemptedRunsCounter;
+    private static readonly nint NativeFieldInfoPtr_KilledCreatures;
+    private static readonly nint NativeFieldInfoPtr_PlayerStats;
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_SessionPlayerData_Dictionary_2_GameplayStatType_Single_0;
     private static readonly nint NativeMethodInfoPtr_ToMessage_Public_PlayerRecordMessage_0;
@@ -45,6 +48,9 @@ public unsafe class PlayerRecord : Il2CppSystem.Object
         NativeFieldInfoPtr_Stats = IL2CPP.GetIl2CppField(classPtr, "Stats");
         NativeFieldInfoPtr_HasEarnedTeamAward = IL2CPP.GetIl2CppField(classPtr, "HasEarnedTeamAward");
         NativeFieldInfoPtr_TeamAward = IL2CPP.GetIl2CppField(classPtr, "TeamAward");
+        NativeFieldInfoPtr_AttemptedRunsCounter = IL2CPP.GetIl2CppField(classPtr, "AttemptedRunsCounter");
+        NativeFieldInfoPtr_KilledCreatures = IL2CPP.GetIl2CppField(classPtr, "KilledCreatures");
+        NativeFieldInfoPtr_PlayerStats = IL2CPP.GetIl2CppField(classPtr, "PlayerStats");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671007);
         NativeMethodInfoPtr__ctor_Public_Void_SessionPlayerData_Dictionary_2_GameplayStatType_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671008);
         NativeMethodInfoPtr_ToMessage_Public_PlayerRecordMessage_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100671009);
@@ -120,4 +126,20 @@ public unsafe class PlayerRecord : Il2CppSystem.Object
     /// </summary>
     public bool HasEarnedTeamAward { get => *(bool*)FieldPointer(NativeFieldInfoPtr_HasEarnedTeamAward); set => *(bool*)FieldPointer(NativeFieldInfoPtr_HasEarnedTeamAward) = value; }
     public TeamAwardType TeamAward { get => *(TeamAwardType*)FieldPointer(NativeFieldInfoPtr_TeamAward); set => *(TeamAwardType*)FieldPointer(NativeFieldInfoPtr_TeamAward) = value; }
+    public int AttemptedRunsCounter { get => *(int*)FieldPointer(NativeFieldInfoPtr_AttemptedRunsCounter); set => *(int*)FieldPointer(NativeFieldInfoPtr_AttemptedRunsCounter) = value; }
+    public int KilledCreatures { get => *(int*)FieldPointer(NativeFieldInfoPtr_KilledCreatures); set => *(int*)FieldPointer(NativeFieldInfoPtr_KilledCreatures) = value; }
+
+    /// <summary>A managed copy of the native stat list (empty while it is unset).</summary>
+    public List<Stat> PlayerStats
+    {
+        get
+        {
+            IntPtr ptr = *(IntPtr*)FieldPointer(NativeFieldInfoPtr_PlayerStats);
+            var stats = new List<Stat>();
+            if (ptr != IntPtr.Zero)
+                foreach (var stat in Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Stat>>(ptr))
+                    stats.Add(stat);
+            return stats;
+        }
+    }
 }

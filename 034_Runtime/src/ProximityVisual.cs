@@ -36,6 +36,15 @@ public class ProximityVisual : MonoBehaviour
 
     private void PunchScale(float size)
     {
+        var query = from node in GetComponentsInChildren<ShieldBreakerDome>() select node;
+        var flag = query.Any();
+        // Skips the punch only while growing on a client that has a ShieldBreakerDome child; the
+        // size already set by UpdateSize then stays.
+        if (PreviousSize < size && Unity.Netcode.NetworkManager.Singleton.IsClient && flag)
+        {
+            return;
+        }
+
         // Stops any running punch so two coroutines never lerp the same scale.
         StopAllCoroutines();
         // Resets to the old size so the punch visibly animates from previous to new; PreviousSize

@@ -51,6 +51,19 @@ public class SettingSlider : MonoBehaviour, ISelectHandler, IDeselectHandler, IP
     public void OnSelect(BaseEventData eventData)
     {
     }
+    private void Set()
+    {
+        if(slider == null)
+        {
+            // Only used when no slider is assigned; expects an OptionsMenuHolder two levels up the
+            // hierarchy.
+            OptionsMenu optionsMenu = transform.parent.parent.GetComponent<OptionsMenuHolder>().OptionsMenu;
+            slider = optionsMenu.settingsList[setting];
+        }
+        slider.value = SettingsManager.MenuValues[setting];
+        SetValueText(slider.value);
+    }
+
     void OnValueChanged(float value)
     {
         switch (setting)
@@ -69,6 +82,9 @@ public class SettingSlider : MonoBehaviour, ISelectHandler, IDeselectHandler, IP
 			case GameSettingType.EffectsVolume:
 				MixerController.SetCategoryVolume("SFXVolume", value);
 				break;
+			case GameSettingType.CameraSpeed:
+                CinemachineManager.Instance.RotationSpeed = value;
+                break;
             default:
                 break;
         }

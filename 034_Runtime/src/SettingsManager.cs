@@ -7,6 +7,11 @@ using Runtime.Menu.GameSettings;
 
 public class SettingsManager : SingletonPersistent<SettingsManager>
 {
+    /// <summary>
+    /// The values the options menu shows, per setting; kept on the managed side.
+    /// </summary>
+    public static readonly System.Collections.Generic.Dictionary<GameSettingType, float> MenuValues = new System.Collections.Generic.Dictionary<GameSettingType, float>();
+
     private static readonly IntPtr NativeFieldInfoPtr__AnalyticsSetting_k__BackingField;
     private static readonly IntPtr NativeFieldInfoPtr__LanguageSetting_k__BackingField;
     private static readonly IntPtr NativeFieldInfoPtr__MasterVolumeSetting_k__BackingField;

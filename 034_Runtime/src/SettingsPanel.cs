@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
+using Runtime.Gameplay;
 using Unity.Netcode;
 using UnityEngine;
-using UnityEngine.EventSystems;
 using UnityEngine.InputSystem;
 using UnityEngine.UI;
 
@@ -57,7 +57,7 @@ public class SettingsPanel : NavigateablePanel
             return;
         }
         base.Close();
-        EventSystem.current.SetSelectedGameObject(selectOnHide);
+        EventSystemManager.SetSelectedObject(selectOnHide);
     }
     
     public void CloseWithSubPanel()
@@ -67,7 +67,7 @@ public class SettingsPanel : NavigateablePanel
             HideSubPanel();
         }
         base.Close();
-        EventSystem.current.SetSelectedGameObject(selectOnHide);
+        EventSystemManager.SetSelectedObject(selectOnHide);
     }
 
     private void ShowSubPanel(SubPanel subPanel)
@@ -76,12 +76,13 @@ public class SettingsPanel : NavigateablePanel
         // Menu navigation stays off until HandleSubPanelClosed.
         navigationAction.Disable();
         currentSubPanel = subPanel;
-        EventSystem.current.SetSelectedGameObject(subPanel.Panel.firstSelected);
+        EventSystemManager.SetSelectedObject(subPanel.Panel.firstSelected);
     }
 
     private void HideSubPanel()
     {
-        // Navigation is re-enabled and the current sub-panel cleared once the sub-panel is closed.
+        // Navigation is re-enabled and the current sub-panel cleared only once the hide callback
+        // runs.
         currentSubPanel.Panel.Close();
         HandleSubPanelClosed();
     }
@@ -90,6 +91,6 @@ public class SettingsPanel : NavigateablePanel
     {
         navigationAction.Enable();
         currentSubPanel = null;
-        EventSystem.current.SetSelectedGameObject(backButton.gameObject);
+        EventSystemManager.SetSelectedObject(backButton.gameObject);
     }
 }

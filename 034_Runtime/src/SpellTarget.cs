@@ -36,6 +36,10 @@ public class SpellTarget : MonoBehaviour {
 	private TargetPriority baseTargetPriority = TargetPriority.GenericTarget; 
 	public Hitbox hitbox;
 	public bool isExcludedFromArrowTargeting = false;
+	// Where a targeter's spell hits and where its effect starts, and the character it hit.
+	public Vector3 hitLocation;
+	public Vector3 playerSpawnLocation;
+	public Runtime.DLC.Supernatural.Character hitCharacter;
 	/// <summary>
 	/// Static, so one list is shared by every SpellTarget; it has no initializer and stays null
 	/// until something assigns it.

@@ -10,6 +10,8 @@ public class Stat : Il2CppSystem.Object
     private static readonly IntPtr NativeFieldInfoPtr__StatType_k__BackingField;
     private static readonly IntPtr NativeFieldInfoPtr__Modifiers_k__BackingField;
     private static readonly IntPtr NativeFieldInfoPtr_baseValue;
+    private static readonly IntPtr NativeFieldInfoPtr_StatPreviousValue;
+    private static readonly IntPtr NativeFieldInfoPtr_statData;
     private static readonly IntPtr NativeFieldInfoPtr_statCalculationType;
     private static readonly IntPtr NativeMethodInfoPtr_get_StatType_Public_get_StatType_0;
     private static readonly IntPtr NativeMethodInfoPtr_set_StatType_Public_set_Void_StatType_0;
@@ -117,6 +119,23 @@ public class Stat : Il2CppSystem.Object
     }
     }
 
+    /// <summary>The value the stat had before the run, read in place like baseValue.</summary>
+    public unsafe float StatPreviousValue
+    {
+        get => *(float*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(Stat.NativeFieldInfoPtr_StatPreviousValue));
+        set => *(float*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(Stat.NativeFieldInfoPtr_StatPreviousValue)) = value;
+    }
+
+    public unsafe StatData statData
+    {
+        get
+        {
+            IntPtr ptr = *(IntPtr*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(Stat.NativeFieldInfoPtr_statData));
+            return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<StatData>(ptr);
+        }
+        set => IL2CPP.il2cpp_gc_wbarrier_set_field(((Il2CppObjectBase)this).Pointer, ((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(Stat.NativeFieldInfoPtr_statData), IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
+
     /// <summary>
     /// Same direct access as baseValue; changing it takes effect on the next value read.
     /// </summary>
@@ -222,6 +241,8 @@ public class Stat : Il2CppSystem.Object
         Stat.NativeFieldInfoPtr__StatType_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stat>.NativeClassPtr, "<StatType>k__BackingField");
         Stat.NativeFieldInfoPtr__Modifiers_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stat>.NativeClassPtr, "<Modifiers>k__BackingField");
         Stat.NativeFieldInfoPtr_baseValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stat>.NativeClassPtr, "baseValue");
+        Stat.NativeFieldInfoPtr_StatPreviousValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stat>.NativeClassPtr, "StatPreviousValue");
+        Stat.NativeFieldInfoPtr_statData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stat>.NativeClassPtr, "statData");
         Stat.NativeFieldInfoPtr_statCalculationType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stat>.NativeClassPtr, "statCalculationType");
         Stat.NativeMethodInfoPtr_get_StatType_Public_get_StatType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Stat>.NativeClassPtr, 100672854);
         Stat.NativeMethodInfoPtr_set_StatType_Public_set_Void_StatType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Stat>.NativeClassPtr, 100672855);

@@ -19,6 +19,7 @@ public class WorldEndedEventArgs : LocalEventArgs
         // has to stay ahead of the lookups below.
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WorldEndedEventArgs>.NativeClassPtr);
         WorldEndedEventArgs.NativeFieldInfoPtr__RunRecordWithLocalStats_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WorldEndedEventArgs>.NativeClassPtr, "<RunRecordWithLocalStats>k__BackingField");
+        WorldEndedEventArgs.NativeFieldInfoPtr_localPlayerRecord = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WorldEndedEventArgs>.NativeClassPtr, "localPlayerRecord");
         // The getter, setter and constructor are found by metadata token, so these numbers must
         // match the loaded Runtime.dll.
         WorldEndedEventArgs.NativeMethodInfoPtr_get_RunRecordWithLocalStats_Public_get_RunRecordWithLocalStats_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WorldEndedEventArgs>.NativeClassPtr, 100666717);
@@ -69,6 +70,23 @@ public class WorldEndedEventArgs : LocalEventArgs
     }
 
     public WorldEndedEventArgs(nint pointer) : base(pointer) { }
+
+    private static readonly nint NativeFieldInfoPtr_localPlayerRecord;
+
+    /// <summary>The local player's record of the run that ended.</summary>
+    public unsafe PlayerRecord localPlayerRecord
+    {
+        get
+        {
+            nint ptr = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(WorldEndedEventArgs.NativeFieldInfoPtr_localPlayerRecord));
+            return (ptr == 0) ? null : Il2CppObjectPool.Get<PlayerRecord>(ptr);
+        }
+        set
+        {
+            nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(WorldEndedEventArgs.NativeFieldInfoPtr_localPlayerRecord), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
 
     public unsafe RunRecordWithLocalStats _RunRecordWithLocalStats_k__BackingField
     {

@@ -635,7 +635,8 @@ public enum GameSettingType
     StreamerMode = 16,
     DamageNumbers = 17,
     MouseOnly = 18,
-    GlobalAlpha = 19
+    GlobalAlpha = 19,
+    CameraSpeed = 20
 }
 
 /*

@@ -41,6 +41,16 @@ public class LeveledUpEventArgs : LocalEventArgs
 		Il2CppClassPointerStore<LeveledUpEventArgs>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "", "LeveledUpEventArgs");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LeveledUpEventArgs>.NativeClassPtr);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<LeveledUpEventArgs>.NativeClassPtr, 100666694);
+		NativeFieldInfoPtr_NewLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LeveledUpEventArgs>.NativeClassPtr, "NewLevel");
+	}
+
+	private static readonly nint NativeFieldInfoPtr_NewLevel;
+
+	/// <summary>The level reached.</summary>
+	public unsafe int NewLevel
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NewLevel));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NewLevel)) = value;
 	}
 
 	public LeveledUpEventArgs(IntPtr pointer)

@@ -14,6 +14,17 @@ namespace UnityEngine
 
         public static int Range(int minInclusive, int maxExclusive) => maxExclusive <= minInclusive ? minInclusive : random.Next(minInclusive, maxExclusive);
 
+        /// <summary>A random point on the sphere of radius 1.</summary>
+        public static Vector3 onUnitSphere
+        {
+            get
+            {
+                Vector3 v;
+                do v = new Vector3(Range(-1f, 1f), Range(-1f, 1f), Range(-1f, 1f)); while (v.sqrMagnitude < 1e-4f || v.sqrMagnitude > 1f);
+                return v.normalized;
+            }
+        }
+
         /// <summary>A random opaque colour: hue, saturation and value each uniform in [0, 1].</summary>
         public static Color ColorHSV()
         {

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// The dome of a shield breaker, under a proximity visual.
+/// </summary>
+public class ShieldBreakerDome : MonoBehaviour
+{
+}
