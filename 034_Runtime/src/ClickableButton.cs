@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
+using UnityEngine.Events;
 
 /// <summary>
 /// Proxy of the native button that reacts to clicks; the menu buttons derive from it.
@@ -19,4 +20,10 @@ public class ClickableButton : ButtonInteractionHook
     public ClickableButton(IntPtr pointer) : base(pointer)
     {
     }
+
+    public UnityEvent OnLeft { get; } = new UnityEvent();
+
+    public UnityEvent OnRight { get; } = new UnityEvent();
+
+    public UnityEvent OnDown { get; } = new UnityEvent();
 }

@@ -1,4 +1,5 @@
 using System.Linq;
+using Runtime.DLC.Supernatural;
 using UnityEngine;
 using VContainer;
 
@@ -43,24 +44,43 @@ public partial class ClosestPlayerTargeter : IClosestPlayerTargeter
 
     private Vector3 GetPredictedPlayerPosition(GameplayPlayer closestPlayer)
     {
-        // The player's spell target carries its position and its measured velocity.
-        SpellTarget character = closestPlayer.SpellTarget;
-        if (character == null)
+        if (closestPlayer.Character == null)
         {
             return enemyTransform.position;
         }
 
-        Vector3 playerPosition = character.transform.position;
+        // Players in a magic circle are not chased; the enemy gets a random point instead.
+        if (closestPlayer.Character.IsInMagicCircle())
+        {
+            return GetRandomPosition();
+        }
 
-        Vector3 forward = character.transform.forward;
+        if (closestPlayer.Character.IsWindProtected())
+        {
+            return Vector3.zero;
+        }
+
+        Vector3 playerPosition = closestPlayer.Character.transform.position;
+
+        // When crossing an off-mesh link without the agent, aim straight at the link's target
+        // position.
+        if (closestPlayer.Character.CharacterController.OnOffMeshLink)
+        {
+            if (closestPlayer.Character.CharacterController.NavMeshAgentEnabled == false)
+            {
+                return closestPlayer.Character.CharacterController.TargetPosition;
+            }
+        }
+
+        Vector3 forward = closestPlayer.Character.transform.forward;
         forward.y = 0.0f;
 
         // Velocity at or below 0.1 is treated as standing still, so facing is used instead.
-        if (character.Velocity.magnitude > 0.1f)
+        if (closestPlayer.Character.CharacterMovementController.Velocity.magnitude > 0.1f)
         {
-            Vector3 direction = character.Velocity.normalized;
-            forward = character.Velocity.normalized;
-            if (Vector3.Dot(direction, character.transform.forward) < 0.0f)
+            Vector3 direction = closestPlayer.Character.CharacterMovementController.Velocity.normalized;
+            forward = closestPlayer.Character.CharacterMovementController.Velocity.normalized;
+            if (Vector3.Dot(direction, closestPlayer.Character.transform.forward) < 0.0f)
             {
                 // Moving against the facing flips and halves the velocity direction. The aim point
                 // then lands 0.3 units (0.6 × 0.5) opposite the movement.
@@ -72,5 +92,15 @@ public partial class ClosestPlayerTargeter : IClosestPlayerTargeter
         // When standing still the facing has y zeroed but is not renormalised, so a tilted facing
         // gives less than 0.6.
         return playerPosition + (forward * FixedPlayerPositionPredictionDuration);
+    }
+
+    private Vector3 GetRandomPosition()
+    {
+        UnityEngine.AI.NavMeshHit hit;
+        // Samples a navmesh point within 3 units of a random point at radius 3 around the world
+        // origin.
+        UnityEngine.AI.NavMesh.SamplePosition(Random.onUnitSphere * 3, out hit, 3f,
+            UnityEngine.AI.NavMesh.AllAreas);
+        return hit.position;
     }
 }

@@ -5,6 +5,7 @@ using Epic.OnlineServices.Auth;
 using Epic.OnlineServices.Connect;
 using PelreTix.EpicOnlineServices;
 using UnityEngine;
+using Utilities;
 using Object = UnityEngine.Object;
 
 public class EOSInitializer : MonoBehaviour

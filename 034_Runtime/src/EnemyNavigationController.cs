@@ -104,9 +104,10 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
 
     private void Initialize()
     {
-        // EnemyId must be set before the manager receives it. If minting fails, EnemyId keeps its
-        // previous value and the later steps still run with it.
+        // EnemyId must be set before the health container and the manager receive it. If minting
+        // fails, EnemyId keeps its previous value and the later steps still run with it.
         SetEnemyId();
+        healthContainer.OnEnemySpawned(EnemyId);
         RegisterEnemy(EnemyId);
         SpawnNavigator();
     }
@@ -246,6 +247,7 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
     private void UnregisterEnemy(ushort enemyId)
     {
         EnemyMovementSnapshotBatcher.Instance.UnregisterEnemy(enemyId);
+        healthContainer.OnEnemyDespawned(enemyId);
     }
 
     public void StartMoving()
@@ -268,8 +270,18 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
 
     public void SetNavigatorActive(bool state)
     {
-        // Snapshots are sent only while navigation is active; the navigator is switched with it.
+        // The corruption timer runs only while navigation is active, so pausing movement also
+        // pauses corruption.
         isNavigationActive = state;
+        if (isNavigationActive)
+        {
+            healthContainer.UnpauseCorruptionTimer();
+        }
+        else
+        {
+            healthContainer.PauseCorruptionTimer();
+        }
+        // Snapshots are sent only while navigation is active; the navigator is switched with it.
         Navigator?.SetNavigatorActive(isNavigationActive);
     }
 

@@ -1,3 +1,4 @@
+using Unity.Splines;
 using UnityEngine;
 using System.Collections;
 using Cinemachine;

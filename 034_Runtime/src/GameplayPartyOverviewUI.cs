@@ -5,6 +5,7 @@ using Unity.Netcode;
 using UnityEngine.UI;
 using VContainer;
 using VContainer.Unity;
+using Runtime.VFX;
 using UnityEngine.Localization.Components;
 
 /***

@@ -532,7 +532,42 @@ public class HealthContainer : NetworkBehaviour
 		NativeMethodInfoPtr___rpc_handler_1688874644_Private_Static_Void_NetworkBehaviour_FastBufferReader___RpcParams_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HealthContainer>.NativeClassPtr, 100667294);
 		NativeMethodInfoPtr___rpc_handler_2210899612_Private_Static_Void_NetworkBehaviour_FastBufferReader___RpcParams_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HealthContainer>.NativeClassPtr, 100667295);
 		NativeMethodInfoPtr___getTypeName_FamOrAssem_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HealthContainer>.NativeClassPtr, 100667296);
+		NativeMethodInfoPtr_OnEnemySpawned_Public_Void_UInt16_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HealthContainer>.NativeClassPtr, false, "OnEnemySpawned", "System.Void", "System.UInt16");
+		NativeMethodInfoPtr_OnEnemyDespawned_Public_Void_UInt16_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HealthContainer>.NativeClassPtr, false, "OnEnemyDespawned", "System.Void", "System.UInt16");
+		NativeMethodInfoPtr_PauseCorruptionTimer_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HealthContainer>.NativeClassPtr, false, "PauseCorruptionTimer", "System.Void");
+		NativeMethodInfoPtr_UnpauseCorruptionTimer_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HealthContainer>.NativeClassPtr, false, "UnpauseCorruptionTimer", "System.Void");
 	}
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnEnemySpawned_Public_Void_UInt16_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnEnemyDespawned_Public_Void_UInt16_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_PauseCorruptionTimer_Public_Void_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_UnpauseCorruptionTimer_Public_Void_0;
+
+	/// <summary>Calls the native method on this container, raising a native exception here.</summary>
+	private unsafe void InvokeNative(System.IntPtr method, void** args)
+	{
+		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out System.IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	/// <summary>Tells the container the id its enemy was given on spawn.</summary>
+	public unsafe void OnEnemySpawned(ushort enemyId)
+	{
+		void** args = stackalloc void*[1];
+		args[0] = &enemyId;
+		InvokeNative(NativeMethodInfoPtr_OnEnemySpawned_Public_Void_UInt16_0, args);
+	}
+
+	public unsafe void OnEnemyDespawned(ushort enemyId)
+	{
+		void** args = stackalloc void*[1];
+		args[0] = &enemyId;
+		InvokeNative(NativeMethodInfoPtr_OnEnemyDespawned_Public_Void_UInt16_0, args);
+	}
+
+	public unsafe void PauseCorruptionTimer() => InvokeNative(NativeMethodInfoPtr_PauseCorruptionTimer_Public_Void_0, null);
+
+	public unsafe void UnpauseCorruptionTimer() => InvokeNative(NativeMethodInfoPtr_UnpauseCorruptionTimer_Public_Void_0, null);
 
 	/// <summary>
 	/// Wraps an existing native object without allocating or constructing anything. The pointer

@@ -149,6 +149,15 @@ public class IGameplayPlayerManager : Il2CppObjectBase
             }
         }
 
+        private static readonly nint NativeMethodInfoPtr_SetLocalMotor;
+
+        public unsafe virtual void SetLocalMotor(Runtime.Player.PlayerMotor motor)
+        {
+            nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(motor) };
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IGameplayPlayerManager.NativeMethodInfoPtr_SetLocalMotor), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         /// <summary>
         /// Binds the managed type to the native class by assembly, empty namespace and name, then
         /// looks up each member by metadata token; the tokens must match the loaded game assembly
@@ -157,6 +166,7 @@ public class IGameplayPlayerManager : Il2CppObjectBase
         static IGameplayPlayerManager()
         {
             Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "", "IGameplayPlayerManager");
+            IGameplayPlayerManager.NativeMethodInfoPtr_SetLocalMotor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "SetLocalMotor", "System.Void", "Runtime.Player.PlayerMotor");
             IGameplayPlayerManager.NativeMethodInfoPtr_get_TargetablePlayers_Public_Abstract_Virtual_New_get_List_1_GameplayPlayer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, 100667399);
             IGameplayPlayerManager.NativeMethodInfoPtr_get_Identities_Public_Abstract_Virtual_New_get_List_1_GameplayPlayerIdentity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, 100667400);
             IGameplayPlayerManager.NativeMethodInfoPtr_get_LocalIdentity_Public_Abstract_Virtual_New_get_IGameplayPlayerIdentity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, 100667401);

@@ -28,6 +28,9 @@ public class MatchmakingToggle : MonoBehaviour
 			this.IsOn = (instance == null || instance.IsMatchmakingEnabled);
 			this.RefreshUI();
 			this.button.Button.onClick.AddListener(new UnityAction(this.Toggle));
+			this.button.OnLeft.AddListener(new UnityAction(this.Toggle));
+			this.button.OnRight.AddListener(new UnityAction(this.Toggle));
+			this.button.OnDown.AddListener(new UnityAction(this.Toggle));
 		}
 	}
 
@@ -43,6 +46,9 @@ public class MatchmakingToggle : MonoBehaviour
 			// RemoveListener matches on the delegate's target and method, so these fresh delegates
 			// detach the ones added in Awake.
 			this.button.Button.onClick.RemoveListener(new UnityAction(this.Toggle));
+			this.button.OnLeft.RemoveListener(new UnityAction(this.Toggle));
+			this.button.OnRight.RemoveListener(new UnityAction(this.Toggle));
+			this.button.OnDown.RemoveListener(new UnityAction(this.Toggle));
 		}
 	}
 

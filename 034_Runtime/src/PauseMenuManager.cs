@@ -1,5 +1,11 @@
 using System.Runtime.CompilerServices;
 using Cinemachine;
+using EasySave2.Scripts;
+using Helpers_And_Extensions;
+using Interfaces;
+using Localization_System.Localization_Components;
+using Managers;
+using PurchasingShopPackages;
 using Steamworks;
 using UnityEngine;
 using UnityEngine.Audio;

@@ -5,6 +5,8 @@ public static class SaveSystem
 {
     public static bool FirstEndless;
 
+    public static bool FirstInflation;
+
     private static readonly System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<object>> lists = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<object>>();
 
     /// <summary>The list saved under a key; a new key starts an empty one, kept from then on.</summary>

@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using Networking.Data;
 using Runtime.Gameplay;
+using Runtime.Input;
+using Runtime.Networking;
 using Unity.Netcode;
 using UnityEngine;
 using UnityEngine.InputSystem;

@@ -26,3 +26,5 @@ namespace UnityEngine.InputSystem.XR { internal static class NamespaceAnchor { }
 namespace UnityEngine.InputSystem.UI { internal static class NamespaceAnchor { } }
 namespace UnityEngine.Localization.SmartFormat.PersistentVariables { internal static class NamespaceAnchor { } }
 namespace UnityEngine.ResourceManagement.AsyncOperations { internal static class NamespaceAnchor { } }
+namespace UnityEngine.AddressableAssets.ResourceLocators { internal static class NamespaceAnchor { } }
+namespace Unity.Splines { internal static class NamespaceAnchor { } }

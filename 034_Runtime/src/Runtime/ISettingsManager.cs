@@ -58,6 +58,10 @@ public class ISettingsManager : Il2CppObjectBase
 
 	private static readonly IntPtr NativeMethodInfoPtr_get_MouseOnlySetting_Public_Abstract_Virtual_New_get_MouseOnlySetting_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_SetActionContext_Public_Abstract_Virtual_New_Void_Type_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ClearActionContext_Public_Abstract_Virtual_New_Void_Type_0;
+
 	public virtual unsafe AnalyticsSetting AnalyticsSetting
 	{
 		// CallerCount(0) records that no native code was found calling this getter, so patching it
@@ -355,6 +359,34 @@ public class ISettingsManager : Il2CppObjectBase
 	}
 
 	/// <summary>
+	/// Makes the given action context the current one for input settings.
+	/// </summary>
+	[CallerCount(0)]
+	public virtual unsafe void SetActionContext(Il2CppSystem.Type contextType)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(contextType);
+		IntPtr ex;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISettingsManager.NativeMethodInfoPtr_SetActionContext_Public_Abstract_Virtual_New_Void_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
+		Il2CppException.RaiseExceptionIfNecessary(ex);
+	}
+
+	/// <summary>
+	/// Drops the given action context again.
+	/// </summary>
+	[CallerCount(0)]
+	public virtual unsafe void ClearActionContext(Il2CppSystem.Type contextType)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(contextType);
+		IntPtr ex;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISettingsManager.NativeMethodInfoPtr_ClearActionContext_Public_Abstract_Virtual_New_Void_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
+		Il2CppException.RaiseExceptionIfNecessary(ex);
+	}
+
+	/// <summary>
 	/// Wraps an existing native object and does not create one. The pointer must refer to an object
 	/// whose class implements this interface, or the virtual lookups in the getters will not find
 	/// the expected methods.
@@ -396,5 +428,8 @@ public class ISettingsManager : Il2CppObjectBase
 		ISettingsManager.NativeMethodInfoPtr_get_StreamerModeSetting_Public_Abstract_Virtual_New_get_StreamerModeSetting_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISettingsManager>.NativeClassPtr, 100671366);
 		ISettingsManager.NativeMethodInfoPtr_get_DamageNumbersSetting_Public_Abstract_Virtual_New_get_DamageNumbersSetting_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISettingsManager>.NativeClassPtr, 100671367);
 		ISettingsManager.NativeMethodInfoPtr_get_MouseOnlySetting_Public_Abstract_Virtual_New_get_MouseOnlySetting_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISettingsManager>.NativeClassPtr, 100671368);
+		// The first commit gives no tokens for these two, so they are looked up by name.
+		ISettingsManager.NativeMethodInfoPtr_SetActionContext_Public_Abstract_Virtual_New_Void_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ISettingsManager>.NativeClassPtr, false, "SetActionContext", "System.Void", "System.Type");
+		ISettingsManager.NativeMethodInfoPtr_ClearActionContext_Public_Abstract_Virtual_New_Void_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ISettingsManager>.NativeClassPtr, false, "ClearActionContext", "System.Void", "System.Type");
 	}
 }

@@ -8,5 +8,7 @@ namespace UnityEngine
         public ScriptableObject(IntPtr pointer) : base(pointer) { }
 
         public ScriptableObject() : base() { }
+
+        public static T CreateInstance<T>() where T : ScriptableObject => Activator.CreateInstance<T>();
     }
 }

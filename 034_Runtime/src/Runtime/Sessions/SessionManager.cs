@@ -1,9 +1,12 @@
 using System.Collections.Generic;
 using System.Linq;
+using Runtime.Character;
+using Runtime.Platform;
 using Unity.Netcode;
 using UnityEngine;
 using UnityEngine.Assertions;
 using VContainer;
+using NetworkingManagerSpace;
 using System;
 using static System.String;
 

@@ -1,0 +1,11 @@
+/// <summary>
+/// The running game's session flags: a disconnect being handled, and whether this player hosts.
+/// </summary>
+public class Game
+{
+    public static Game instance = new Game();
+
+    public bool disconnectPending;
+
+    public bool isHost;
+}

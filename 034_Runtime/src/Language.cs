@@ -1,0 +1,7 @@
+/// <summary>
+/// The language a data request wants its answer in.
+/// </summary>
+public enum Language
+{
+	English
+}

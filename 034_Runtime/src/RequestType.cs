@@ -1,0 +1,7 @@
+/// <summary>
+/// What a data request asks for.
+/// </summary>
+public enum RequestType
+{
+	CharacterIcon
+}

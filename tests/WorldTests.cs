@@ -1,0 +1,714 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Il2CppAssemblies;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppPhasmophobia.Objectives;
+using Runtime.Gameplay.Enemy;
+using Unity.Netcode;
+using UnityEngine;
+using UnityEngine.AI;
+using UnityEngine.UI;
+using VContainer;
+using Xunit;
+using Il2 = Il2CppSystem.Collections.Generic;
+
+/// <summary>Part 034, group 034-world: enemies (J50), enemy movement sync (J51), objectives and map (J52).</summary>
+public unsafe class WorldTests : IDisposable
+{
+    /// <summary>The methods given bodies by this test; they are let go after it, so other tests' bodies by name apply again.</summary>
+    static readonly List<IntPtr> given = new();
+
+    public void Dispose()
+    {
+        foreach (var method in given) IL2CPP.RegisterMethodBody(method, null);
+        given.Clear();
+    }
+
+    static IntPtr Box<T>(T value) where T : unmanaged => IL2CPP.il2cpp_value_box(IntPtr.Zero, &value);
+
+    static T Native<T>(string className) => (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("Runtime.dll", "", className)));
+
+    /// <summary>The body that runs for the wrapper type's native method named so (its NativeMethodInfoPtr_ field; of overloads, the one with fewest parameters).</summary>
+    static void On(Type type, string method, NativeMethodBody body)
+    {
+        System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(type.TypeHandle);
+        var field = type.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)
+            .Where(f => f.Name.StartsWith("NativeMethodInfoPtr_" + method + "_")).MinBy(f => f.Name.Length);
+        given.Add((IntPtr)field.GetValue(null));
+        IL2CPP.RegisterMethodBody((IntPtr)field.GetValue(null), body);
+    }
+
+    /// <summary>What VContainer does: calls the [Inject] method with the services.</summary>
+    static void Inject(object target, params object[] services) =>
+        target.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+            .First(m => m.GetCustomAttribute<InjectAttribute>() != null).Invoke(target, services);
+
+    static void Set(object target, string field, object value) =>
+        target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
+
+    static object Call(object target, string method, params object[] args) =>
+        target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
+
+    static NetworkManager Host()
+    {
+        var nm = new GameObject("NetworkManager").AddComponent<NetworkManager>();
+        nm.StartHost();
+        return nm;
+    }
+
+    static Il2.List<T> List<T>(params T[] items)
+    {
+        var list = new Il2.List<T>();
+        foreach (var item in items) list.Add(item);
+        return list;
+    }
+
+    static T At<T>(string name, Vector3 position) where T : Component
+    {
+        var go = new GameObject(name);
+        go.transform.position = position;
+        return go.AddComponent<T>();
+    }
+
+    /// <summary>A player manager whose native side answers with these players.</summary>
+    static IGameplayPlayerManager Players(params GameplayPlayer[] players)
+    {
+        var manager = Native<IGameplayPlayerManager>("IGameplayPlayerManager");
+        On(typeof(IGameplayPlayerManager), "get_TargetablePlayers", (o, a) => List(players).Pointer);
+        On(typeof(IGameplayPlayerManager), "get_AlivePlayers", (o, a) => List(players).Pointer);
+        On(typeof(IGameplayPlayerManager), "get_Identities", (o, a) => List(players.Select(p => p.gameObject.AddComponent<GameplayPlayerIdentity>()).ToArray()).Pointer);
+        return manager;
+    }
+
+    /// <summary>An enemy's navigation controller, with the health container and corruption applier it listens to.</summary>
+    static EnemyNavigationController Navigation(GameObject go)
+    {
+        go.AddComponent<ElementEffectHandler>();
+        go.AddComponent<HealthContainer>();
+        On(typeof(HealthContainer), "get_ElementEffectHandler", (o, a) => Il2CppObjectPool.Get<HealthContainer>(o).GetComponent<ElementEffectHandler>().Pointer);
+        On(typeof(ElementEffectHandler), "get_CorruptionApplyer", (o, a) => IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(CorruptionApplyer))));
+        return go.AddComponent<EnemyNavigationController>();
+    }
+
+    [Fact]
+    public void J50_ClosestPlayerTargeter_AimsAheadOfTheClosestPlayer_AndTheBackoffStaysEightAway()
+    {
+        PlayerLoop.Reset();
+        var near = At<GameplayPlayer>("near", new Vector3(2, 0, 0));
+        var far = At<GameplayPlayer>("far", new Vector3(10, 0, 0));
+        foreach (var player in new[] { near, far })
+        {
+            player.gameObject.AddComponent<Runtime.DLC.Supernatural.CharacterController>();
+            player.gameObject.AddComponent<Runtime.DLC.Supernatural.CharacterMovementController>();
+            player.gameObject.AddComponent<Runtime.DLC.Supernatural.Character>();
+        }
+        var enemy = new GameObject("enemy").transform;
+
+        var targeter = new ClosestPlayerTargeter(Players(far, near));
+        targeter.Setup(enemy, null);
+        Assert.Equal(new Vector3(2, 0, 0.6f), targeter.GetTargetPosition());
+        // A wind-protected player is not aimed at; a player crossing a link without its agent is aimed at the link's end.
+        Set(near.Character, "windProtected", true);
+        Assert.Equal(Vector3.zero, targeter.GetTargetPosition());
+        Set(near.Character, "windProtected", false);
+        near.Character.CharacterController.OnOffMeshLink = true;
+        near.Character.CharacterController.NavMeshAgentEnabled = false;
+        near.Character.CharacterController.TargetPosition = new Vector3(4, 0, 4);
+        Assert.Equal(new Vector3(4, 0, 4), targeter.GetTargetPosition());
+        near.Character.CharacterController.OnOffMeshLink = false;
+
+        enemy.position = new Vector3(20, 0, 0.6f);
+        var backoff = new ClosestPlayerWithBackoffDistanceTargeter(targeter);
+        backoff.Setup(enemy, null);
+        Assert.Equal(new Vector3(18, 0, 0.6f), backoff.GetTargetPosition());
+    }
+
+    [Fact]
+    public void J50_NotCorruptedEnemyTargeter_PicksTheNearestCleanEnemy_AndHoldsWithinSix()
+    {
+        PlayerLoop.Reset();
+        Enemy Make(string name, float x)
+        {
+            var enemy = At<Enemy>(name, new Vector3(x, 0, 0));
+            enemy.gameObject.AddComponent<ElementEffectHandler>();
+            return enemy;
+        }
+        var corrupted = Make("corrupted", 3);
+        var clean = Make("clean", 8);
+        Make("farther", 20);
+        On(typeof(Enemy), "get_AllEnemies", (o, a) => List(Enemy.FindObjectsOfType<Enemy>()).Pointer);
+        On(typeof(ElementEffectHandler), "IsCorrupted", (o, a) => Box(o == corrupted.GetComponent<ElementEffectHandler>().Pointer));
+        var owner = new GameObject("owner").transform;
+
+        // Given no targeter, it takes the enemy manager's; the spell's effect lands where that targeter says.
+        EnemyManager.Instance.enemyTargeter.targeter = Native<ISpellTargeter>("ISpellTargeter");
+        Vector3 hit = default;
+        On(typeof(ISpellTargeter), "SetTarget", (o, a) => { if (a[0] != null) hit = Il2CppObjectPool.Get<SpellTarget>((IntPtr)a[0]).hitLocation; return IntPtr.Zero; });
+        On(typeof(ISpellTargeter), "GetEffectPosition", (o, a) => Box(hit));
+        var targeter = new ClosestNotCorruptedEnemyTargeter(null);
+        var backoff = new ClosestNotCorruptedEnemyEnemyWithBackoffDistanceTargeter(targeter);
+        backoff.Setup(owner);
+        EnemyManager.Instance.enemyTargeter.targeter = null;
+        Assert.Equal(clean.transform.position, targeter.GetTargetPosition());
+        Assert.Equal(clean.transform.position, targeter.GetCurrentTargetPosition());
+        Assert.Equal(clean.transform.position, backoff.GetTargetPosition());
+
+        owner.position = new Vector3(5, 0, 0);
+        Assert.Equal(owner.position, backoff.GetTargetPosition());
+    }
+
+    [Fact]
+    public void J50_CatchupBehaviour_Reaches300AfterTheCatchupTime_WhileEveryPlayerIsOutOfRange()
+    {
+        PlayerLoop.Reset();
+        bool outOfRange = true;
+        On(typeof(PlayerCatchupBehaviour), "AllPlayersOutOfRange", (o, a) => Box(outOfRange));
+        var go = new GameObject("enemy");
+        go.SetActive(false);
+        go.AddComponent<NavMeshAgent>();
+        Navigation(go);
+        var catchup = go.AddComponent<PlayerCatchupBehaviour>();
+        go.SetActive(true);
+        catchup.playerCatchupTime = 1f;
+        catchup.speedMultiplier = 1f;
+
+        catchup.Execute();
+        PlayerLoop.Run(0.5f);
+        Assert.Equal(1f, catchup.speedMultiplier);
+        PlayerLoop.Run(1f);
+        Assert.Equal(300f, catchup.speedMultiplier);
+        Assert.True(catchup.IsExecuting);
+
+        outOfRange = false;
+        PlayerLoop.Frame();
+        Assert.Equal(1f, catchup.speedMultiplier);
+    }
+
+    [Fact]
+    public void J50_EnemySpawnPointManager_LaysPointsHalfAUnitApart_AndPicksOffScreenNearest()
+    {
+        PlayerLoop.Reset();
+        On(typeof(EnemySpawnPoint), "_ctor", (o, a) => { Il2CppObjectPool.Get<EnemySpawnPoint>(o).localSpawnPointPosition = *(Vector3*)a[0]; return IntPtr.Zero; });
+        On(typeof(EnemySpawnPoint), "GetPosition", (o, a) => Box(Il2CppObjectPool.Get<EnemySpawnPoint>(o).localSpawnPointPosition));
+        var screen = Native<IScreenBoundariesManager>("IScreenBoundariesManager");
+        var view = new ScreenBoundaries(null, new List<Vector3> { new(-1, -1, 0), new(3, -1, 0), new(3, 1, 0), new(-1, 1, 0) });
+        On(typeof(IScreenBoundariesManager), "GetAllScreenBoundaries", (o, a) => List(view).Pointer);
+        At<GameplayPlayer>("player", Vector3.zero);
+        var from = new GameObject("from").transform;
+        var to = new GameObject("to").transform;
+        to.position = new Vector3(10, 0, 0);
+        from.forward = Vector3.right;
+        to.forward = Vector3.left;
+        var go = new GameObject("spawns");
+        go.SetActive(false);
+        var manager = go.AddComponent<EnemySpawnPointManager>();
+        go.SetActive(true);
+        manager.spawnPointsPerUnit = 2;
+        manager.edgePoints = new List<Transform> { from, to };
+        manager.spawnableAreas = new List<SpawnableArea>();
+        Inject(manager, null, screen);
+
+        manager.CreateSpawnPoints(null);
+        var xs = manager.allSpawnPoints.Select(p => p.GetPosition().x).ToList();
+        Assert.Equal(40, xs.Count);
+        Assert.Equal(Enumerable.Range(0, 20).Select(i => i * 0.5f), xs.Take(20).Select(x => MathF.Round(x, 4)));
+
+        // Points beyond x = 3 are off screen; the pick is among the nearest fifth of them.
+        var picked = MathF.Round(manager.GetRandomSpawnPoint().GetPosition().x, 4);
+        Assert.InRange(picked, 3f, 4f);
+
+        On(typeof(EnemyDifficultyParameters), "GetExtraDifficultyMultiplierForCycle", (o, a) => Box(1f));
+        var wave = new WaveConfiguration { numberOfEnemiesPerSpawn = 3 };
+        var pattern = manager.GetRandomSpawnPointPattern(wave, null, new Vector3(10, 0, 0));
+        Assert.Equal(new[] { 10f, 9.5f, 9.5f }, pattern.Select(p => MathF.Round(p.GetPosition().x, 4)));
+    }
+
+    [Fact]
+    public void J50_WaveConfiguration_ScalesTheMinimumBySqrtOfTheDifficultyMultiplier()
+    {
+        float multiplier = 4f;
+        On(typeof(EnemyDifficultyParameters), "GetMultiplierForDifficulty", (o, a) => Box(multiplier));
+        var wave = new WaveConfiguration();
+        Assert.Equal(8, wave.MinNumberOfConcurrentEnemiesForDifficulty);
+        multiplier = 1.5f;
+        Assert.Equal(4, wave.MinNumberOfConcurrentEnemiesForDifficulty);
+    }
+
+    [Fact]
+    public void J50_TornadoTrajectory_StepsAlongItsPoints_AndWrapsOffsets()
+    {
+        PlayerLoop.Reset();
+        On(typeof(UnityBezierCurve), "get_Points", (o, a) => List(Enumerable.Range(0, 5).Select(i => new Vector3(i, 0, 0)).ToArray()).Pointer);
+        var trajectory = new GameObject("tornado path").AddComponent<TornadoTrajectory>();
+        var near1 = new Vector3(1.2f, 0, 0);
+        Assert.Equal(new Vector3(2, 0, 0), trajectory.GetNextPosition(near1));
+        Assert.Equal(Vector3.zero, trajectory.GetPreviousPosition(near1));
+        Assert.Equal(new Vector3(3, 0, 0), trajectory.GetPositionWithIndexOffset(near1, -3));
+        Assert.Equal(new Vector3(0, 0, 0), trajectory.GetPositionWithIndexOffset(near1, 4));
+    }
+
+    [Fact]
+    public void J50_BounceEventStarter_RunsSqrtOfTheDifficultyPlusThreeRounds()
+    {
+        var runData = Native<IRunData>("IRunData");
+        On(typeof(IRunData), "get_SelectedDifficulty", (o, a) => Box(Difficulty.Nightmare));
+        int rounds = 0;
+        On(typeof(ISpellTargeter), "GetTargets", (o, a) => { rounds++; return List<SpellTarget>().Pointer; });
+        new BounceEventStarter(runData, Native<ISpellTargeter>("ISpellTargeter")).StartEvent().Wait();
+        Assert.Equal(4, rounds);
+    }
+
+    class TestBossDespawn : BossDespawnTransition
+    {
+        public int stops;
+        protected override void StopBossMechanics() => stops++;
+    }
+
+    [Fact]
+    public void J50_BossDespawnTransition_StopsTheBossPlaysTheDeathSoundAndDespawns()
+    {
+        PlayerLoop.Reset();
+        int deathSounds = 0, despawns = 0;
+        On(typeof(EnemyDeathSoundPlayer), "PlayBossEnemyDeath", (o, a) => { deathSounds++; return IntPtr.Zero; });
+        On(typeof(EnemyDespawner), "Despawn", (o, a) => { despawns++; return IntPtr.Zero; });
+        PlayerPrefs.SetInt("Sound FX", 1);
+        new GameObject("sounds").AddComponent<EnemyDeathSoundPlayer>();
+        var boss = new GameObject("boss");
+        boss.AddComponent<Enemy>();
+        var despawn = boss.AddComponent<TestBossDespawn>();
+
+        despawn.Execute();
+        Assert.True(despawn.IsExecuting);
+        Assert.Equal(0, despawn.stops);
+        PlayerLoop.Frame();
+        Assert.Equal((1, 1, 1), (despawn.stops, deathSounds, despawns));
+    }
+
+    [Fact]
+    public void J50_EndBossIntroSequence_PlaysTheIntroHitsEnemiesInTheCircleThenCallsBack()
+    {
+        PlayerLoop.Reset();
+        Host();
+        int introPlays = 0;
+        var damage = new List<float>();
+        On(typeof(EndBossIntroSequenceAnimationPlayer), "PlaySpawningEndBossAnimation", (o, a) => { introPlays++; return IntPtr.Zero; });
+        On(typeof(EndBossIntroSequenceAnimationPlayer), "GetSpawnEndBossAnimationDuration", (o, a) => Box(1f));
+        On(typeof(HealthContainer), "TryToDamage", (o, a) => { damage.Add(*(float*)a[0]); return IntPtr.Zero; });
+        var inside = At<SpellTarget>("inside", new Vector3(3, 0, 0));
+        inside.gameObject.AddComponent<SphereCollider>();
+        inside.gameObject.AddComponent<HealthContainer>();
+        var outside = At<SpellTarget>("outside", new Vector3(30, 0, 0));
+        outside.gameObject.AddComponent<SphereCollider>();
+        outside.gameObject.AddComponent<HealthContainer>();
+        var go = new GameObject("intro");
+        go.SetActive(false);
+        var intro = go.AddComponent<EndBossIntroSequence>();
+        intro.animationPlayer = go.AddComponent<EndBossIntroSequenceAnimationPlayer>();
+        intro.enemyNavigationMarkerPrefab = new GameObject("marker");
+        Inject(intro, Native<IStoreManager>("IStoreManager"), Native<ISpellTargeter>("ISpellTargeter"));
+        go.SetActive(true);
+        bool started = false;
+
+        intro.StartCoroutine(intro.ExecuteCoroutine(() => started = true));
+        PlayerLoop.Run(4f);
+        Assert.Equal(1, introPlays);
+        Assert.Equal(999f, damage.First());
+        Assert.False(started);
+        PlayerLoop.Run(3f);
+        Assert.True(started);
+        Assert.False(intro.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void J50_EnemyHideWhenLookedAt_StopsWhileTheLocalPlayerLooksAtIt()
+    {
+        PlayerLoop.Reset();
+        Host();
+        var mask = typeof(Layers).GetField("NativeFieldInfoPtr_DefaultMask", BindingFlags.Static | BindingFlags.NonPublic);
+        System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(Layers).TypeHandle);
+        LayerMask everything = ~0;
+        IL2CPP.il2cpp_field_static_set_value((IntPtr)mask.GetValue(null), &everything);
+        var active = new List<bool>();
+        On(typeof(IEnemyNavigator), "SetNavigatorActive", (o, a) => { active.Add(*(bool*)a[0]); return IntPtr.Zero; });
+        new GameObject("batcher").AddComponent<EnemyMovementSnapshotBatcher>();
+
+        var go = new GameObject("enemy");
+        go.SetActive(false);
+        go.AddComponent<NetworkObject>();
+        go.AddComponent<SphereCollider>();
+        var movement = Navigation(go);
+        var health = go.GetComponent<HealthContainer>();
+        var hide = go.AddComponent<EnemyHideWhenLookedAt>();
+        hide.movementProvider = movement;
+        hide.healthContainer = health;
+        hide.playerVisionAngle = 45;
+        hide.playerVisionRange = 10;
+        go.SetActive(true);
+        go.GetComponent<NetworkObject>().Spawn();
+        movement.Navigator = Native<IEnemyNavigator>("IEnemyNavigator");
+        var player = At<GameplayPlayer>("player", new Vector3(0, 0, -5));
+        player.gameObject.AddComponent<NetworkObject>().SpawnAsPlayerObject(NetworkManager.ServerClientId);
+
+        PlayerLoop.Frame();
+        Assert.Equal(new[] { false }, active);
+        player.transform.forward = Vector3.back;
+        PlayerLoop.Frame();
+        Assert.Equal(new[] { false, true }, active);
+    }
+
+    /// <summary>The game's CompressedPosition keeps whole x and z.</summary>
+    static void Compression()
+    {
+        On(typeof(CompressedPosition), "op_Implicit_Public_Static_CompressedPosition_Vector3", (o, a) =>
+            Box(new CompressedPosition { x = (ushort)((Vector3*)a[0])->x, z = (ushort)((Vector3*)a[0])->z }));
+        On(typeof(CompressedPosition), "op_Implicit_Public_Static_Vector3_CompressedPosition", (o, a) =>
+            Box(new Vector3(((CompressedPosition*)a[0])->x, 0, ((CompressedPosition*)a[0])->z)));
+    }
+
+    [Fact]
+    public void J51_Batcher_QueuesFullBatches_AndSendsOneCompressedBatchPerWait()
+    {
+        PlayerLoop.Reset();
+        Host();
+        Compression();
+        var received = new List<EnemyMovementSnapshot>();
+        On(typeof(SnapshotBuffer), "AddSnapshot", (o, a) => { received.Add(*(EnemyMovementSnapshot*)a[0]); return IntPtr.Zero; });
+        EnemyMovementSnapshotBatcher.MaxBatchSize = 2;
+        EnemyMovementSnapshotBatcher.MaxWaitTimeBeforeProcessingBatch = 1f;
+        var batcher = new GameObject("batcher").AddComponent<EnemyMovementSnapshotBatcher>();
+        batcher.RegisterEnemy(7, Navigation(new GameObject("enemy")));
+
+        for (ushort tick = 0; tick < 5; tick++)
+            batcher.AddToCurrentBatch(new EnemyMovementSnapshot(7, tick, new Vector3(tick * 10, 3, 4), Quaternion.Euler(0, 90, 0)));
+        PlayerLoop.Run(1.2f);
+        Assert.Equal(new ushort[] { 0, 1 }, received.Select(s => s.Tick));
+        Assert.Equal(new Vector3(10, 0, 4), received[1].Position);
+        Assert.Equal(90f, received[1].Rotation.eulerAngles.y, 0);
+        PlayerLoop.Run(1f);
+        Assert.Equal(4, received.Count);
+        PlayerLoop.Run(2f);
+        Assert.Equal(4, received.Count);
+    }
+
+    [Fact]
+    public void J51_NavigationController_ServerSendsSnapshots_AndClientMovesToTheBuffered()
+    {
+        PlayerLoop.Reset();
+        Host();
+        Compression();
+        var buffered = new List<EnemyMovementSnapshot>();
+        On(typeof(SnapshotBuffer), "AddSnapshot", (o, a) => { buffered.Add(*(EnemyMovementSnapshot*)a[0]); return IntPtr.Zero; });
+        On(typeof(SnapshotBuffer), "GetSnapshots", (o, a) => List(buffered.ToArray()).Pointer);
+        On(typeof(IEnemyNavigator), "GetDestination", (o, a) => Box(new Vector3(6, 0, 2)));
+        EnemyMovementSnapshotBatcher.MaxBatchSize = 1;
+        EnemyMovementSnapshotBatcher.MaxWaitTimeBeforeProcessingBatch = 0f;
+        new GameObject("batcher").AddComponent<EnemyMovementSnapshotBatcher>();
+        var go = new GameObject("enemy");
+        go.SetActive(false);
+        go.AddComponent<NetworkObject>();
+        var enemy = Navigation(go);
+        Set(enemy, "snapshotsPerSecond", 10);
+        Set(enemy, "smoothing", 30f);
+        go.SetActive(true);
+        go.GetComponent<NetworkObject>().Spawn();
+        enemy.Navigator = Native<IEnemyNavigator>("IEnemyNavigator");
+        enemy.StartMoving();
+
+        PlayerLoop.Run(0.55f);
+        Assert.InRange(buffered.Count, 4, 6);
+        Assert.All(buffered, s => Assert.Equal(enemy.EnemyId, s.EnemyId));
+        Assert.Equal(Vector3.zero, enemy.transform.position);
+
+        // A client's copy of the enemy moves to the newest buffered snapshot.
+        PlayerLoop.Reset();
+        new GameObject("NetworkManager").AddComponent<NetworkManager>().StartClient();
+        var copy = Navigation(new GameObject("client enemy"));
+        Set(copy, "smoothing", 30f);
+        PlayerLoop.Run(1f);
+        Assert.True(Vector3.Distance(new Vector3(6, 0, 2), copy.transform.position) < 0.01f);
+    }
+
+    [Fact]
+    public void J51_Batcher_HandsOutIdsFromZero_AndDropsQueuedSnapshotsOfARemovedEnemy()
+    {
+        PlayerLoop.Reset();
+        Host();
+        EnemyMovementSnapshotBatcher.MaxBatchSize = 2;
+        EnemyMovementSnapshotBatcher.MaxWaitTimeBeforeProcessingBatch = 0f;
+        var batcher = new GameObject("batcher").AddComponent<EnemyMovementSnapshotBatcher>();
+        Assert.Equal(new ushort[] { 0, 1 }, new[] { batcher.GetEnemyId(), batcher.GetEnemyId() });
+        batcher.ReturnEnemyId(0);
+        Assert.Equal(0, batcher.GetEnemyId());
+
+        var sent = new List<ushort>();
+        On(typeof(SnapshotBuffer), "AddSnapshot", (o, a) => { sent.Add(((EnemyMovementSnapshot*)a[0])->EnemyId); return IntPtr.Zero; });
+        var controller = Navigation(new GameObject("enemy"));
+        batcher.RegisterEnemy(1, controller);
+        batcher.RegisterEnemy(2, controller);
+        foreach (ushort id in new ushort[] { 1, 2, 1 })
+            batcher.AddToCurrentBatch(new EnemyMovementSnapshot(id, 0, Vector3.zero, Quaternion.identity));
+        batcher.RemoveSnapshots(1);
+        PlayerLoop.Run(0.1f);
+        Assert.Equal(new ushort[] { 2 }, sent);
+    }
+
+    /// <summary>A director whose objective start and end are recorded.</summary>
+    static IObjectiveDirector Director(List<(string, bool)> events)
+    {
+        On(typeof(IObjectiveDirector), "NotifyObjectiveStarted", (o, a) => { events.Add(("started", true)); return IntPtr.Zero; });
+        On(typeof(IObjectiveDirector), "NotifyObjectiveEnded", (o, a) => { events.Add(("ended", *(bool*)a[1])); return IntPtr.Zero; });
+        return Native<IObjectiveDirector>("IObjectiveDirector");
+    }
+
+    /// <summary>A bus whose objective contribution events are recorded as (client, points).</summary>
+    static IGameplayEventBus Bus(List<(ulong, float)> contributions)
+    {
+        var gameEvent = new GameEvent<OnObjectiveContributionEventData>(IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(GameEvent<OnObjectiveContributionEventData>))));
+        On(typeof(IGameplayEventBus), "get_OnObjectiveContribution", (o, a) => gameEvent.Pointer);
+        var made = new Dictionary<IntPtr, (ulong, float)>();
+        On(typeof(OnObjectiveContributionEventData), "_ctor", (o, a) => { made[o] = (*(ulong*)a[0], *(float*)a[1]); return IntPtr.Zero; });
+        On(typeof(GameEvent<OnObjectiveContributionEventData>), "Trigger", (o, a) => { contributions.Add(made[(IntPtr)a[0]]); return IntPtr.Zero; });
+        return Native<IGameplayEventBus>("IGameplayEventBus");
+    }
+
+    [Fact]
+    public void J52_CapturePoint_RisesWithPlayersInside_DecaysOtherwise_AndRewardsAndEndsAtOne()
+    {
+        PlayerLoop.Reset();
+        Host();
+        var events = new List<(string, bool)>();
+        var contributions = new List<(ulong, float)>();
+        var player = At<GameplayPlayer>("player", Vector3.zero);
+        var go = new GameObject("capture point");
+        go.SetActive(false);
+        var net = go.AddComponent<NetworkObject>();
+        go.AddComponent<CylinderRenderer>();
+        var point = go.AddComponent<CapturePoint>();
+        point.progressVisual = go.AddComponent<Image>();
+        point.requiredCaptureTimeInSeconds = 2f;
+        point.configuration = new ObjectiveConfiguration();
+        Inject(point, Bus(contributions), Director(events), Native<IDirectionPointerManager>("IDirectionPointerManager"),
+            Native<IStoreManager>("IStoreManager"), Players(player));
+        go.SetActive(true);
+        net.Spawn();
+        Assert.Equal(("started", true), events.Single());
+
+        PlayerLoop.Run(0.2f);
+        float inside = point.progress.Value;
+        Assert.InRange(inside, 0.3f, 0.9f);
+        player.transform.position = new Vector3(20, 0, 0);
+        PlayerLoop.Run(0.2f);
+        Assert.InRange(point.progress.Value, inside - 0.15f, inside - 0.05f);
+
+        player.transform.position = Vector3.zero;
+        PlayerLoop.Run(1f);
+        Assert.Equal(1f, point.progress.Value);
+        Assert.Equal((0ul, 100f), contributions.Single());
+        Assert.Equal(("ended", true), events.Last());
+        PlayerLoop.Run(3f);
+        Assert.False(net.IsSpawned);
+    }
+
+    [Fact]
+    public void J52_OrderObjective_SpawnsInteractablesThreeApart_AndCountsOnlyInOrder()
+    {
+        PlayerLoop.Reset();
+        Host();
+        // Three preset positions; the fourth is drawn within the fallback bounds x 20..20, z 0..0.
+        On(typeof(IMapPositionProvider), "GetRandomPositions", (o, a) => List(new Vector3(0, 0, 0.5f), new Vector3(4, 0, 0), new Vector3(8, 0, 0)).Pointer);
+        On(typeof(IMapPositionProvider), "GetFallbackBoundaries", (o, a) => { *(float*)a[0] = *(float*)a[1] = 20; return IntPtr.Zero; });
+        int pointerUpdates = 0;
+        On(typeof(IDirectionPointerManager), "UpdatePointers", (o, a) => { pointerUpdates++; return IntPtr.Zero; });
+        var interact = new Dictionary<IntPtr, Il2CppSystem.Action<OrderObjectiveInteractable>>();
+        On(typeof(OrderObjectiveInteractable), "add_OnInteract", (o, a) =>
+        {
+            interact[o] = Il2CppObjectPool.Get<Il2CppSystem.Action<OrderObjectiveInteractable>>((IntPtr)a[0]);
+            return IntPtr.Zero;
+        });
+        var prefab = new GameObject("interactable");
+        prefab.AddComponent<NetworkObject>();
+        prefab.AddComponent<OrderObjectiveInteractable>();
+        var go = new GameObject("order");
+        go.AddComponent<NetworkObject>();
+        var order = go.AddComponent<OrderObjective>();
+        order.interactablePrefab = prefab.GetComponent<NetworkObject>();
+        order.baseAmountOfInteractableObjects = 2;
+        order.amountOfInteractableObjectsPerExtraPlayer = 1.5f;
+        order.timeLimitInSeconds = 100;
+        var events = new List<(string, bool)>();
+        Inject(order, Director(events), Native<IStoreManager>("IStoreManager"), Native<IDirectionPointerManager>("IDirectionPointerManager"),
+            Players(At<GameplayPlayer>("a", Vector3.zero), At<GameplayPlayer>("b", Vector3.zero)), Native<IMapPositionProvider>("IMapPositionProvider"));
+
+        go.GetComponent<NetworkObject>().Spawn();
+        var spawned = order.interactableObjects;
+        Assert.Equal(4, spawned.Count);
+        Assert.Equal(new[] { 0f, 4f, 8f, 20f }, spawned.Select(i => i.transform.position.x));
+
+        // Two mistakes on an interactable clear the mistakes of the one before it.
+        interact[spawned[1].Pointer].Invoke(spawned[1]);
+        interact[spawned[2].Pointer].Invoke(spawned[2]);
+        Assert.Equal((0, 1), (order.interactions, spawned[1].mistakesDone));
+        interact[spawned[2].Pointer].Invoke(spawned[2]);
+        Assert.Equal(0, spawned[1].mistakesDone);
+        spawned[0].canBeSeen = true;
+        interact[spawned[0].Pointer].Invoke(spawned[0]);
+        Assert.Equal((false, 1), (spawned[0].canBeSeen, pointerUpdates));
+        interact[spawned[1].Pointer].Invoke(spawned[1]);
+        Assert.Equal(2, order.interactions);
+        Assert.Equal(2f, order.completionTracker.CurrentProgress);
+        interact[spawned[3].Pointer].Invoke(spawned[3]);
+        interact[spawned[2].Pointer].Invoke(spawned[2]);
+        interact[spawned[3].Pointer].Invoke(spawned[3]);
+        PlayerLoop.Run(0.3f);
+        Assert.Equal(("ended", true), events.Single());
+    }
+
+    [Fact]
+    public void J52_CollectObjectiveManager_CountsEachCollectableOnce_AndEndsAtTheTarget()
+    {
+        PlayerLoop.Reset();
+        Host();
+        float x = 0;
+        On(typeof(IMapPositionProvider), "GetRandomPosition", (o, a) => Box(new Vector3(x += 5, 0, 0)));
+        var prefab = new GameObject("collectable");
+        prefab.AddComponent<NetworkObject>();
+        prefab.AddComponent<Collectable>();
+        var go = new GameObject("collect");
+        go.SetActive(false);
+        go.AddComponent<NetworkObject>();
+        var manager = go.AddComponent<CollectObjectiveManager>();
+        Set(manager, "collectablePrefab", prefab.GetComponent<NetworkObject>());
+        Set(manager, "collectablesPerPlayer", 2);
+        var events = new List<(string, bool)>();
+        var contributions = new List<(ulong, float)>();
+        var player = At<GameplayPlayer>("player", Vector3.zero);
+        Inject(manager, Bus(contributions), Director(events), Native<IStoreManager>("IStoreManager"), Players(player), Native<IMapPositionProvider>("IMapPositionProvider"));
+        go.SetActive(true);
+        go.GetComponent<NetworkObject>().Spawn();
+
+        PlayerLoop.Run(4.5f);
+        Assert.Equal(4, manager.currentCollectables.Count);
+        var touch = player.gameObject.AddComponent<SphereCollider>();
+        Call(manager.currentCollectables[0], "OnTriggerEnter", touch);
+        Call(manager.currentCollectables[0], "OnTriggerEnter", touch);
+        Assert.Equal(1, manager.currentCollectedAmount.Value);
+        Assert.Empty(events);
+        Call(manager.currentCollectables[2], "OnTriggerEnter", touch);
+        Assert.Equal(2, manager.currentCollectedAmount.Value);
+        Assert.Equal(new[] { (0ul, 1f), (0ul, 1f) }, contributions);
+        Assert.Equal(("ended", true), events.Single());
+    }
+
+    [Fact]
+    public void J52_CompletionTrackerAndCountDownTimer_RatiosClampToOne()
+    {
+        var tracker = new CompletionTracker(10);
+        int updates = 0;
+        tracker.OnUpdated += () => updates++;
+        tracker.Update(5);
+        Assert.Equal(0.5f, tracker.CalculateCompletionProgressRatio());
+        tracker.Update(10);
+        Assert.Equal((1f, true, 2), (tracker.CalculateCompletionProgressRatio(), tracker.IsCompleted(), updates));
+
+        var timer = new CountDownTimer(10f);
+        timer.Update(4);
+        Assert.Equal((0.4f, false), (timer.CalculateTimeLimitProgressRatio(), timer.IsTimeLimitReached()));
+        timer.Update(8);
+        Assert.Equal((1f, -2f, true), (timer.CalculateTimeLimitProgressRatio(), timer.GetTimeLeftInSeconds(), timer.IsTimeLimitReached()));
+    }
+
+    [Fact]
+    public void J52_NightModeController_ObjectiveStartBringsNight_AndItsEndBringsDay()
+    {
+        PlayerLoop.Reset();
+        Il2CppSystem.Action<IAmObjective> started = null;
+        Il2CppSystem.Action<IAmObjective, bool> ended = null;
+        On(typeof(IObjectiveDirector), "add_OnObjectiveStarted", (o, a) => { started = Il2CppObjectPool.Get<Il2CppSystem.Action<IAmObjective>>((IntPtr)a[0]); return IntPtr.Zero; });
+        On(typeof(IObjectiveDirector), "add_OnObjectiveEnded", (o, a) => { ended = Il2CppObjectPool.Get<Il2CppSystem.Action<IAmObjective, bool>>((IntPtr)a[0]); return IntPtr.Zero; });
+        var go = new GameObject("night");
+        go.SetActive(false);
+        var controller = go.AddComponent<NightModeController>();
+        var toggle = new GameObject("particles").AddComponent<ParticleToggleEffect>();
+        toggle.transform.SetParent(go.transform);
+        var day = new GameObject("day").AddComponent<ParticleSystem>();
+        var night = new GameObject("night").AddComponent<ParticleSystem>();
+        toggle.defaultParticleSystems = new List<ParticleSystem> { day };
+        toggle.nightModeParticleSystems = new List<ParticleSystem> { night };
+        Inject(controller, Native<IObjectiveDirector>("IObjectiveDirector"));
+        go.SetActive(true);
+
+        started.Invoke(null);
+        Assert.Equal((false, true), (day.gameObject.activeSelf, night.gameObject.activeSelf));
+        ended.Invoke(null, false);
+        Assert.Equal((true, false), (day.gameObject.activeSelf, night.gameObject.activeSelf));
+    }
+
+    [Fact]
+    public void J52_ObjectiveDirectionPointer_ShowsAfterFiveSeconds_AndNeverForAMarker2D()
+    {
+        PlayerLoop.Reset();
+        On(typeof(IGameplayPlayerManager), "IsSinglePlayer", (o, a) => Box(false));
+        On(typeof(BaseDirectionPointer), "IsOnScreen", (o, a) => Box(true));
+        var pointer = new GameObject("pointer").AddComponent<ObjectiveDirectionPointer>();
+        pointer.iconImage = new GameObject("icon").AddComponent<Image>();
+        pointer.gameplayPlayerManager = Native<IGameplayPlayerManager>("IGameplayPlayerManager");
+        var objective = new GameObject("objective").transform;
+        pointer.target = objective;
+        Assert.False(pointer.AllowedToShow());
+
+        pointer.OnTargetSet();
+        PlayerLoop.Run(4f);
+        Assert.False(pointer.AllowedToShow());
+        PlayerLoop.Run(1.1f);
+        Assert.True(pointer.AllowedToShow());
+        objective.gameObject.AddComponent<Marker2D>();
+        Assert.False(pointer.AllowedToShow());
+    }
+
+    [Fact]
+    public void J52_ScreenBoundaries_ASquareOfOneHoldsTheOriginAndNotTwo()
+    {
+        var center = new GameObject("center").transform;
+        center.position = new Vector3(5, 5, 0);
+        var square = new ScreenBoundaries(center, new List<Vector3> { new(-1, -1, 0), new(1, -1, 0), new(1, 1, 0), new(-1, 1, 0) });
+        Assert.True(square.IsWithinBounds(new Vector3(5, 5, 0)));
+        Assert.False(square.IsWithinBounds(new Vector3(7, 5, 0)));
+    }
+
+    [Fact]
+    public void J52_ObjectiveContributionTracker_AddsUpTheContributions()
+    {
+        var contributions = new List<(ulong, float)>();
+        var bus = Bus(contributions);
+        Il2CppSystem.Action<OnObjectiveContributionEventData> handler = null;
+        On(typeof(GameEvent<OnObjectiveContributionEventData>), "Subscribe", (o, a) =>
+        {
+            handler = Il2CppObjectPool.Get<Il2CppSystem.Action<OnObjectiveContributionEventData>>((IntPtr)a[0]);
+            return IntPtr.Zero;
+        });
+        var points = new Dictionary<IntPtr, float>();
+        On(typeof(OnObjectiveContributionEventData), "_ctor", (o, a) => { points[o] = *(float*)a[1]; return IntPtr.Zero; });
+        On(typeof(OnObjectiveContributionEventData), "get_Contribution", (o, a) => Box(points[o]));
+        var tracker = new ObjectiveContributionTracker(3, bus);
+
+        tracker.StartTracking();
+        handler.Invoke(new OnObjectiveContributionEventData(3, 30f));
+        handler.Invoke(new OnObjectiveContributionEventData(4, 12.5f));
+        Assert.Equal((GameplayStatType.ObjectiveContribution, 42.5f), (tracker.GetStatType(), tracker.GetStatValue()));
+    }
+
+    [Fact]
+    public void J50_EnemyEventStarterController_ConstructorReachesTheNativeConstructor()
+    {
+        var arguments = new List<IntPtr>();
+        On(typeof(EnemyEventStarterController), "_ctor", (o, a) => { arguments.AddRange(new[] { (IntPtr)a[0], (IntPtr)a[1], (IntPtr)a[2] }); return IntPtr.Zero; });
+        var players = Native<IGameplayPlayerManager>("IGameplayPlayerManager");
+        var runData = Native<IRunData>("IRunData");
+        var targeter = Native<ISpellTargeter>("ISpellTargeter");
+        new EnemyEventStarterController(players, runData, targeter);
+        Assert.Equal(new[] { players.Pointer, runData.Pointer, targeter.Pointer }, arguments);
+    }
+}
