@@ -186,6 +186,8 @@ public unsafe class PlayerTests
         public RiverCheckResult riverCheckResult => default;
         public void MoveBy(float x, float y, float speedMultiplier) => lastFactor = speedMultiplier;
         public void SetRiverVelocity(Vector3 velocity) { }
+        public TerrainStack terrainStack { get; } = new();
+        public TerrainTypeLayer GetCurrentTerrain() => default;
     }
 
     [Fact]
@@ -201,12 +203,13 @@ public unsafe class PlayerTests
             return IntPtr.Zero;
         });
         var motor = Inactive<PlayerMotor>("Player", out var go);
+        motor.Construct(Native<IGameplayPlayerManager>(), Native<IInputProvider>(), Native<ISettingsManager>());
         go.AddComponent<NetworkObject>().Spawn();
         var mover = go.AddComponent<Mover>();
         Set(motor, "physicsbody", go.AddComponent<Rigidbody>());
         go.AddComponent<Animator>();
-        motor.Construct(null, Native<IInputProvider>(), null);
         go.SetActive(true);
+        Set(motor, "stats", Native<IPlayerStats>());
 
         mover.isRoadDetected = false;     // off the road: 1.5
         motor.HasEnteredLavaZone();       // one lava zone: 2

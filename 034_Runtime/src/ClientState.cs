@@ -1,3 +1,5 @@
+using RUN.Data;
+using RUN.Levels;
 using System;
 using System.Linq;
 using System.Threading.Tasks;
@@ -53,13 +55,17 @@ public class ClientState : OnlineState, INetworkState
     {
         // The flag is raised before Shutdown, so a disconnect or transport failure reported during
         // shutdown returns here instead of running teardown twice.
-        if (NetworkManager.Singleton.ShutdownInProgress)
+        if (Game.instance.disconnectPending)
         {
             return;
         }
+        Game.instance.disconnectPending = true;
         NetworkManager.Singleton.Shutdown();
         ResetTimeScale();
-        SceneManager.LoadScene("Main Menu");
+        MissionManager.forClient.OnDisconnect();
+        Game.instance.disconnectPending = false;
+        // Clearing isHost after teardown leaves the game treated as having no host session.
+        Game.instance.isHost = false;
     }
 
     static bool IsInGameplayScene()

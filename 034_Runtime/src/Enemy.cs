@@ -26,6 +26,7 @@ public class Enemy : UnityEngine.MonoBehaviour
     private static readonly System.IntPtr NativeFieldInfoPtr_contactDamage;
 
     private static readonly System.IntPtr NativeFieldInfoPtr_immuneToDespawning;
+    private static readonly System.IntPtr NativeFieldInfoPtr_IsBeingHitByProjectile;
 
     private static readonly System.IntPtr NativeFieldInfoPtr_spellTarget;
 
@@ -94,6 +95,7 @@ public class Enemy : UnityEngine.MonoBehaviour
         Enemy.NativeFieldInfoPtr_hitbox = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, "hitbox");
         Enemy.NativeFieldInfoPtr_contactDamage = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, "contactDamage");
         Enemy.NativeFieldInfoPtr_immuneToDespawning = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, "immuneToDespawning");
+        Enemy.NativeFieldInfoPtr_IsBeingHitByProjectile = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, "IsBeingHitByProjectile");
         Enemy.NativeFieldInfoPtr_spellTarget = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, "spellTarget");
         Enemy.NativeFieldInfoPtr_minSizeFactor = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, "minSizeFactor");
         Enemy.NativeFieldInfoPtr_maxSizeFactor = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, "maxSizeFactor");
@@ -485,6 +487,14 @@ public class Enemy : UnityEngine.MonoBehaviour
         set
         {
             *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Enemy.NativeFieldInfoPtr_immuneToDespawning)) = value;
+        }
+    }
+
+    public unsafe bool IsBeingHitByProjectile
+    {
+        get
+        {
+            return *(bool*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Enemy.NativeFieldInfoPtr_IsBeingHitByProjectile));
         }
     }
 

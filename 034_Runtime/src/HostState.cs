@@ -1,10 +1,15 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Threading.Tasks;
+using Analytics;
+using Eltevex.Runtime.Utility;
+using Services;
+using Services.Definition.Const;
 using Networking.EOS;
 using Newtonsoft.Json;
 using Runtime.Sessions;
 using Unity.Netcode;
+using Unity.Netcode.Transports.UTP;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using VContainer;
@@ -13,7 +18,6 @@ public class HostState : OnlineState, IHostState
 {
     private readonly ILobbyService lobbyService;
     private UnityTransportLogger logger;
-    private string lastScene;
 
     public HostState(ILobbyService lobbyService)
     {
@@ -31,8 +35,7 @@ public class HostState : OnlineState, IHostState
         NetworkManager.Singleton.OnClientDisconnectCallback += OnClientDisconnected;
         NetworkManager.Singleton.OnServerStopped += OnServerStopped;
 
-        lastScene = SceneManager.GetActiveScene().name;
-        SceneManager.LoadScene(OnlineScene);
+        SceneController.LoadScene(OnlineScene);
 
         StartHost();
         return Task.CompletedTask;
@@ -178,7 +181,7 @@ public class HostState : OnlineState, IHostState
         if (NetworkManager.Singleton.ShutdownInProgress == false)
         {
             NetworkManager.Singleton.Shutdown(true);
-            SceneManager.LoadScene(lastScene);
+            GlobalState.EnqueueInMainThread(() => SceneController.LoadScene(SceneController.LastScene));
         }
     }
 }

@@ -127,6 +127,15 @@ public class IPlayerStats : Il2CppObjectBase
     /// Forwards a single stat modifier to the native implementation. The modifier's native pointer
     /// is passed as is, so the object must stay alive for the call.
     /// </summary>
+    private static readonly IntPtr NativeMethodInfoPtr_SetAirborne;
+
+    public virtual unsafe void SetAirborne(bool airborne)
+    {
+        IntPtr* array = stackalloc IntPtr[1] { (IntPtr)(&airborne) };
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IPlayerStats.NativeMethodInfoPtr_SetAirborne), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     [CallerCount(0)]
     public virtual unsafe void AddCharacterStatModifier(StatModifier modifier)
     {
@@ -259,6 +268,7 @@ public class IPlayerStats : Il2CppObjectBase
     static IPlayerStats()
     {
         Il2CppClassPointerStore<IPlayerStats>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "", "IPlayerStats");
+        IPlayerStats.NativeMethodInfoPtr_SetAirborne = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IPlayerStats>.NativeClassPtr, false, "SetAirborne", "System.Void", "System.Boolean");
         IPlayerStats.NativeMethodInfoPtr_add_OnBeforeInfusionAdded_Public_Abstract_Virtual_New_add_Void_Action_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPlayerStats>.NativeClassPtr, 100667517);
         IPlayerStats.NativeMethodInfoPtr_remove_OnBeforeInfusionAdded_Public_Abstract_Virtual_New_rem_Void_Action_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPlayerStats>.NativeClassPtr, 100667518);
         IPlayerStats.NativeMethodInfoPtr_add_OnImprovementAdded_Public_Abstract_Virtual_New_add_Void_Action_1_ImprovementType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IPlayerStats>.NativeClassPtr, 100667519);

@@ -37,8 +37,8 @@ public class LaserCollisionChecker : MonoBehaviour
 				return;
 			}
 
-			// The laser currently doesn't hit enemies that don't have a health component
-			if (enemy.GetComponentInChildren<HealthContainer>() == null)
+			// The laser currently doesn't hit enemies that are reciving a projectile or don't have a health component
+			if (enemy.IsBeingHitByProjectile || enemy.GetComponentInChildren<HealthContainer>() == null)
 			{
 				return;
 			}

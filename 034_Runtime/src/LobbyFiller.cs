@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Networking.Shared;
+using Unity.Netcode.Transports.EOS;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 
@@ -27,6 +28,9 @@ public class LobbyFiller
         if (cancellationToken.IsCancellationRequested)
             return;
 
+        // This is set before any branch, so it stays on even when the method returns early.
+        NetworkManager.Singleton.IsWatching = true;
+
         if (SquadLobbyManager.Singleton.IsInSquad)
         {
             await Task.Delay(1000);
@@ -40,7 +44,7 @@ public class LobbyFiller
 
                     await Task.Delay(1000);
 
-                    if (this.GetAmountOfPlayers() != NetworkingConstants.MaxConnectedPlayers)
+                    if (this.GetAmountOfPlayers() != PlatformBuildSettings.S_MAX_PLAYERS)
                         continue;
                     
                     RunManager.Instance.StartRun();
@@ -136,8 +140,11 @@ public class LobbyFiller
 
     static bool IsLobbyContentUnlocked(ILobby lobby)
     {
-        if (lobby.GetIsEndlessModeEnabled())
+        if (LobbyMutators.Singleton.IsEndlessMode(lobby))
             return SaveSystem.FirstEndless || MetaProgressionSystem.EndlessModeUnlocked();
+
+        if (LobbyMutators.Singleton.IsInflation(lobby))
+            return SaveSystem.FirstInflation;
 
         return true;
     }
@@ -154,7 +161,7 @@ public class LobbyFiller
 
     private bool DoIHaveJoinPriority(ILobby lobby)
     {
-        int numberOfSquadSpotsLeft = NetworkingConstants.MaxConnectedPlayers - (SquadLobbyManager.Singleton.ConnectedLobbyCount + SquadLobbyManager.Singleton.LobbyInvitationCount);
+        int numberOfSquadSpotsLeft = PlatformBuildSettings.S_MAX_PLAYERS - (SquadLobbyManager.Singleton.ConnectedLobbyCount + SquadLobbyManager.Singleton.LobbyInvitationCount);
         double priorityModifier = NetworkUI.Singleton.HasReadyOverlayInGame ? 0.00025d : 0.0005d;
         
         // Both values are scaled by the same positive modifier, so the modifier does not change
@@ -189,11 +196,9 @@ public class LobbyFiller
     private void SetLobbyJoinable(bool joinable)
     {
         SquadLobbyManager.Singleton.MySquadLobby.SetData("G_SQUAD_JOIN_AVAILABLE", joinable.ToString());
-        // The lobby is opened to others by making it public.
-        if (joinable)
-            LobbyService.Instance.SetPublic();
-        else
-            LobbyService.Instance.SetPrivate();
+        // A dedicated server only sets the lobby data flag.
+        if (!PlatformBuildSettings.DEDICATED_SERVER_MODE)
+            NetworkManager.Singleton.MatchmakingUtils.SetLobbyAsJoinable(joinable);
     }
 
     bool ShouldWaitSomeMore()
@@ -205,7 +210,7 @@ public class LobbyFiller
 
         // The target is truncated. For example, with 4 slots and a share of 0.5, waiting continues
         // while fewer than 2 players are present.
-        return this.GetAmountOfPlayers() < (int)(NetworkingConstants.MaxConnectedPlayers * GameState.Instance.SquadLobbyCountPercentage);
+        return this.GetAmountOfPlayers() < (int)(PlatformBuildSettings.S_MAX_PLAYERS * GameState.Instance.SquadLobbyCountPercentage);
     }
 
     int GetAmountOfPlayers()
@@ -233,7 +238,7 @@ public class LobbyFiller
         if (this.cancellationToken.IsCancellationRequested)
             return false;
 
-        if (this.GetAmountOfPlayers() >= NetworkingConstants.MaxConnectedPlayers)
+        if (this.GetAmountOfPlayers() >= PlatformBuildSettings.S_MAX_PLAYERS)
             return false;
 
         return true;

@@ -15,3 +15,7 @@ namespace RUN.Levels { internal static class NamespaceAnchor { } }
 namespace Runtime.Character { internal static class NamespaceAnchor { } }
 namespace Runtime.Platform { internal static class NamespaceAnchor { } }
 namespace Utilities { internal static class NamespaceAnchor { } }
+namespace Analytics { internal static class NamespaceAnchor { } }
+namespace Eltevex.Runtime.Utility { internal static class NamespaceAnchor { } }
+namespace Services.Definition.Const { internal static class NamespaceAnchor { } }
+namespace Unity.Netcode.Transports.UTP { internal static class NamespaceAnchor { } }

@@ -1,13 +1,17 @@
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 
-/// <summary>
-/// The gameplay player sets the skin of its identity through SetSkin.
-/// </summary>
-[RequireComponent(typeof(GameplayPlayer))]
+[RequireComponent(typeof(PlayerCharacter))]
 public class PlayerSkinEquipper : MonoBehaviour
 {
     public List<SkinEffect> skinEffects;
+
+    private void Awake()
+    {
+        // Only later skin changes trigger SetSkin.
+        GetComponent<PlayerCharacter>().Skin.onValueChanged.AddListener((UnityEngine.Events.UnityAction<
+            CharacterSkinResource>)SetSkin);
+    }
 
     public void SetSkin(CharacterSkinResource skinResource)
     {

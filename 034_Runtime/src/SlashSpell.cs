@@ -16,15 +16,15 @@ public partial class SlashSpell : PlayerSpell
     {
         // Returning early on clients, a missing caster or too little MP means nothing is spent and
         // nothing is spawned.
-        if (!IsServer || !Caster || !IsReadyToCast()) // Only the server may spawn NetworkObjects
+        if (!IsServer || !Caster || !EnoughMP()) // Only the server may spawn NetworkObjects
             return;
 
-        // The base cast (its cooldown) runs only after every check has passed.
-        base.Cast();
+        // Mana is spent only after every check has passed.
+        SpendMP();
 
-        SlashConfig config = CreateSpellConfigAtCastTime(CreateSpellDamageInfo(), Caster.transform.position, shouldFlipVisual, GetRangeWithExtraBuffer());
+        SlashConfig config = CreateSpellConfigAtCastTime(CreateSpellDamageInfo(), Caster.PlayerMotor.transform.position, shouldFlipVisual, GetRangeWithExtraBuffer());
 
-        CastSlashSpell(Caster.transform.position, shouldFlipVisual, 0);
+        CastSlashSpell(Caster.PlayerMotor.transform.position, shouldFlipVisual, 0);
     }
 
     float GetRangeWithExtraBuffer()

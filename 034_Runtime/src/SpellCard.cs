@@ -57,9 +57,8 @@ public class SpellCard : StoreCard
 
     private void SetColors()
     {
-        ColorUtility.TryParseHtmlString(theme.SpellHexadecimal, out var spellColor);
-        panelBottomHighlight.color = spellColor;
-        panelHighlight.color = spellColor;
+        panelBottomHighlight.color = theme.SpellColor;
+        panelHighlight.color = theme.SpellColor;
     }
 
     private void SetFrame(SpellIconContainer iconContainer)

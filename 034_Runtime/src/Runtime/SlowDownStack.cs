@@ -49,6 +49,12 @@ public class SlowDownStack : Il2CppSystem.Object
             *(float*) value2.ToPointer() = value;
         }
     }
+    public unsafe bool useConstantSlowing
+    {
+        get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useConstantSlowing)).ToPointer();
+        set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useConstantSlowing)).ToPointer() = value;
+    }
+    private static readonly IntPtr NativeFieldInfoPtr_useConstantSlowing;
     private static readonly IntPtr NativeFieldInfoPtr_Source;
     private static readonly IntPtr NativeFieldInfoPtr_SlowAmount;
 
@@ -78,6 +84,7 @@ public class SlowDownStack : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SlowDownStack>.NativeClassPtr);
         NativeFieldInfoPtr_Source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlowDownStack>.NativeClassPtr, @"Source");
         NativeFieldInfoPtr_SlowAmount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlowDownStack>.NativeClassPtr, @"SlowAmount");
+        NativeFieldInfoPtr_useConstantSlowing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SlowDownStack>.NativeClassPtr, @"useConstantSlowing");
         // Constructor taking a source object and a float, found by metadata token, so it is bound
         // only to this exact build of the game.
         NativeMethodInfoPtr__ctor_Public_Void_Object_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SlowDownStack>.NativeClassPtr, 100671604);

@@ -19,6 +19,8 @@ namespace Runtime.Player
         RiverCheckResult riverCheckResult { get; }
         void MoveBy(float x, float y, float speedMultiplier);
         void SetRiverVelocity(Vector3 velocity);
+        TerrainStack terrainStack { get; }
+        TerrainTypeLayer GetCurrentTerrain();
     }
 
     /// <summary>

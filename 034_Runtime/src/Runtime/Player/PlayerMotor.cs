@@ -112,6 +112,7 @@ namespace Runtime.Player
             //New Approach we check if we are not grounded we still
             //run out current animation state behaviour, just without updating the movement.
             onRoad = (((IBridgePlayerMover)mover).isRoadDetected && !mover.Velocity.Equals(Vector3.zero));
+            stats.SetAirborne(!onRoad);
 
             mover.SetRiverVelocity(Vector3.zero);
 
@@ -147,6 +148,22 @@ namespace Runtime.Player
             else
             {
                 SetOnRoad();
+            }
+
+            // This counts how many molten rock layers are in the terrain stack. Any count of one
+            // or more enables the iron slide animation.
+            var ironStacks = ((IBridgePlayerMover)mover).terrainStack.terrainTypeLayer
+                .FindAll(f => f == TerrainTypeLayer.MOLTEN_ROCK).Count;
+            animator.SetBool("IsIronSliding", ironStacks >= 1);
+
+
+            if (((IBridgePlayerMover)mover).GetCurrentTerrain() == TerrainTypeLayer.MOLTEN_ROCK)
+            {
+                settingsManager.SetActionContext(Il2CppInterop.Runtime.Il2CppType.Of<FireTransitionActionContext>());
+            }
+            else
+            {
+                settingsManager.ClearActionContext(Il2CppInterop.Runtime.Il2CppType.Of<FireTransitionActionContext>());
             }
         }
 
@@ -184,6 +201,11 @@ namespace Runtime.Player
         public override void OnNetworkSpawn()
         {
             base.OnNetworkSpawn();
+            if (IsOwner)
+            {
+                // Only the owning client registers itself as the local motor.
+                gameplayPlayerManager.SetLocalMotor(this);
+            }
         }
 
         #endregion
@@ -210,6 +232,10 @@ namespace Runtime.Player
             animator = GetComponentInChildren<Animator>();
             mover = GetComponent<IBridgePlayerMover>();
             stats = GetComponent<IPlayerStats>();
+
+            // This needs settingsManager already set. Awake runs before anything else here, so
+            // Construct must have been called by then, or this call throws.
+            settingsManager.SetActionContext(Il2CppInterop.Runtime.Il2CppType.Of<DefaultActionContext>());
             // The native base constructor makes this list; the stand-in's does not run.
             SlowDownStacks = new Il2CppSystem.Collections.Generic.List<SlowDownStack>();
         }
@@ -276,6 +302,19 @@ namespace Runtime.Player
             }
 
             SlowDownStack slowDownStack = slowDownStacks[smallestMultiplierIndex];
+
+            //Early opt out.
+            if (slowDownStack.SlowAmount == 1f) return 1f;
+
+            if (slowDownStack.useConstantSlowing)
+            {
+                // Constant slowing shifts the cached previous position back by one and a half
+                // frames of travel and damps velocity to 80%, which feeds into the next velocity
+                // sample and into the sliding precision. This runs every FixedUpdate while such a
+                // stack is the strongest.
+                previousPosition -= velocity * 1.5f;
+                velocity *= 0.8f;
+            }
 
             return slowDownStack.SlowAmount;
         }
@@ -363,6 +402,14 @@ namespace Runtime.Player
             slideStack--;
         }
 
+        /// <summary>
+        ///     Checks to see if the player is sliding slowly.
+        /// </summary>
+        private bool IsBeingSlowedBySlowZone()
+        {
+            return SlowDownStacks.Exists((Predicate<SlowDownStack>)(stack => stack.SlowAmount != 1 && stack.useConstantSlowing));
+        }
+
         public bool IsStandingStill()
         {
             // This returns the mover's external-velocity flag rather than a speed check.
@@ -383,7 +430,7 @@ namespace Runtime.Player
 
         public bool IsSlowedBySlowZone()
         {
-            return SlowDownStacks.Exists((Predicate<SlowDownStack>)(stack => stack.SlowAmount != 1));
+            return SlowDownStacks.Exists((Predicate<SlowDownStack>)(stack => stack.SlowAmount != 1 && !stack.useConstantSlowing));
         }
 
         public void HasEnteredLavaZone()
