@@ -140,6 +140,8 @@ public class ArtifactChestWithPickup : NetworkBehaviour, IPickup
         chest.gameObject.SetActive(false);
         pickUpTrigger.enabled = false;
         pickupAudioSource.PlayRandomClip();
+        // Counted once per chest, and only on the server.
+        LocalEvents.OnArtifactCollected?.Trigger(new OnArtifactCollectedEventArgs());
         LogPickUpItemEvent();
         Despawn();
     }

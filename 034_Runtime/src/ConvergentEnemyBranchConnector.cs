@@ -1,5 +1,6 @@
 using UnityEngine;
 using Unity.Netcode;
+using ValheimVRMod.Utilities;
 
 // this component is created by the server and then synced to clients
 public class ConvergentEnemyBranchConnector : NetworkBehaviour
@@ -50,9 +51,19 @@ public class ConvergentEnemyBranchConnector : NetworkBehaviour
     [Rpc(SendTo.ClientsAndHost)] //  If called by server, it will run locally on the server and on all clients.
     public void InitializeRpc(NetworkObjectReference leftEnemy, NetworkObjectReference rightEnemy) {
         DebugLogger.Info($"Called InitializeRpc on {gameObject.GetInstanceID()}");
-        // TryGet fails while the neighbour has not yet spawned on this client; Update draws nothing
-        // until both neighbours are set.
-        leftEnemy.TryGet(out this.enemyToMyLeft);
-        rightEnemy.TryGet(out this.enemyToMyRight);
+        ConvergentEnemyBranchConnector connector = this;
+        // TryGet can fail while the neighbour has not yet spawned on this client, so the lookup
+        // waits and assigns the field through the callback.
+        this.enemyToMyLeft = Utils.FindBlocking<NetworkObject>(this,
+            delegate{ return leftEnemy.TryGet(out NetworkObject syncedEnemy) ? syncedEnemy : null;},
+            syncedEnemy => connector.enemyToMyLeft = syncedEnemy
+        );
+        this.enemyToMyRight = Utils.FindBlocking<NetworkObject>(this,
+            delegate{ return rightEnemy.TryGet(out NetworkObject syncedEnemy) ? syncedEnemy : null;},
+            syncedEnemy => connector.enemyToMyRight = syncedEnemy
+        );
+        ConvergentEnemyEventAnimator localEnemyEventAnimator = this.convergentEnemyAnimation;
+        // Runs only after both neighbour lookups have been started.
+        localEnemyEventAnimator.InitializeExternalReferences();
     }
 }

@@ -47,6 +47,13 @@ NetworkBehaviour
     this.navigationController.enabled = true;
   }
 
+  /// <summary>
+  /// Called by the branch connector once its neighbour lookups have started; it has nothing further to set up.
+  /// </summary>
+  public void InitializeExternalReferences()
+  {
+  }
+
   public float GetExitAnimationDuration() => this.exitAnimationDuration;
 
   public void TriggerExitAnimation() => this.animator.SetTrigger(ConvergentEnemyEventAnimator.Exit);

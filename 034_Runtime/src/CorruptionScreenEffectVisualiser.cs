@@ -1,23 +1,12 @@
-using System.Linq;
 using UnityEngine;
-using VContainer;
 
 public partial class CorruptionScreenEffectVisualiser : MonoBehaviour
 {
     /// <summary>
-    /// Toggled by the handlers below; the local player's status and corruption drive them.
+    /// Toggled by handlers in other parts of this partial class; this part only wires and unwires
+    /// them.
     /// </summary>
     public FullScreenPassRendererFeatureController screenEffectController;
-
-    private IGameplayPlayerManager gameplayPlayerManager;
-    private Il2CppSystem.Action<PlayerStatus> onStateChanged;
-    private Il2CppSystem.Action<CorruptionState> onCorruptionStateChanged;
-
-    [Inject]
-    private void Construct(IGameplayPlayerManager gameplayPlayerManager)
-    {
-        this.gameplayPlayerManager = gameplayPlayerManager;
-    }
 
     private void Awake()
     {
@@ -33,9 +22,10 @@ public partial class CorruptionScreenEffectVisualiser : MonoBehaviour
 
         if (localPlayerIdentity != null)
         {
+            localPlayerIdentity.remove_OnStateChanged(onStateChanged);
             // Unsubscribes the same handlers added in RegisterPlayerIdentity so the identity's
             // events stop calling into a destroyed object.
-            localPlayerIdentity.remove_OnStateChanged(onStateChanged);
+            GameplayPlayer.remove_OnLocalSpawned(onLocalSpawned);
 
             var localPlayer = GetLocalPlayer();
 
@@ -51,8 +41,8 @@ public partial class CorruptionScreenEffectVisualiser : MonoBehaviour
 
     private void RegisterPlayerIdentity(IGameplayPlayerIdentity localPlayerIdentity)
     {
-        onStateChanged = (System.Action<PlayerStatus>)HideEffectOnDown;
-        localPlayerIdentity.add_OnStateChanged(onStateChanged);
+        GameplayPlayer.add_OnLocalSpawned(onLocalSpawned = (System.Action<GameplayPlayer>)RegisterPlayer);
+        localPlayerIdentity.add_OnStateChanged(onStateChanged = (System.Action<PlayerStatus>)HideEffectOnDown);
 
         var localPlayer = GetLocalPlayer();
 
@@ -60,26 +50,12 @@ public partial class CorruptionScreenEffectVisualiser : MonoBehaviour
             RegisterPlayer(localPlayer);
     }
 
+    /// <summary>
+    /// Runs again whenever the identity reports a new player, so each current player gets its own
+    /// status subscription.
+    /// </summary>
     private void RegisterPlayer(GameplayPlayer localPlayer)
     {
-        onCorruptionStateChanged = (System.Action<CorruptionState>)ShowEffectOnCorruptionStateChanged;
-        localPlayer.ElementEffectHandler?.CorruptionApplyer?.add_OnCorruptionStateChanged(onCorruptionStateChanged);
-    }
-
-    private GameplayPlayer GetLocalPlayer() =>
-        gameplayPlayerManager.TargetablePlayers?.ToArray().FirstOrDefault(gameplayPlayerManager.IsPlayerLocalPlayer);
-
-    /// <summary>
-    /// The effect shows while the local player is corrupted.
-    /// </summary>
-    private void ShowEffectOnCorruptionStateChanged(CorruptionState state)
-    {
-        screenEffectController.SetIntensity(state == CorruptionState.None ? 0 : 1);
-    }
-
-    private void HideEffectOnDown(PlayerStatus status)
-    {
-        if (status == PlayerStatus.Down)
-            screenEffectController.SetIntensity(0);
+        localPlayer.ElementEffectHandler?.CorruptionApplyer?.add_OnCorruptionStateChanged(onCorruptionStateChanged = (System.Action<CorruptionState>)ShowEffectOnCorruptionStateChanged);
     }
 }

@@ -95,13 +95,19 @@ public partial class DifficultySelectionController : ClickableButton
     }
 
     /// <summary>
-    /// Unhooks the handlers from this instance's Controls.
+    /// Unhooks the handlers from this instance's Controls. If a social gamepad manager exists, it
+    /// also unhooks them from the local player's Controls, where they may have been subscribed.
     /// </summary>
     private void OnDestroy()
     {
         controls.UI.Cancel.performed -= CloseContent;
         controls.UI.Left.performed -= NavigateToLeftButton;
         controls.UI.Right.performed -= NavigateToRightButton;
+        // Stops here when no manager instance exists, since players cannot be indexed then.
+        if(!SocialGamepadSupportManager.Instance) { return; }
+        SocialGamepadSupportManager.Instance.players[SocialGamepadSupportManager.Instance.myPlayerID].controls.UI.Cancel.performed -= CloseContent;
+        SocialGamepadSupportManager.Instance.players[SocialGamepadSupportManager.Instance.myPlayerID].controls.UI.Left.performed -= NavigateToLeftButton;
+        SocialGamepadSupportManager.Instance.players[SocialGamepadSupportManager.Instance.myPlayerID].controls.UI.Right.performed -= NavigateToRightButton;
     }
 
     private void LoadDifficulties()

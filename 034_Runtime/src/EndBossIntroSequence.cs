@@ -56,13 +56,30 @@ public class EndBossIntroSequence : NetworkBehaviour {
     /// Timing: Animation plays first (15.380s), then boss spawns.
     /// </summary>
     public IEnumerator ExecuteCoroutine(Action startObjectiveCallback) {
+        // This returns before any controls or movement are locked, so an unassigned player leaves
+        // the input state unchanged.
         if (animationPlayer == null) {
             Debug.LogWarning("<color=red>[EndBossIntroSequence]</color> Animation player is not assigned!");
             yield break;
         }
         
+        // Disable player controls until animation is complete and boss is spawned
+        PlayerInputController.SetPlayerControlStatesChangedOnce(false);
+        
+        // Disable player movement and input
+        PlayerPositionNetworkSync playerPositionNetworkSync = FindObjectOfType<PlayerPositionNetworkSync>();
+        if (playerPositionNetworkSync != null) {
+            playerPositionNetworkSync.SetPlayerMovementBlocked(true);
+        }
+        
+        PlayerInputController playerInputController = FindObjectOfType<PlayerInputController>();
+        if (playerInputController != null) {
+            playerInputController.SetSpellsBlocked(true);
+        }
+        
         // Start animation completely independently - don't wait for anything else including map setup
         if (animationPlayer != null && IsHost) {
+            // Notify all players that the animation has started
             animationPlayer.PlaySpawningEndBossAnimation();
             soundPlayer?.PlayFullIntroSound();
         }
@@ -73,8 +90,18 @@ public class EndBossIntroSequence : NetworkBehaviour {
         // The End Boss spawns as the spawning animation ends
         yield return new WaitForSeconds(animationPlayer.GetSpawnEndBossAnimationDuration());
         
+        // Re-enable player controls after boss spawn
+        PlayerInputController.SetPlayerControlStatesChangedOnce(true);
+        
         // Start boss AOE attacks (host only for networking)
         if (IsHost && targeter != null && storeManager != null) {
+            // Disable host damage to boss when AI takes control
+            if (EndBossEncounterController.Instance != null) {
+                // This must happen before the spawn-circle damage so the boss is excluded from
+                // host damage.
+                EndBossEncounterController.Instance.DisableHostDamageToBoss();
+            }
+            
             // This is a single hit on the enemies at spawn, unlike the repeated player damage
             // during the marker loop.
             DamageAllInSpawnCircle();

@@ -4,7 +4,6 @@ using Unity.Netcode;
 using UnityEngine;
 using UnityEngine.AI;
 using UnityEngine.Events;
-using Il2CppAssemblies;
 
 public class EnemyHideWhenLookedAt : NetworkBehaviour {
     public Animator animator;
@@ -14,8 +13,6 @@ public class EnemyHideWhenLookedAt : NetworkBehaviour {
     public float playerVisionRange;
 
     private bool wasBeingLookedAt;
-
-    private static readonly RaycastHit[] raycastArray = new RaycastHit[16];
 
     private void Update() {
         if(!IsOwner) {
@@ -67,15 +64,23 @@ public class EnemyHideWhenLookedAt : NetworkBehaviour {
              return false;
         }
 
+        if(MatchManager.activeGameController != null) {
+            // When a match is running, a player on no team, such as a spectator, never counts as
+            // watching.
+            if(!MatchManager.activeGameController.teams.Any(t => t.players.Contains(localGameplayPlayer))) {
+                return false;
+            }
+        }
+        
         if(!IsInPlayerVisionAngle(localGameplayPlayer.transform)) {
             return false;
         }
 
         // Only the first hits up to the shared array's length are returned; the ray stops at
-        // playerVisionRange and sees only the default layers.
-        var rays = Physics.RaycastNonAlloc(localGameplayPlayer.transform.position, localGameplayPlayer.transform.forward, raycastArray, playerVisionRange, Layers.DefaultMask);
+        // playerVisionRange and sees only enemyVisionLayerMask layers.
+        var rays = Physics.RaycastNonAlloc(localGameplayPlayer.transform.position, localGameplayPlayer.transform.forward, GlobalRaycastArray.raycastArray, playerVisionRange, GlobalLayerMasks.enemyVisionLayerMask);
         for(int i = 0; i < rays; i++) {
-            var ray = raycastArray[i];
+            var ray = GlobalRaycastArray.raycastArray[i];
             // Hits on any child collider count too, so a ray striking a limb or weapon under this
             // enemy still counts as looking at it.
             if(ray.transform == this.transform || ((ray.transform.IsChildOf(this.transform)))) {

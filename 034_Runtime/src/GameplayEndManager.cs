@@ -69,6 +69,10 @@ public partial class GameplayEndManager : NetworkSingleton<GameplayEndManager>
 		}
 	}
 
+	private static bool AreAnyPlayersRespawning()
+	{
+		return FindObjectsByType<GameplayPlayerIdentity>(FindObjectsInactive.Exclude, FindObjectsSortMode.None).Any((GameplayPlayerIdentity identity) => identity.PlayerState == PlayerStatus.Respawning);
+	}
 
 	[Rpc(SendTo.Server)]
 	public void NotifyQuitOnHostRpc(ulong senderClientId)
@@ -101,12 +105,13 @@ public partial class GameplayEndManager : NetworkSingleton<GameplayEndManager>
 
 	private void ReturnToMainMenu()
 	{
-		NetworkManager.Singleton.Shutdown();
-		SceneManager.LoadScene(MainMenu);
+		NetworkManagerHelper.ShutdownNetworkOverEos();
+		SceneManager.LoadScene("Main Menu");
 	}
 
 	private void ReturnToMainMenuWithParty()
 	{
+		NetworkManagerHelper.ShutdownNetworkOverEosWithParty();
 		ReturnToMainMenu();
 	}
 
@@ -117,10 +122,13 @@ public partial class GameplayEndManager : NetworkSingleton<GameplayEndManager>
 
 	private void AddCharacterRankProgress(RunRecord runRecord)
 	{
-		// A run's minutes of play count towards the local player's character rank.
-		ulong playerId = NetworkManager.LocalClientId;
-		int characterRankValueContribution = runRecord.PlayTimeInSeconds / 60;
-		UpdatePlayerCharacterRankOnServerRpc(playerId, characterRankValueContribution);
+		if (!IsHost)
+		{
+			// A run's minutes of play count towards the local player's character rank.
+			ulong playerId = NetworkManager.LocalClientId;
+			int characterRankValueContribution = runRecord.PlayTimeInSeconds / 60;
+			UpdatePlayerCharacterRankOnServerRpc(playerId, characterRankValueContribution);
+		}
 	}
 
 	private void ActivateNewUnusedCharacterBonus()

@@ -35,4 +35,9 @@ public class GameplayPlayerIdentity : NetworkBehaviour
         get => Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<PlayerProfile>(*(IntPtr*)Field(nameof(Photon)));
         set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), Field(nameof(Photon)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
+
+    /// <summary>
+    /// The player's status (the native field of that name), read by GameplayEndManager.
+    /// </summary>
+    public unsafe PlayerStatus PlayerState => *(PlayerStatus*)Field(nameof(PlayerState));
 }

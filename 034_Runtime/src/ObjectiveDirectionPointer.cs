@@ -1,6 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 using VContainer;
+using Common.Extensions;
 using Networking.Shared;
 using Cinemachine;
 
@@ -43,6 +44,10 @@ public class ObjectiveDirectionPointer : BaseDirectionPointer {
    public override bool AllowedToShow() {
       if(startPointingTime == -1) {
          return false;
+      }
+
+      if(gameplayPlayerManager == null) {
+         gameplayPlayerManager.TryInject();
       }
 
       if(gameplayPlayerManager == null) {

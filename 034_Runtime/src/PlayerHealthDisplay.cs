@@ -59,6 +59,11 @@ public class PlayerHealthDisplay : MonoBehaviour
             // Clearing the field means a second OnDestroy call skips this block.
             gameplayPlayerManager = null;
         }
+        if (storeManager != null)
+        {
+            storeManager.remove_OnEnterStore((Action)OnEnterStore);
+            storeManager.remove_OnExitStore((Action)OnExitStore);
+        }
     }
 
     private void OnLocalPlayerIdentitySpawned(IGameplayPlayerIdentity playerIdentity)

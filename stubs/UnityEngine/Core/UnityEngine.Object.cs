@@ -125,6 +125,8 @@ namespace UnityEngine
         public static T FindAnyObjectByType<T>() where T : Object => FindObjectOfType<T>();
 
         public static T[] FindObjectsByType<T>(FindObjectsSortMode sortMode) where T : Object => FindObjectsOfType<T>();
+
+        public static T[] FindObjectsByType<T>(FindObjectsInactive findObjectsInactive, FindObjectsSortMode sortMode) where T : Object => FindObjectsOfType<T>(findObjectsInactive == FindObjectsInactive.Include);
     }
 
     public enum FindObjectsSortMode { None, InstanceID }

@@ -1,0 +1,7 @@
+/// <summary>
+/// A local gamepad player and the input controls it drives.
+/// </summary>
+public class SocialGamepadPlayer
+{
+	public Controls controls;
+}
