@@ -51,6 +51,10 @@ public class PlayerHealthDisplay : MonoBehaviour
         if (gameplayPlayerManager != null)
         {
             PlayerReviveZone.OnLocalSpawned -= OnLocalReviveZoneSpawned;
+            if (gameplayPlayerManager.LocalIdentity != null)
+            {
+                gameplayPlayerManager.LocalIdentity.remove_OnStateChanged((Action<PlayerStatus>)OnPlayerStateChanged);
+            }
             if (localReviveZone != null)
             {
                 localReviveZone.OnStateChanged -= OnReviveZoneStateChanged;

@@ -15,6 +15,7 @@ public class Portal : MonoBehaviour
     public Collider trigger;
     public GameObject navMeshObstacle;
     public Portal connectedPortal;
+    public PortalOrchestrator Orchestrator;
     public bool isClosing;
     public float readyToTeleportTimestamp;
 

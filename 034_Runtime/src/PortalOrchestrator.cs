@@ -241,5 +241,13 @@ public partial class PortalOrchestrator : NetworkBehaviour
         portals[index].Close();
         activePortalIndices.Remove(index);
     }
+
+    private void OnValidate()
+    {
+        foreach (var portal in portals)
+        {
+            portal.Orchestrator = this;
+        }
+    }
     #endregion
 }
