@@ -11,12 +11,11 @@ using UnityEngine.Localization.Components;
 using UnityEngine.UI;
 using Xunit;
 using Il2List = Il2CppSystem.Collections.Generic.List<StoreItem>;
+using static TestHelpers;
 
 /// <summary>Part 034, group 034-combat: spells, spell targeting, stats and modifiers, store (J46-J49).</summary>
 public unsafe class CombatTests
 {
-    static IntPtr Box<T>(T value) where T : unmanaged => IL2CPP.il2cpp_value_box(IntPtr.Zero, &value);
-
     static T Native<T>(string className) => (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("Runtime.dll", "", className)));
 
     static void Inject(object target, params object[] services) =>

@@ -19,6 +19,7 @@ using Unity.Multiplayer.Tools.NetworkSimulator.Runtime;
 using Unity.Multiplayer.Tools.NetworkSimulator.Runtime.BuiltInScenarios;
 using Unity.Profiling;
 using Xunit;
+using static TestHelpers;
 
 // Parts 009, 018 and 023-028: Unity's multiplayer tools, through the stand-in runtime.
 public unsafe class MultiplayerToolsTests
@@ -26,8 +27,6 @@ public unsafe class MultiplayerToolsTests
     /// <summary>The runtime answers this method of the class with a boxed copy of value.</summary>
     static void Returns<T>(string cls, string method, T value) where T : unmanaged =>
         IL2CPP.RegisterMethodBody(cls, method, (obj, args) => { T v = value; return IL2CPP.il2cpp_value_box(IntPtr.Zero, &v); });
-
-    static IntPtr Box<T>(T value) where T : unmanaged => IL2CPP.il2cpp_value_box(IntPtr.Zero, &value);
 
     /// <summary>A native object of T's class, as the runtime would hand it out, and its proxy.</summary>
     static T Native<T>() where T : Il2CppObjectBase

@@ -12,19 +12,10 @@ using UnityEngine.UI;
 using Xunit;
 using Request = Unity.Netcode.NetworkManager.ConnectionApprovalRequest;
 using Response = Unity.Netcode.NetworkManager.ConnectionApprovalResponse;
+using static TestHelpers;
 
 public unsafe class NetcodeTests
 {
-    static void Set(object target, string field, object value) =>
-        target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
-
-    static NetworkManager Host()
-    {
-        var nm = new GameObject("NetworkManager").AddComponent<NetworkManager>();
-        nm.StartHost();
-        return nm;
-    }
-
     static ClientLoadingScreen LoadingScreen(out CanvasGroup group, out Slider bar, out Text sceneName)
     {
         var go = new GameObject("LoadingScreen");

@@ -24,6 +24,7 @@ using PelreTix.EpicOnlineServices.Utility;
 using Xunit;
 using ConnectLoginInfo = Epic.OnlineServices.Connect.LoginCallbackInfo;
 using Singleton = PelreTix.EpicOnlineServices.EOSManager.EOSSingleton;
+using static TestHelpers;
 
 public unsafe class NetworkingTests
 {
@@ -213,8 +214,6 @@ public unsafe class NetworkingTests
         failed.CompleteWithError(new Il2CppSystem.Exception("late"));
         Assert.True(failed.completionSource.Task.IsFaulted);
     }
-
-    static IntPtr Box<T>(T value) where T : unmanaged => IL2CPP.il2cpp_value_box(IntPtr.Zero, &value);
 
     [Fact]
     public void J37_EosLobbyDataIsReadAndWrittenAndLobbiesAreSearched()

@@ -16,11 +16,10 @@ using UnityEngine.UI;
 using Xunit;
 using Request = Unity.Netcode.NetworkManager.ConnectionApprovalRequest;
 using Response = Unity.Netcode.NetworkManager.ConnectionApprovalResponse;
+using static TestHelpers;
 
 public unsafe class OnlineTests
 {
-    static IntPtr Box<T>(T value) where T : unmanaged => IL2CPP.il2cpp_value_box(IntPtr.Zero, &value);
-
     static void SetStatic<T>(string assembly, string className, string field, T value) where T : unmanaged =>
         IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass(assembly, "", className), field), &value);
 

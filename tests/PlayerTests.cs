@@ -12,6 +12,7 @@ using Unity.Netcode;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
+using static TestHelpers;
 
 // Group 034-player: pickups and XP (J53), the player (J54), progression and selection (J55), run flow (J57).
 public unsafe class PlayerTests
@@ -20,21 +21,6 @@ public unsafe class PlayerTests
     {
         System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
         return (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(T))));
-    }
-
-    static IntPtr Box<T>(T value) where T : unmanaged => IL2CPP.il2cpp_value_box(IntPtr.Zero, &value);
-
-    static object Call(object target, string method, params object[] args) =>
-        target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
-
-    static void Set(object target, string field, object value) =>
-        target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
-
-    static NetworkManager Host()
-    {
-        var nm = new GameObject("NetworkManager").AddComponent<NetworkManager>();
-        nm.StartHost();
-        return nm;
     }
 
     /// <summary>A component added to an inactive object, so its fields can be set before it wakes.</summary>

@@ -13,12 +13,11 @@ using Unity.Services.Qos.V2.Models;
 using Unity.Services.Qos.V2.QosDiscovery;
 using Xunit;
 using Task = Il2CppSystem.Threading.Tasks.Task<Unity.Services.Qos.V2.Response<Unity.Services.Qos.V2.Models.QosServersResponseBody>>;
+using static TestHelpers;
 
 public unsafe class QosTests
 {
     static T New<T>() where T : Il2CppObjectBase => Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
-
-    static IntPtr Box<T>(T value) where T : unmanaged => IL2CPP.il2cpp_value_box(IntPtr.Zero, &value);
 
     // The QoS servers: a local table of region -> (latency, packet loss); no address is called.
     static readonly Dictionary<string, (int Ms, float Loss)> Servers = new() { ["eu-west-1"] = (23, 0.5f), ["us-east-1"] = (81, 2f) };

@@ -5,11 +5,10 @@ using Il2CppInterop.Runtime;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using Xunit;
+using static TestHelpers;
 
 public unsafe class TestUtilitiesTests
 {
-    static IntPtr Box<T>(T value) where T : unmanaged => IL2CPP.il2cpp_value_box(IntPtr.Zero, &value);
-
     /// <summary>A scene's SpellTestStarter (naming the spell type and element) and a fresh test set-up.</summary>
     static SpellTestStarter Scene(ElementType element, string categories = "00000000000")
     {

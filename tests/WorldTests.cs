@@ -14,6 +14,7 @@ using UnityEngine.UI;
 using VContainer;
 using Xunit;
 using Il2 = Il2CppSystem.Collections.Generic;
+using static TestHelpers;
 
 /// <summary>Part 034, group 034-world: enemies (J50), enemy movement sync (J51), objectives and map (J52).</summary>
 public unsafe class WorldTests : IDisposable
@@ -26,8 +27,6 @@ public unsafe class WorldTests : IDisposable
         foreach (var method in given) IL2CPP.RegisterMethodBody(method, null);
         given.Clear();
     }
-
-    static IntPtr Box<T>(T value) where T : unmanaged => IL2CPP.il2cpp_value_box(IntPtr.Zero, &value);
 
     static T Native<T>(string className) => (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("Runtime.dll", "", className)));
 
@@ -45,19 +44,6 @@ public unsafe class WorldTests : IDisposable
     static void Inject(object target, params object[] services) =>
         target.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
             .First(m => m.GetCustomAttribute<InjectAttribute>() != null).Invoke(target, services);
-
-    static void Set(object target, string field, object value) =>
-        target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
-
-    static object Call(object target, string method, params object[] args) =>
-        target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
-
-    static NetworkManager Host()
-    {
-        var nm = new GameObject("NetworkManager").AddComponent<NetworkManager>();
-        nm.StartHost();
-        return nm;
-    }
 
     static Il2.List<T> List<T>(params T[] items)
     {
