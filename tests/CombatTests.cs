@@ -626,4 +626,43 @@ public unsafe class CombatTests
         Assert.Equal(5 - 10, Score(false, SpellInStore(SpellType.Meteor, Variant(SpellType.Meteor, StatType.Damage))));
         Assert.Equal(5 - 10, Score(true, SpellInStore(SpellType.Meteor, Variant(SpellType.Meteor, StatType.Health))));
     }
+
+    [Fact]
+    public void J46_SpellActivatorActivatesEachSpellThePlayerEquipsOnce()
+    {
+        PlayerLoop.Reset();
+        Host();
+        Il2CppSystem.Action<SpellType> onEquipped = null;
+        IL2CPP.RegisterMethodBody("SpellEquipper", "add_OnSpellEquipped", (obj, args) => { onEquipped = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<SpellType>>((IntPtr)args[0]); return IntPtr.Zero; });
+        var spellTypes = new Dictionary<IntPtr, SpellType>();
+        IL2CPP.RegisterMethodBody("PlayerSpell", "get_SpellType", (obj, args) => Box(spellTypes[obj]));
+        var activated = new List<IntPtr>();
+        IL2CPP.RegisterMethodBody("PlayerSpell", "SetActive", (obj, args) => { activated.Add(obj); return IntPtr.Zero; });
+        var player = new GameObject("Player");
+        player.SetActive(false);
+        player.AddComponent<SpellEquipper>();
+        var activator = player.AddComponent<SpellActivator>();
+        PlayerSpell Spell<T>(SpellType type) where T : PlayerSpell
+        {
+            var spell = new GameObject(type.ToString()).AddComponent<T>();
+            spell.transform.SetParent(player.transform);
+            spellTypes[spell.Pointer] = type;
+            return spell;
+        }
+        var laser = Spell<LaserSpell>(SpellType.Laser);
+        var zone = Spell<EnergyZoneSpell>(SpellType.EnergyZone);
+        List<PlayerSpell> notified = null;
+        typeof(SpellActivator).GetField("OnLocalActivate", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, (Action<List<PlayerSpell>>)(spells => notified = spells.ToList()));
+        Inject(activator, Native<IGameplayPlayerManager>("GameplayPlayerManager"));
+        player.SetActive(true);
+        player.AddComponent<NetworkObject>().Spawn();
+
+        onEquipped.Invoke(SpellType.EnergyZone);
+        onEquipped.Invoke(SpellType.Laser);
+        onEquipped.Invoke(SpellType.EnergyZone);
+        onEquipped.Invoke(SpellType.Meteor);
+        Assert.Equal(new[] { zone.Pointer, laser.Pointer }, activated);
+        Assert.Equal(new[] { zone, laser }, notified);
+        typeof(SpellActivator).GetField("OnLocalActivate", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+    }
 }

@@ -365,6 +365,22 @@ public unsafe class MenusTests
         other.firstSelected = new GameObject("back");
         other.Open();
         Assert.Same(panel.firstSelected, EventSystem.current.currentSelectedGameObject);
+
+        // A connection status panel shows its entry with its close button selected; the button or the cancel input closes it.
+        var cancel = new InputAction();
+        IL2CPP.RegisterMethodBody("Controls.UIActions", "get_Cancel", (obj, args) => cancel.Pointer);
+        var status = new GameObject("status").AddComponent<ConnectionStatusPanel>();
+        status.statusText = status.gameObject.AddComponent<LocalizeStringEvent>();
+        status.closeButton = new GameObject("close").AddComponent<Button>();
+        PlayerLoop.Frame();
+        status.Show("Connection_ServerFull");
+        Assert.Equal(("Connection_ServerFull", true), (status.statusText.Entry, status.gameObject.activeSelf));
+        Assert.Same(status.closeButton.gameObject, EventSystem.current.currentSelectedGameObject);
+        status.closeButton.onClick.Invoke();
+        Assert.False(status.gameObject.activeSelf);
+        status.Show("Connection_GenericDisconnect");
+        ((Action<InputAction.CallbackContext>)typeof(InputAction).GetField("performed", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(cancel)).Invoke(new InputAction.CallbackContext());
+        Assert.False(status.gameObject.activeSelf);
     }
 
     [Fact]
@@ -474,10 +490,39 @@ public unsafe class MenusTests
         var manager = new IGameplayPlayerManager(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("Runtime.dll", "", "GameplayPlayerManager")));
         GameplayPlayerIdentity Identity() => new GameplayPlayerIdentity(IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(GameplayPlayerIdentity))));
         var (alice, bob) = (Identity(), Identity());
+        // The native side of the players: a name, an equipper and the equipped spells.
+        IL2CPP.RegisterMethodBody("IGameplayPlayerIdentity", "GetDisplayName", (obj, args) => IL2CPP.ManagedStringToIl2Cpp("Alice"));
+        T Native<T>() => (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(T))));
+        var equipper = Native<ISpellEquipper>();
+        IL2CPP.RegisterMethodBody("IGameplayPlayerIdentity", "get_SpellEquipper", (obj, args) => equipper.Pointer);
+        Il2CppSystem.Action<SpellType> onEquipped = null;
+        IL2CPP.RegisterMethodBody("ISpellEquipper", "add_OnSpellEquipped", (obj, args) => { onEquipped = Il2CppObjectPool.Get<Il2CppSystem.Action<SpellType>>((IntPtr)args[0]); return IntPtr.Zero; });
+        var stats = Native<IPlayerStats>();
+        IL2CPP.RegisterMethodBody("IGameplayPlayerIdentity", "get_Stats", (obj, args) => stats.Pointer);
+        var equipped = new Il2CppSystem.Collections.Generic.List<SpellType>();
+        IL2CPP.RegisterMethodBody("IPlayerStats", "GetEquippedSpells", (obj, args) => equipped.Pointer);
+        var shown = new List<(IntPtr, SpellType)>();
+        var hidden = new List<IntPtr>();
+        IL2CPP.RegisterMethodBody("GameplaySpellOverviewUI", "Show", (obj, args) => { shown.Add(((IntPtr)args[0], *(SpellType*)args[1])); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("GameplaySpellOverviewUI", "Hide", (obj, args) => { hidden.Add(obj); return IntPtr.Zero; });
+        GameplayPlayerOverviewUI Overview(GameObject overviewObject)
+        {
+            var overview = overviewObject.AddComponent<GameplayPlayerOverviewUI>();
+            overview.nameText = overviewObject.AddComponent<TextMeshProUGUI>();
+            (overview.coloredFrameImage, overview.fadeImage, overview.reviveProgress) = (overviewObject.AddComponent<Image>(), overviewObject.AddComponent<Image>(), overviewObject.AddComponent<Image>());
+            overview.healthSlider = overviewObject.AddComponent<Slider>();
+            overview.playerDeadOverlay = new GameObject("dead");
+            overview.animations = overviewObject.AddComponent<HealthStateAnimations>();
+            overview.spellOverviews = new List<GameplaySpellOverviewUI> { overviewObject.AddComponent<GameplaySpellOverviewUI>(), overviewObject.AddComponent<GameplaySpellOverviewUI>() };
+            overview.spellConfigurations = new List<SpellConfiguration>();
+            return overview;
+        }
         var go = new GameObject("party");
         go.SetActive(false);
         var party = go.AddComponent<GameplayPartyOverviewUI>();
-        party.playerOverviewPrefab = new GameObject("overview", typeof(GameplayPlayerOverviewUI));
+        party.playerOverviewPrefab = new GameObject("overview");
+        party.playerOverviewPrefab.SetActive(false);
+        Overview(party.playerOverviewPrefab);
         party.content = new GameObject("content").transform;
         SetField(party, "gameplayPlayerManager", manager);
         go.SetActive(true);
@@ -494,6 +539,34 @@ public unsafe class MenusTests
         PlayerLoop.Frame();
         Assert.Equal(new[] { bob }, party.playerOverviews.Select(o => o.Identity));
         Assert.Equal(1, party.content.childCount);
+
+        // An overview shows its player's name and equipped spells, follows its equipping, its health, its fall and its revive.
+        Il2CppSystem.Action<GameplayPlayer> onSpawned = null;
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "add_OnSpawned", (obj, args) => { onSpawned = Il2CppObjectPool.Get<Il2CppSystem.Action<GameplayPlayer>>((IntPtr)args[0]); return IntPtr.Zero; });
+        var single = Overview(new GameObject("alice"));
+        (shown, hidden) = (new(), new());
+        equipped.Add(SpellType.Meteor);
+        single.SetIdentity(alice);
+        Assert.Equal("Alice", single.nameText.text);
+        Assert.Equal(new[] { (alice.Pointer, SpellType.Meteor) }, shown);
+        Assert.Equal(single.spellOverviews[1].Pointer, Assert.Single(hidden));
+        equipped.Add(SpellType.Laser);
+        onEquipped.Invoke(SpellType.Laser);
+        Assert.Equal((alice.Pointer, SpellType.Laser), shown.Last());
+
+        var health = new GameObject("health").AddComponent<PlayerHealthContainer>();
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "get_HealthContainer", (obj, args) => health.Pointer);
+        onSpawned.Invoke(new GameObject("player").AddComponent<GameplayPlayer>());
+        health.OnHealthChanged.Invoke(40f, 100f);
+        Assert.Equal(0.4f, single.healthSlider.value);
+        health.OnHealthDepleted.Invoke(true, null);
+        Assert.Equal((true, single.nameDeadColor), (single.playerDeadOverlay.activeSelf, single.nameText.color));
+        var zoneObject = new GameObject("zone");
+        zoneObject.SetActive(false);
+        var zone = zoneObject.AddComponent<PlayerReviveZone>();
+        ((Action<PlayerReviveZone>)typeof(PlayerReviveZone).GetField("OnSpawned", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Invoke(zone);
+        ((Action<float>)typeof(PlayerReviveZone).GetField("OnProgressUpdated", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(zone)).Invoke(0.25f);
+        Assert.Equal(0.25f, single.reviveProgress.fillAmount);
     }
 
     [Fact]
@@ -519,5 +592,45 @@ public unsafe class MenusTests
         Assert.True(TaskUtilities.WaitUntill(() => ++polls >= 3, 1).Wait(5000));
         Assert.Equal(3, polls);
         Assert.True(TaskUtilities.WaitUntill(null).IsCompleted);
+    }
+
+    [Fact]
+    public void J60_MusicPlayerPlaysTheMenuTheRunAndTheGameOverMusicAsTheScenesAndTheRunChange()
+    {
+        PlayerLoop.Reset();
+        var played = new List<(IntPtr, IntPtr, float, int)>();
+        var fadedOut = new List<IntPtr>();
+        IL2CPP.RegisterMethodBody("SeamlessAudioSource", "PlayAfterDelay", (obj, args) => { played.Add((obj, (IntPtr)args[0], *(float*)args[1], *(int*)args[2])); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("SeamlessAudioSource", "FadeOut", (obj, args) => { fadedOut.Add(obj); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("SeamlessAudioSource", "CalculateCurrentMusicLength", (obj, args) => { double length = 4.5; return IL2CPP.il2cpp_value_box(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Double"), &length); });
+        var go = new GameObject("Music");
+        go.SetActive(false);
+        var music = go.AddComponent<MusicPlayer>();
+        (music.mainMenuMusicSource, music.gameplayMusicSource, music.gameOverMusicSource, music.gameplayToGameoverTransitionMusicSource) =
+            (go.AddComponent<SeamlessAudioSource>(), go.AddComponent<SeamlessAudioSource>(), go.AddComponent<SeamlessAudioSource>(), go.AddComponent<SeamlessAudioSource>());
+        (music.mainMenuMusicSequence, music.gameplayMusicSequence, music.gameOverMusicSequence, music.gameplayToGameoverTransitionMusicSequence) =
+            (new MusicSequence(), new MusicSequence(), new MusicSequence(), new MusicSequence());
+        go.SetActive(true);
+        (IntPtr, IntPtr, float, int) Played(SeamlessAudioSource source, MusicSequence sequence, float delay = 0, int partsSkipped = 0) => (source.Pointer, sequence.Pointer, delay, partsSkipped);
+
+        UnityEngine.SceneManagement.SceneManager.LoadScene("Main Menu");
+        Assert.Equal(new[] { Played(music.mainMenuMusicSource, music.mainMenuMusicSequence) }, played);
+        Assert.Equal(new[] { music.gameplayMusicSource.Pointer, music.gameOverMusicSource.Pointer, music.gameplayToGameoverTransitionMusicSource.Pointer }, fadedOut);
+        Assert.Same(music.mainMenuMusicSequence, music.GetCurrentlyPlayingMusic());
+
+        // A run's scene plays the run's music; the run's end plays the transition, then the game-over music after it.
+        TestHelpers.Host();
+        var endObject = new GameObject("End");
+        endObject.SetActive(false);
+        var end = endObject.AddComponent<GameplayEndManager>();
+        endObject.AddComponent<Unity.Netcode.NetworkObject>().Spawn();
+        endObject.SetActive(true);
+        UnityEngine.SceneManagement.SceneManager.LoadScene("World", UnityEngine.SceneManagement.LoadSceneMode.Additive);
+        Assert.Equal(Played(music.gameplayMusicSource, music.gameplayMusicSequence), played.Last());
+        end.NotifyQuitOnHostRpc(0);
+        Assert.Equal(new[] { Played(music.gameplayToGameoverTransitionMusicSource, music.gameplayToGameoverTransitionMusicSequence), Played(music.gameOverMusicSource, music.gameOverMusicSequence, 4.5f) }, played.Skip(2));
+        // Back in the menu, its music skips its first part.
+        PlayerLoop.Run(4f, 0.5f);
+        Assert.Equal(Played(music.mainMenuMusicSource, music.mainMenuMusicSequence, 0, 1), played.Last());
     }
 }

@@ -412,4 +412,39 @@ public unsafe class OnlineTests
         var report = logs.Single(l => l.StartsWith("Network profile")).Split('\n');
         Assert.Equal(new[] { "4.0, 1000, 40", "2.0, 20, 10" }, report.Skip(1));
     }
+
+    [Fact]
+    public void J57_SceneChangerFadesInLoadsAndFadesOut_LocallyOnceTheSessionRunsAndThroughTheNetwork()
+    {
+        var network = NewNetworkManager();
+        var fades = new List<string>();
+        IL2CPP.RegisterMethodBody("SceneTransitioner", "StartFadeIn", (obj, args) => { fades.Add("in"); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("SceneTransitioner", "StartFadeOut", (obj, args) => { fades.Add("out"); return IntPtr.Zero; });
+        var go = new GameObject("SceneChanger");
+        go.SetActive(false);
+        var changer = go.AddComponent<SceneChanger>();
+        changer.sceneTransitioner = go.AddComponent<SceneTransitioner>();
+        changer.networkManager = network;
+        go.SetActive(true);
+        PlayerLoop.Frame();
+        var loaded = new List<string>();
+        UnityEngine.Events.UnityAction<Scene, LoadSceneMode> onLoaded = (scene, mode) => loaded.Add(scene.name);
+        SceneManager.sceneLoaded += onLoaded;
+
+        // Offline the scene loads with its activation held; the session starting lets it in and fades to it.
+        changer.LoadScene("Main Menu");
+        var operation = (AsyncOperation)typeof(SceneChanger).GetField("localLoadingOperation", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(changer);
+        Assert.Equal(new[] { "Main Menu" }, loaded);
+        Assert.Equal(new[] { "in" }, fades);
+        Assert.False(operation.allowSceneActivation);
+        network.StartHost();
+        Assert.Equal(new[] { "in", "out" }, fades);
+        Assert.True(operation.allowSceneActivation);
+
+        // Through the network manager it fades in, loads for everyone, and fades out once every client has loaded.
+        changer.LoadSceneUsingNetworkManager("World");
+        Assert.Equal("World", SceneManager.GetActiveScene().name);
+        Assert.Equal(new[] { "in", "out", "in", "out" }, fades);
+        SceneManager.sceneLoaded -= onLoaded;
+    }
 }

@@ -499,6 +499,54 @@ public unsafe class WorldTests : IDisposable
     }
 
     [Fact]
+    public void J52_SacrificePoint_CountsKillsInsideOnceRisen_TheLastWinsIt_AndTheTimeLimitFailsIt()
+    {
+        PlayerLoop.Reset();
+        Host();
+        var events = new List<(string, bool)>();
+        var contributions = new List<(ulong, float)>();
+        On(typeof(Runtime.PlayerDamageInfo), "get_OwnerClientId", (o, a) => Box(3ul));
+        SacrificePoint Altar(float timeLimit)
+        {
+            var go = new GameObject("altar");
+            go.SetActive(false);
+            var point = go.AddComponent<SacrificePoint>();
+            (point.animator, point.progressVisual, point.configuration) = (go.AddComponent<Animator>(), go.AddComponent<Image>(), new ObjectiveConfiguration());
+            (point.requiredKills, point.timeLimitInSeconds) = (2, timeLimit);
+            Inject(point, Bus(contributions), Director(events), Native<IDirectionPointerManager>("IDirectionPointerManager"),
+                Native<IStoreManager>("IStoreManager"), Players());
+            go.SetActive(true);
+            go.AddComponent<NetworkObject>().Spawn();
+            return point;
+        }
+        SacrificePoint.EntryAnimationDuration = 1f;
+        var altar = Altar(60f);
+        Assert.Equal(("started", true), events.Single());
+        void Die(Vector3 position)
+        {
+            HealthContainer.OnAnyHealthDepleted?.Invoke(position);
+            HealthContainer.OnAnyHealthDepletedOnOwner?.Invoke(position, new PlayerSpellDamageInfo(3, SpellType.Meteor));
+        }
+
+        // Kills while it rises, or out of its radius of 5, do not count.
+        Die(Vector3.zero);
+        PlayerLoop.Run(1.1f);
+        Die(new Vector3(6, 0, 0));
+        Assert.Equal((0f, 0), (altar.progress.Value, contributions.Count));
+        Die(new Vector3(4, 0, 0));
+        Assert.Equal((0.5f, 0.5f), (altar.progress.Value, altar.progressVisual.fillAmount));
+        Die(Vector3.zero);
+        Assert.Equal(1f, altar.progress.Value);
+        Assert.Equal(new[] { (3ul, 50f), (3ul, 50f) }, contributions);
+        Assert.Equal(("ended", true), events.Last());
+
+        Altar(2f);
+        PlayerLoop.Run(2.1f);
+        Assert.Equal(("ended", false), events.Last());
+        SacrificePoint.EntryAnimationDuration = 0f;
+    }
+
+    [Fact]
     public void J52_OrderObjective_SpawnsInteractablesThreeApart_AndCountsOnlyInOrder()
     {
         PlayerLoop.Reset();
@@ -561,7 +609,7 @@ public unsafe class WorldTests : IDisposable
         On(typeof(IMapPositionProvider), "GetRandomPosition", (o, a) => Box(new Vector3(x += 5, 0, 0)));
         var prefab = new GameObject("collectable");
         prefab.AddComponent<NetworkObject>();
-        prefab.AddComponent<Collectable>();
+        prefab.AddComponent<Collectable>().collectEffect = prefab.AddComponent<ParticleSystem>();
         var go = new GameObject("collect");
         go.SetActive(false);
         go.AddComponent<NetworkObject>();
@@ -586,6 +634,12 @@ public unsafe class WorldTests : IDisposable
         Assert.Equal(2, manager.currentCollectedAmount.Value);
         Assert.Equal(new[] { (0ul, 1f), (0ul, 1f) }, contributions);
         Assert.Equal(("ended", true), events.Single());
+        // A collected one goes once its effect has played; the rest go when the objective is over.
+        PlayerLoop.Frame();
+        Assert.True(manager.currentCollectables[0] == null);
+        Assert.True(manager.currentCollectables[1].IsSpawned);
+        PlayerLoop.Run(3.5f);
+        Assert.All(manager.currentCollectables, collectable => Assert.True(collectable == null));
     }
 
     [Fact]
@@ -623,13 +677,30 @@ public unsafe class WorldTests : IDisposable
         var night = new GameObject("night").AddComponent<ParticleSystem>();
         toggle.defaultParticleSystems = new List<ParticleSystem> { day };
         toggle.nightModeParticleSystems = new List<ParticleSystem> { night };
+        RenderSettings.skybox = new Material(IntPtr.Zero);
+        RenderSettings.skybox.SetColor(SkyboxTintEffect.Tint, Color.white);
+        var sky = new GameObject("sky").AddComponent<SkyboxTintEffect>();
+        (sky.targetSkyboxColor, sky.lerpDuration) = (Color.blue, 1f);
+        sky.transform.SetParent(go.transform);
+        var volume = new GameObject("volume").AddComponent<VolumeWeightEffect>();
+        (volume.volume, volume.lerpDuration) = (volume.gameObject.AddComponent<UnityEngine.Rendering.Volume>(), 1f);
+        volume.volume.weight = 0f;
+        volume.transform.SetParent(go.transform);
         Inject(controller, Native<IObjectiveDirector>("IObjectiveDirector"));
         go.SetActive(true);
 
         started.Invoke(null);
         Assert.Equal((false, true), (day.gameObject.activeSelf, night.gameObject.activeSelf));
+        // The sky and the volume blend into the night over their lerp duration.
+        PlayerLoop.Run(0.5f, 0.1f);
+        Assert.InRange(volume.volume.weight, 0.3f, 0.7f);
+        Assert.InRange(RenderSettings.skybox.GetColor(SkyboxTintEffect.Tint).r, 0.3f, 0.7f);
+        PlayerLoop.Run(0.6f, 0.1f);
+        Assert.Equal((1f, Color.blue), (volume.volume.weight, RenderSettings.skybox.GetColor(SkyboxTintEffect.Tint)));
         ended.Invoke(null, false);
         Assert.Equal((true, false), (day.gameObject.activeSelf, night.gameObject.activeSelf));
+        PlayerLoop.Run(1.1f, 0.1f);
+        Assert.Equal((0f, Color.white), (volume.volume.weight, RenderSettings.skybox.GetColor(SkyboxTintEffect.Tint)));
     }
 
     [Fact]

@@ -24,7 +24,8 @@ public class Collectable : NetworkBehaviour
     public bool hasBeenPickedUp = false;
 
     /// <summary>
-    /// The first player to touch it collects it.
+    /// The first player to touch it collects it; it goes once its collect effect has had
+    /// despawnDelay seconds to play.
     /// </summary>
     private void OnTriggerEnter(Collider other)
     {
@@ -32,11 +33,19 @@ public class Collectable : NetworkBehaviour
         if (hasBeenPickedUp || player == null) return;
         hasBeenPickedUp = true;
         OnCollected?.Invoke(this, player.OwnerClientId);
+        collectEffect.Play();
+        Invoke(nameof(DespawnDelayed), despawnDelay);
     }
 
-    private void DespawnDelayed() { }
+    private void DespawnDelayed() => Despawn();
 
-    public void Despawn() { }
+    /// <summary>
+    /// Only the server despawns network objects.
+    /// </summary>
+    public void Despawn()
+    {
+        if (IsServer) NetworkObject.Despawn();
+    }
 
     public void Hide() { }
 

@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.EventSystems;
 using UnityEngine.InputSystem;
 using UnityEngine.Localization.Components;
 using UnityEngine.UI;
@@ -19,27 +20,34 @@ public class ConnectionStatusPanel : MonoBehaviour
 
     public Controls controls { get; set; }
 
+    /// <summary>
+    /// The cancel input and the close button both close the panel.
+    /// </summary>
     public void Awake()
     {
+        controls = new Controls();
+        controls.UI.Cancel.performed += OnCloseInput;
     }
 
     public void Start()
     {
+        closeButton.onClick.AddListener(Close);
     }
 
     public void OnEnable()
     {
-
+        controls.Enable();
     }
 
     public void OnDestroy()
     {
-
+        controls.UI.Cancel.performed -= OnCloseInput;
+        controls.Disable();
     }
 
     public void Close()
     {
-
+        gameObject.SetActive(false);
     }
 
     /// <summary>
@@ -47,15 +55,21 @@ public class ConnectionStatusPanel : MonoBehaviour
     /// </summary>
     public void OnCloseInput(InputAction.CallbackContext _)
     {
+        Close();
     }
 
+    /// <summary>
+    /// Shows the status of this localization entry, with the close button selected.
+    /// </summary>
     public void Show(string entry)
     {
-        
+        statusText.SetEntry(entry);
+        gameObject.SetActive(true);
+        SetCloseButtonAsCurrentlySelectedGameObject();
     }
 
     public void SetCloseButtonAsCurrentlySelectedGameObject()
     {
-
+        EventSystem.current.SetSelectedGameObject(closeButton.gameObject);
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using TMPro;
 using UnityEngine;
@@ -41,45 +42,109 @@ public class GameplayPlayerOverviewUI : MonoBehaviour
     [field: SerializeField]
     public GameplayPlayerIdentity Identity { get; private set; }
 
+    /// <summary>
+    /// Players and revive zones are followed as they spawn; each overview keeps those of its own
+    /// player.
+    /// </summary>
     public void Awake()
     {
+        GameplayPlayer.add_OnSpawned((Action<GameplayPlayer>)RegisterPlayer);
+        PlayerReviveZone.OnSpawned += RegisterReviveZone;
     }
 
     public void OnDestroy()
     {
+        GameplayPlayer.remove_OnSpawned((Action<GameplayPlayer>)RegisterPlayer);
+        PlayerReviveZone.OnSpawned -= RegisterReviveZone;
     }
 
     /// <summary>
     /// Inside Setup the spellConfigurations parameter hides the field of the same name, so the
-    /// field must be reached as this.spellConfigurations.
+    /// field must be reached as this.spellConfigurations. The spells shown follow the player's
+    /// equipping.
     /// </summary>
     public void Setup(GameplayPlayerIdentity identity, List<SpellConfiguration> spellConfigurations)
     {
         Identity = identity;
         this.spellConfigurations = spellConfigurations;
+        var playerIdentity = identity.Cast<IGameplayPlayerIdentity>();
+        nameText.text = playerIdentity.GetDisplayName();
+        coloredFrameImage.color = playerIdentity.PlayerColor;
+        playerIdentity.SpellEquipper.add_OnSpellEquipped((Action<SpellType>)(_ => ShowSpells()));
+        ShowSpells();
     }
 
+    /// <summary>
+    /// The player's health shows on the slider; its fall to zero shows the player as dead.
+    /// </summary>
     public void RegisterPlayer(GameplayPlayer gameplayPlayer)
     {
+        if (gameplayPlayer.OwnerClientId != Identity.OwnerClientId) return;
+        var healthContainer = gameplayPlayer.HealthContainer;
+        Il2CppSystem.Action<float, float> onHealthChanged = (Action<float, float>)((currentHealth, maxHealth) =>
+            UpdateHealthVisualisation(currentHealth / maxHealth, healthSlider.value - currentHealth / maxHealth));
+        healthContainer.OnHealthChanged = Il2CppSystem.Delegate.Combine(healthContainer.OnHealthChanged, onHealthChanged).Cast<Il2CppSystem.Action<float, float>>();
+        Il2CppSystem.Action<bool, DamageInfo> onHealthDepleted = (Action<bool, DamageInfo>)SetDeadVisualisation;
+        healthContainer.OnHealthDepleted = Il2CppSystem.Delegate.Combine(healthContainer.OnHealthDepleted, onHealthDepleted).Cast<Il2CppSystem.Action<bool, DamageInfo>>();
     }
 
     public void RegisterReviveZone(PlayerReviveZone reviveZone)
     {
+        if (reviveZone.OwnerClientId == Identity.OwnerClientId)
+            reviveZone.OnProgressUpdated += UpdateReviveProgress;
     }
 
+    /// <summary>
+    /// One slot per equipped spell, in the order equipped; the slots left over are hidden.
+    /// </summary>
     public void ShowSpells()
     {
+        var equippedSpells = Identity.Cast<IGameplayPlayerIdentity>().Stats.GetEquippedSpells();
+        for (int i = 0; i < spellOverviews.Count; i++)
+        {
+            if (i < equippedSpells.Count)
+            {
+                var spellType = equippedSpells[i];
+                spellOverviews[i].Show(Identity, spellType, spellConfigurations.Find(configuration => configuration.SpellType == spellType));
+            }
+            else
+            {
+                spellOverviews[i].Hide();
+            }
+        }
     }
 
+    /// <summary>
+    /// damageIndicator is the share of health just lost; a loss plays the damage animation.
+    /// </summary>
     private void UpdateHealthVisualisation(float healthPercentage, float damageIndicator)
     {
+        healthSlider.value = healthPercentage;
+        if (damageIndicator > 0)
+            animations.PlayDamageTakenAnimation();
     }
 
     private void SetDeadVisualisation(bool isDead, DamageInfo finalHit)
     {
+        playerDeadOverlay.SetActive(isDead);
+        if (isDead)
+        {
+            nameText.color = nameDeadColor;
+            fadeImage.color = fadeDeadColor;
+        }
     }
 
     private void UpdateReviveProgress(float progressFilled)
     {
+        reviveProgress.fillAmount = progressFilled;
+    }
+
+    /// <summary>
+    /// The party overview gives each overview its player this way, with the spells it was set
+    /// up with.
+    /// </summary>
+    public void SetIdentity(GameplayPlayerIdentity identity)
+    {
+        Setup(identity, spellConfigurations);
     }
 }

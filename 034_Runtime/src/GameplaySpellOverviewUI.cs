@@ -100,4 +100,17 @@ public class GameplaySpellOverviewUI : MonoBehaviour
             Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levelText)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
+
+    /// <summary>
+    /// Shows one equipped spell of a player: its icon and level, from its configuration.
+    /// </summary>
+    public unsafe void Show(GameplayPlayerIdentity identity, SpellType spellType, SpellConfiguration spellConfiguration)
+    {
+        void** arguments = stackalloc void*[3];
+        arguments[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(identity);
+        arguments[1] = &spellType;
+        arguments[2] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(spellConfiguration);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Show_Public_Void_GameplayPlayerIdentity_SpellType_SpellConfiguration_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out IntPtr exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
 }

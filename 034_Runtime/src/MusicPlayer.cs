@@ -59,28 +59,79 @@ public class MusicPlayer : SingletonPersistent<MusicPlayer>
 		base.Awake();
 	}
 
+	/// <summary>
+	/// The music follows the game: the main menu scene plays the menu music, a scene with a run in
+	/// it (its GameplayEndManager) the gameplay music, and the end of that run the game-over music.
+	/// </summary>
 	public void OnEnable()
 	{
+		musicAudioSources = new Il2CppSystem.Collections.Generic.List<SeamlessAudioSource>();
+		musicAudioSources.Add(mainMenuMusicSource);
+		musicAudioSources.Add(gameplayMusicSource);
+		musicAudioSources.Add(gameOverMusicSource);
+		musicAudioSources.Add(gameplayToGameoverTransitionMusicSource);
+		isFirstTimePlayingMainMenuMusic = true;
+		SceneManager.sceneLoaded += (scene, mode) =>
+		{
+			if (scene.name == GameplayEndManager.MainMenu)
+			{
+				PlayMainMenuMusic();
+			}
+			else if (GameplayEndManager.Instance != null)
+			{
+				PlayGameplayMusic();
+				GameplayEndManager.Instance.OnRunHasEnded += PlayGameplayToGameOverTransitionMusic;
+			}
+		};
 	}
 
+	/// <summary>
+	/// The game-over music follows once the transition has played through.
+	/// </summary>
 	public virtual void PlayGameplayToGameOverTransitionMusic()
 	{
+		Play(gameplayToGameoverTransitionMusicSource, gameplayToGameoverTransitionMusicSequence);
+		gameOverMusicSource.PlayAfterDelay(gameOverMusicSequence, (float)gameplayToGameoverTransitionMusicSource.CalculateCurrentMusicLength());
 	}
 
+	/// <summary>
+	/// Only the first time starts from the top; coming back to the menu skips the first part.
+	/// </summary>
 	public void PlayMainMenuMusic()
 	{
+		Play(mainMenuMusicSource, mainMenuMusicSequence, isFirstTimePlayingMainMenuMusic ? 0 : 1);
+		isFirstTimePlayingMainMenuMusic = false;
 	}
 
 	public void PlayGameplayMusic()
 	{
+		Play(gameplayMusicSource, gameplayMusicSequence);
 	}
 
 	public void PlayGameOverMusic()
 	{
+		Play(gameOverMusicSource, gameOverMusicSequence);
+	}
+
+	/// <summary>
+	/// Fades out the other music sources and plays the sequence on this one.
+	/// </summary>
+	[HideFromIl2Cpp]
+	private void Play(SeamlessAudioSource musicSource, MusicSequence musicSequence, int partsToSkip = 0)
+	{
+		foreach (var otherSource in musicAudioSources)
+		{
+			if (otherSource != musicSource)
+			{
+				otherSource.FadeOut();
+			}
+		}
+		musicSource.PlayAfterDelay(musicSequence, 0, partsToSkip);
+		currentlyPlayingMusic = musicSequence;
 	}
 
 	public MusicSequence GetCurrentlyPlayingMusic()
 	{
-		return null;
+		return currentlyPlayingMusic;
 	}
 }

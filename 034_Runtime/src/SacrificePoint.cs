@@ -7,7 +7,7 @@ using UnityEngine.Events;
 using UnityEngine.UI;
 using Il2CppPhasmophobia.Objectives;
 
-public class SacrificePoint : NetworkBehaviour
+public class SacrificePoint : NetworkBehaviour, IAmObjective
 {
 	/// <summary>
 	/// Static, so one value is shared by every SacrificePoint instance instead of being set per
@@ -43,7 +43,7 @@ public class SacrificePoint : NetworkBehaviour
 
 	public static int Hit;
 
-	public NetworkVariable<float> progress;
+	public NetworkVariable<float> progress = new NetworkVariable<float>();
 
 	private IGameplayEventBus gameplayEvents;
 
@@ -85,18 +85,39 @@ public class SacrificePoint : NetworkBehaviour
 
 	private void Awake()
     {
+		radius = GetRadiusForNumberOfPlayers();
+		originalScale = transform.localScale;
+		progress.OnValueChanged += OnProgressChanged;
 	}
 
 	private void Update()
     {
+		if (IsServer && !hasEnded)
+        {
+			timeLimitTimer.Update(Time.deltaTime);
+        }
 	}
 
 	public override void OnNetworkSpawn()
     {
+		spawnTimeStamp = Time.time;
+		directionPointerManager.StartPointingTowardsObjective(transform, configuration.Icon);
+		if (IsServer)
+        {
+			InitializeOnOwner();
+        }
+		SetVisualRadius();
+		UpdateVisualEffects();
 	}
 
 	public override void OnNetworkDespawn()
     {
+		directionPointerManager.StopPointing(transform);
+		if (IsServer)
+        {
+			HealthContainer.OnAnyHealthDepleted = Il2CppSystem.Delegate.Remove(HealthContainer.OnAnyHealthDepleted, (Il2CppSystem.Action<Vector3>)(System.Action<Vector3>)CheckForPotentialSacrifice)?.Cast<Il2CppSystem.Action<Vector3>>();
+			HealthContainer.OnAnyHealthDepletedOnOwner = Il2CppSystem.Delegate.Remove(HealthContainer.OnAnyHealthDepletedOnOwner, (Il2CppSystem.Action<Vector3, DamageInfo>)(System.Action<Vector3, DamageInfo>)RecordObjectiveContribution)?.Cast<Il2CppSystem.Action<Vector3, DamageInfo>>();
+        }
 	}
 
 	public virtual ObjectiveConfiguration GetConfiguration()
@@ -114,12 +135,26 @@ public class SacrificePoint : NetworkBehaviour
 		return this.completionTracker;
 	}
 
+	/// <summary>
+	/// The server starts the objective: the clock runs, and each enemy that dies inside the
+	/// altar's radius counts towards the required kills.
+	/// </summary>
 	private void InitializeOnOwner()
     {
+		timeLimitTimer = new CountDownTimer(timeLimitInSeconds);
+		timeLimitTimer.OnUpdated += () =>
+        {
+			if (timeLimitTimer.IsTimeLimitReached()) EndObjective(false);
+        };
+		completionTracker = new CompletionTracker(requiredKills);
+		HealthContainer.OnAnyHealthDepleted = Il2CppSystem.Delegate.Combine(HealthContainer.OnAnyHealthDepleted, (Il2CppSystem.Action<Vector3>)(System.Action<Vector3>)CheckForPotentialSacrifice).Cast<Il2CppSystem.Action<Vector3>>();
+		HealthContainer.OnAnyHealthDepletedOnOwner = Il2CppSystem.Delegate.Combine(HealthContainer.OnAnyHealthDepletedOnOwner, (Il2CppSystem.Action<Vector3, DamageInfo>)(System.Action<Vector3, DamageInfo>)RecordObjectiveContribution).Cast<Il2CppSystem.Action<Vector3, DamageInfo>>();
+		objectiveDirector.NotifyObjectiveStarted(this);
 	}
 
 	private void SetVisualRadius()
     {
+		transform.localScale = originalScale * radius;
 	}
 
 	private float GetRadiusForNumberOfPlayers()
@@ -139,20 +174,41 @@ public class SacrificePoint : NetworkBehaviour
 		return false;
 	}
 
+	/// <summary>
+	/// A death inside the radius, once the altar has risen, is a sacrifice; the last one needed
+	/// completes the objective.
+	/// </summary>
 	private void CheckForPotentialSacrifice(Vector3 position)
     {
+		if (hasEnded || IsSpawning() || Vector3.Distance(position, transform.position) > radius) return;
+		currentKills++;
+		completionTracker.Update(1);
+		progress.Value = completionTracker.CalculateCompletionProgressRatio();
+		if (completionTracker.IsCompleted())
+        {
+			EndObjective(true);
+        }
 	}
 
+	/// <summary>
+	/// The player whose damage made the sacrifice gets its share of the objective: 100 points over
+	/// the required kills.
+	/// </summary>
 	private void RecordObjectiveContribution(Vector3 position, DamageInfo damageInfo)
     {
+		if (damageInfo is not Runtime.PlayerDamageInfo playerDamageInfo || IsSpawning() || Vector3.Distance(position, transform.position) > radius) return;
+		gameplayEvents.OnObjectiveContribution.Trigger(new OnObjectiveContributionEventData(playerDamageInfo.OwnerClientId, 100f / requiredKills));
 	}
 
 	private void OnProgressChanged(float lastProgress, float newProgress)
     {
+		animator.SetTrigger(Hit);
+		UpdateVisualEffects();
 	}
 
 	private void UpdateVisualEffects()
     {
+		progressVisual.fillAmount = progress.Value;
 	}
 
 	private IEnumerator EndObjectiveSequence(bool isSuccessful)
@@ -164,5 +220,18 @@ public class SacrificePoint : NetworkBehaviour
 
 	private void PlayEndObjectiveAnimations(bool isSuccessful)
     {
+		animator.SetTrigger(isSuccessful ? Success : ObjectiveCompleted);
+	}
+
+	/// <summary>
+	/// Ends the objective once: the time limit running out fails it, the last sacrifice wins it.
+	/// </summary>
+	public void EndObjective(bool isSuccessful)
+    {
+		if (hasEnded) return;
+		hasEnded = true;
+		PlayEndObjectiveAnimations(isSuccessful);
+		objectiveDirector.NotifyObjectiveEnded(this, isSuccessful);
+		StartCoroutine(EndObjectiveSequence(isSuccessful));
 	}
 }

@@ -22,12 +22,16 @@ public class SceneChanger : SingletonPersistent<SceneChanger>
     private void Start()
     {
         SceneManager.sceneLoaded += OnSceneLoaded;
+        networkManager.OnClientStarted += OnNetworkingSessionStarted;
+        networkManager.OnClientStopped += OnNetworkingSessionEnded;
     }
 
     private void OnDestroy()
     {
         // Unsubscribing stops the static scene event from calling into a destroyed object.
         SceneManager.sceneLoaded -= OnSceneLoaded;
+        networkManager.OnClientStarted -= OnNetworkingSessionStarted;
+        networkManager.OnClientStopped -= OnNetworkingSessionEnded;
     }
 
     public void SetLogInProcessDone()
@@ -35,20 +39,35 @@ public class SceneChanger : SingletonPersistent<SceneChanger>
         playerIsLoggedIn = true;
     }
 
+    /// <summary>
+    /// Network scene loads fade out once every client has loaded; a scene loaded locally while
+    /// offline is let in, and faded to, once the session runs.
+    /// </summary>
     private void OnNetworkingSessionStarted()
     {
+        networkManager.SceneManager.OnSceneEvent += OnSceneEvent;
+        if (localLoadingOperation != null)
+        {
+            AllowSceneActivation();
+            FadeOut();
+        }
     }
 
     private void OnNetworkingSessionEnded(bool slefStopping)
     {
+        networkManager.SceneManager.OnSceneEvent -= OnSceneEvent;
     }
 
     public void LoadSceneUsingNetworkManager(string sceneName)
     {
+        FadeIn();
+        networkManager.SceneManager.LoadScene(sceneName, LoadSceneMode.Single);
     }
 
     public void LoadScene(string sceneName)
     {
+        FadeIn();
+        StartLocalLoadingSceneOperation(sceneName);
     }
 
     void StartLocalLoadingSceneOperation(string sceneName)
@@ -137,9 +156,11 @@ public class SceneChanger : SingletonPersistent<SceneChanger>
 
     public void FadeIn()
     {
+        sceneTransitioner.StartFadeIn();
     }
 
     private void FadeOut()
     {
+        sceneTransitioner.StartFadeOut();
     }
 }

@@ -8,27 +8,39 @@ public class SpellActivator : NetworkBehaviour
     [Inject]
     public void Construct(IGameplayPlayerManager gameplayPlayerManager)
     {
+        this.gameplayPlayerManager = gameplayPlayerManager;
     }
 
+    /// <summary>
+    /// Every spell the player can cast sits under it, inactive until equipped.
+    /// </summary>
     private void Awake()
     {
+        allSpells.AddRange(GetComponentsInChildren<PlayerSpell>(true));
     }
 
     private void Start()
     {
+        ActivateEquippedSpells();
     }
     
+    /// <summary>
+    /// From then on each spell the player equips is activated.
+    /// </summary>
     public override void OnNetworkSpawn()
     {
+        GetComponent<SpellEquipper>().add_OnSpellEquipped((Action<SpellType>)Activate);
     }
     
     public override void OnNetworkDespawn()
     {
+        GetComponent<SpellEquipper>().remove_OnSpellEquipped((Action<SpellType>)Activate);
     }
 
 
     private void ActivateEquippedSpells()
     {
+        GetEquippedSpells().ForEach(Activate);
     }
 
     private List<SpellType> GetEquippedSpells()
@@ -47,11 +59,20 @@ public class SpellActivator : NetworkBehaviour
     private List<PlayerSpell> activatedSpells = new List<PlayerSpell>();
     IGameplayPlayerManager gameplayPlayerManager;
 
+    /// <summary>
+    /// A spell is activated once; equipping it again changes nothing.
+    /// </summary>
     private void Activate(SpellType spellType)
     {
+        var spell = allSpells.Find(playerSpell => playerSpell.SpellType == spellType);
+        if (spell == null || activatedSpells.Contains(spell)) return;
+        spell.SetActive();
+        activatedSpells.Add(spell);
+        NotifyChangeOnOwner();
     }
     
     private void NotifyChangeOnOwner()
     {
+        if (IsOwner) OnLocalActivate?.Invoke(activatedSpells);
     }
 }

@@ -1,21 +1,38 @@
 #nullable enable
+using System.Collections;
 using UnityEngine;
 using UnityEngine.Rendering;
 
 /// <summary>
-/// Base hook for ability visuals; subclasses override Execute and Restore.
+/// A night-mode effect: night blends the volume in, day blends it out, each over lerpDuration.
 /// </summary>
-public class VolumeWeightEffect : MonoBehaviour
+public class VolumeWeightEffect : MonoBehaviour, INightModeEffect
 {
 #pragma warning disable 0169, 0618, 0649, 0692, 0660, 0661
 
     public Volume volume;
     public float lerpDuration;
 
-    /// <summary>
-    /// Empty here; does nothing unless a subclass overrides it.
-    /// </summary>
-    public virtual void Execute() { }
+    public virtual void Execute()
+    {
+        StopAllCoroutines();
+        StartCoroutine(LerpWeight(1f));
+    }
 
-    public virtual void Restore() { }
+    public virtual void Restore()
+    {
+        StopAllCoroutines();
+        StartCoroutine(LerpWeight(0f));
+    }
+
+    private IEnumerator LerpWeight(float targetWeight)
+    {
+        var startWeight = volume.weight;
+        for (float time = 0; time < lerpDuration; time += Time.deltaTime)
+        {
+            volume.weight = Mathf.Lerp(startWeight, targetWeight, time / lerpDuration);
+            yield return null;
+        }
+        volume.weight = targetWeight;
+    }
 }

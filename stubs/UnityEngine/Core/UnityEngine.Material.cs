@@ -24,6 +24,9 @@ namespace UnityEngine
         public int GetInt(string name) => properties.TryGetValue(name, out var v) ? (int)v : 0;
         public void SetColor(string name, Color value) => properties[name] = value;
         public Color GetColor(string name) => properties.TryGetValue(name, out var v) ? (Color)v : default;
+        /// <summary>A property by its id (Shader.PropertyToID); kept apart from the named ones.</summary>
+        public void SetColor(int nameID, Color value) => SetColor("#" + nameID, value);
+        public Color GetColor(int nameID) => GetColor("#" + nameID);
         public void SetVector(string name, Vector4 value) => properties[name] = value;
         public Vector4 GetVector(string name) => properties.TryGetValue(name, out var v) ? (Vector4)v : default;
         public void SetTexture(string name, Texture value) => properties[name] = value;
