@@ -50,6 +50,7 @@ public class SceneChanger : SingletonPersistent<SceneChanger>
         {
             AllowSceneActivation();
             FadeOut();
+            localLoadingOperation = null;
         }
     }
 
