@@ -626,4 +626,18 @@ public unsafe class CombatTests
         Assert.Equal(5 - 10, Score(false, SpellInStore(SpellType.Meteor, Variant(SpellType.Meteor, StatType.Damage))));
         Assert.Equal(5 - 10, Score(true, SpellInStore(SpellType.Meteor, Variant(SpellType.Meteor, StatType.Health))));
     }
+
+    [Fact]
+    public void StoreEventCarriesTheStatAndRarityTheRuntimeHolds()
+    {
+        var items = new List<SpellVariantItemInfo> { new(), new(), new() };
+        IL2CPP.RegisterMethodBody("SpellVariantItemInfo", "get_ImprovementStat", (obj, args) =>
+            new Il2CppSystem.Nullable<ImprovementStat>(obj == items[1].Pointer ? ImprovementStat.Luck : ImprovementStat.Armor).Pointer);
+        IL2CPP.RegisterMethodBody("SpellVariantItemInfo", "get_ImprovementRarity", (obj, args) => new Il2CppSystem.Nullable<ImprovementRarity>(ImprovementRarity.Epic).Pointer);
+        var unity = Common.Wordplay.SpellVariantStoreUnityEvent.FromAnalyticsEvent(new Runtime.Analytics.Events.SpellVariantStoreEvent { SpellVariantItemInfo = items });
+        Assert.Equal(("Armor", "Luck", "Epic"), (unity.Item1ImprovementStat, unity.Item2ImprovementStat, unity.Item3ImprovementRarity));
+        // A nullable that the runtime leaves empty reads as empty.
+        IL2CPP.RegisterMethodBody("SpellVariantItemInfo", "get_ImprovementStat", (obj, args) => IntPtr.Zero);
+        Assert.False(items[0].ImprovementStat.HasValue);
+    }
 }

@@ -87,12 +87,18 @@ public unsafe class NetcodeTests
         Assert.Equal(0f, group.alpha);
         Assert.False(group.blocksRaycasts);
 
-        // Other players' bars follow their trackers once the manager is spawned.
+        // Other players' bars follow their trackers once the manager is spawned; each is a copy of the
+        // local bar with its own name text, and the local bar keeps its own.
+        var barName = new GameObject("Name").AddComponent<Text>();
+        barName.transform.SetParent(bar.transform);
         var other = new NetworkedLoadingProgressTracker();
         managerGo.GetComponent<NetworkObject>().Spawn();
         progress.ServerLoadingProgressTracker.AddTracker(7, other);
         other.Progress.Value = 0.4f;
         Assert.Equal(0.4f, screen.m_LoadingProgressBars[7].ProgressBar.value);
+        Assert.Equal(screen.m_LoadingProgressBars[7].ProgressBar.transform, screen.m_LoadingProgressBars[7].NameText.transform.parent);
+        Assert.Same(bar.transform, barName.transform.parent);
+        Assert.Equal(1, bar.transform.childCount);
         progress.LocalLoadingProgress.Progress.Value = 0.25f;
         Assert.Equal(0.25f, bar.value);
     }

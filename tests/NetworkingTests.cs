@@ -211,6 +211,7 @@ public unsafe class NetworkingTests
 
         failed.CompleteWithError(new Il2CppSystem.Exception("lost"));
         Assert.True(failed.completionSource.Task.IsFaulted);
+        Assert.Equal("lost", failed.completionSource.Task.ManagedTask.Exception.InnerException.Message);
         failed.CompleteWithError(new Il2CppSystem.Exception("late"));
         Assert.True(failed.completionSource.Task.IsFaulted);
     }

@@ -110,4 +110,27 @@ public unsafe class RuntimeWrapperTests
         var e = Assert.ThrowsAny<Exception>(() => bar.SetFull());
         Assert.Contains("native failure", e.ToString());
     }
+
+    [Fact]
+    public void StaticFloatIntAndBoolReadBackWithoutTouchingTheBytesBeside()
+    {
+        static IntPtr Field<T>(string name) => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T>.NativeClassPtr, name);
+        float seconds = 4.5f;
+        int offset = -3;
+        bool host = true;
+        IL2CPP.il2cpp_field_static_set_value(Field<Enemy>("TimeUnseenUntilDespawn"), &seconds);
+        IL2CPP.il2cpp_field_static_set_value(Field<Enemy>("AnimationOffset"), &offset);
+        IL2CPP.il2cpp_field_static_set_value(Field<LANOptionsPanel>("CloneShouldBeHost"), &host);
+        Assert.Equal(4.5f, Enemy.TimeUnseenUntilDespawn);
+        Assert.Equal(-3, Enemy.AnimationOffset);
+        Assert.True(LANOptionsPanel.CloneShouldBeHost);
+
+        // A read copies the field's own bytes: what lies after the local stays as it was.
+        byte* local = stackalloc byte[16];
+        new Span<byte>(local, 16).Fill(0xAB);
+        IL2CPP.il2cpp_field_static_get_value(Field<Enemy>("TimeUnseenUntilDespawn"), local);
+        Assert.Equal(4.5f, *(float*)local);
+        IL2CPP.il2cpp_field_static_get_value(Field<LANOptionsPanel>("CloneShouldBeHost"), local + 8);
+        Assert.Equal(new byte[] { 0xAB, 0xAB, 0xAB, 0xAB, 1, 0xAB }, new Span<byte>(local + 4, 6).ToArray());
+    }
 }

@@ -195,7 +195,7 @@ namespace Il2CppInterop.Runtime
             }
         }
 
-        /// <summary>A field's size, read off the proxy's member of the same name; pointer size where none is found.</summary>
+        /// <summary>A field's own size, read off the proxy's member of the same name; pointer size where none is found.</summary>
         static int FieldSize(IntPtr clazz, string name)
         {
             var managed = Classes[clazz].Managed;
@@ -208,7 +208,7 @@ namespace Il2CppInterop.Runtime
             }
             if (type == null || !type.IsValueType || type.ContainsGenericParameters)
                 return IntPtr.Size;
-            return Math.Max(IntPtr.Size, (int)typeof(Unsafe).GetMethod(nameof(Unsafe.SizeOf)).MakeGenericMethod(type).Invoke(null, null));
+            return (int)typeof(Unsafe).GetMethod(nameof(Unsafe.SizeOf)).MakeGenericMethod(type).Invoke(null, null);
         }
 
         public static uint il2cpp_field_get_offset(IntPtr field)

@@ -16,6 +16,13 @@ namespace Il2CppInterop.Runtime
             Il2CppExceptionPtr = exception;
         }
 
+        /// <summary>A native exception whose message the managed side holds.</summary>
+        public Il2CppException(IntPtr exception, string message)
+            : base(message ?? Describe(exception), Lookup(exception))
+        {
+            Il2CppExceptionPtr = exception;
+        }
+
         static Exception Lookup(IntPtr exception)
         {
             lock (Thrown) return Thrown.TryGetValue(exception, out var e) ? e : null;

@@ -20,7 +20,7 @@ namespace Il2CppSystem.Threading.Tasks
 
         public bool TrySetResult(TResult result) => source.TrySetResult(result);
 
-        /// <summary>The native exception faults the task as an Il2CppException.</summary>
-        public bool TrySetException(Exception exception) => source.TrySetException(new Il2CppException(IL2CPP.Il2CppObjectBaseToPtrNotNull(exception)));
+        /// <summary>The native exception faults the task as an Il2CppException with its message.</summary>
+        public bool TrySetException(Exception exception) => source.TrySetException(new Il2CppException(IL2CPP.Il2CppObjectBaseToPtrNotNull(exception), exception.Message));
     }
 }

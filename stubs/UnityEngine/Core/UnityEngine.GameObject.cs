@@ -153,7 +153,7 @@ namespace UnityEngine
                 copy.components.Add(cc);
             }
             var t = copy.transform;
-            t.children.Clear();
+            typeof(Transform).GetField(nameof(Transform.children), BindingFlags.Instance | BindingFlags.NonPublic).SetValue(t, new List<Transform>());
             t.parentTransform = null;
             foreach (var child in transform.children)
                 ((GameObject)child.gameObject.Clone(t)).transform.SetParent(t, false);
