@@ -521,10 +521,26 @@ public unsafe class CombatTests
         Assert.Same(spellConfiguration, infusion.Configuration);
         Assert.Empty(database.GetArtifactItems());
 
-        var generator = new Assets.Scripts.Inventory__Items.Scripts.SpellInventoryGenerator(null, null, null);
-        Assert.Equal(0, generator.Generate().Count);
-        Assert.NotSame(generator.Generate(), generator.Generate());
-        Assert.Empty(generator.GetUnequippedSpellItems());
+        // The spell store offers, in a new list each time, as many of the spells not yet equipped as the shop holds.
+        var spells = new Il2List();
+        var configurations = new Dictionary<IntPtr, SpellConfiguration>();
+        foreach (var type in new[] { SpellType.Meteor, SpellType.Laser, SpellType.Plant })
+        {
+            var item = new SpellItem(type + ".Title", null, null);
+            configurations[item.Pointer] = new SpellConfiguration { SpellType = type };
+            spells.Add(item);
+        }
+        IL2CPP.RegisterMethodBody("SpellItem", "get_Configuration", (obj, args) => configurations.GetValueOrDefault(obj)?.Pointer ?? IntPtr.Zero);
+        IL2CPP.RegisterMethodBody("IGetStoreItems", "GetSpellItems", (obj, args) => spells.Pointer);
+        int shopSize = 1;
+        IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoreInventoryGenerator>.NativeClassPtr, "AmountOfShopItems"), &shopSize);
+        var equipped = new SpellInformation();
+        equipped.Equipped.Add(SpellType.Meteor);
+        var generator = new Assets.Scripts.Inventory__Items.Scripts.SpellInventoryGenerator(Native<IGetStoreItems>("IGetStoreItems"), equipped, null);
+        Assert.Equal(new[] { "Laser.Title", "Plant.Title" }, generator.GetUnequippedSpellItems().Select(item => item.TitleEntry));
+        var offered = generator.Generate();
+        Assert.Contains(Assert.Single(offered).TitleEntry, new[] { "Laser.Title", "Plant.Title" });
+        Assert.NotSame(offered, generator.Generate());
 
         // The factory makes the variant generator natively; its items come from the native Generate.
         var generated = new Il2List();

@@ -520,4 +520,32 @@ public unsafe class MenusTests
         Assert.Equal(3, polls);
         Assert.True(TaskUtilities.WaitUntill(null).IsCompleted);
     }
+
+    [Fact]
+    public void J62_BidirectionalMapAndChunkHandTheirArgumentsToTheRuntime()
+    {
+        // The runtime's map keeps key and text both ways; the wrapper hands the key object and the text.
+        var texts = new Dictionary<IntPtr, string>();
+        IL2CPP.RegisterMethodBody("BidirectionalMap`2", "Add", (obj, args) => { texts[(IntPtr)args[0]] = IL2CPP.Il2CppStringToManaged((IntPtr)args[1]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("BidirectionalMap`2", "GetValue", (obj, args) => IL2CPP.ManagedStringToIl2Cpp(texts[(IntPtr)args[0]]));
+        IL2CPP.RegisterMethodBody("BidirectionalMap`2", "GetKey", (obj, args) => texts.Single(p => p.Value == IL2CPP.Il2CppStringToManaged((IntPtr)args[0])).Key);
+        var map = new BidirectionalMap<Il2CppSystem.Object, string>();
+        Il2CppSystem.Object high = 2;
+        map.Add(high, "High");
+        Assert.Equal("High", map.GetValue(high));
+        Assert.Same(high, map.GetKey("High"));
+
+        // The chunk's native constructor gets its start, count and list.
+        var items = new Il2CppSystem.Collections.Generic.List<ImprovementItemInfo>();
+        IL2CPP.RegisterMethodBody("Chunk`1", ".ctor", (obj, args) =>
+        {
+            var made = Il2CppObjectPool.Get<Chunk<ImprovementItemInfo>>(obj);
+            (made._Start_k__BackingField, made._Count_k__BackingField) = (*(int*)args[0], *(int*)args[1]);
+            made._Collection_k__BackingField = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ImprovementItemInfo>>((IntPtr)args[2]);
+            return IntPtr.Zero;
+        });
+        var chunk = new Chunk<ImprovementItemInfo>(4, 2, items);
+        Assert.Equal((4, 2), (chunk._Start_k__BackingField, chunk._Count_k__BackingField));
+        Assert.Same(items, chunk._Collection_k__BackingField);
+    }
 }

@@ -95,6 +95,11 @@ public unsafe class PlayerTests
     [Fact]
     public void J53_RandomWithProbability_PicksByCumulativeWeights()
     {
+        // By default the draw comes from the Unity random provider's native Range over [0, 1).
+        float[] bounds = null;
+        IL2CPP.RegisterMethodBody("UnityRandomProvider", "Range", (obj, args) => { bounds = new[] { *(float*)args[0], *(float*)args[1] }; return Box(0.3f); });
+        Assert.Equal(1, RandomWithProbability.GetItemByProbability(new List<float> { 1, 3 }));
+        Assert.Equal(new[] { 0f, 1f }, bounds);
         RandomWithProbability.SetRandomProvider(new MockRandomProvider(0.3f));
         Assert.Equal(1, RandomWithProbability.GetItemByProbability(new List<float> { 1, 3 }));
         RandomWithProbability.SetRandomProvider(new MockRandomProvider(0.2f));
@@ -468,12 +473,20 @@ public unsafe class PlayerTests
             subscribers.Add(Il2CppObjectPool.Get<Il2CppSystem.Action<OnReviveUsedEventData>>((IntPtr)args[0]));
             return IntPtr.Zero;
         });
+        IL2CPP.RegisterMethodBody("GameEvent`1", "Unsubscribe", (obj, args) =>
+        {
+            subscribers.RemoveAll(s => s.Pointer == (IntPtr)args[0]);
+            return IntPtr.Zero;
+        });
         var tracker = new RevivesUsedTracker(3, Native<IGameplayEventBus>());
         tracker.StartTracking();
         subscribers.Single().Invoke(Native<OnReviveUsedEventData>());
         subscribers.Single().Invoke(Native<OnReviveUsedEventData>());
         Assert.Equal(GameplayStatType.RevivesUsed, tracker.GetStatType());
         Assert.Equal(2f, tracker.GetStatValue());
+        // Stopping removes the handler that starting subscribed.
+        tracker.StopTracking();
+        Assert.Empty(subscribers);
     }
 
     [Fact]

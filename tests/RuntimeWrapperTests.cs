@@ -73,6 +73,10 @@ public unsafe class RuntimeWrapperTests
         IL2CPP.RegisterMethodBody("IDirectionPointerManager", "ShouldShowPickupPointer", (obj, args) => { asked = (IntPtr)args[0]; return Box(true); });
         Assert.True(manager.ShouldShowPickupPointer(pickupPointer));
         Assert.Equal(pickupPointer.Pointer, asked);
+        // A method that answers with an object hands back the runtime's answer.
+        var answer = new GameObject("Answer").AddComponent<PickupDirectionPointer>();
+        IL2CPP.RegisterMethodBody("BaseDirectionPointer", "SetIcon", (obj, args) => answer.Pointer);
+        Assert.Same(answer, pickupPointer.SetIcon(null));
 
         // Statics: a static field reads back, and a static method is called on no object.
         Il2CppSystem.Action started = (System.Action)(() => { });

@@ -697,4 +697,23 @@ public unsafe class WorldTests : IDisposable
         new EnemyEventStarterController(players, runData, targeter);
         Assert.Equal(new[] { players.Pointer, runData.Pointer, targeter.Pointer }, arguments);
     }
+
+    [Fact]
+    public void J50_BounceEventEnemyDespawner_DespawnsTheBouncerWhenItsHealthIsDepleted()
+    {
+        PlayerLoop.Reset();
+        int despawns = 0;
+        On(typeof(EnemyDespawner), "StartDespawn", (o, a) => { despawns++; return IntPtr.Zero; });
+        var bouncer = At<EnemyHealthContainer>("bouncer", new Vector3(4, 0, 2));
+        var despawner = bouncer.gameObject.AddComponent<BounceEventEnemyDespawner>();
+        despawner.deathEffectPrefab = new GameObject("burst");
+        despawner.visuals = new GameObject("visuals");
+        PlayerLoop.Frame();
+
+        bouncer.OnHealthDepleted.Invoke(true, null);
+        Assert.True(despawner.HasDespawned());
+        Assert.Equal(1, despawns);
+        Assert.False(despawner.visuals.activeSelf);
+        Assert.Contains(UnityEngine.Object.FindObjectsOfType<Transform>(), t => t.name == "burst" && t.position == new Vector3(4, 0, 2));
+    }
 }

@@ -137,15 +137,15 @@ public class BaseDirectionPointer : MonoBehaviour
 
     private static readonly IntPtr NativeMethodInfoPtr_SetIcon_Public_BaseDirectionPointer_Sprite_0;
 
-    /// <summary>Sets the pointer's icon on the native side; returns this pointer.</summary>
+    /// <summary>Sets the pointer's icon on the native side; returns the pointer the native method answers with.</summary>
     public unsafe BaseDirectionPointer SetIcon(Sprite icon)
     {
         IntPtr* arguments = stackalloc IntPtr[1];
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(icon);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIcon_Public_BaseDirectionPointer_Sprite_0,
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIcon_Public_BaseDirectionPointer_Sprite_0,
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return this;
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<BaseDirectionPointer>(result);
     }
 
     [CallerCount(2)]

@@ -56,6 +56,41 @@ public class BidirectionalMap<TKey, TValue> : Il2CppSystem.Object
 
 	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+	public unsafe void Add(TKey key, TValue value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		System.IntPtr* args = stackalloc System.IntPtr[2];
+		// A value-type argument goes as the address of its value, a string as a native string, any
+		// other object as its native pointer.
+		args[0] = typeof(TKey).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref key) : key is string keyText ? IL2CPP.ManagedStringToIl2Cpp(keyText) : IL2CPP.Il2CppObjectBaseToPtr(key as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+		args[1] = typeof(TValue).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value) : value is string valueText ? IL2CPP.ManagedStringToIl2Cpp(valueText) : IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+		System.IntPtr intPtr;
+		IL2CPP.il2cpp_runtime_invoke(BidirectionalMap<TKey, TValue>.NativeMethodInfoPtr_Add_Public_Void_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public unsafe TValue GetValue(TKey key)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		System.IntPtr* args = stackalloc System.IntPtr[1];
+		args[0] = typeof(TKey).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref key) : key is string keyText ? IL2CPP.ManagedStringToIl2Cpp(keyText) : IL2CPP.Il2CppObjectBaseToPtr(key as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+		System.IntPtr intPtr;
+		System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BidirectionalMap<TKey, TValue>.NativeMethodInfoPtr_GetValue_Public_TValue_TKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		return IL2CPP.PointerToValueGeneric<TValue>(intPtr2, false, true);
+	}
+
+	public unsafe TKey GetKey(TValue value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		System.IntPtr* args = stackalloc System.IntPtr[1];
+		args[0] = typeof(TValue).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value) : value is string valueText ? IL2CPP.ManagedStringToIl2Cpp(valueText) : IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+		System.IntPtr intPtr;
+		System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BidirectionalMap<TKey, TValue>.NativeMethodInfoPtr_GetKey_Public_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		return IL2CPP.PointerToValueGeneric<TKey>(intPtr2, false, true);
+	}
+
 	[CallerCount(3)]
 	[CachedScanResults(RefRangeStart = 20563, RefRangeEnd = 20566, XrefRangeStart = 20559, XrefRangeEnd = 20563, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Il2CppSystem.Collections.Generic.List<TValue> GetAllValues()

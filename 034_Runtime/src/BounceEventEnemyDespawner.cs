@@ -53,5 +53,14 @@ public partial class BounceEventEnemyDespawner : EnemyDespawner
     public void DespawnBouncer()
     {
         isDespawning = true;
+        if (deathEffectPrefab != null)
+        {
+            Instantiate(deathEffectPrefab, transform.position, Quaternion.identity);
+        }
+        if (visuals != null)
+        {
+            visuals.SetActive(false);
+        }
+        StartDespawn();
     }   
 }

@@ -30,6 +30,20 @@ public class Chunk<T> : Il2CppSystem.Object
     }
 
     /// <summary>
+    /// Makes a new native chunk: the native constructor gets the start, the count and the list.
+    /// </summary>
+    public unsafe Chunk(int start, int count, Il2CppSystem.Collections.Generic.List<T> collection)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Chunk<T>>.NativeClassPtr))
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&start);
+        args[1] = (IntPtr)(&count);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(collection);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_List_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    /// <summary>
     /// Raw field access writes the stored value directly, bypassing the native property's setter
     /// logic.
     /// </summary>

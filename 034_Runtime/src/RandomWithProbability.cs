@@ -4,7 +4,7 @@ using Object = UnityEngine.Object;
 
 public abstract class RandomWithProbability
 {
-    public static IRandomProvider _randomProvider;
+    public static IRandomProvider _randomProvider = new UnityRandomProvider();
 
     /// <summary>
     /// Устанавливает провайдер для случайных чисел.
@@ -21,7 +21,7 @@ public abstract class RandomWithProbability
     public static int GetItemByProbability(List<float> probabilities)
     {
         int itemProcent;
-        // The draw is a value in [0,1); the provider must be set before the first call.
+        // The draw is a value in [0,1), from the Unity random provider unless another is set.
         float randomValue = _randomProvider.Range(0f, 1f);
         var cumulative = MakeCumulativeByProbability(probabilities);
         var probabilityModifier = GetProbabilityModifier(probabilities);

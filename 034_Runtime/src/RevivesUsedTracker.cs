@@ -42,13 +42,18 @@ public class RevivesUsedTracker : IStatTracker
     /// events to track.
     /// </summary>
     public override void StartTracking()
-        => this.gameplayEvents!.OnReviveUsed.Subscribe(new System.Action<OnReviveUsedEventData>(OnReviveUsed));
+        => this.gameplayEvents!.OnReviveUsed.Subscribe(reviveUsedHandler = new System.Action<OnReviveUsedEventData>(OnReviveUsed));
 
     /// <summary>
     /// Stops listening to gameplay events from the event bus.
     /// </summary>
     public override void StopTracking()
-        => this.gameplayEvents!.OnReviveUsed.Unsubscribe(new System.Action<OnReviveUsedEventData>(OnReviveUsed));
+        => this.gameplayEvents!.OnReviveUsed.Unsubscribe(reviveUsedHandler);
+
+    /// <summary>
+    /// The handler StartTracking subscribed, so StopTracking removes that same one.
+    /// </summary>
+    Il2CppSystem.Action<OnReviveUsedEventData> reviveUsedHandler;
 
     /// <summary>
     /// Tracked stat type

@@ -8,7 +8,7 @@ using System;
 /// Managed proxy for the native class; every instance wraps a pointer to a native object, and all
 /// behaviour runs natively through the cached method pointers.
 /// </summary>
-public class UnityRandomProvider : Il2CppSystem.Object
+public class UnityRandomProvider : IRandomProvider
 {
     private static readonly nint NativeMethodInfoPtr_Range_Public_Virtual_Final_New_Single_Single_Single_0;
 
@@ -37,5 +37,16 @@ public class UnityRandomProvider : Il2CppSystem.Object
     /// </summary>
     public UnityRandomProvider(nint pointer) : base(pointer)
     {
+    }
+
+    /// <summary>
+    /// A value drawn by the native Range between the two bounds.
+    /// </summary>
+    public override unsafe float Range(float minValueInclusive, float maxValueExclusive)
+    {
+        IntPtr* args = stackalloc IntPtr[2] { (IntPtr)(&minValueInclusive), (IntPtr)(&maxValueExclusive) };
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Range_Public_Virtual_Final_New_Single_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(float*)IL2CPP.il2cpp_object_unbox(result);
     }
 }
