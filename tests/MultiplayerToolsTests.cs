@@ -32,14 +32,13 @@ public unsafe class MultiplayerToolsTests
     static T Native<T>() where T : Il2CppObjectBase
     {
         RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
-        return Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+        return Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(T))));
     }
 
     public class TestViewModel : ViewModel<TestViewModel>
     {
         public TestViewModel() { }
         public TestViewModel(IntPtr pointer) : base(pointer) { }
-        public bool SetCount(ref int count, int value) => SetField(ref count, value, "Count");
     }
 
     [Fact]
@@ -49,22 +48,18 @@ public unsafe class MultiplayerToolsTests
         IntPtr handler = IntPtr.Zero;
         var raised = new List<(TestViewModel, string)>();
         IL2CPP.RegisterMethodBody(vm, "add_PropertyChanged", (o, a) => { handler = (IntPtr)a[0]; return IntPtr.Zero; });
-        // As the native side does: the field takes the new value, and the handlers hear of it.
-        IL2CPP.RegisterMethodBody(vm, "SetField", (o, a) =>
+        // As the native side does: the handlers hear of the changed property.
+        IL2CPP.RegisterMethodBody(vm, "OnPropertyChanged", (o, a) =>
         {
-            bool changed = *(int*)a[0] != *(int*)a[1];
-            *(int*)a[0] = *(int*)a[1];
-            IntPtr* raiseArgs = stackalloc IntPtr[] { o, (IntPtr)a[2] };
+            IntPtr* raiseArgs = stackalloc IntPtr[] { o, (IntPtr)a[0] };
             IL2CPP.il2cpp_runtime_invoke(IntPtr.Zero, handler, (void**)raiseArgs, out _);
-            return Box(changed);
+            return IntPtr.Zero;
         });
         var model = new TestViewModel();
         model.add_PropertyChanged(DelegateSupport.ConvertDelegate<IViewModel<TestViewModel>.ViewModelChangedPropertyEventHandler>(
             new Action<TestViewModel, string>((m, name) => raised.Add((m, name)))));
 
-        int count = 1;
-        Assert.True(model.SetCount(ref count, 4));
-        Assert.Equal(4, count);
+        model.OnPropertyChanged("Count");
         Assert.Equal(new[] { (model, "Count") }, raised);
 
         const string ext = "Unity.Multiplayer.Tools.Common.BytesSentAndReceivedExtensions";
@@ -188,29 +183,26 @@ public unsafe class MultiplayerToolsTests
     public void J28_MetricsHoldTheirValueResetToTheDefaultAndWriteTheIdThenTheValue()
     {
         var id = new MetricId(3, (int)DirectedMetricType.RpcSent);
-        var sent = new Counter(id, 5);
-        Assert.Equal(5, sent.Value);
-        var writer = new FastBufferWriter(sent.GetWriteSize());
-        sent.Write(writer);
-        var bytes = writer.ToArray();
-        Assert.Equal(id, Unsafe.ReadUnaligned<MetricId>(ref bytes[0]));
-        Assert.Equal(5L, BitConverter.ToInt64(bytes, sent.GetWriteSize() - sizeof(long)));
+        var source = new FastBufferWriter(sizeof(long) + 16);
+        source.WriteValueSafe(id);
+        source.WriteValueSafe(5L);
+        var bytes = source.ToArray();
 
-        var received = new Counter(id);
+        var received = Native<Counter>();
         received.Read(new FastBufferReader(bytes));
         Assert.Equal(5, received.Value);
+        var writer = new FastBufferWriter(received.GetWriteSize());
+        received.Write(writer);
+        var written = writer.ToArray();
+        Assert.Equal(received.Id, Unsafe.ReadUnaligned<MetricId>(ref written[0]));
+        Assert.Equal(5L, BitConverter.ToInt64(written, received.GetWriteSize() - sizeof(long)));
+
         received.Reset();
         Assert.Equal(0, received.Value);
         received.Read(new FastBufferReader(bytes));
         received.ShouldResetOnDispatch = false;
         received.Reset();
         Assert.Equal(5, received.Value);
-
-        (MetricId, double) constructed = default;
-        IL2CPP.RegisterMethodBody("Unity.Multiplayer.Tools.NetStats.Gauge", ".ctor", (o, a) => { constructed = (*(MetricId*)a[0], *(double*)a[1]); return IntPtr.Zero; });
-        var gauge = new Gauge(id, 2.5);
-        Assert.Equal(2.5, gauge.Value);
-        Assert.Equal((id, 2.5), constructed);
     }
 
     [Fact]
@@ -222,7 +214,7 @@ public unsafe class MultiplayerToolsTests
             var header = *(MetricHeader*)a[0];
             asked.Add((IL2CPP.il2cpp_object_get_class(o), header._MetricContainerType_k__BackingField));
             Il2CppObjectBase made = header._MetricContainerType_k__BackingField == MetricContainerType.Counter
-                ? new Counter(header._MetricId_k__BackingField) : new Gauge(header._MetricId_k__BackingField);
+                ? Native<Counter>() : Native<Gauge>();
             *(IntPtr*)a[1] = made.Pointer;
             return Box(true);
         });
@@ -230,7 +222,7 @@ public unsafe class MultiplayerToolsTests
         var id = new MetricId(3, (int)DirectedMetricType.PacketsSent);
 
         Assert.True(factory.TryConstruct(new MetricHeader { _MetricContainerType_k__BackingField = MetricContainerType.Counter, _MetricId_k__BackingField = id }, out var counter));
-        Assert.Equal(id, Assert.IsType<Counter>(counter).Id);
+        Assert.IsType<Counter>(counter);
         Assert.True(factory.TryConstruct(new MetricHeader { _MetricContainerType_k__BackingField = MetricContainerType.Gauge, _MetricId_k__BackingField = id }, out var gauge));
         Assert.IsType<Gauge>(gauge);
         Assert.False(factory.TryConstruct(new MetricHeader { _MetricContainerType_k__BackingField = MetricContainerType.Event }, out var none));
@@ -250,8 +242,8 @@ public unsafe class MultiplayerToolsTests
         IL2CPP.RegisterMethodBody(cls, "WithMetricEvents", (o, a) => { given.Add(new Il2CppReferenceArray<IEventMetric<RpcEvent>>((IntPtr)a[0])[0]); return o; });
         IL2CPP.RegisterMethodBody(cls, "Build", (o, a) => given.Count == 4 ? collection.Pointer : IntPtr.Zero);
 
-        var counter = new Counter(new MetricId(3, 1));
-        var gauge = new Gauge(new MetricId(3, 2));
+        var counter = Native<Counter>();
+        var gauge = Native<Gauge>();
         var timer = Native<Timer>();
         var events = Native<IEventMetric<RpcEvent>>();
         var built = new MetricCollectionBuilder().WithCounters(counter).WithGauges(gauge).WithTimers(timer).WithMetricEvents(events).Build();

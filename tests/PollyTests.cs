@@ -53,7 +53,7 @@ public class PollyTests
     }
 
     [Fact]
-    public void J41_RegistryGetsTryGetsAndRemovesPoliciesByKey()
+    public void J41_RegistryGetsAndRemovesPoliciesByKey()
     {
         var registry = new PolicyRegistry();
         var policy = new IsPolicy(new AsyncNoOpPolicy().Pointer);
@@ -63,10 +63,6 @@ public class PollyTests
         Assert.Same(policy, registry.Get<IsPolicy>("k"));
         Assert.Throws<KeyNotFoundException>(() => registry.Get<IsPolicy>("missing"));
         Assert.True(registry.ContainsKey("k"));
-        Assert.True(registry.TryGet("k", out IsPolicy got));
-        Assert.Same(policy, got);
-        Assert.False(registry.TryGet("missing", out IsPolicy none));
-        Assert.Null(none);
         Assert.True(registry.Remove("k"));
         Assert.False(registry.ContainsKey("k"));
         Assert.False(registry.Remove("k"));

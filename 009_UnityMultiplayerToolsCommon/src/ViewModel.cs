@@ -193,29 +193,6 @@ namespace Unity.Multiplayer.Tools.Common
             internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ViewModel<TViewModel>.NativeMethodInfoPtr_SetField_Protected_Boolean_byref_TProperty_TProperty_String_0, Il2CppClassPointerStore<ViewModel<TViewModel>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TProperty>.NativeClassPtr)) }))));
         }
 
-        [CallerCount(0)]
-        protected unsafe bool SetField<TProperty>(ref TProperty field, TProperty value, string propertyName = null)
-        {
-            // Value types go by address; objects and strings as native pointers, the field's
-            // through a slot that is read back after the call.
-            static IntPtr ToNative(object o) => o is string s ? ManagedStringToIl2Cpp(s) : Il2CppObjectBaseToPtr(o as Il2CppObjectBase);
-            bool isValueType = typeof(TProperty).IsValueType;
-            IntPtr fieldSlot = isValueType ? IntPtr.Zero : ToNative(field);
-            IntPtr* args = stackalloc IntPtr[3];
-            IntPtr result, ex;
-            fixed (TProperty* fieldPtr = &field)
-            {
-                args[0] = isValueType ? (IntPtr)fieldPtr : (IntPtr)(&fieldSlot);
-                args[1] = isValueType ? (IntPtr)(&value) : ToNative(value);
-                args[2] = ManagedStringToIl2Cpp(propertyName);
-                result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SetField_Protected_Boolean_byref_TProperty_TProperty_String_0<TProperty>.Pointer, Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
-            }
-            Il2CppException.RaiseExceptionIfNecessary(ex);
-            if (!isValueType)
-                field = IL2CPP.PointerToValueGeneric<TProperty>(fieldSlot, false, false);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
-        }
-
         public ViewModel(IntPtr pointer)
             : base(pointer)
         {

@@ -16,7 +16,5 @@ namespace Unity.Multiplayer.Tools.NetStats
 
         /// <inheritdoc cref="Metric{T}.Metric"/>
         public Counter(IntPtr pointer) : base(pointer) { }
-
-        public Counter(MetricId id, long defaultValue = 0) : base(id, defaultValue) { }
     }
 }

@@ -30,20 +30,6 @@ namespace Unity.Multiplayer.Tools.NetStats
         {
         }
 
-        /// <summary>
-        /// Holds defaultValue on this side, and runs the native constructor with the same values.
-        /// </summary>
-        [CallerCount(0)]
-        public unsafe Gauge(MetricId id, double defaultValue = 0) : base(id, defaultValue)
-        {
-            IntPtr* args = stackalloc IntPtr[2];
-            args[0] = (IntPtr)(&id);
-            args[1] = (IntPtr)(&defaultValue);
-            IntPtr exception;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_MetricId_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-        }
-
         public unsafe override MetricContainerType MetricContainerType
         {
             [CallerCount(7)]

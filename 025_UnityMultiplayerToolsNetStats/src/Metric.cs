@@ -21,16 +21,6 @@ namespace Unity.Multiplayer.Tools.NetStats
         /// </summary>
         protected Metric(IntPtr pointer) : base(pointer) { }
 
-        /// <summary>
-        /// A new metric holding defaultValue until it is read or set.
-        /// </summary>
-        protected Metric(MetricId id, TValue defaultValue = default)
-        {
-            Id = id;
-            DefaultValue = defaultValue;
-            Value = defaultValue;
-        }
-
         public string Name => Id.ToString();
         public MetricId Id { get; }
 

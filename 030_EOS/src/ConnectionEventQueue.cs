@@ -9,6 +9,6 @@ public class ConnectionEventQueue
     /// </summary>
     public ConcurrentQueue<ConnectionEvent> events;
     
-    public virtual void Initialize() => events = new ConcurrentQueue<ConnectionEvent>();
+    public virtual void Initialize() {}
     public virtual void Cleanup() {}
 }

@@ -104,16 +104,6 @@ namespace Polly.Registry
         public virtual bool Remove(string key) => _registry.Remove(key);
 
         /// <summary>
-        /// Tries to get the policy stored under the key (policyId), cast to TPolicy.
-        /// </summary>
-        public virtual bool TryGet<TPolicy>(string key, out TPolicy policy) where TPolicy : IsPolicy
-        {
-            bool got = _registry.TryGetValue(key, out IsPolicy value);
-            policy = got ? (TPolicy) value : default;
-            return got;
-        }
-
-        /// <summary>
         /// Retrieves the <see cref="Policy" /> with the specified key (policyId),
         /// or adds a new <see cref="Policy" /> if the specified key (policyId) doesn't exist.
         /// </summary>
