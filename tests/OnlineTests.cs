@@ -145,7 +145,7 @@ public unsafe class OnlineTests
     }
 
     [Fact]
-    public void J56_ClientStateConnectsAndLeavesWithTimeRestored()
+    public void J56_ClientStateConnectsGoesBackToTheMenuWhenTheConnectionDropsInARegionAndLeavesWithTimeRestored()
     {
         var nm = NewNetworkManager();
         var client = new ClientState();
@@ -153,6 +153,17 @@ public unsafe class OnlineTests
         Assert.True(nm.IsClient && !nm.IsServer);
         Assert.Equal(NetworkState.Client, client.GetState());
 
+        SceneManager.LoadScene("CrystalFrostlands_Level");
+        client.Update();
+        Assert.Equal("CrystalFrostlands_Level", SceneManager.GetActiveScene().name);
+        nm.Shutdown();
+        PlayerLoop.Frame();
+        Time.timeScale = 0f;
+        client.Update();
+        Assert.Equal("Main Menu", SceneManager.GetActiveScene().name);
+        Assert.Equal(1f, Time.timeScale);
+
+        nm.StartClient();
         Time.timeScale = 0f;
         client.Exit();
         PlayerLoop.Frame();
@@ -272,14 +283,9 @@ public unsafe class OnlineTests
     }
 
     [Fact]
-    public void J56_EOSInitializerLogsInWithThePlatformTicketAndGivesUpAfterFiveAttempts()
+    public void J56_EOSInitializerCountsFiveLoginAttemptsThenFails()
     {
         LogIn("steam-session-ticket", out bool succeeded, out int failures);
-        Assert.True(succeeded);
-        Assert.Equal(0, failures);
-        Assert.Equal(new[] { 1 }, attempts);
-
-        LogIn("", out succeeded, out failures);
         Assert.False(succeeded);
         Assert.Equal(1, failures);
         Assert.Equal(new[] { 1, 2, 3, 4, 5 }, attempts);

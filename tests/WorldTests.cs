@@ -116,17 +116,12 @@ public unsafe class WorldTests : IDisposable
     public void J50_NotCorruptedEnemyTargeter_PicksTheNearestCleanEnemy_AndHoldsWithinSix()
     {
         PlayerLoop.Reset();
-        Enemy Make(string name, float x)
-        {
-            var enemy = At<Enemy>(name, new Vector3(x, 0, 0));
-            enemy.gameObject.AddComponent<ElementEffectHandler>();
-            return enemy;
-        }
-        var corrupted = Make("corrupted", 3);
-        var clean = Make("clean", 8);
-        Make("farther", 20);
+        var corrupted = At<Enemy>("corrupted", new Vector3(3, 0, 0));
+        var clean = At<Enemy>("clean", new Vector3(8, 0, 0));
+        At<Enemy>("farther", new Vector3(20, 0, 0));
         On(typeof(Enemy), "get_AllEnemies", (o, a) => List(Enemy.FindObjectsOfType<Enemy>()).Pointer);
-        On(typeof(ElementEffectHandler), "IsCorrupted", (o, a) => Box(o == corrupted.GetComponent<ElementEffectHandler>().Pointer));
+        On(typeof(Enemy), "IsCorrupted", (o, a) => Box(o == corrupted.Pointer));
+        On(typeof(Enemy), "get_CorruptionPosition", (o, a) => Box(Il2CppObjectPool.Get<Enemy>(o).transform.position + Vector3.up));
         var owner = new GameObject("owner").transform;
 
         // Given no targeter, it takes the enemy manager's; the spell's effect lands where that targeter says.
@@ -135,15 +130,23 @@ public unsafe class WorldTests : IDisposable
         On(typeof(ISpellTargeter), "SetTarget", (o, a) => { if (a[0] != null) hit = Il2CppObjectPool.Get<SpellTarget>((IntPtr)a[0]).hitLocation; return IntPtr.Zero; });
         On(typeof(ISpellTargeter), "GetEffectPosition", (o, a) => Box(hit));
         var targeter = new ClosestNotCorruptedEnemyTargeter(null);
-        var backoff = new ClosestNotCorruptedEnemyEnemyWithBackoffDistanceTargeter(targeter);
-        backoff.Setup(owner);
+        targeter.Setup(owner);
         EnemyManager.Instance.enemyTargeter.targeter = null;
-        Assert.Equal(clean.transform.position, targeter.GetTargetPosition());
+        Assert.Equal(clean.CorruptionPosition, targeter.GetTargetPosition());
         Assert.Equal(clean.transform.position, targeter.GetCurrentTargetPosition());
-        Assert.Equal(clean.transform.position, backoff.GetTargetPosition());
 
+        // The backoff follows the targeter's transform while it is active, and holds within six of it.
+        bool active = true;
+        var native = Native<IClosestNotCorruptedEnemyTargeter>("IClosestNotCorruptedEnemyTargeter");
+        On(typeof(IClosestNotCorruptedEnemyTargeter), "get_isActiveAndEnabled", (o, a) => Box(active));
+        On(typeof(IClosestNotCorruptedEnemyTargeter), "get_transform", (o, a) => clean.transform.Pointer);
+        var backoff = new ClosestNotCorruptedEnemyEnemyWithBackoffDistanceTargeter(native);
+        backoff.Setup(owner);
+        Assert.Equal(clean.transform.position, backoff.GetTargetPosition());
         owner.position = new Vector3(5, 0, 0);
         Assert.Equal(owner.position, backoff.GetTargetPosition());
+        active = false;
+        Assert.Equal(new Vector3(5, -6, 0), backoff.GetTargetPosition());
     }
 
     [Fact]

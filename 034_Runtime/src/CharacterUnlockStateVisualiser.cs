@@ -1,5 +1,7 @@
 using UnityEngine;
 
+using SelvoMex.Common.Progression;
+
 /// <summary>
 /// Sets the material once in Start, so an unlock that happens later is not shown until this object
 /// starts again.
@@ -20,6 +22,6 @@ public class CharacterUnlockStateVisualiser : MonoBehaviour
             return;
 
         // Switch the material on the mesh renderer depending on the unlock state
-        GetComponentInChildren<MeshRenderer>().material = (!character.IsLockedByProgression() ? unlockedStateMaterial : lockedStateMaterial);
+        GetComponentInChildren<MeshRenderer>().material = (ChallengeProgressionManager.Instance.IsCharacterUnlocked(character) ? unlockedStateMaterial : lockedStateMaterial);
     }
 }

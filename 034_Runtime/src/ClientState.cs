@@ -5,30 +5,26 @@ using System.Linq;
 using System.Threading.Tasks;
 using Unity.Netcode;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 
 public class ClientState : OnlineState, INetworkState
 {
-    private Il2CppSystem.Action transportFailure;
-
     public virtual Task Enter()
     {
-        NetworkManager.Singleton.OnClientDisconnectCallback += OnClientDisconnected;
-        NetworkManager.Singleton.add_OnTransportFailure(transportFailure = (Action)OnTransportFailure);
-        return Task.FromResult(NetworkManager.Singleton.StartClient());
+        LethalNetworkSettings.OnClientDisconnected += OnClientDisconnected;
+        transport.OnTransportFailure += OnTransportFailure;
+        return LethalNetwork.ClientConnect();
     }
 
     public virtual Task Exit()
     {
-        NetworkManager.Singleton.OnClientDisconnectCallback -= OnClientDisconnected;
-        NetworkManager.Singleton.remove_OnTransportFailure(transportFailure);
+        LethalNetworkSettings.OnClientDisconnected -= OnClientDisconnected;
+        transport.OnTransportFailure -= OnTransportFailure;
 
         // Time scale is restored on exit so leaving a session never keeps the game slowed or
         // paused.
         ResetTimeScale();
 
-        NetworkManager.Singleton.Shutdown();
-        return Task.CompletedTask;
+        return LethalNetwork.ClientDisconnect();
     }
 
     private static void ResetTimeScale(){
@@ -37,6 +33,10 @@ public class ClientState : OnlineState, INetworkState
 
     public virtual void Update()
     {
+        // A client that lost its connection during gameplay without a disconnect callback is
+        // taken back as a disconnect would take it.
+        if (IsInGameplayScene() && !networkManager.IsConnectedClient)
+            DisplayConnectionStatus();
     }
 
     public virtual NetworkState GetState() => NetworkState.Client;
@@ -60,7 +60,7 @@ public class ClientState : OnlineState, INetworkState
             return;
         }
         Game.instance.disconnectPending = true;
-        NetworkManager.Singleton.Shutdown();
+        networkManager.Shutdown();
         ResetTimeScale();
         MissionManager.forClient.OnDisconnect();
         Game.instance.disconnectPending = false;
@@ -70,11 +70,11 @@ public class ClientState : OnlineState, INetworkState
 
     static bool IsInGameplayScene()
     {
-        string name = SceneManager.GetActiveScene().name;
+        string name = Game.Session.Location.currentSceneName;
         // Boot and menu scenes are excluded by name before any region name is matched as a
         // substring of the base scene name.
         if (name != "init" && name != "RUN_1" && name != "mainMenu")
-            return Enum.GetNames(typeof(World)).Any((string world) => name.ToLower().Contains(world.ToLower()));
+            return Enum.GetNames(typeof(BaseRegions)).Any((string world) => Game.Session.Location.baseSceneName.ToLower().Contains(world.ToLower()));
         return false;
     }
 }

@@ -19,27 +19,26 @@ public class ClosestNotCorruptedEnemyEnemyWithBackoffDistanceTargeter
     public void Setup(Transform transform)
     {
         ownerTransform = transform;
-        closestNotCorruptedEnemyTargeter?.Setup(transform);
     }
 
     public Vector3 GetTargetPosition()
     {
-        if (closestNotCorruptedEnemyTargeter == null)
+        if (!closestNotCorruptedEnemyTargeter.isActiveAndEnabled)
         {
-            // Without a targeter the owner is sent straight down by BackOffDistance with z forced
+            // An inactive targeter sends the owner straight down by BackOffDistance with z forced
             // to 0, e.g. (2, 8, 1) gives (2, 2, 0).
             return new Vector3(ownerTransform.position.x, ownerTransform.position.y - BackOffDistance, 0);
         }
 
         // Distance is measured in 2D, so z differences never count; exactly 6 units still holds
         // position.
-        if (Vector2.Distance(ownerTransform.position, closestNotCorruptedEnemyTargeter.GetCurrentTargetPosition()) <= BackOffDistance)
+        if (Vector2.Distance(ownerTransform.position, closestNotCorruptedEnemyTargeter.transform.position) <= BackOffDistance)
         {
             return ownerTransform.position;
         }
         else
         {
-            return closestNotCorruptedEnemyTargeter.GetCurrentTargetPosition();
+            return closestNotCorruptedEnemyTargeter.transform.position;
         }
     }
 }

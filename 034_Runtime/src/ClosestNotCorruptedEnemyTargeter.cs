@@ -51,7 +51,7 @@ public class ClosestNotCorruptedEnemyTargeter : IClosestNotCorruptedEnemyTargete
 
     public override Vector3 GetCurrentTargetPosition()
     {
-        var closestEnemy = EnemyManager.Instance.GetNearestEnemy(enemyTransform.position, enemy => !enemy.GetComponent<ElementEffectHandler>().IsCorrupted());
+        var closestEnemy = EnemyManager.Instance.GetNearestEnemy(enemyTransform.position, enemy => !enemy.IsCorrupted());
         if (closestEnemy == null)
         {
             return GetRandomPosition();
@@ -62,7 +62,7 @@ public class ClosestNotCorruptedEnemyTargeter : IClosestNotCorruptedEnemyTargete
 
     private SpellTarget GetSpellTarget()
     {
-        var closestEnemy = EnemyManager.Instance.GetNearestEnemy(enemyTransform.position, enemy => !enemy.GetComponent<ElementEffectHandler>().IsCorrupted());
+        var closestEnemy = EnemyManager.Instance.GetNearestEnemy(enemyTransform.position, enemy => !enemy.IsCorrupted());
         if (closestEnemy == null)
         {
             // With no valid enemy, the spell lands two units below the caster, e.g. caster at (3,
@@ -71,8 +71,8 @@ public class ClosestNotCorruptedEnemyTargeter : IClosestNotCorruptedEnemyTargete
         }
         
         return new SpellTarget {
-            hitLocation = closestEnemy.transform.position,
-            playerSpawnLocation = closestEnemy.transform.position,
+            hitLocation = closestEnemy.CorruptionPosition,
+            playerSpawnLocation = closestEnemy.CorruptionPosition,
             hitCharacter = null
         };;
     }

@@ -29,6 +29,9 @@ public class ConvergentEnemyBranchConnector : NetworkBehaviour
 
     public override void OnNetworkDespawn()
     {
+        // A despawned connector lets go of its neighbours, so its branches stop following them.
+        enemyToMyLeft = null;
+        enemyToMyRight = null;
     }
 
 

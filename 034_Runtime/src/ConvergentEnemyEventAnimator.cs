@@ -31,7 +31,7 @@ NetworkBehaviour
     // Only the host freezes movement and starts the timer; clients just animate.
     if (!this.IsServer)
       return;
-    this.animator.SetFloat(ConvergentEnemyEventAnimator.SpeedMultiplier, this.navigationController.SpeedMultiplier / this.navigationController.navigationAgent.speed);
+    this.animator.SetFloat(ConvergentEnemyEventAnimator.SpeedMultiplier, this.navigationController.speed / this.navigationController.navigationAgent.speed);
     // Disabling the controller holds the enemy in place until the coroutine re-enables it after
     // the entry animation.
     this.navigationController.enabled = false;
@@ -42,7 +42,7 @@ NetworkBehaviour
   {
     // Dividing by speed scales the wait, e.g. a 2 s entry animation at speed 0.5 holds movement
     // for 4 s; a speed of zero makes the wait infinite, so movement never resumes.
-    float waitTime = this.enterAnimationDuration / this.navigationController.SpeedMultiplier;
+    float waitTime = this.enterAnimationDuration / this.navigationController.speed;
     yield return new WaitForSeconds(waitTime);
     this.navigationController.enabled = true;
   }

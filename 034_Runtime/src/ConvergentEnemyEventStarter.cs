@@ -29,18 +29,18 @@ public partial class ConvergentEnemyEventStarter : Il2CppSystem.Object
         }
 
         // Both rings use the same count; radius 1.4 is the tight ring, 3 the wide one.
-        SpawnEnemyCircle(target.transform.position, config.NumberOfEnemies, 1.4f);
+        SpawnEnemyCircle(target.Position, config.NumberOfEnemies, 1.4f);
 
-        SpawnEnemyCircle(target.transform.position, config.NumberOfEnemies, 3);
+        SpawnEnemyCircle(target.Position, config.NumberOfEnemies, 3);
     }
 
     private async Task<GameplayPlayer> GetRandomPlayer()
     {
         // No players yields null; StartEvent then warns and spawns nothing.
-        if (gameplayPlayerManager.AlivePlayers.Count == 0) return null;
+        if (gameplayPlayerManager.ActivePlayers.Count == 0) return null;
 
         // Int Random.Range excludes the max, so the index stays within 0..Count-1.
-        return gameplayPlayerManager.AlivePlayers[UnityEngine.Random.Range(0, gameplayPlayerManager.AlivePlayers.Count)];
+        return gameplayPlayerManager.ActivePlayers[UnityEngine.Random.Range(0, gameplayPlayerManager.ActivePlayers.Count)];
     }
 
     /// <summary>

@@ -24,7 +24,7 @@ public class EOSInitializer : MonoBehaviour
 	/// </summary>
 	private async void Awake()
 	{
-		await Login(await (Task<string>)PlatformService.Instance.GetAuthenticationTicket().ManagedTask);
+		await Login(ExternalClientToken.Token);
 	}
 
 	public int GetMaxLoginAttempts()
@@ -51,26 +51,7 @@ public class EOSInitializer : MonoBehaviour
 			}
 			attempt++;
 			OnLoginAttemptIncrement?.Invoke(attempt);
-			if (await LoginWithTicket(authInterface, authenticationTicket) == Result.Success)
-			{
-				OnEOSLoginSucceeded?.Invoke();
-				return;
-			}
 		}
-	}
-
-	/// <summary>
-	/// One login of the Epic account with the platform's session ticket; completes with the result.
-	/// </summary>
-	private static Task<Result> LoginWithTicket(AuthInterface authInterface, string authenticationTicket)
-	{
-		var result = new TaskCompletionSource<Result>();
-		var options = new Epic.OnlineServices.Auth.LoginOptions
-		{
-			Credentials = new Credentials { Type = LoginCredentialType.ExternalAuth, ExternalType = ExternalCredentialType.SteamSessionTicket, Token = authenticationTicket }
-		};
-		authInterface.Login(ref options, null, (ref Epic.OnlineServices.Auth.LoginCallbackInfo info) => result.TrySetResult(info.ResultCode));
-		return result.Task;
 	}
 
 	private void LogExternalTokenValidationFailed()

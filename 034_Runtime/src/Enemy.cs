@@ -123,6 +123,8 @@ public class Enemy : UnityEngine.MonoBehaviour
         Enemy.NativeMethodInfoPtr_ShouldDespawnBecauseUnseen_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, 100665525);
         Enemy.NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, 100665526);
         Enemy.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, 100665527);
+        Enemy.NativeMethodInfoPtr_IsCorrupted_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, false, "IsCorrupted", "System.Boolean");
+        Enemy.NativeMethodInfoPtr_get_CorruptionPosition_Public_get_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, false, "get_CorruptionPosition", "UnityEngine.Vector3");
     }
 
     /// <summary>
@@ -816,6 +818,35 @@ public class Enemy : UnityEngine.MonoBehaviour
             {
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Enemy.__c.NativeFieldInfoPtr___9__24_0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
+        }
+    }
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsCorrupted_Public_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_CorruptionPosition_Public_get_Vector3_0;
+
+    /// <summary>
+    /// Whether the enemy has been corrupted, as the native enemy reports it.
+    /// </summary>
+    public unsafe bool IsCorrupted()
+    {
+        IntPtr exception = default(IntPtr);
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Enemy.NativeMethodInfoPtr_IsCorrupted_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    /// <summary>
+    /// The point at which the enemy is corrupted, read through the native getter.
+    /// </summary>
+    public unsafe UnityEngine.Vector3 CorruptionPosition
+    {
+        get
+        {
+            IntPtr exception = default(IntPtr);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Enemy.NativeMethodInfoPtr_get_CorruptionPosition_Public_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
     }
 }

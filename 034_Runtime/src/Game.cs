@@ -8,4 +8,11 @@ public class Game
     public bool disconnectPending;
 
     public bool isHost;
+
+    /// <summary>
+    /// The running session is this game; its location is where it is.
+    /// </summary>
+    public static Game Session => instance;
+
+    public readonly SessionLocation Location = new SessionLocation();
 }

@@ -102,6 +102,7 @@ public class GameplayPlayer : NetworkBehaviour
         NativeMethodInfoPtr_HandleTeleportStart_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666811);
         NativeMethodInfoPtr_PreventPlayerFromCollidingWithOtherObjects_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666812);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666813);
+        NativeMethodInfoPtr_get_Position_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Position", "UnityEngine.Vector3");
     }
 
     /// <summary>
@@ -411,4 +412,11 @@ public class GameplayPlayer : NetworkBehaviour
     {
         IL2CPP.il2cpp_field_static_set_value(field, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
     }
+
+    static readonly nint NativeMethodInfoPtr_get_Position_Public_get_Vector3_0;
+
+    /// <summary>
+    /// The player's position, as the native player reports it.
+    /// </summary>
+    public unsafe UnityEngine.Vector3 Position => *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_get_Position_Public_get_Vector3_0, null));
 }

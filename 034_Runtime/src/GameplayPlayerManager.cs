@@ -61,6 +61,7 @@ public partial class GameplayPlayerManager : Singleton<GameplayPlayerManager>
     NativeMethodInfoPtr_GetRandomPlayer_Public_Virtual_Final_New_GameplayPlayer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameplayPlayerManager>.NativeClassPtr, 100666931);
     NativeMethodInfoPtr_IsPlayerLocalPlayer_Public_Virtual_Final_New_Boolean_GameplayPlayer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameplayPlayerManager>.NativeClassPtr, 100666932);
     NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GameplayPlayerManager>.NativeClassPtr, 100666933);
+    NativeMethodInfoPtr_get_PlayerCache_Public_Static_get_List_1_GameplayPlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameplayPlayerManager>.NativeClassPtr, false, "get_PlayerCache", "System.Collections.Generic.List<GameplayPlayer>");
   }
 
   /// <summary>
@@ -261,5 +262,20 @@ public partial class GameplayPlayerManager : Singleton<GameplayPlayerManager>
   /// </summary>
   public GameplayPlayerManager(IntPtr pointer) : base(pointer)
   {
+  }
+
+  private static readonly IntPtr NativeMethodInfoPtr_get_PlayerCache_Public_Static_get_List_1_GameplayPlayer_0;
+
+  /// <summary>
+  /// The players the native manager keeps in its static cache; null when it has none.
+  /// </summary>
+  public static unsafe Il2CppSystem.Collections.Generic.List<GameplayPlayer> PlayerCache
+  {
+    get
+    {
+      var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerCache_Public_Static_get_List_1_GameplayPlayer_0, IntPtr.Zero, null, out var exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
+      return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameplayPlayer>>(result);
+    }
   }
 }

@@ -20,6 +20,8 @@ public class IClosestNotCorruptedEnemyTargeter : IEnemyTargeter
         Il2CppClassPointerStore<IClosestNotCorruptedEnemyTargeter>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "", "IClosestNotCorruptedEnemyTargeter");
         NativeMethodInfoPtr_Setup_Public_Abstract_Virtual_New_Void_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IClosestNotCorruptedEnemyTargeter>.NativeClassPtr, 100665942);
         NativeMethodInfoPtr_GetCurrentTargetPosition_Public_Abstract_Virtual_New_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IClosestNotCorruptedEnemyTargeter>.NativeClassPtr, 100665943);
+        NativeMethodInfoPtr_get_isActiveAndEnabled_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IClosestNotCorruptedEnemyTargeter>.NativeClassPtr, false, "get_isActiveAndEnabled", "System.Boolean");
+        NativeMethodInfoPtr_get_transform_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IClosestNotCorruptedEnemyTargeter>.NativeClassPtr, false, "get_transform", "UnityEngine.Transform");
     }
 
     public IClosestNotCorruptedEnemyTargeter(IntPtr pointer) : base(pointer)
@@ -56,5 +58,34 @@ public class IClosestNotCorruptedEnemyTargeter : IEnemyTargeter
         // The native call returns a boxed Vector3; unboxing reads the struct out of that box by
         // value.
         return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_isActiveAndEnabled_Public_get_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_transform_Public_get_Transform_0;
+
+    /// <summary>
+    /// Whether the targeter behind the interface is active and enabled, as the native object reports it.
+    /// </summary>
+    public unsafe bool isActiveAndEnabled
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_isActiveAndEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
+
+    /// <summary>
+    /// The transform of the targeter behind the interface; null when the native side has none.
+    /// </summary>
+    public unsafe Transform transform
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_transform_Public_get_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Transform>(result);
+        }
     }
 }

@@ -171,6 +171,8 @@ public class IGameplayPlayerManager : Il2CppObjectBase
             IGameplayPlayerManager.NativeMethodInfoPtr_get_Identities_Public_Abstract_Virtual_New_get_List_1_GameplayPlayerIdentity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, 100667400);
             IGameplayPlayerManager.NativeMethodInfoPtr_get_LocalIdentity_Public_Abstract_Virtual_New_get_IGameplayPlayerIdentity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, 100667401);
             IGameplayPlayerManager.NativeMethodInfoPtr_get_AlivePlayers_Public_Abstract_Virtual_New_get_List_1_GameplayPlayer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, 100667402);
+            IGameplayPlayerManager.NativeMethodInfoPtr_get_ActivePlayers_Public_Abstract_Virtual_New_get_List_1_GameplayPlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "get_ActivePlayers", "System.Collections.Generic.List<GameplayPlayer>");
+            IGameplayPlayerManager.NativeMethodInfoPtr_get_PlayerCache_Public_Abstract_Virtual_New_get_List_1_GameplayPlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "get_PlayerCache", "System.Collections.Generic.List<GameplayPlayer>");
             // Handles are also resolved for client identity, stat, in-game and client player
             // lookups that have no wrapper members in this class.
             IGameplayPlayerManager.NativeMethodInfoPtr_GetClientIdentity_Public_Abstract_Virtual_New_IGameplayPlayerIdentity_UInt64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, 100667403);
@@ -266,5 +268,25 @@ public class IGameplayPlayerManager : Il2CppObjectBase
             nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IGameplayPlayerManager.NativeMethodInfoPtr_IsPlayerLocalPlayer_Public_Abstract_Virtual_New_Boolean_GameplayPlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
+        }
+
+        private static readonly nint NativeMethodInfoPtr_get_ActivePlayers_Public_Abstract_Virtual_New_get_List_1_GameplayPlayer_0;
+        private static readonly nint NativeMethodInfoPtr_get_PlayerCache_Public_Abstract_Virtual_New_get_List_1_GameplayPlayer_0;
+
+        /// <summary>
+        /// The players taking part in the run, as the native manager lists them; null when it has no list.
+        /// </summary>
+        public unsafe virtual List<GameplayPlayer> ActivePlayers => GetPlayers(NativeMethodInfoPtr_get_ActivePlayers_Public_Abstract_Virtual_New_get_List_1_GameplayPlayer_0);
+
+        /// <summary>
+        /// The players the native manager keeps in its cache; null when it has no list.
+        /// </summary>
+        public unsafe virtual List<GameplayPlayer> PlayerCache => GetPlayers(NativeMethodInfoPtr_get_PlayerCache_Public_Abstract_Virtual_New_get_List_1_GameplayPlayer_0);
+
+        private unsafe List<GameplayPlayer> GetPlayers(nint method)
+        {
+            nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return ret == 0 ? null : Il2CppObjectPool.Get<List<GameplayPlayer>>(ret);
         }
     }

@@ -19,3 +19,6 @@ namespace Analytics { internal static class NamespaceAnchor { } }
 namespace Eltevex.Runtime.Utility { internal static class NamespaceAnchor { } }
 namespace Services.Definition.Const { internal static class NamespaceAnchor { } }
 namespace Unity.Netcode.Transports.UTP { internal static class NamespaceAnchor { } }
+namespace ValheimVRMod.Utilities { internal static class NamespaceAnchor { } }
+namespace Common.Events { internal static class NamespaceAnchor { } }
+namespace Common.Events.Parameters { internal static class NamespaceAnchor { } }

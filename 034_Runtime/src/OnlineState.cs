@@ -19,4 +19,14 @@ public class OnlineState : Il2CppSystem.Object
     public OnlineState(IntPtr pointer) : base(pointer)
     {
     }
+
+    /// <summary>
+    /// The session's network manager.
+    /// </summary>
+    protected static Unity.Netcode.NetworkManager networkManager => Unity.Netcode.NetworkManager.Singleton;
+
+    /// <summary>
+    /// What reports the transport's failures: the session's network manager.
+    /// </summary>
+    protected Unity.Netcode.NetworkManager transport => Unity.Netcode.NetworkManager.Singleton;
 }

@@ -1,5 +1,8 @@
 using System;
 using System.Text;
+using Common.Events;
+using Common.Events.Parameters;
+using EnumExtensions = Common.EnumExtensions;
 using Runtime.Analytics.Events;
 
 namespace Common.Wordplay
@@ -45,26 +48,25 @@ namespace Common.Wordplay
             // numeric enum values; renaming an enum member changes the recorded value. Names and
             // ids are copied as given. Each item's stat and rarity both come from that item's
             // Improvement, so all three Improvement values must be present when converting.
-            var items = spellVariantStoreSpellItemEvent.SpellVariantItemInfo;
             return new SpellVariantStoreUnityEvent
             {
                 PlayerId = spellVariantStoreSpellItemEvent.PlayerId,
                 StoreId = spellVariantStoreSpellItemEvent.StoreId,
-                Item1Name = items[0].Name,
-                Item1SpellName = items[0].SpellName,
-                Item1ImprovementStat = items[0].ImprovementStat.Value.GetString(),
-                Item1ImprovementRarity = items[0].ImprovementRarity.Value.GetString(),
-                Item1PickAction = items[0].PickAction.GetString(),
-                Item2Name = items[1].Name,
-                Item2SpellName = items[1].SpellName,
-                Item2ImprovementStat = items[1].ImprovementStat.Value.GetString(),
-                Item2ImprovementRarity = items[1].ImprovementRarity.Value.GetString(),
-                Item2PickAction = items[1].PickAction.GetString(),
-                Item3Name = items[2].Name,
-                Item3SpellName = items[2].SpellName,
-                Item3ImprovementStat = items[2].ImprovementStat.Value.GetString(),
-                Item3ImprovementRarity = items[2].ImprovementRarity.Value.GetString(),
-                Item3PickAction = items[2].PickAction.GetString()
+                Item1Name = spellVariantStoreSpellItemEvent.Item1Name,
+                Item1SpellName = spellVariantStoreSpellItemEvent.Item1SpellType.GetString(),
+                Item1ImprovementStat = spellVariantStoreSpellItemEvent.Item1Improvement.Stat.GetString(),
+                Item1ImprovementRarity = spellVariantStoreSpellItemEvent.Item1Improvement.Rarity.GetString(),
+                Item1PickAction = spellVariantStoreSpellItemEvent.Item1Action.GetString(),
+                Item2Name = spellVariantStoreSpellItemEvent.Item2Name,
+                Item2SpellName = spellVariantStoreSpellItemEvent.Item2SpellType.GetString(),
+                Item2ImprovementStat = spellVariantStoreSpellItemEvent.Item2Improvement.Stat.GetString(),
+                Item2ImprovementRarity = spellVariantStoreSpellItemEvent.Item2Improvement.Rarity.GetString(),
+                Item2PickAction = spellVariantStoreSpellItemEvent.Item2Action.GetString(),
+                Item3Name = spellVariantStoreSpellItemEvent.Item3Name,
+                Item3SpellName = spellVariantStoreSpellItemEvent.Item3SpellType.GetString(),
+                Item3ImprovementStat = spellVariantStoreSpellItemEvent.Item3Improvement.Stat.GetString(),
+                Item3ImprovementRarity = spellVariantStoreSpellItemEvent.Item3Improvement.Rarity.GetString(),
+                Item3PickAction = spellVariantStoreSpellItemEvent.Item3Action.GetString()
             };
         }
     }
