@@ -52,6 +52,8 @@ public unsafe class MenusTests
         language.Apply(0);
         Assert.Same(english, LocalizationSettings.SelectedLocale);
         Assert.Throws<InvalidOperationException>(() => language.Apply(14));
+        // A language with no locale is not saved.
+        Assert.Equal(0, Il2CppSystem.Convert.ToInt32(language.GetSavedValue()));
         LocalizationSettings.AvailableLocales.Locales.Clear();
 
         Assert.Equal(new[] { "MouseOnly=0", "Language=0" }, ctorArgs);
@@ -228,13 +230,16 @@ public unsafe class MenusTests
     }
 
     [Fact]
-    public void J58_PlayerInfoConversionCopiesThePlayerAndCapsEachEnchantmentLevelAtFive()
+    public void J58_PlayerInfoConversionCopiesThePlayerAndCapsEachEnchantmentLevelAtFiveBeforeTheBonus()
     {
         IL2CPP.RegisterMethodBody("EnchantmentInfo", "get_Enchantment", (obj, args) =>
         {
             var e = new EnchantmentInfo(obj)._Enchantment_k__BackingField;
             return IL2CPP.il2cpp_value_box(IntPtr.Zero, &e);
         });
+        // A luck enchantment named "MagicX12" adds one level past the cap.
+        IL2CPP.RegisterMethodBody("EnchantmentInfo", "get_Name", (obj, args) =>
+            IL2CPP.ManagedStringToIl2Cpp(new EnchantmentInfo(obj)._Enchantment_k__BackingField == Enchantment.Luck ? "MagicX12" : "Spell"));
         EnchantmentInfo Info(Enchantment e) =>
             new EnchantmentInfo(IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(EnchantmentInfo)))) { _Enchantment_k__BackingField = e };
         var source = new PlayerInfoEvent
@@ -246,7 +251,7 @@ public unsafe class MenusTests
         var copy = PlayerInfoUnityEvent.FromAnalyticsEvent(source);
 
         Assert.Equal(("p1", "Frost", "Robe", true, false), (copy.PlayerId, copy.Wizard, copy.Outfit, copy.JoinedViaInvite, copy.SingleSpell));
-        Assert.Equal((5, 2, 0), (copy.LuckLevel, copy.ArmorLevel, copy.DamageLevel));
+        Assert.Equal((6, 2, 0), (copy.LuckLevel, copy.ArmorLevel, copy.DamageLevel));
     }
 
     [Fact]

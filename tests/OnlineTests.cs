@@ -164,6 +164,7 @@ public unsafe class OnlineTests
     public void J56_InitializeMainMenuStateShowsTheAddressOrMovesToTheClientMenu()
     {
         var nm = NewNetworkManager();
+        nm.gameObject.AddComponent<EOSNetworkingManager>();
         var menu = new GameObject("MainMenu").AddComponent<MainMenu>();
         menu.mainMenuUIController = new GameObject("UI").AddComponent<MainMenuUIController>();
         menu.mainMenuUIController.titleScreen = new GameObject("Title");

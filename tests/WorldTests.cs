@@ -625,6 +625,8 @@ public unsafe class WorldTests : IDisposable
         toggle.nightModeParticleSystems = new List<ParticleSystem> { night };
         Inject(controller, Native<IObjectiveDirector>("IObjectiveDirector"));
         go.SetActive(true);
+        // Awake leaves the list empty; effects join after it.
+        controller.effects.Add(toggle);
 
         started.Invoke(null);
         Assert.Equal((false, true), (day.gameObject.activeSelf, night.gameObject.activeSelf));

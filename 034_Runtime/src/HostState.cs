@@ -184,4 +184,9 @@ public class HostState : OnlineState, IHostState
             GlobalState.EnqueueInMainThread(() => SceneController.LoadScene(SceneController.LastScene));
         }
     }
+
+    /// <summary>The state machine's host state, on the lobby service.</summary>
+    public HostState(NetworkStateMachine machine) : this(LobbyService.Instance)
+    {
+    }
 }

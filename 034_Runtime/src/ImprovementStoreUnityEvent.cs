@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 /// in the static constructor, so no event data is held on the managed side. The properties are
 /// write-only because only setters are bound.
 /// </summary>
-public class ImprovementStoreUnityEvent : AnalyticsEvent
+public class ImprovementStoreUnityEvent : UnityAnalyticsEvent
 {
     private static readonly IntPtr NativeMethodInfoPtr_set_PlayerId_Public_set_Void_String_0;
     private static readonly IntPtr NativeMethodInfoPtr_set_StoreId_Public_set_Void_String_0;

@@ -1,6 +1,5 @@
 using Il2CppInterop.Runtime.Injection;
 using TMPro;
-using Unity.Netcode;
 using UnityEngine;
 
 public class InitializeMainMenuState : MainMenuState
@@ -27,9 +26,9 @@ public class InitializeMainMenuState : MainMenuState
 
     public bool IsInSession()
     {
-        NetworkManager eos = UnityEngine.Object.FindObjectOfType<NetworkManager>();
+        EOSNetworkingManager eos = FindObjectOfType<EOSNetworkingManager>();
 
-        return eos.IsConnectedClient;
+        return eos.IsClientConnected;
     }
     
     public void StartMyOwnSession()

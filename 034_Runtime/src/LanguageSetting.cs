@@ -28,7 +28,6 @@ public class LanguageSetting : GameSettingBase
     {
         // The value arrives boxed as an Il2Cpp object and is converted to a list position.
         int selected = Il2CppSystem.Convert.ToInt32(value);
-        $"Langugage{Key}".SaveInt(selected);
         var language = "";
         switch (selected)
         {
@@ -94,6 +93,7 @@ public class LanguageSetting : GameSettingBase
         // Each name must match a locale's LocaleName exactly, character for character. First
         // throws InvalidOperationException when no available locale matches.
         LocalizationSettings.SelectedLocale = LocalizationSettings.AvailableLocales.Locales.First(locale => locale.LocaleName == language);
+        $"Langugage{Key}".SaveInt(selected);
     }
 
     /// <summary>

@@ -39,4 +39,7 @@ public partial class MainMenuState : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_Exit), self, null, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
+
+    /// <summary>The states are not Unity objects; this lets them find a scene object as one does.</summary>
+    protected static T FindObjectOfType<T>() where T : UnityEngine.Object => UnityEngine.Object.FindObjectOfType<T>();
 }

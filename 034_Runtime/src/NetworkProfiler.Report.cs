@@ -11,7 +11,7 @@ public partial class NetworkProfiler
     {
         var report = new StringBuilder("Network profile: fps, bytes sent, bytes received");
         foreach (var sample in data)
-            report.Append('\n').Append(sample._Time_k__BackingField.ToString("0.0")).Append(", ")
+            report.Append('\n').Append(sample.fps.ToString("0.0")).Append(", ")
                 .Append(sample._BandwidthData_k__BackingField._TotalBytesSent_k__BackingField).Append(", ")
                 .Append(sample._BandwidthData_k__BackingField._TotalBytesReceived_k__BackingField);
         Debug.Log(report.ToString());

@@ -149,6 +149,7 @@ public class NetworkProfilerData : Il2CppSystem.Object
 		NativeFieldInfoPtr__ConnectedClients_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkProfilerData>.NativeClassPtr, "<ConnectedClients>k__BackingField");
 		NativeFieldInfoPtr__Time_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkProfilerData>.NativeClassPtr, "<Time>k__BackingField");
 		NativeFieldInfoPtr__BandwidthData_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkProfilerData>.NativeClassPtr, "<BandwidthData>k__BackingField");
+		NativeFieldInfoPtr_fps = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkProfilerData>.NativeClassPtr, "fps");
 		// Accessor and constructor methods are looked up by metadata token, so these numbers must
 		// match the native assembly the class was resolved from.
 		NativeMethodInfoPtr_get_IsHost_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkProfilerData>.NativeClassPtr, 100668930);
@@ -223,6 +224,23 @@ public class NetworkProfilerData : Il2CppSystem.Object
 			// store, so the native collector sees the new reference; a plain store could let it
 			// collect or miss the object.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)(void*)num + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BandwidthData_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	private static readonly nint NativeFieldInfoPtr_fps;
+
+	/// <summary>
+	/// The frame rate when the sample was taken, read and written at the native field.
+	/// </summary>
+	public unsafe float fps
+	{
+		get
+		{
+			return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fps));
+		}
+		set
+		{
+			*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fps)) = value;
 		}
 	}
 }

@@ -33,8 +33,8 @@ public class NetworkProfilerDataTracker: MonoBehaviour
         NetworkProfilerData snapshot = new NetworkProfilerData();
  
         // This is the rate of the current frame only, with 0 when the delta is zero to avoid
-        // dividing by zero. The sample keeps it as its Time figure.
-        snapshot._Time_k__BackingField = Time.unscaledDeltaTime > 0 ? 1.0f / Time.unscaledDeltaTime : 0;
+        // dividing by zero.
+        snapshot.fps = Time.unscaledDeltaTime > 0 ? 1.0f / Time.unscaledDeltaTime : 0;
  
  
         snapshot._BandwidthData_k__BackingField = new BandwidthTrackerData();

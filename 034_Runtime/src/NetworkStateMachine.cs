@@ -13,11 +13,11 @@ public class NetworkStateMachine : SingletonPersistent<NetworkStateMachine>
 
     public void Update()
     {
-        // Frames before Start's first transition assigns a state have no state to update.
-        currentState?.Update();
+        // Frames before Start's first transition assigns a state find currentState null and throw.
+        currentState.Update();
     }
 
-    public void OnDestroy() => currentState?.Exit();
+    public void OnDestroy() => currentState.Exit();
 
     public void OnLobbyJoined() => currentState.OnLobbyJoined();
 
@@ -51,7 +51,7 @@ public class NetworkStateMachine : SingletonPersistent<NetworkStateMachine>
             NetworkState.Offline => new OfflineState(this),
             NetworkState.Matchmake => new MatchmakingState(this),
             NetworkState.Client => new ClientState(),
-            NetworkState.Host => new HostState(LobbyService.Instance),
+            NetworkState.Host => new HostState(this),
             NetworkState.Lobby => new LobbyState(this),
             _ => throw new ArgumentOutOfRangeException(nameof(newState), newState, null)
         };

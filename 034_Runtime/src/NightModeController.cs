@@ -24,11 +24,11 @@ public class NightModeController : MonoBehaviour {
     }
 
     /// <summary>
-    /// The effects are the components on this object and its children that implement
-    /// INightModeEffect.
+    /// Any effects assigned in the inspector are replaced here by an empty list, so effects must be
+    /// added after Awake to take part.
     /// </summary>
     private void Awake() {
-        effects = new List<INightModeEffect>(GetComponentsInChildren<INightModeEffect>());
+        effects = new List<INightModeEffect>();
     }
 
     /// <summary>

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
-public class ObjectiveCompletedUnityEvent : AnalyticsEvent
+public class ObjectiveCompletedUnityEvent : UnityAnalyticsEvent
 {
     static ObjectiveCompletedUnityEvent()
     {

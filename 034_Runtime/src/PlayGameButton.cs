@@ -22,6 +22,8 @@ public class PlayGameButton : MonoBehaviour
 
     private void Awake()
 	{
+		// The button on this object plays.
+		GetComponent<Button>().onClick.AddListener(Play);
 	}
 
     public void Play()
@@ -33,7 +35,7 @@ public class PlayGameButton : MonoBehaviour
 		{
 			if (scene.name == "Hub")
 			{
-				NetworkManager.Singleton.StartClient();
+				Singleton<GameNetworkManager>.instance.StartClient();
 				cameraAnimation.Play();
 				Canvas componentInChildren = transform.parent.GetComponentInChildren<Canvas>();
 				ScenesManager.ui = panelAnimator.transform.parent.gameObject;

@@ -10,7 +10,7 @@ using VContainer;
 /// Flat form of PlayerInfoEvent with one property per enchantment level, for sending to Unity
 /// Services Analytics.
 /// </summary>
-public class PlayerInfoUnityEvent : AnalyticsEvent
+public class PlayerInfoUnityEvent : UnityAnalyticsEvent
 {
 	public string PlayerId { get; set; }
 	public string Wizard { get; set; }
@@ -45,7 +45,7 @@ public class PlayerInfoUnityEvent : AnalyticsEvent
 
 	/// <summary>
 	/// Copies identity and join flags as they are, and turns the Enchantments list into one capped
-	/// level per enchantment.
+	/// level per enchantment. Each GetLevelFor call walks Enchantments twice.
 	/// </summary>
 	public static PlayerInfoUnityEvent FromAnalyticsEvent(PlayerInfoEvent playerInfoEvent)
 	{
@@ -78,11 +78,15 @@ public class PlayerInfoUnityEvent : AnalyticsEvent
 
     private static int GetLevelFor(PlayerInfoEvent playerInfoEvent, Enchantment enchantment)
     {
-        // Level is the number of entries in Enchantments for this enchantment, capped at 5.
-        // Enchantments must not be null, or Count throws. No matches gives 0.
+        // Level is the number of entries in Enchantments for this enchantment, capped at 5 before
+        // the bonus is added. Enchantments must not be null, or Count throws. No matches gives 0.
         var level = playerInfoEvent.Enchantments.Count(enchantmentInfo => enchantmentInfo.Enchantment == enchantment);
         level = Math.Min(5, level);
-        // The result can reach at most 5, so this cap to 10 leaves it unchanged.
+        // One extra level if any matching entry is named "MagicX12", however many there are. It is
+        // added after the cap, so 7 matching entries including one "MagicX12" give min(5, 7) + 1 =
+        // 6.
+        level += playerInfoEvent.Enchantments.Count(enchantmentInfo => enchantmentInfo.Enchantment == enchantment && enchantmentInfo.Name == "MagicX12") > 0 ? 1 : 0;
+        // The result can reach at most 6, so this cap to 10 leaves it unchanged.
         level = Math.Min(10, level);
 
 	    return level;

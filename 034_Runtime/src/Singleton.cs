@@ -20,4 +20,7 @@ public class Singleton<T> : MonoBehaviour where T : MonoBehaviour
 	{
 		Instance = this as T;
 	}
+
+	/// <summary>The same instance, under the lower-case name some callers use.</summary>
+	public static T instance => Instance;
 }
