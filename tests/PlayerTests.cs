@@ -158,40 +158,39 @@ public unsafe class PlayerTests
         Assert.Equal("pools does not contain fish", Assert.Throws<Exception>(() => pool.Get("fish", Vector3.zero)).Message);
     }
 
-    class Mover : MonoBehaviour, IBridgePlayerMover
-    {
-        public float lastFactor;
-        public Vector3 Velocity { get; set; } = Vector3.one;
-        public bool IsTeleporting => false;
-        public int AssurePositionIn { get; set; }
-        public Vector3 CachedPosition => Vector3.zero;
-        public float speed => 1;
-        public float terrainSpeedMultiplier { get; set; }
-        public bool isExternalVelocityAvailable => false;
-        public bool isRoadDetected { get; set; }
-        public RiverCheckResult riverCheckResult => default;
-        public void MoveBy(float x, float y, float speedMultiplier) => lastFactor = speedMultiplier;
-        public void SetRiverVelocity(Vector3 velocity) { }
-        public TerrainStack terrainStack { get; } = new();
-        public TerrainTypeLayer GetCurrentTerrain() => default;
-    }
-
     [Fact]
-    public void J54_PlayerMotor_SpeedIsRoadTimesLavaTimesStrongestSlowTimesTerrain()
+    public void J54_PlayerMotor_SpeedIsRoadTimesLavaTimesStrongestSlowTimesTerrain_AndTheAirTimeFoodDashesThenJumps()
     {
         PlayerLoop.Reset();
         Host();
+        var fiveArgumentStack = (IntPtr)typeof(SlowDownStack).GetField("NativeMethodInfoPtr__ctor_Public_Void_NetworkBehaviourWithSlowDown_Object_Single_Action_1_Object_Boolean_0", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+        var onDestroyed = new Dictionary<IntPtr, Il2CppSystem.Action<Il2CppSystem.Object>>();
         IL2CPP.RegisterMethodBody("SlowDownStack", ".ctor", (obj, args) =>
         {
-            var stack = Il2CppObjectPool.Get<SlowDownStack>(obj);
-            stack.Source = Il2CppObjectPool.Get<Il2CppSystem.Object>((IntPtr)args[0]);
-            stack.SlowAmount = *(float*)args[1];
+            Il2CppObjectPool.Get<SlowDownStack>(obj).SlowAmount = *(float*)args[1];
             return IntPtr.Zero;
         });
+        IL2CPP.RegisterMethodBody(fiveArgumentStack, (obj, args) =>
+        {
+            var stack = Il2CppObjectPool.Get<SlowDownStack>(obj);
+            stack.Source = Il2CppObjectPool.Get<Il2CppSystem.Object>((IntPtr)args[1]);
+            stack.SlowAmount = *(float*)args[2];
+            onDestroyed[(IntPtr)args[1]] = Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppSystem.Object>>((IntPtr)args[3]);
+            return IntPtr.Zero;
+        });
+        bool jump = false, foodUsed = false;
+        LabFood food = null;
+        var cooldowns = new List<(int, ELabFoodState)>();
+        IL2CPP.RegisterMethodBody("IInputProvider", "GetMoveInput", (obj, args) => Box(new Vector2(1, 0)));
+        IL2CPP.RegisterMethodBody("IInputProvider", "get_JumpTriggered", (obj, args) => Box(jump));
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_CurrentSelectedFood", (obj, args) => food?.Pointer ?? IntPtr.Zero);
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_CurrentSelectedFoodIndex", (obj, args) => Box(2));
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "StartFoodCardCooldownWithState", (obj, args) => { cooldowns.Add((*(int*)args[0], *(ELabFoodState*)args[1])); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("LabFood", "IsInState", (obj, args) => Box(foodUsed && *(ELabFoodState*)args[0] == ELabFoodState.Used));
         var motor = Inactive<PlayerMotor>("Player", out var go);
         motor.Construct(Native<IGameplayPlayerManager>(), Native<IInputProvider>(), Native<ISettingsManager>());
         go.AddComponent<NetworkObject>().Spawn();
-        var mover = go.AddComponent<Mover>();
+        var mover = go.AddComponent<Runtime.Player.PlayerMover>();
         Set(motor, "physicsbody", go.AddComponent<Rigidbody>());
         go.AddComponent<Animator>();
         go.SetActive(true);
@@ -205,16 +204,39 @@ public unsafe class PlayerTests
         motor.AddSlowDownStack(ice, 0.1f);  // one stack a source
         mover.terrainSpeedMultiplier = 1; // (1 + 1) ^ e^0 = 2
         PlayerLoop.Frame();
-        Assert.Equal(1.5f * 2f * 0.5f * 2f, mover.lastFactor, 4);
+        Assert.Equal(mover.moveSpeed * 1.5f * 2f * 0.5f * 2f, mover.Velocity.x, 4);
         Assert.True(motor.IsSlowedBySlowZone());
 
         mover.isRoadDetected = true;
         motor.HasExitedLavaZone();
         motor.HasExitedLavaZone();        // clamped at no lava
-        motor.RemoveSlowDownStack(ice);
+        onDestroyed[ice.Pointer].Invoke(ice);  // the ice is gone, and its slow-down with it
         mover.terrainSpeedMultiplier = 0;  // 1 ^ (1/e) = 1
         PlayerLoop.Frame();
-        Assert.Equal(0.8f, mover.lastFactor, 4);
+        Assert.Equal(mover.moveSpeed * 0.8f, mover.Velocity.x, 4);
+
+        // The AirTime food dashes once while thrown and starts its cooldown; on the ground again, once used, it jumps.
+        var airTime = Native<FoodAirTime>();
+        airTime.Power = 3;
+        airTime.JumpHeight = 2;
+        food = airTime;
+        jump = true;
+        PlayerLoop.Frame();
+        PlayerLoop.Frame();
+        Assert.Equal(new[] { (2, ELabFoodState.Expelling) }, cooldowns);
+        Assert.True(mover.IsJumping);
+        Assert.Equal(1, mover.denyJumpingTillOnGroundCounter);
+        Assert.Equal(mover.moveSpeed * 0.8f + 3, mover.Velocity.x, 4);
+        jump = false;
+        PlayerLoop.Run(0.6f);
+        Assert.False(mover.IsJumping);
+        Assert.Equal(0, mover.denyJumpingTillOnGroundCounter);
+        foodUsed = jump = true;
+        PlayerLoop.Frame();
+        PlayerLoop.Frame();
+        Assert.Single(cooldowns);
+        Assert.True(mover.IsJumping && mover.transform.position.y > 0.1f);
+        IL2CPP.RegisterMethodBody(fiveArgumentStack, null);
     }
 
     static PlayerDamageInfo Hit(float damage)

@@ -267,4 +267,43 @@ public class IGameplayPlayerManager : Il2CppObjectBase
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
+    
+
+        private static readonly nint NativeMethodInfoPtr_get_CurrentSelectedFood = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "IGameplayPlayerManager"), false, "get_CurrentSelectedFood", "LabFood");
+
+        private static readonly nint NativeMethodInfoPtr_get_CurrentSelectedFoodIndex = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "IGameplayPlayerManager"), false, "get_CurrentSelectedFoodIndex", "System.Int32");
+
+        private static readonly nint NativeMethodInfoPtr_StartFoodCardCooldownWithState = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "IGameplayPlayerManager"), false, "StartFoodCardCooldownWithState", "System.Void", "System.Int32", "ELabFoodState");
+
+        /// <summary>
+        /// The food card the local player has selected; null when none is.
+        /// </summary>
+        public unsafe virtual LabFood CurrentSelectedFood
+        {
+            get
+            {
+                nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IGameplayPlayerManager.NativeMethodInfoPtr_get_CurrentSelectedFood), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                return ret == 0 ? null : Il2CppObjectPool.Get<LabFood>(ret);
+            }
+        }
+
+        public unsafe virtual int CurrentSelectedFoodIndex
+        {
+            get
+            {
+                nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IGameplayPlayerManager.NativeMethodInfoPtr_get_CurrentSelectedFoodIndex), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                return *(int*)IL2CPP.il2cpp_object_unbox(ret);
+            }
+        }
+
+        public unsafe virtual void StartFoodCardCooldownWithState(int foodIndex, ELabFoodState state)
+        {
+            nint* ptr = stackalloc nint[2];
+            ptr[0] = (nint)(&foodIndex);
+            ptr[1] = (nint)(&state);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IGameplayPlayerManager.NativeMethodInfoPtr_StartFoodCardCooldownWithState), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out nint intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
     }

@@ -29,6 +29,21 @@ public class IInputProvider : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBas
         return *(Vector2*)(void*)IL2CPP.il2cpp_object_unbox(result);
     }
 
+    /// <summary>
+    /// True on the step the jump input was pressed.
+    /// </summary>
+    public unsafe virtual bool JumpTriggered
+    {
+        get
+        {
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IInputProvider.NativeMethodInfoPtr_get_JumpTriggered), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr num);
+            Il2CppException.RaiseExceptionIfNecessary(num);
+            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_JumpTriggered = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "IInputProvider"), false, "get_JumpTriggered", "System.Boolean");
+
     public IInputProvider(IntPtr pointer) : base(pointer)
     {
     }

@@ -75,6 +75,25 @@ public class SlowDownStack : Il2CppSystem.Object
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_Single_0;
 
     /// <summary>
+    /// A stack of the owner's, slowing it by the multiplier while the source lasts; the native side
+    /// calls onSourceDestroyed with the source when the source is destroyed.
+    /// </summary>
+    public unsafe SlowDownStack(NetworkBehaviourWithSlowDown owner, Il2CppSystem.Object source, float multiplier, Action<Il2CppSystem.Object> onSourceDestroyed, bool useConstantSlowing) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SlowDownStack>.NativeClassPtr))
+    {
+        Il2CppSystem.Action<Il2CppSystem.Object> callback = onSourceDestroyed;
+        IntPtr* args = stackalloc IntPtr[5];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(owner);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(source);
+        args[2] = (IntPtr)(&multiplier);
+        args[3] = IL2CPP.Il2CppObjectBaseToPtr(callback);
+        args[4] = (IntPtr)(&useConstantSlowing);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NetworkBehaviourWithSlowDown_Object_Single_Action_1_Object_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_NetworkBehaviourWithSlowDown_Object_Single_Action_1_Object_Boolean_0;
+
+    /// <summary>
     /// Class must be resolved and initialised before the field and method lookups below, which all
     /// depend on its pointer.
     /// </summary>
@@ -88,5 +107,6 @@ public class SlowDownStack : Il2CppSystem.Object
         // Constructor taking a source object and a float, found by metadata token, so it is bound
         // only to this exact build of the game.
         NativeMethodInfoPtr__ctor_Public_Void_Object_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SlowDownStack>.NativeClassPtr, 100671604);
+        NativeMethodInfoPtr__ctor_Public_Void_NetworkBehaviourWithSlowDown_Object_Single_Action_1_Object_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SlowDownStack>.NativeClassPtr, false, ".ctor", "System.Void", "NetworkBehaviourWithSlowDown", "System.Object", "System.Single", "System.Action<System.Object>", "System.Boolean");
     }
 }

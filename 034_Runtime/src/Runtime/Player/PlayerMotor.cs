@@ -32,7 +32,7 @@ namespace Runtime.Player
         private IGameplayPlayerManager gameplayPlayerManager;
         private IInputProvider inputProvider;
         private IPlayerStats stats;
-        private IBridgePlayerMover mover;
+        private IPlayerMover mover;
 
         /// <summary>
         ///     Cached value that determines whether we are currently falling or not
@@ -140,7 +140,8 @@ namespace Runtime.Player
             animator.SetBool("IsTeleporting", mover.IsTeleporting);
             animator.SetBool("IsSliding", IsSliding());
             animator.SetBool("IsStandingStill",
-                ((IBridgePlayerMover)mover).speed <= 0 && inputProvider.GetMoveInput().magnitude <= 0);
+                ((IBridgePlayerMover)mover).speed <= 0 && (inputProvider.GetMoveInput().magnitude <= 0 ||
+                                                           gameplayPlayerManager.CurrentSelectedFood == null));
             if (!onRoad)
             {
                 SetOnRiver();
@@ -192,6 +193,39 @@ namespace Runtime.Player
                     GetTerrainSpeedMultiplier()
                 );
 
+
+                //Dash for AirTime
+                if (inputProvider.JumpTriggered && !mover.IsJumping &&
+                    gameplayPlayerManager.CurrentSelectedFood is FoodAirTime &&
+                    ((IBridgePlayerMover)mover).denyJumpingTillOnGroundCounter == 0)
+                {
+                    ((IBridgePlayerMover)mover).denyJumpingTillOnGroundCounter++;
+
+                    //Delayed foods are split into two phases
+                    //First the dry food is thrown
+                    if (!gameplayPlayerManager.CurrentSelectedFood.IsInState(ELabFoodState.Used))
+                    {
+                        //Only in this phase is the start on this food card authorized
+                        gameplayPlayerManager.StartFoodCardCooldownWithState(gameplayPlayerManager.CurrentSelectedFoodIndex, ELabFoodState.Expelling);
+                        mover.Dash(((FoodAirTime)gameplayPlayerManager.CurrentSelectedFood).Power,
+                            ((FoodAirTime)gameplayPlayerManager.CurrentSelectedFood).JumpHeight);
+                    }
+                    else
+                    {
+                        //In the later phase the jump is performed as normal
+                        mover.Jump(((FoodAirTime)gameplayPlayerManager.CurrentSelectedFood).JumpHeight);
+                    }
+                }
+                else
+                {
+                    // This is reached both for non-AirTime foods and for AirTime when the dash is
+                    // blocked, so a plain jump still occurs while the deny counter is nonzero.
+                    if (inputProvider.JumpTriggered && !mover.IsJumping)
+                    {
+                        mover.Jump();
+                    }
+                }
+
                 previousPosition = mover.transform.position;
             }
 
@@ -230,14 +264,16 @@ namespace Runtime.Player
             physicsbody.isKinematic = true;
 
             animator = GetComponentInChildren<Animator>();
-            mover = GetComponent<IBridgePlayerMover>();
+            mover = GetComponent<IPlayerMover>();
             stats = GetComponent<IPlayerStats>();
 
             // This needs settingsManager already set. Awake runs before anything else here, so
             // Construct must have been called by then, or this call throws.
             settingsManager.SetActionContext(Il2CppInterop.Runtime.Il2CppType.Of<DefaultActionContext>());
-            // The native base constructor makes this list; the stand-in's does not run.
+            // The native base constructor makes this list, with the base entry at index 0 that the
+            // slow-down search skips; the stand-in's does not run.
             SlowDownStacks = new Il2CppSystem.Collections.Generic.List<SlowDownStack>();
+            SlowDownStacks.Add(new SlowDownStack(this, 1f));
         }
 
         private IEnumerator AssurePositionAtEndFrame()
@@ -288,10 +324,11 @@ namespace Runtime.Player
         /// </summary>
         private float GetSlowZoneMultiplier()
         {
-            Il2CppSystem.Collections.Generic.List<SlowDownStack> slowDownStacks = SlowDownStacks;
-            // With no stack there is no slow-down.
-            if (slowDownStacks.Count == 0) return 1f;
-            int smallestMultiplierIndex = 0;
+            Il2CppSystem.Collections.Generic.List<SlowDownStack> slowDownStacks = ((PlayerMover)mover).slowDownStacks;
+            // Index 0 holds the base entry and is never considered, so the strongest slow-down is
+            // picked only from entries 1 and up; with no entry past the base there is none.
+            if (slowDownStacks.Count <= 1) return 1f;
+            int smallestMultiplierIndex = 1;
             for (int i = 1; i < slowDownStacks.Count; i++)
             {
                 // Strict less-than keeps the first of equal multipliers, so ties resolve to the
@@ -371,7 +408,8 @@ namespace Runtime.Player
             // There is at most one stack per source, and duplicate adds are ignored.
             if (this.SlowDownStacks.Exists((Predicate<SlowDownStack>)(s => s.Source == source))) return;
 
-            this.SlowDownStacks.Add(new SlowDownStack(source, multiplier));
+            this.SlowDownStacks.Add(new SlowDownStack(this, source, multiplier,
+                this.OnSlowDownableDestroyed, false));
 
             if (slowZoneEffect)
             {
@@ -384,10 +422,20 @@ namespace Runtime.Player
         {
             this.SlowDownStacks.RemoveAll((s) => s.Source == source);
 
-            if (slowZoneEffect && SlowDownStacks.Count == 0)
+            // Count <= 1 treats a single remaining entry as no active slow-down, matching the base
+            // entry at index 0 that the multiplier search skips.
+            if (slowZoneEffect && SlowDownStacks.Count <= 1)
             {
                 slowZoneEffect.gameObject.SetActive(false);
             }
+        }
+
+        /// <summary>
+        ///     A slow-down's source was destroyed, so its stack goes.
+        /// </summary>
+        private void OnSlowDownableDestroyed(Il2CppSystem.Object source)
+        {
+            RemoveSlowDownStack(source);
         }
 
         public void AddSlideStack()
