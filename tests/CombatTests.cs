@@ -264,14 +264,20 @@ public unsafe class CombatTests
     public void J47_SpellTargeterKeepsTargetsPassingEveryWhereStatementOrderedByItsOrderStatements()
     {
         PlayerLoop.Reset();
+        SpellTarget.AllSpellTargets = null;
         var tooClose = SpellTargetAt("TooClose", new Vector3(1, 0, 0));
         var farEnemy = SpellTargetAt("FarEnemy", new Vector3(5, 0, 0));
         var nearEnemy = SpellTargetAt("NearEnemy", new Vector3(0, 0, 3));
         var player = SpellTargetAt("Player", new Vector3(9, 0, 0), "Player");
-        SpellTarget.AllSpellTargets = new List<SpellTarget> { farEnemy, tooClose, player, nearEnemy };
+        // A disabled target leaves the targets in play; one charging at 5 per second is where it
+        // will be in a second, too close.
+        SpellTargetAt("Gone", new Vector3(2, 0, 0)).enabled = false;
+        var charging = SpellTargetAt("Charging", new Vector3(0, 0, -6));
+        charging.transform.position = new Vector3(0, 0, -5.5f);
+        PlayerLoop.Frame(0.1f);
 
         var where = new Il2CppSystem.Collections.Generic.List<IWhereStatement>();
-        where.Add(new WillNotHitCasterStatement(Vector3.zero, 0f, 4f));
+        where.Add(new WillNotHitCasterStatement(Vector3.zero, 1f, 4f));
         var order = new Il2CppSystem.Collections.Generic.List<IOrderStatement>();
         order.Add(new OrderByIsPlayerStatement());
         order.Add(new OrderByDistanceStatement { position = Vector3.zero });

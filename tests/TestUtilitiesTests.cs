@@ -9,18 +9,16 @@ using static TestHelpers;
 
 public unsafe class TestUtilitiesTests
 {
-    /// <summary>A scene's SpellTestStarter (naming the spell type and element) and a fresh test set-up.</summary>
-    static SpellTestStarter Scene(ElementType element, string categories = "00000000000")
+    /// <summary>A fresh test set-up infusing NOVA with the element (statics that nothing in the project sets).</summary>
+    static void Scene(ElementType element, string categories = "00000000000")
     {
         PlayerLoop.Reset();
         Items.SPELL_INFUSED = false;
         Items.ACTIVE_SPELL_CATEGORIES = categories;
         Character.LocalCharacter = new Character();
         TestStarter.SpellVariants = new List<SpellVariantData>();
-        var spellTestStarter = new GameObject("SpellTestStarter").AddComponent<SpellTestStarter>();
-        spellTestStarter.spellType = SpellType.NOVA;
-        spellTestStarter.elementType = element;
-        return spellTestStarter;
+        typeof(TestStarter).GetProperty("SpellType").SetValue(null, SpellType.NOVA);
+        typeof(TestStarter).GetProperty("Element").SetValue(null, element);
     }
 
     static SpellItem SpellItemWithModifiers()
@@ -30,22 +28,22 @@ public unsafe class TestUtilitiesTests
         return item;
     }
 
-    static string Run(float seconds)
+    static string Output(Action action)
     {
         var output = new StringWriter();
         var console = Console.Out;
         Console.SetOut(output);
-        try { PlayerLoop.Run(seconds); }
+        try { action(); }
         finally { Console.SetOut(console); }
         return output.ToString();
     }
 
+    static string Run(float seconds) => Output(() => PlayerLoop.Run(seconds));
+
     [Fact]
-    public void J65_TestStarterInfusesTheTestCharacterASecondAfterStart()
+    public void J65_WithAnIdentityTestStarterAddsTheLevelBandedVariantAndCategoryBonuses()
     {
         Scene(ElementType.Air, "20000000000");
-        int nativeInfusions = 0;
-        IL2CPP.RegisterMethodBody("SpellTestStarter", "InfuseSpell", (obj, args) => { nativeInfusions++; return IntPtr.Zero; });
 
         var identity = new GameObject("Player").AddComponent<GameplayPlayerIdentity>();
         identity.Player = new PlayerProfile { Data = new PlayerData { Secured = new SecuredPlayerData { Level = 60 } }, Resource = new CharacterResource { moveSpeed = 5f } };
@@ -68,16 +66,11 @@ public unsafe class TestUtilitiesTests
         IL2CPP.RegisterMethodBody("SpellVariantData", "GetElementHash", (obj, args) => IL2CPP.ManagedStringToIl2Cpp((IntPtr)args[0] == identity.Pointer ? "air-1" : null));
 
         var starter = new GameObject("TestStarter").AddComponent<TestStarter>();
-        starter.gameplayPlayerIdentity = identity;
         var stats = starter.testCharacterResource.specialStats;
-        Run(0.9f);
-        Assert.Equal(0f, stats.poiseBonus);
-        Run(0.2f);
+        Call(starter, "AddSpellVariants", identity);
 
-        // The scene's SpellTestStarter set the spell type and element, and its own InfuseSpell ran natively.
         Assert.Equal((SpellType.NOVA, ElementType.Air), asked);
         Assert.True(TestStarter.StartingSpell);
-        Assert.Equal(1, nativeInfusions);
         // Level 60 gives 0.7: poise 75 * 0.7 + the primary 75 * 0.2; category 0 counts 2.
         Assert.Equal(67.5f, stats.poiseBonus, 4);
         Assert.Equal(0.2f * 0.7f + 0.2f * 0.2f + 0.07f * 2, stats.magicBreakBonus, 4);
@@ -88,11 +81,13 @@ public unsafe class TestUtilitiesTests
     }
 
     [Fact]
-    public void WithoutAnIdentityInfuseSpellOnlyLogs()
+    public void J65_ASecondAfterStartTestStarterInfusesWithNoIdentityAndOnlyLogs()
     {
         Scene(ElementType.Air, "11111111111");
         var starter = new GameObject("TestStarter").AddComponent<TestStarter>();
-        Assert.Contains("InfuseSpell null!", Run(1.1f));
+        starter.gameplayPlayerIdentity = new GameObject("Player").AddComponent<GameplayPlayerIdentity>();
+        Assert.DoesNotContain("InfuseSpell null!", Run(0.9f));
+        Assert.Contains("InfuseSpell null!", Run(0.2f));
         Assert.Equal(0f, starter.testCharacterResource.maxHealth);
         Assert.Equal(0f, starter.testCharacterResource.specialStats.magicBreakBonus);
     }
@@ -107,9 +102,8 @@ public unsafe class TestUtilitiesTests
         spells.Add(new Spell(SpellItemWithModifiers().Pointer) { itemType = ItemType.Spell });
         IL2CPP.RegisterMethodBody("SpellModifiers", "GetValueForModifier", (obj, args) => Box(2));
         var starter = new GameObject("TestStarter").AddComponent<TestStarter>();
-        starter.gameplayPlayerIdentity = identity;
 
-        string output = Run(1.1f);
+        string output = Output(() => Call(starter, "AddSpellVariants", identity));
         Assert.Contains("Head Element : Fire", output);
         Assert.Contains("Legs Element : Acid / Type: Spell", output);
         Assert.Equal(2 * 0.05f, starter.testCharacterResource.specialStats.healthRegenOnHit, 4);
@@ -126,13 +120,12 @@ public unsafe class TestUtilitiesTests
         var hotbar = Character.LocalCharacter.Inventory.Hotbar.GetAllItems();
         // The last item is no spell, so it is passed over.
         hotbar.AddRange(new[] { new Item(withArcane.Pointer) { itemType = ItemType.Spell }, new Item(withoutArcane.Pointer) { itemType = ItemType.Spell }, new Item() });
-        new GameObject("TestStarter").AddComponent<TestStarter>();
-        PlayerLoop.Run(1.1f);
+        var starter = new GameObject("TestStarter").AddComponent<TestStarter>();
+        Call(starter, "SetStartingSpell");
         Assert.False(TestStarter.StartingSpell);
 
         hotbar.Reverse(0, 2);
-        new GameObject("TestStarter").AddComponent<TestStarter>();
-        PlayerLoop.Run(1.1f);
+        Call(starter, "SetStartingSpell");
         Assert.True(TestStarter.StartingSpell);
     }
 

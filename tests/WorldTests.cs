@@ -206,7 +206,8 @@ public unsafe class WorldTests : IDisposable
         var picked = MathF.Round(manager.GetRandomSpawnPoint().GetPosition().x, 4);
         Assert.InRange(picked, 3f, 4f);
 
-        On(typeof(EnemyDifficultyParameters), "GetExtraDifficultyMultiplierForCycle", (o, a) => Box(1f));
+        SessionObjectManager.SessionDifficulties = new SessionDifficulties { CycleFactors = new[] { 1f } };
+        Waves.CurrentWaveNumber = 0;
         var wave = new WaveConfiguration { numberOfEnemiesPerSpawn = 3 };
         var pattern = manager.GetRandomSpawnPointPattern(wave, null, new Vector3(10, 0, 0));
         Assert.Equal(new[] { 10f, 9.5f, 9.5f }, pattern.Select(p => MathF.Round(p.GetPosition().x, 4)));
@@ -215,12 +216,19 @@ public unsafe class WorldTests : IDisposable
     [Fact]
     public void J50_WaveConfiguration_ScalesTheMinimumBySqrtOfTheDifficultyMultiplier()
     {
-        float multiplier = 4f;
-        On(typeof(EnemyDifficultyParameters), "GetMultiplierForDifficulty", (o, a) => Box(multiplier));
+        // The session's tables by difficulty index, and the cycle factor by wave number.
+        SessionObjectManager.SessionDifficulties = new SessionDifficulties
+        {
+            MinNumberOfConcurrentEnemiesForDifficultyMultiplierPerDifficulty = new[] { 4f, 1.5f },
+            CycleFactors = new[] { 1f, 1.2f },
+        };
+        Session.GameDifficulty = new GameDifficulty { Index = 0 };
         var wave = new WaveConfiguration();
         Assert.Equal(8, wave.MinNumberOfConcurrentEnemiesForDifficulty);
-        multiplier = 1.5f;
+        Session.GameDifficulty.Index = 1;
         Assert.Equal(4, wave.MinNumberOfConcurrentEnemiesForDifficulty);
+        Waves.CurrentWaveNumber = 1;
+        Assert.Equal(2, wave.NumberOfEnemiesPerSpawnForCycle);
     }
 
     [Fact]

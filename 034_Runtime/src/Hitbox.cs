@@ -237,4 +237,7 @@ public partial class Hitbox : NetworkBehaviour {
 	public void SetDamageMultiplier(float multiplier) {
 		damageMultiplier = multiplier;
 	}
+
+	/// <summary>The point navigators aim at; the hitbox keeps no eye point apart from its own position.</summary>
+	public Vector3 eyePosition => transform.position;
 }

@@ -22,4 +22,11 @@ public class Panel : MonoBehaviour
     /// Open state is read from hierarchy activity, so an inactive parent makes this false.
     /// </summary>
     public bool IsOpen() => gameObject.activeInHierarchy;
+
+    /// <summary>Closes the panel, then runs onHidden.</summary>
+    public void Hide(Action onHidden)
+    {
+        Close();
+        onHidden?.Invoke();
+    }
 }

@@ -93,5 +93,23 @@ public class RewardConfiguration : Il2CppSystem.Object
 		NativeFieldInfoPtr_ActionEntry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RewardConfiguration>.NativeClassPtr, "ActionEntry");
 		NativeFieldInfoPtr_Icon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RewardConfiguration>.NativeClassPtr, "Icon");
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RewardConfiguration>.NativeClassPtr, 100664076);
+		NativeFieldInfoPtr_characterSkin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RewardConfiguration>.NativeClassPtr, "characterSkin");
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_characterSkin;
+
+	/// <summary>The skin the reward grants, if it grants one.</summary>
+	public unsafe CharacterSkinResource characterSkin
+	{
+		get
+		{
+			IntPtr intPtr = *(IntPtr*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_characterSkin));
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<CharacterSkinResource>(intPtr);
+		}
+		set
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((long)intPtr + (long)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_characterSkin)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
 	}
 }

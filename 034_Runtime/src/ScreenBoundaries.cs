@@ -63,6 +63,13 @@ public class ScreenBoundaries : Il2CppSystem.Object
             return relativeCornerPositions;
         }
     }
+
+    // The corners' bounding box: its centre, and its width (x) by depth (z), as the gizmo drawer
+    // outlines it.
+    public Vector3 Position => (CornerMin + CornerMax) / 2f;
+    public Vector2 Size => new Vector2(CornerMax.x - CornerMin.x, CornerMax.z - CornerMin.z);
+    private Vector3 CornerMin => GetWorldCornerPositions().Aggregate(Vector3.Min);
+    private Vector3 CornerMax => GetWorldCornerPositions().Aggregate(Vector3.Max);
 }
 
 public class ScreenBoundariesManager

@@ -32,12 +32,11 @@ public class ScreenBoundariesDrawer : MonoBehaviour
         foreach (ScreenBoundaries screenBoundary in screenBoundariesManager.GetAllScreenBoundaries().ToArray())
         {
             Gizmos.color = colors[colorIndex];
-            // Each outline joins the area's corners in order, the last back to the first.
-            var corners = screenBoundary.GetWorldCornerPositions();
-            for (int i = 0; i < corners.Count; i++)
-            {
-                Gizmos.DrawLine(corners[i], corners[(i + 1) % corners.Count]);
-            }
+            // Size.y is used as the depth (Z) with zero height, so each outline lies flat in the
+            // XZ plane.
+            Gizmos.DrawWireCube(
+                screenBoundary.Position,
+                new Vector3(screenBoundary.Size.x, 0, screenBoundary.Size.y));
             // Wraps back to white after yellow, so the sixth area reuses the first colour; e.g.
             // index 4 becomes 5 % 5 = 0.
             colorIndex = ++colorIndex % colors.Length;

@@ -25,7 +25,7 @@ public class SeasonalContentUnlocker : MonoBehaviour
             
             // Content is unlocked only for a season-wide event; other configurations leave
             // everything locked.
-            if (this.seasonalEventConfiguration.IsSeasonalEventActive())
+            if (this.seasonalEventConfiguration.seasonWideEvent)
             {
                 // Unlock bonus content
                 if (this.seasonalEventConfiguration.bonusContent != null)

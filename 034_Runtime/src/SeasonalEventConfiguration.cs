@@ -37,6 +37,7 @@ public partial class SeasonalEventConfiguration : UnityEngine.ScriptableObject
         SeasonalEventConfiguration.NativeFieldInfoPtr_endMonth = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SeasonalEventConfiguration>.NativeClassPtr, "endMonth");
         SeasonalEventConfiguration.NativeMethodInfoPtr_IsSeasonalEventActive_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SeasonalEventConfiguration>.NativeClassPtr, 100671308);
         SeasonalEventConfiguration.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SeasonalEventConfiguration>.NativeClassPtr, 100671309);
+        SeasonalEventConfiguration.NativeFieldInfoPtr_seasonWideEvent = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SeasonalEventConfiguration>.NativeClassPtr, "seasonWideEvent");
     }
     
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(1)]
@@ -146,6 +147,27 @@ public partial class SeasonalEventConfiguration : UnityEngine.ScriptableObject
             unsafe {
                 var __pointer = ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_endMonth);
                 *(int*) __pointer = value;
+            }
+        }
+    }
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_seasonWideEvent;
+
+    /// <summary>Whether the event runs season-wide; only then does SeasonalContentUnlocker unlock its content.</summary>
+    public bool seasonWideEvent {
+        get
+        {
+            unsafe
+            {
+                var __pointer = ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_seasonWideEvent);
+                return *(bool*) __pointer;
+            }
+        }
+        set
+        {
+            unsafe {
+                var __pointer = ((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_seasonWideEvent);
+                *(bool*) __pointer = value;
             }
         }
     }

@@ -36,6 +36,7 @@ public class SettingSlider : MonoBehaviour, ISelectHandler, IDeselectHandler, IP
 
     public void OnDeselect(BaseEventData eventData)
     {
+        Unhighlight();
     }
 
     public void OnPointerEnter(PointerEventData eventData)
@@ -50,6 +51,7 @@ public class SettingSlider : MonoBehaviour, ISelectHandler, IDeselectHandler, IP
 
     public void OnSelect(BaseEventData eventData)
     {
+        Highlight();
     }
     private void Set()
     {
@@ -102,7 +104,8 @@ public class SettingSlider : MonoBehaviour, ISelectHandler, IDeselectHandler, IP
     private void Highlight()
     {
 		animator.SetBool(IsHighlighted, true);
-		UINavigationSoundPlayer.Instance.PlayHighlightSound();
+		// Requires a HoverSound on the same GameObject.
+		GetComponent<HoverSound>().Play();
 	}
 
 	private void Unhighlight()

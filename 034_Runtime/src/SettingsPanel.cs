@@ -23,6 +23,8 @@ public class SettingsPanel : NavigateablePanel
     public GameObject selectOnHide;
     public SubPanel currentSubPanel;
     public InputAction navigationAction;
+    // The settings' own page among the sub-panels; its sub-panel starts as the current one.
+    public Panel panel;
 
     private void Awake()
     {
@@ -32,6 +34,8 @@ public class SettingsPanel : NavigateablePanel
 
     private void Setup()
     {
+        // Back closes the open sub-panel first, then the settings.
+        backButton.onClick.AddListener(Close);
     }
 
     private void SetupSubPanels()
@@ -40,7 +44,7 @@ public class SettingsPanel : NavigateablePanel
         {
             // A sub-panel whose Panel is this panel's own panel starts as the current one, so the
             // first Close hides it instead of the menu.
-            if (subPanel.Panel == this)
+            if (subPanel.Panel == panel)
             {
                 currentSubPanel = subPanel;
             }
@@ -86,8 +90,7 @@ public class SettingsPanel : NavigateablePanel
     {
         // Navigation is re-enabled and the current sub-panel cleared only once the hide callback
         // runs.
-        currentSubPanel.Panel.Close();
-        HandleSubPanelClosed();
+        currentSubPanel.Panel.Hide(HandleSubPanelClosed);
     }
 
     private void HandleSubPanelClosed()

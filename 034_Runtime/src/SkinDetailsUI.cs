@@ -50,9 +50,9 @@ public partial class SkinDetailsUI : MonoBehaviour
 
 	private void ShowChallengeFor(CharacterSkinResource skin)
 	{
-		// Takes the first challenge that unlocks this skin; a skin with no challenge in the map
-		// never matches.
-		ChallengeConfiguration obj = ChallengeConfigurationRepository.Get().FirstOrDefault(c => CharacterSkinResource.SkinToChallengeMap.TryGetValue(skin.SkinId, out var challenge) && challenge == c.Challenge);
+		// Takes the first challenge whose rewards grant exactly this skin; entries with no
+		// challengeID or no rewards are skipped, so an unset challenge never matches.
+		ChallengeConfiguration obj = Global.BackgroundConfigurationResource.baseChallengeBackground.challenges.FirstOrDefault(c => c.Challenge != null && c.Reward != null && c.Reward.characterSkin.IsNotNullAnd(s => s == skin));
 
 		if (obj is ChallengeConfiguration)
         {

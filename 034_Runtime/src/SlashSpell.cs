@@ -1,12 +1,10 @@
 using UnityEngine;
-using VContainer;
 
 public partial class SlashSpell : PlayerSpell
 {
     public AudioSourceWithRandomClip castAudioSource;
     public bool shouldFlipVisual = false;
     private ISpellTargeter targeter;
-    [Inject]
     private void Construct(ISpellTargeter targeter)
     {
         this.targeter = targeter;

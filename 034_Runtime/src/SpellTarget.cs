@@ -41,32 +41,37 @@ public class SpellTarget : MonoBehaviour {
 	public Vector3 playerSpawnLocation;
 	public Runtime.DLC.Supernatural.Character hitCharacter;
 	/// <summary>
-	/// Static, so one list is shared by every SpellTarget; it has no initializer and stays null
-	/// until something assigns it.
+	/// Static, so one list is shared by every SpellTarget; the first target enabled creates it.
 	/// </summary>
 	public static List<SpellTarget> AllSpellTargets;
 	private List<SpellTargetPriorityZone> priorityZones = new();
 
 	public void Awake() {
-		
+		HealthContainer = GetComponent<HealthContainer>();
+		previousPosition = transform.position;
 	}
 
 	public void Update() {
+		// Velocity is the distance moved since the last frame, per second.
+		if (Time.deltaTime > 0f)
+			Velocity = (transform.position - previousPosition) / Time.deltaTime;
+		previousPosition = transform.position;
 	}
 
 	public void OnEnable() {
-		
+		(AllSpellTargets ??= new List<SpellTarget>()).Add(this);
 	}
 
 	public void OnDisable() {
+		AllSpellTargets.Remove(this);
 	}
 
 	public void AddPriorityZone(SpellTargetPriorityZone zone) {
-		
+		priorityZones.Add(zone);
 	}
 
 	public void RemovePriorityZone(SpellTargetPriorityZone zone) {
-		
+		priorityZones.Remove(zone);
 	}
 
 	Vector3 previousPosition;
@@ -77,7 +82,7 @@ public class SpellTarget : MonoBehaviour {
 	/// Reads the serialized hitbox field directly, so a target with no Hitbox assigned throws here.
 	/// </summary>
 	public Vector3 GetNavigatorPosition() {
-		return hitbox.transform.position;
+		return hitbox.eyePosition;
 	}
 
 	public void DoDamage(PlayerSpellDamageInfo damageInfo) {

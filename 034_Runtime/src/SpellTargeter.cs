@@ -17,7 +17,7 @@ public class SpellTargeter {
     /// <returns>Enumerable of possible targets.</returns>
     public virtual IEnumerable<SpellTarget> GetTargets(SpellTargeterConfig config) {
         this.config = config;
-        return this.ApplyOrderStatements(this.ApplyWhereStatements(SpellTarget.AllSpellTargets));
+        return this.ApplyOrderStatements(this.ApplyWhereStatements(config.Targets));
     }
 
     /// <summary>

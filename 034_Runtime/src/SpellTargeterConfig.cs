@@ -445,4 +445,9 @@ public class SpellTargeterConfig : Il2CppSystem.Object
 		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Nullable_1_Int32_List_1_IWhereStatement_List_1_IOrderStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
+
+	/// <summary>
+	/// The targets a config chooses from: every spell target in play (the builder's WithAllTargets).
+	/// </summary>
+	public System.Collections.Generic.IEnumerable<SpellTarget> Targets => SpellTarget.AllSpellTargets;
 }

@@ -59,16 +59,16 @@ public class WaveConfiguration : ScriptableObject
         => Mathf.CeilToInt(numberOfEnemiesPerSpawn * GetCycleFactor());
 
     private float GetMinNumberOfConcurrentEnemiesForDifficultyMultiplier()
-        => EnemyDifficultyParameters.GetMultiplierForDifficulty();
+        => SessionObjectManager.SessionDifficulties.MinNumberOfConcurrentEnemiesForDifficultyMultiplierPerDifficulty[Session.GameDifficulty.Index];
 
     private float GetSpawnIntervalDifficultyMultiplier()
-        => EnemyDifficultyParameters.GetMultiplierForDifficulty();
+        => SessionObjectManager.SessionDifficulties.SpawnIntervalForDifficultyMultiplierPerDifficulty[Session.GameDifficulty.Index];
 
     /// <summary>
-    /// The factor of the current cycle, from the run's enemy difficulty parameters.
+    /// Indexed by wave number directly, so CycleFactors needs an entry for every wave reached.
     /// </summary>
     private float GetCycleFactor()
-        => EnemyDifficultyParameters.GetExtraDifficultyMultiplierForCycle();
+        => SessionObjectManager.SessionDifficulties.CycleFactors[Waves.CurrentWaveNumber];
 
     public int GetMinNumberOfConcurrentEnemiesForTests() => minNumberOfConcurrentEnemies;
     public float GetSpawnIntervalInSecondsForTests() => spawnIntervalInSeconds;

@@ -28,9 +28,9 @@ public class TestStarter : MonoBehaviour
 		if (flag)
 		{
 			yield return new WaitForSeconds(1f);
-			// With no identity set, InfuseSpell only logs and returns, so this call changes no
+			// With a null identity, InfuseSpell only logs and returns, so this call changes no
 			// stats.
-			this.AddSpellVariants(this.gameplayPlayerIdentity);
+			this.InfuseSpell(null);
 		}
 		yield break;
 	}
@@ -41,13 +41,6 @@ public class TestStarter : MonoBehaviour
 	/// </summary>
 	private void AddSpellVariants(GameplayPlayerIdentity identity)
 	{
-		// The spell type and element to infuse are set on the scene's SpellTestStarter.
-		SpellTestStarter spellTestStarter = FindObjectOfType<SpellTestStarter>();
-		if (spellTestStarter != null)
-		{
-			SpellType = spellTestStarter.spellType;
-			Element = spellTestStarter.elementType;
-		}
 		this.SetStartingSpell();
 		this.InfuseSpell(identity);
 	}

@@ -1,0 +1,7 @@
+/// <summary>
+/// The running session: its game difficulty.
+/// </summary>
+public class Session
+{
+    public static GameDifficulty GameDifficulty;
+}
