@@ -264,14 +264,20 @@ public unsafe class CombatTests
     public void J47_SpellTargeterKeepsTargetsPassingEveryWhereStatementOrderedByItsOrderStatements()
     {
         PlayerLoop.Reset();
+        SpellTarget.AllSpellTargets = null;
         var tooClose = SpellTargetAt("TooClose", new Vector3(1, 0, 0));
         var farEnemy = SpellTargetAt("FarEnemy", new Vector3(5, 0, 0));
         var nearEnemy = SpellTargetAt("NearEnemy", new Vector3(0, 0, 3));
         var player = SpellTargetAt("Player", new Vector3(9, 0, 0), "Player");
-        SpellTarget.AllSpellTargets = new List<SpellTarget> { farEnemy, tooClose, player, nearEnemy };
+        // A disabled target leaves the targets in play; one charging at 5 per second is where it
+        // will be in a second, too close.
+        SpellTargetAt("Gone", new Vector3(2, 0, 0)).enabled = false;
+        var charging = SpellTargetAt("Charging", new Vector3(0, 0, -6));
+        charging.transform.position = new Vector3(0, 0, -5.5f);
+        PlayerLoop.Frame(0.1f);
 
         var where = new Il2CppSystem.Collections.Generic.List<IWhereStatement>();
-        where.Add(new WillNotHitCasterStatement(Vector3.zero, 0f, 4f));
+        where.Add(new WillNotHitCasterStatement(Vector3.zero, 1f, 4f));
         var order = new Il2CppSystem.Collections.Generic.List<IOrderStatement>();
         order.Add(new OrderByIsPlayerStatement());
         order.Add(new OrderByDistanceStatement { position = Vector3.zero });
@@ -521,10 +527,26 @@ public unsafe class CombatTests
         Assert.Same(spellConfiguration, infusion.Configuration);
         Assert.Empty(database.GetArtifactItems());
 
-        var generator = new Assets.Scripts.Inventory__Items.Scripts.SpellInventoryGenerator(null, null, null);
-        Assert.Equal(0, generator.Generate().Count);
-        Assert.NotSame(generator.Generate(), generator.Generate());
-        Assert.Empty(generator.GetUnequippedSpellItems());
+        // The spell store offers, in a new list each time, as many of the spells not yet equipped as the shop holds.
+        var spells = new Il2List();
+        var configurations = new Dictionary<IntPtr, SpellConfiguration>();
+        foreach (var type in new[] { SpellType.Meteor, SpellType.Laser, SpellType.Plant })
+        {
+            var item = new SpellItem(type + ".Title", null, null);
+            configurations[item.Pointer] = new SpellConfiguration { SpellType = type };
+            spells.Add(item);
+        }
+        IL2CPP.RegisterMethodBody("SpellItem", "get_Configuration", (obj, args) => configurations.GetValueOrDefault(obj)?.Pointer ?? IntPtr.Zero);
+        IL2CPP.RegisterMethodBody("IGetStoreItems", "GetSpellItems", (obj, args) => spells.Pointer);
+        int shopSize = 1;
+        IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoreInventoryGenerator>.NativeClassPtr, "AmountOfShopItems"), &shopSize);
+        var equipped = new SpellInformation();
+        equipped.Equipped.Add(SpellType.Meteor);
+        var generator = new Assets.Scripts.Inventory__Items.Scripts.SpellInventoryGenerator(Native<IGetStoreItems>("IGetStoreItems"), equipped, null);
+        Assert.Equal(new[] { "Laser.Title", "Plant.Title" }, generator.GetUnequippedSpellItems().Select(item => item.TitleEntry));
+        var offered = generator.Generate();
+        Assert.Contains(Assert.Single(offered).TitleEntry, new[] { "Laser.Title", "Plant.Title" });
+        Assert.NotSame(offered, generator.Generate());
 
         // The factory makes the variant generator natively; its items come from the native Generate.
         var generated = new Il2List();
@@ -664,5 +686,19 @@ public unsafe class CombatTests
         Assert.Equal(new[] { zone.Pointer, laser.Pointer }, activated);
         Assert.Equal(new[] { zone, laser }, notified);
         typeof(SpellActivator).GetField("OnLocalActivate", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+    }
+
+    [Fact]
+    public void StoreEventCarriesTheStatAndRarityTheRuntimeHolds()
+    {
+        var items = new List<SpellVariantItemInfo> { new(), new(), new() };
+        IL2CPP.RegisterMethodBody("SpellVariantItemInfo", "get_ImprovementStat", (obj, args) =>
+            new Il2CppSystem.Nullable<ImprovementStat>(obj == items[1].Pointer ? ImprovementStat.Luck : ImprovementStat.Armor).Pointer);
+        IL2CPP.RegisterMethodBody("SpellVariantItemInfo", "get_ImprovementRarity", (obj, args) => new Il2CppSystem.Nullable<ImprovementRarity>(ImprovementRarity.Epic).Pointer);
+        var unity = Common.Wordplay.SpellVariantStoreUnityEvent.FromAnalyticsEvent(new Runtime.Analytics.Events.SpellVariantStoreEvent { SpellVariantItemInfo = items });
+        Assert.Equal(("Armor", "Luck", "Epic"), (unity.Item1ImprovementStat, unity.Item2ImprovementStat, unity.Item3ImprovementRarity));
+        // A nullable that the runtime leaves empty reads as empty.
+        IL2CPP.RegisterMethodBody("SpellVariantItemInfo", "get_ImprovementStat", (obj, args) => IntPtr.Zero);
+        Assert.False(items[0].ImprovementStat.HasValue);
     }
 }

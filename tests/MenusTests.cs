@@ -52,6 +52,8 @@ public unsafe class MenusTests
         language.Apply(0);
         Assert.Same(english, LocalizationSettings.SelectedLocale);
         Assert.Throws<InvalidOperationException>(() => language.Apply(14));
+        // A language with no locale is not saved.
+        Assert.Equal(0, Il2CppSystem.Convert.ToInt32(language.GetSavedValue()));
         LocalizationSettings.AvailableLocales.Locales.Clear();
 
         Assert.Equal(new[] { "MouseOnly=0", "Language=0" }, ctorArgs);
@@ -228,13 +230,16 @@ public unsafe class MenusTests
     }
 
     [Fact]
-    public void J58_PlayerInfoConversionCopiesThePlayerAndCapsEachEnchantmentLevelAtFive()
+    public void J58_PlayerInfoConversionCopiesThePlayerAndCapsEachEnchantmentLevelAtFiveBeforeTheBonus()
     {
         IL2CPP.RegisterMethodBody("EnchantmentInfo", "get_Enchantment", (obj, args) =>
         {
             var e = new EnchantmentInfo(obj)._Enchantment_k__BackingField;
             return IL2CPP.il2cpp_value_box(IntPtr.Zero, &e);
         });
+        // A luck enchantment named "MagicX12" adds one level past the cap.
+        IL2CPP.RegisterMethodBody("EnchantmentInfo", "get_Name", (obj, args) =>
+            IL2CPP.ManagedStringToIl2Cpp(new EnchantmentInfo(obj)._Enchantment_k__BackingField == Enchantment.Luck ? "MagicX12" : "Spell"));
         EnchantmentInfo Info(Enchantment e) =>
             new EnchantmentInfo(IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(EnchantmentInfo)))) { _Enchantment_k__BackingField = e };
         var source = new PlayerInfoEvent
@@ -246,7 +251,7 @@ public unsafe class MenusTests
         var copy = PlayerInfoUnityEvent.FromAnalyticsEvent(source);
 
         Assert.Equal(("p1", "Frost", "Robe", true, false), (copy.PlayerId, copy.Wizard, copy.Outfit, copy.JoinedViaInvite, copy.SingleSpell));
-        Assert.Equal((5, 2, 0), (copy.LuckLevel, copy.ArmorLevel, copy.DamageLevel));
+        Assert.Equal((6, 2, 0), (copy.LuckLevel, copy.ArmorLevel, copy.DamageLevel));
     }
 
     [Fact]
@@ -317,7 +322,8 @@ public unsafe class MenusTests
         IL2CPP.RegisterMethodBody("IObjectiveDirector", "add_OnObjectiveEnded", (obj, args) => { ended = Il2CppObjectPool.Get<Il2CppSystem.Action<IAmObjective, bool>>((IntPtr)args[0]); return IntPtr.Zero; });
         var night = new GameObject("night");
         night.SetActive(false);
-        night.AddComponent<NightModeController>().objectiveDirector = new IObjectiveDirector(IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(IObjectiveDirector))));
+        var controller = night.AddComponent<NightModeController>();
+        controller.objectiveDirector = new IObjectiveDirector(IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(IObjectiveDirector))));
         var ambient = new GameObject("ambient").AddComponent<AmbientSoundPlayer>();
         ambient.transform.SetParent(night.transform);
         ambient.regularAudioSource = ambient.gameObject.AddComponent<AudioSource>();
@@ -326,6 +332,8 @@ public unsafe class MenusTests
         (ambient.regularVolume, ambient.nightModeVolume) = (0.8f, 0.6f);
         ambient.regularAudioSource.volume = 0.8f;
         night.SetActive(true);
+        // Awake leaves the night mode's effects empty; they join after it.
+        controller.effects.Add(ambient);
         PlayerLoop.Frame(0f);
 
         started.Invoke(null);
@@ -632,5 +640,33 @@ public unsafe class MenusTests
         // Back in the menu, its music skips its first part.
         PlayerLoop.Run(4f, 0.5f);
         Assert.Equal(Played(music.mainMenuMusicSource, music.mainMenuMusicSequence, 0, 1), played.Last());
+    }
+
+    [Fact]
+    public void J62_BidirectionalMapAndChunkHandTheirArgumentsToTheRuntime()
+    {
+        // The runtime's map keeps key and text both ways; the wrapper hands the key object and the text.
+        var texts = new Dictionary<IntPtr, string>();
+        IL2CPP.RegisterMethodBody("BidirectionalMap`2", "Add", (obj, args) => { texts[(IntPtr)args[0]] = IL2CPP.Il2CppStringToManaged((IntPtr)args[1]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("BidirectionalMap`2", "GetValue", (obj, args) => IL2CPP.ManagedStringToIl2Cpp(texts[(IntPtr)args[0]]));
+        IL2CPP.RegisterMethodBody("BidirectionalMap`2", "GetKey", (obj, args) => texts.Single(p => p.Value == IL2CPP.Il2CppStringToManaged((IntPtr)args[0])).Key);
+        var map = new BidirectionalMap<Il2CppSystem.Object, string>();
+        Il2CppSystem.Object high = 2;
+        map.Add(high, "High");
+        Assert.Equal("High", map.GetValue(high));
+        Assert.Same(high, map.GetKey("High"));
+
+        // The chunk's native constructor gets its start, count and list.
+        var items = new Il2CppSystem.Collections.Generic.List<ImprovementItemInfo>();
+        IL2CPP.RegisterMethodBody("Chunk`1", ".ctor", (obj, args) =>
+        {
+            var made = Il2CppObjectPool.Get<Chunk<ImprovementItemInfo>>(obj);
+            (made._Start_k__BackingField, made._Count_k__BackingField) = (*(int*)args[0], *(int*)args[1]);
+            made._Collection_k__BackingField = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ImprovementItemInfo>>((IntPtr)args[2]);
+            return IntPtr.Zero;
+        });
+        var chunk = new Chunk<ImprovementItemInfo>(4, 2, items);
+        Assert.Equal((4, 2), (chunk._Start_k__BackingField, chunk._Count_k__BackingField));
+        Assert.Same(items, chunk._Collection_k__BackingField);
     }
 }
