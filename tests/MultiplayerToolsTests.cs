@@ -221,7 +221,7 @@ public unsafe class MultiplayerToolsTests
         {
             var header = *(MetricHeader*)a[0];
             asked.Add((IL2CPP.il2cpp_object_get_class(o), header._MetricContainerType_k__BackingField));
-            Il2CppObjectBase made = header._MetricContainerType_k__BackingField == MetricContainerType.Counter
+            Il2CppObjectBase made = header._MetricContainerType_k__BackingField == MetricContainerType.Scalar
                 ? new Counter(header._MetricId_k__BackingField) : new Gauge(header._MetricId_k__BackingField);
             *(IntPtr*)a[1] = made.Pointer;
             return Box(true);
@@ -229,13 +229,13 @@ public unsafe class MultiplayerToolsTests
         var factory = new MetricFactory();
         var id = new MetricId(3, (int)DirectedMetricType.PacketsSent);
 
-        Assert.True(factory.TryConstruct(new MetricHeader { _MetricContainerType_k__BackingField = MetricContainerType.Counter, _MetricId_k__BackingField = id }, out var counter));
+        Assert.True(factory.TryConstruct(new MetricHeader { _MetricContainerType_k__BackingField = MetricContainerType.Scalar, _MetricId_k__BackingField = id }, out var counter));
         Assert.Equal(id, Assert.IsType<Counter>(counter).Id);
-        Assert.True(factory.TryConstruct(new MetricHeader { _MetricContainerType_k__BackingField = MetricContainerType.Gauge, _MetricId_k__BackingField = id }, out var gauge));
+        Assert.True(factory.TryConstruct(new MetricHeader { _MetricContainerType_k__BackingField = MetricContainerType.Sequential, _MetricId_k__BackingField = id }, out var gauge));
         Assert.IsType<Gauge>(gauge);
-        Assert.False(factory.TryConstruct(new MetricHeader { _MetricContainerType_k__BackingField = MetricContainerType.Event }, out var none));
+        Assert.False(factory.TryConstruct(new MetricHeader { _MetricContainerType_k__BackingField = MetricContainerType.Counter }, out var none));
         Assert.Null(none);
-        Assert.Equal(new[] { (Il2CppClassPointerStore<CounterFactory>.NativeClassPtr, MetricContainerType.Counter), (Il2CppClassPointerStore<GaugeFactory>.NativeClassPtr, MetricContainerType.Gauge) }, asked);
+        Assert.Equal(new[] { (Il2CppClassPointerStore<ScalarMetricFactory>.NativeClassPtr, MetricContainerType.Scalar), (Il2CppClassPointerStore<SequentialMetricFactory>.NativeClassPtr, MetricContainerType.Sequential) }, asked);
     }
 
     [Fact]
@@ -379,7 +379,7 @@ public unsafe class MultiplayerToolsTests
     public void ANativeFailureInAMetricFactoryReachesTheCaller()
     {
         IL2CPP.RegisterMethodBody("Unity.Multiplayer.Tools.NetStats.IMetricFactory", "TryConstruct", (o, a) => throw new InvalidOperationException("no such metric"));
-        var e = Assert.Throws<Il2CppException>(() => new MetricFactory().TryConstruct(new MetricHeader { _MetricContainerType_k__BackingField = MetricContainerType.Timer }, out _));
+        var e = Assert.Throws<Il2CppException>(() => new MetricFactory().TryConstruct(new MetricHeader { _MetricContainerType_k__BackingField = MetricContainerType.Scalar }, out _));
         Assert.Equal("no such metric", e.Message);
     }
 }

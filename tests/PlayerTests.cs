@@ -292,6 +292,9 @@ public unsafe class PlayerTests
         public string GetSessionId() => "";
         public void StartCollectingData() { }
         public void StopCollectingData() { }
+        public string PickUpItemActionItemPickedUpEventName() => "";
+        public List<string> PickUpItemActionParameterDescriptors() => new();
+        public void LogItemWithSmartFormattedParametersEvent(EventDefinition eventDefinition, int floorNumber, string biomeName, CustomEventParameters parameters, SmartFormatParameterDescriptor parameterDescriptor) { }
     }
 
     [Fact]

@@ -9,5 +9,7 @@ namespace Unity.Multiplayer.Tools.NetStats
         Event = 1,
         Gauge = 2,
         Timer = 3,
+        Scalar = 4,
+        Sequential = 5,
     }
 }

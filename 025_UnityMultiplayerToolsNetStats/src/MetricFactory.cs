@@ -7,14 +7,13 @@ namespace Unity.Multiplayer.Tools.NetStats
 	public class MetricFactory
 	{
 		/// <summary>
-		/// Only Counter, Gauge and Timer kinds can be built; other kinds always fail.
+		/// Only Scalar and Sequential kinds can be built; other kinds always fail.
 		/// </summary>
 		readonly Dictionary<MetricContainerType, IMetricFactory> k_Factories
 			= new()
 			{
-				{ MetricContainerType.Counter, new CounterFactory() },
-				{ MetricContainerType.Gauge,   new GaugeFactory() },
-				{ MetricContainerType.Timer,   new TimerFactory() }
+				{ MetricContainerType.Scalar,     new ScalarMetricFactory() },
+				{ MetricContainerType.Sequential, new SequentialMetricFactory() }
 			};
 
 		/// <summary>

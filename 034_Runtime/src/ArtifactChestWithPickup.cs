@@ -27,9 +27,8 @@ public class ArtifactChestWithPickup : NetworkBehaviour, IPickup
 
     public Transform Transform => transform;
 
-    // The native delegates subscribed to the health container, kept to unsubscribe them.
+    // The native delegate subscribed to the health container's hits, kept to unsubscribe it.
     Il2CppSystem.Action<float, float> onHit;
-    Il2CppSystem.Action<bool, DamageInfo> onValueZero;
 
     public ArtifactChestWithPickup()
     {
@@ -52,8 +51,7 @@ public class ArtifactChestWithPickup : NetworkBehaviour, IPickup
         healthContainer.OnHealthChanged = Il2CppSystem.Delegate.Combine(healthContainer.OnHealthChanged, onHit).Cast<Il2CppSystem.Action<float, float>>();
         // Runs on whichever instance sees health reach zero, and broadcasts the open so every peer
         // shows the pickup.
-        onValueZero = (System.Action<bool, DamageInfo>)((_, _) => ShowPickUpRpc());
-        healthContainer.OnHealthDepleted = Il2CppSystem.Delegate.Combine(healthContainer.OnHealthDepleted, onValueZero).Cast<Il2CppSystem.Action<bool, DamageInfo>>();
+        healthContainer.OnValueZero += ShowPickUpRpc;
     }
 
     /// <summary>
@@ -63,13 +61,13 @@ public class ArtifactChestWithPickup : NetworkBehaviour, IPickup
     public override void OnNetworkDespawn()
     {
         healthContainer.OnHealthChanged = Il2CppSystem.Delegate.Remove(healthContainer.OnHealthChanged, onHit)?.Cast<Il2CppSystem.Action<float, float>>();
-        healthContainer.OnHealthDepleted = Il2CppSystem.Delegate.Remove(healthContainer.OnHealthDepleted, onValueZero)?.Cast<Il2CppSystem.Action<bool, DamageInfo>>();
+        healthContainer.OnValueZero -= ShowPickUpRpc;
     }
 
     void ShowPickUp()
     {
         pickUpTrigger.enabled = true;
-        animator.SetTrigger("Destroy");
+        animator.SetTrigger(Utils.Destroy);
         StartCoroutine(DestroyChestCoroutine());
     }
 
@@ -141,7 +139,7 @@ public class ArtifactChestWithPickup : NetworkBehaviour, IPickup
         pickUpTrigger.enabled = false;
         pickupAudioSource.PlayRandomClip();
         // Counted once per chest, and only on the server.
-        LocalEvents.OnArtifactCollected?.Trigger(new OnArtifactCollectedEventArgs());
+        runData.ArtifactsCollected.Add(1);
         LogPickUpItemEvent();
         Despawn();
     }
@@ -159,8 +157,36 @@ public class ArtifactChestWithPickup : NetworkBehaviour, IPickup
 
     void LogPickUpItemEvent()
     {
-        var pickUpItemEvent = new PickUpItemEvent();
-        pickUpItemEvent.PickUpItem = PickUpItem.Artifact;
-        analyticsService.LogEvent(pickUpItemEvent);
+        var parameters = new CustomEventParameters(
+            (PickUpItemActionParameterDescriptor.ItemType, ItemTypeParameter.Artifact),
+            (PickUpItemActionParameterDescriptor.Quantity, 1)
+        );
+
+        var parameterDesc = new SmartFormatParameterDescriptor();
+        parameterDesc.AddStaticDescriptor(
+            PickUpItemActionParameterDescriptor.ItemType,
+            LocalizationUtils.GetItemTypesListForLocalization(),
+            LocalizationUtils.GetPickUpItemTableName(),
+            true
+        );
+
+        parameterDesc.AddStaticDescriptor(
+            PickUpItemActionParameterDescriptor.Quantity,
+            new LocalizedString(LocalizationUtils.GetBaseTableNameForCounts(), "1")
+        );
+
+        var customEvent = new EventDefinition(
+            analyticsService.PickUpItemActionItemPickedUpEventName(),
+            analyticsService.PickUpItemActionParameterDescriptors(),
+            "ItemPickedUpEvent"
+        );
+
+        analyticsService.LogItemWithSmartFormattedParametersEvent(
+            customEvent,
+            runData.GetFloorNumber(),
+            runData.Biome.Name,
+            parameters,
+            parameterDesc
+        );
     }
 }

@@ -76,8 +76,7 @@ public abstract class BossDespawnTransition : EnemyDespawner
 
     public void Execute()
     {
-        IsExecuting = true;
-        StartDespawnRpc();
+        //NoOp
     }
 
     // ── Public API ──────────────────────────────────────────
@@ -109,7 +108,6 @@ public abstract class BossDespawnTransition : EnemyDespawner
 
         // ─── Play death audio ───
         PlayDeathSequence();
-        SpawnDeathEffect();
 
         // ─── Wait before despawning ───
         if (animator != null)
@@ -154,11 +152,12 @@ public abstract class BossDespawnTransition : EnemyDespawner
             deathAudioSource.volume = PlayerPrefs.GetFloat("SFX_Volume", 1f);
             deathAudioSource.Play();
         }
-        else if (FindObjectOfType<EnemyDeathSoundPlayer>() != null  && PlayerPrefs.GetInt("Sound FX") == 1)
+        else if (enemy.deathSound != null  && PlayerPrefs.GetInt("Sound FX") == 1)
         {
-            // The shared enemy death sound player plays the boss death from its own sources, so
-            // the sound keeps going even when the boss is despawned in this same frame.
-            FindObjectOfType<EnemyDeathSoundPlayer>().PlayBossEnemyDeath();
+            // PlayClipAtPoint plays from a temporary object at the boss's position, so the sound
+            // keeps going even when the boss is despawned in this same frame. An unset SFX_Volume
+            // plays at full volume.
+            AudioSource.PlayClipAtPoint(enemy.deathSound, transform.position, PlayerPrefs.GetFloat("SFX_Volume", 1f));
         }
     }
 

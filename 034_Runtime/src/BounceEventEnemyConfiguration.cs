@@ -310,6 +310,8 @@ public class BounceEventEnemyConfiguration : ScriptableObject
 		BounceEventEnemyConfiguration.NativeMethodInfoPtr_get_BounceTiltOverTime_Public_get_AnimationCurve_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BounceEventEnemyConfiguration>.NativeClassPtr, 100666291);
 		BounceEventEnemyConfiguration.NativeMethodInfoPtr_GetNumberOfBounces_Public_Int32_Difficulty_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BounceEventEnemyConfiguration>.NativeClassPtr, 100666292);
 		BounceEventEnemyConfiguration.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BounceEventEnemyConfiguration>.NativeClassPtr, 100666293);
+		BounceEventEnemyConfiguration.NativeFieldInfoPtr_maxAmountOfBounces = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BounceEventEnemyConfiguration>.NativeClassPtr, "maxAmountOfBounces");
+		BounceEventEnemyConfiguration.NativeFieldInfoPtr_enemyDropEnemySoundIdentifier = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BounceEventEnemyConfiguration>.NativeClassPtr, "enemyDropEnemySoundIdentifier");
 	}
 
 	public unsafe float dropHeight
@@ -689,4 +691,22 @@ public class BounceEventEnemyConfiguration : ScriptableObject
 	private static readonly IntPtr NativeMethodInfoPtr_GetNumberOfBounces_Public_Int32_Difficulty_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	// Fields resolved by name: how often the enemy may bounce, and which of its sounds plays when
+	// it drops an enemy.
+	private static readonly IntPtr NativeFieldInfoPtr_maxAmountOfBounces;
+
+	private static readonly IntPtr NativeFieldInfoPtr_enemyDropEnemySoundIdentifier;
+
+	public unsafe int maxAmountOfBounces
+	{
+		get => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxAmountOfBounces));
+		set => *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_maxAmountOfBounces)) = value;
+	}
+
+	public unsafe BounceEventEnemySoundIdentifier enemyDropEnemySoundIdentifier
+	{
+		get => *(BounceEventEnemySoundIdentifier*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enemyDropEnemySoundIdentifier));
+		set => *(BounceEventEnemySoundIdentifier*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_enemyDropEnemySoundIdentifier)) = value;
+	}
 }

@@ -24,8 +24,6 @@ public class BounceEventEnemyController : NetworkBehaviour
     [SerializeField] EnemyHealthContainer healthContainer;
     [SerializeField] SpellTarget spellTarget;
     [SerializeField] Collider hitCollider;
-    [SerializeField] int maxAmountOfBounces;
-    [SerializeField] float treasureDropPercentage;
     
     SpellTarget currentTarget;
     ISpellTargeter targeter;
@@ -123,11 +121,11 @@ public class BounceEventEnemyController : NetworkBehaviour
         
         // Despawned and untargetable targets are treated alike. The flag only ever turns on here;
         // the transition RPCs clear it.
-        if (!currentTarget.gameObject.activeInHierarchy)
+        if (!currentTarget.hasSpawned)
         {
             hasCurrentTargetBecomeUnvailable = true;
         }
-        else if (!currentTarget.enabled)
+        else if (!currentTarget.isTargetable)
         {
             hasCurrentTargetBecomeUnvailable = true;
         }
@@ -138,7 +136,7 @@ public class BounceEventEnemyController : NetworkBehaviour
     /// </summary>
     void OnDisable()
     {
-        healthContainer.enabled = false;
+        healthContainer.Disabled();
     }
 
     public override void OnNetworkSpawn()
@@ -167,7 +165,7 @@ public class BounceEventEnemyController : NetworkBehaviour
     
     public void PlayDropSound()
     {
-        soundPlayer.dropAudio.PlayRandomClip();
+        soundPlayer.PlaySound(NetworkObject.NetworkObjectId, config.enemyDropEnemySoundIdentifier);
     }
     
     public void UseBounce()
@@ -182,7 +180,7 @@ public class BounceEventEnemyController : NetworkBehaviour
     /// </summary>
     public bool HasBouncesLeft()
     {
-        return currentNumberOfBounces < maxAmountOfBounces;
+        return currentNumberOfBounces < config.maxAmountOfBounces;
     }
 
     public void StartDespawn()
@@ -206,7 +204,7 @@ public class BounceEventEnemyController : NetworkBehaviour
         
         // Called on the server only, and currentTarget must be set first. The target's position
         // here becomes the arc start sent to all clients.
-        CompressedPosition parabolicStartPosition = currentTarget.transform.position;
+        CompressedPosition parabolicStartPosition = currentTarget.GetCompressedPosition();
         
         TransitionToDropRpc(parabolicStartPosition);    
     }
@@ -222,13 +220,13 @@ public class BounceEventEnemyController : NetworkBehaviour
 
         // Each client checks the target itself. If it is no longer valid here, the drop ends where
         // it started, at the server-sent position.
-        if (!currentTarget.isActiveAndEnabled)
+        if (!currentTarget.IsValid())
         {
             parabolicEndPosition = (Vector3)parabolicStartPosition;
         }
         else
         {
-            parabolicEndPosition = currentTarget.transform.position;
+            parabolicEndPosition = currentTarget.GetPosition();
         }
 
         // Same order on every peer. The visuals show while hits, targeting and health are turned
@@ -236,16 +234,25 @@ public class BounceEventEnemyController : NetworkBehaviour
         visuals.SetActive(true);
         hitCollider.enabled = false;
         
-        spellTarget.enabled = false;
-        healthContainer.enabled = false;
+        spellTarget.SetEnabled(false);
+        healthContainer.Disabled();
         
         // Reset runs on each drop, so IsAlive reports true again after an earlier despawn.
         despawner.Reset();
         
         animationPlayer.TransitionToDrop();
+        
+        // Rolled on every client, not sent from the server, so the box/no-box choice can differ
+        // between peers. A stat of 0 never shows a box; 100 or more always does.
+        float random = UnityEngine.Random.Range(0f, 100f);
 
-        // The landing spot is marked for the drop's whole duration.
-        effectPlayer.ShowDamageIndicator(parabolicEndPosition, config.DropDamageRadius, config.DropDuration);
+        bool didSpawnBox = random < runData.GetStatValue(ModifierStatCategory.BounceEventEnemyBoxChance);
+        
+        effectPlayer.SetIsBox(didSpawnBox);
+        
+        effectPlayer.SetDropPositions((Vector3)parabolicStartPosition, parabolicEndPosition);
+        
+        effectPlayer.TransitionToDrop();
     }
     
     public void TransitionToIdle()
@@ -259,7 +266,7 @@ public class BounceEventEnemyController : NetworkBehaviour
         // argument. For example, a stat of 25 passes when the roll falls in [0, 25).
         float random = UnityEngine.Random.Range(0f, 100f);
         
-        bool didSpawnTreasure = random < treasureDropPercentage;
+        bool didSpawnTreasure = random < runData.GetStatValue(ModifierStatCategory.BounceEventEnemyTreasureDropPercentage);
 
         // The outcome travels as a float, 1 for treasure and 0 for none. TransitionToIdleRpc does
         // not read it.
@@ -271,10 +278,12 @@ public class BounceEventEnemyController : NetworkBehaviour
     {
         // In idle the hit collider, health and spell target are all on and the visuals are hidden.
         // This is the inverse of the drop and bounce states.
-        hitCollider.enabled = true;
-        healthContainer.enabled = true;
+        effectPlayer.SetIsDropped(false);
         
-        spellTarget.enabled = true;
+        hitCollider.enabled = true;
+        healthContainer.Enabled();
+        
+        spellTarget.SetEnabled(true);
         
         visuals.SetActive(false);
     }
@@ -287,7 +296,7 @@ public class BounceEventEnemyController : NetworkBehaviour
         }
         
         // Only the start is sent. SetBouncePositions gets no end position from this controller.
-        CompressedPosition parabolicStartPosition = currentTarget.transform.position;
+        CompressedPosition parabolicStartPosition = currentTarget.GetCompressedPosition();
         
         TransitionToBounceRpc(parabolicStartPosition);    
     }
@@ -300,12 +309,13 @@ public class BounceEventEnemyController : NetworkBehaviour
         visuals.SetActive(true);
         hitCollider.enabled = false;
         
-        spellTarget.enabled = false;
-        healthContainer.enabled = false;
+        spellTarget.SetEnabled(false);
+        healthContainer.Disabled();
         
         animationPlayer.TransitionToBounce();
         
-        // Unlike a drop, a bounce leaves the despawner alone.
-        effectPlayer.PlayBounceImpactEffect((Vector3)parabolicStartPosition);
+        // Unlike a drop, a bounce leaves the despawner alone and does not roll for a box.
+        effectPlayer.SetBouncePositions((Vector3)parabolicStartPosition);
+        effectPlayer.TransitionToBounce();
     }
 }

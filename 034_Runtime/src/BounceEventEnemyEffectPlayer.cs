@@ -110,6 +110,13 @@ public class BounceEventEnemyEffectPlayer : MonoBehaviour
       BounceEventEnemyEffectPlayer.NativeMethodInfoPtr_PlayDropImpactEffect_Public_Void_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BounceEventEnemyEffectPlayer>.NativeClassPtr, 100666347);
       BounceEventEnemyEffectPlayer.NativeMethodInfoPtr_PlayBounceImpactEffect_Public_Void_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BounceEventEnemyEffectPlayer>.NativeClassPtr, 100666348);
       BounceEventEnemyEffectPlayer.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BounceEventEnemyEffectPlayer>.NativeClassPtr, 100666349);
+      IntPtr cls = Il2CppClassPointerStore<BounceEventEnemyEffectPlayer>.NativeClassPtr;
+      NativeMethodInfoPtr_SetIsBox_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(cls, false, "SetIsBox", "System.Void", "System.Boolean");
+      NativeMethodInfoPtr_SetDropPositions_Public_Void_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(cls, false, "SetDropPositions", "System.Void", "UnityEngine.Vector3", "UnityEngine.Vector3");
+      NativeMethodInfoPtr_TransitionToDrop_Public_Void_0 = IL2CPP.GetIl2CppMethod(cls, false, "TransitionToDrop", "System.Void");
+      NativeMethodInfoPtr_SetIsDropped_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(cls, false, "SetIsDropped", "System.Void", "System.Boolean");
+      NativeMethodInfoPtr_SetBouncePositions_Public_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(cls, false, "SetBouncePositions", "System.Void", "UnityEngine.Vector3");
+      NativeMethodInfoPtr_TransitionToBounce_Public_Void_0 = IL2CPP.GetIl2CppMethod(cls, false, "TransitionToBounce", "System.Void");
   }
 
   /// <summary>
@@ -142,4 +149,52 @@ public class BounceEventEnemyEffectPlayer : MonoBehaviour
     IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
+
+  // The drop and bounce effects, resolved by name: whether a box shows, the arc's positions, and
+  // the start of each effect.
+  private static readonly IntPtr NativeMethodInfoPtr_SetIsBox_Public_Void_Boolean_0;
+  private static readonly IntPtr NativeMethodInfoPtr_SetDropPositions_Public_Void_Vector3_Vector3_0;
+  private static readonly IntPtr NativeMethodInfoPtr_TransitionToDrop_Public_Void_0;
+  private static readonly IntPtr NativeMethodInfoPtr_SetIsDropped_Public_Void_Boolean_0;
+  private static readonly IntPtr NativeMethodInfoPtr_SetBouncePositions_Public_Void_Vector3_0;
+  private static readonly IntPtr NativeMethodInfoPtr_TransitionToBounce_Public_Void_0;
+
+  private unsafe void InvokeNative(IntPtr method, void** args)
+  {
+    IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
+    Il2CppException.RaiseExceptionIfNecessary(exc);
+  }
+
+  public unsafe void SetIsBox(bool isBox)
+  {
+    void** args = stackalloc void*[1];
+    args[0] = &isBox;
+    InvokeNative(NativeMethodInfoPtr_SetIsBox_Public_Void_Boolean_0, args);
+  }
+
+  public unsafe void SetDropPositions(Vector3 startPosition, Vector3 endPosition)
+  {
+    void** args = stackalloc void*[2];
+    args[0] = &startPosition;
+    args[1] = &endPosition;
+    InvokeNative(NativeMethodInfoPtr_SetDropPositions_Public_Void_Vector3_Vector3_0, args);
+  }
+
+  public unsafe void TransitionToDrop() => InvokeNative(NativeMethodInfoPtr_TransitionToDrop_Public_Void_0, null);
+
+  public unsafe void SetIsDropped(bool isDropped)
+  {
+    void** args = stackalloc void*[1];
+    args[0] = &isDropped;
+    InvokeNative(NativeMethodInfoPtr_SetIsDropped_Public_Void_Boolean_0, args);
+  }
+
+  public unsafe void SetBouncePositions(Vector3 startPosition)
+  {
+    void** args = stackalloc void*[1];
+    args[0] = &startPosition;
+    InvokeNative(NativeMethodInfoPtr_SetBouncePositions_Public_Void_Vector3_0, args);
+  }
+
+  public unsafe void TransitionToBounce() => InvokeNative(NativeMethodInfoPtr_TransitionToBounce_Public_Void_0, null);
 }

@@ -36,14 +36,14 @@ public class BounceEventStarter : Il2CppSystem.Object
 
     private List<SpellTarget> GetTargets()
     {
-        return System.Linq.Enumerable.ToList(targeter.GetTargets(new SpellTargeterConfig(new Il2CppSystem.Nullable<int>(), null, null)));
+        return System.Linq.Enumerable.ToList(targeter.GetTargets(config.targeterConfiguration));
     }
 
     private async Task SpawnBouncers()
     {
-        // Rounds grow with the square root of difficulty, truncated, plus three: Nightmare (2)
-        // gives 1 + 3 = 4 rounds.
-        int numberOfEnemies = (int)MathF.Sqrt((int)runData.SelectedDifficulty) + 3;
+        // Rounds grow with the square root of difficulty, truncated, plus three: Difficulty 10
+        // gives 3 + 3 = 6 rounds.
+        int numberOfEnemies = (int)MathF.Sqrt(runData.Difficulty) + 3;
         for (int i = 0; i < numberOfEnemies; i++)
         {
             // Targets are picked again each round; an empty list spawns nothing that round.
@@ -64,8 +64,8 @@ public class BounceEventStarter : Il2CppSystem.Object
 
     private void SpawnBouncer(SpellTarget target)
     {
-        // Instantiates the configured bouncer for every spawn; without a prefab this throws.
-        BounceEventEnemyController bounceUp = UnityEngine.Object.Instantiate(config.BouncerEnemyPrefab).GetComponent<BounceEventEnemyController>();
+        // Loads the prefab on every spawn; a missing resource returns null and this throws.
+        BounceUp bounceUp = UnityEngine.Object.Instantiate<BounceUp>(Resources.Load<GameObject>(config.globalPrefabName).GetComponent<BounceUp>());
         bounceUp.SetTarget(target);
     }
 }

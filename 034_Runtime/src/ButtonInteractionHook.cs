@@ -411,6 +411,10 @@ public class ButtonInteractionHook : MonoBehaviour
         ButtonInteractionHook.NativeMethodInfoPtr_Enable_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ButtonInteractionHook>.NativeClassPtr, 100663961);
         ButtonInteractionHook.NativeMethodInfoPtr_GetMostImportantLockReason_Private_LockReason_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ButtonInteractionHook>.NativeClassPtr, 100663962);
         ButtonInteractionHook.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ButtonInteractionHook>.NativeClassPtr, 100663963);
+        IntPtr cls = Il2CppInterop.Runtime.Il2CppClassPointerStore<ButtonInteractionHook>.NativeClassPtr;
+        ButtonInteractionHook.NativeFieldInfoPtr_ClickState = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(cls, "ClickState");
+        ButtonInteractionHook.NativeMethodInfoPtr_SetColourForState_Protected_Void_Boolean_Boolean_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(cls, false, "SetColourForState", "System.Void", "System.Boolean", "System.Boolean", "System.Boolean");
+        ButtonInteractionHook.NativeMethodInfoPtr_SetScale_Protected_Void_Single_ButtonState_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(cls, false, "SetScale", "System.Void", "System.Single", "ButtonState");
     }
 
     private static readonly IntPtr NativeFieldInfoPtr_OnClicked;
@@ -812,5 +816,46 @@ public class ButtonInteractionHook : MonoBehaviour
         private static readonly IntPtr NativeMethodInfoPtr__ShowDisableReasonTooltip_b__27_0_Internal_Boolean_LockReason_0;
 
         private static readonly IntPtr NativeMethodInfoPtr__GetMostImportantLockReason_b__31_0_Internal_LockReason_LockReason_0;
+    }
+
+    // Resolved by name: the button's look while clicked (its colour for the state and its scale),
+    // and the click state's settings.
+    private static readonly IntPtr NativeFieldInfoPtr_ClickState;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetColourForState_Protected_Void_Boolean_Boolean_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetScale_Protected_Void_Single_ButtonState_0;
+
+    public unsafe ButtonState ClickState
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ClickState));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<ButtonState>(value);
+        }
+        set
+        {
+            IntPtr thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, thisPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ClickState), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe void SetColourForState(bool isHighlighted, bool isPressed, bool isLocked)
+    {
+        void** args = stackalloc void*[3];
+        args[0] = &isHighlighted;
+        args[1] = &isPressed;
+        args[2] = &isLocked;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetColourForState_Protected_Void_Boolean_Boolean_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    public unsafe void SetScale(float scale, ButtonState state)
+    {
+        void** args = stackalloc void*[2];
+        args[0] = &scale;
+        args[1] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(state);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetScale_Protected_Void_Single_ButtonState_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

@@ -9,7 +9,7 @@ using VContainer;
 using Il2CppPhasmophobia.Objectives;
 using Color = UnityEngine.Color;
 
-public partial class CapturePoint : NetworkBehaviour, IAmObjective
+public partial class CapturePoint : NetworkBehaviour
 {
     public float requiredCaptureTimeInSeconds;
 
@@ -83,12 +83,12 @@ public partial class CapturePoint : NetworkBehaviour, IAmObjective
             // Radius depends on players in range at Awake, read from OriginalRadius set just
             // above; only the server applies this scaling.
             radius = GetRadiusForNumberOfPlayers();
-            objectiveDirector.NotifyObjectiveStarted(this);
-            timeLimitTimer = new CountDownTimer(timeLimitInSeconds);
-            timeLimitTimer.OnUpdated += () =>
+            gameplayEvents.BroadcastObjectiveStarted(this);
+            timeLimitTimer = new CountDownTimer(timeLimitInSeconds, false);
+            timeLimitTimer.OnChange += time =>
             {
                 // Only a countdown reaching zero or below ends the objective, as a failure.
-                if (timeLimitTimer.GetTimeLeftInSeconds() > 0) return;
+                if (time > 0) return;
                 // Time has run out, fail objective
                 EndObjective(false);
             };
@@ -113,9 +113,14 @@ public partial class CapturePoint : NetworkBehaviour, IAmObjective
     public override void OnNetworkSpawn()
     {
         base.OnNetworkSpawn();
+        if (NetworkManager.IsServer)
+        {
+            directionPointerManager.DisplayPointerOnPlayers(transform);
+        }
+
         if (NetworkManager.IsClient)
         {
-            directionPointerManager.StartPointingTowardsObjective(transform, configuration.Icon);
+            directionPointerManager.DisplayPointerOnClient(transform);
         }
         // The entry animation must finish before the objective may end.
         Invoke(nameof(SetSpawningComplete), EnterAnimationDuration);
@@ -125,6 +130,7 @@ public partial class CapturePoint : NetworkBehaviour, IAmObjective
     public override void OnNetworkDespawn()
     {
         base.OnNetworkDespawn();
+        gameplayPlayerManager.AllowPlayersToRevive();
     }
 
     // Expose publicly the completion tracker
@@ -161,11 +167,11 @@ public partial class CapturePoint : NetworkBehaviour, IAmObjective
 
     private float GetRadiusForNumberOfPlayers()
     {
-        var playerCount = GetNumberOfPlayersInRange();
+        // Counted as at least one, so a point with no player in range keeps its radius.
+        var playerCount = Mathf.Max(1, GetNumberOfPlayersInRange());
         var denominator = .8f / radius;
         // Radius grows linearly with the player count: with radius r, r / (0.8 / r) is r²/0.8, so
-        // r = 2 and 3 players gives 2 + 5 * 2 = 12. With zero players in range the result is
-        // smaller than r.
+        // r = 2 and 3 players gives 2 + 5 * 2 = 12.
         return radius + (radius / denominator) * (playerCount - 1);
     }
 
@@ -184,8 +190,8 @@ public partial class CapturePoint : NetworkBehaviour, IAmObjective
             return;
         }
 
-        var playersInRange = gameplayPlayerManager.AlivePlayers.ToArray()
-            .Where(player => Vector3.Distance(player.transform.position, transform.position) <= radius).ToList();
+        var playersInRange = gameplayPlayerManager.GetGameplayPlayersInMission()
+            .Where(player => player.IsInRange(transform.position, radius)).ToList();
 
         if (playersInRange.Count > 0)
         {
@@ -199,8 +205,8 @@ public partial class CapturePoint : NetworkBehaviour, IAmObjective
 
     private int GetNumberOfPlayersInRange()
     {
-        return gameplayPlayerManager.AlivePlayers.ToArray()
-            .Where(player => Vector3.Distance(player.transform.position, transform.position) <= radius).ToList().Count;
+        return gameplayPlayerManager.GetGameplayPlayersInMission()
+            .Where(player => player.IsInRange(transform.position, radius)).ToList().Count;
     }
 
     private void DecayCaptureTime()
@@ -242,9 +248,12 @@ public partial class CapturePoint : NetworkBehaviour, IAmObjective
     {
         playersInRange.ForEach(player =>
         {
+            // 10% of the points evenly dispersed to each player
+            storeManager.EarnCurrencyFromObjective(player, (long)(configuration.reward / playersInRange.Count * 0.1f),
+                true);
             // currentProgress is 1 here, so each player gets 100 / count points, truncated: 3
             // players get 33 each.
-            gameplayEvents.OnObjectiveContribution.Trigger(new OnObjectiveContributionEventData(player.OwnerClientId, (int)(currentProgress / playersInRange.Count * 100)));
+            player.IncreaseContributionPoints((int)(currentProgress / playersInRange.Count * 100));
         });
     }
 
@@ -271,18 +280,22 @@ public partial class CapturePoint : NetworkBehaviour, IAmObjective
     {
         // Waits for SetSpawningComplete so the ended broadcast never precedes the spawn sequence.
         yield return new WaitUntil(() => spawningComplete == true);
-        objectiveDirector.NotifyObjectiveEnded(this, isSuccessful);
+        gameplayEvents.BroadcastObjectiveEnded(this, isSuccessful);
         StartCoroutine(DespawnAfterDelay());
     }
 
     private IEnumerator DespawnAfterDelay()
     {
         yield return new WaitForSeconds(2);
-        // Unity's overloaded null check is true once the object is destroyed, and then there is
-        // nothing left to despawn.
+        // Unity's overloaded null check is true once the object is destroyed, so the force path
+        // handles a destroyed capture point.
         if (this != null)
         {
-            NetworkObject.Despawn();
+            FindObjectOfType<CapturePointManager>()?.DespawnCapturePoint(NetworkObject);
+        }
+        else
+        {
+            FindObjectOfType<CapturePointManager>()?.ForceDespawnCapturePoint(NetworkObject);
         }
     }
 

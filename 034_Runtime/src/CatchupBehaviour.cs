@@ -62,12 +62,12 @@ public abstract class CatchupBehaviour : NetworkBehaviour, IMobilityBehaviour
             }
 
             // 0.1 is compared against squared speed, so turning happens below about 0.32 units per
-            // second: the enemy then faces where its navigator is heading.
-            if (enemyNavigationController.navigationAgent.velocity.sqrMagnitude < 0.1)
+            // second.
+            if (enemyNavigationController.Velocity.sqrMagnitude < 0.1)
             {
-                if (enemyNavigationController.GetNavigator() != null)
+                if (spellTargeter.TargetedEntities.Count > 0)
                 {
-                    transform.LookAt(enemyNavigationController.GetNavigatorPosition());
+                    enemyNavigationController.EnemyCachedTransform.LookAt(spellTargeter.TargetedEntities[0].CachedTransform);
                 }
             }
 

@@ -24,6 +24,7 @@ public class ChallengeManager : Il2CppSystem.Object
         NativeMethodInfoPtr_IsChallengeUnlocked_ChallengeKey = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ChallengeManager>.NativeClassPtr, false, "IsChallengeUnlocked", "System.Boolean", "ChallengeKey");
         NativeFieldInfoPtr_OnChallengeCompleted = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeManager>.NativeClassPtr, "OnChallengeCompleted");
         NativeFieldInfoPtr_OnChallengeLockStateChanged = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeManager>.NativeClassPtr, "OnChallengeLockStateChanged");
+        NativeFieldInfoPtr_challenges = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeManager>.NativeClassPtr, "challenges");
     }
 
     public ChallengeManager(IntPtr pointer) : base(pointer)
@@ -91,5 +92,21 @@ public class ChallengeManager : Il2CppSystem.Object
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsChallengeUnlocked_ChallengeKey, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr_challenges;
+
+    /// <summary>
+    /// Every challenge by its key, with its progress; the native static field, resolved by name.
+    /// </summary>
+    public static unsafe Il2CppSystem.Collections.Generic.Dictionary<ChallengeKey, Challenge> challenges
+    {
+        get
+        {
+            IntPtr ptr;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_challenges, &ptr);
+            return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<ChallengeKey, Challenge>>(ptr);
+        }
+        set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_challenges, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 }

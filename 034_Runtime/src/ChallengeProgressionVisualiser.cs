@@ -40,13 +40,13 @@ public class ChallengeProgressionVisualiser : ProgressionVisualizer
     protected float CalculateProgress()
     {
         // If the current challenge is not in the challenge manager, return 0
-        if (ChallengeManager.Instance.GetProgress(challengeKey) == null)
+        if (ChallengeManager.challenges[challengeKey] == null)
             return 0;
 
         // Calculate the progress as the ratio of the base progress to the total progress
-        int progress = ChallengeManager.Instance.GetProgress(challengeKey).Value;
+        int progress = ChallengeManager.challenges.First(challenge => challenge.Key == challengeKey).Value.progress;
         // The cast to float avoids integer division, so 3 of 4 gives 0.75 rather than 0.
-        return progress / (float)GetProgressRequired();
+        return progress / (float)ChallengeManager.challenges[challengeKey].progressRequired;
     }
 
     // Override to sets visuals depending on current progression
@@ -56,12 +56,6 @@ public class ChallengeProgressionVisualiser : ProgressionVisualizer
         // exceed the requirement.
         progressVisual.fillAmount = CalculateProgress();
         // Shows the raw counts, such as "3/4".
-        progressText.text = $"{ChallengeManager.Instance.GetProgress(challengeKey).Value}/{GetProgressRequired()}";
-    }
-
-    // The progress a challenge needs is its configuration's target value.
-    private int GetProgressRequired()
-    {
-        return ChallengeConfigurationRepository.Get().Find((System.Predicate<ChallengeConfiguration>)(configuration => configuration.Challenge == challengeKey)).TargetValue;
+        progressText.text = $"{ChallengeManager.challenges[challengeKey].progress}/{ChallengeManager.challenges[challengeKey].progressRequired}";
     }
 }

@@ -111,5 +111,19 @@ public class CharacterBonusSaveData : Il2CppSystem.Object
         CharacterBonusSaveData.NativeMethodInfoPtr_get_BonusType_Public_get_CharacterBonusType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterBonusSaveData>.NativeClassPtr, 100664323);
         CharacterBonusSaveData.NativeMethodInfoPtr_set_BonusType_Public_set_Void_CharacterBonusType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterBonusSaveData>.NativeClassPtr, 100664324);
         CharacterBonusSaveData.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CharacterBonusSaveData>.NativeClassPtr, 100664325);
+        CharacterBonusSaveData.NativeMethodInfoPtr_CreateBonus_Public_ICharacterBonus_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CharacterBonusSaveData>.NativeClassPtr, false, "CreateBonus", "ICharacterBonus");
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_CreateBonus_Public_ICharacterBonus_0;
+
+    /// <summary>
+    /// The bonus this save data describes, made anew by the native side; a native null comes back
+    /// as null. Resolved by name.
+    /// </summary>
+    public unsafe ICharacterBonus CreateBonus()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateBonus_Public_ICharacterBonus_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ICharacterBonus>(result);
     }
 }

@@ -14,8 +14,9 @@ public class CharacterBonuses : Il2CppSystem.Object
     public List<ICharacterBonus> activeBonuses = new List<ICharacterBonus>();
     public UnusedCharacterExtraGoldBonus GetUnusedCharacterExtraGoldBonus(CharacterId characterId)
     {
-        // Returns the first match in list order. Returns null when none matches.
-        return this.activeBonuses.Find((ICharacterBonus b) => b.BonusType == CharacterBonusType.UnusedCharacterExtraGoldBonus && b.TargetCharacterId == characterId)?.Cast<UnusedCharacterExtraGoldBonus>();
+        // Returns the first match in list order, so an AnyOrNone bonus added earlier wins over one
+        // for this exact character. Returns null when none matches.
+        return this.activeBonuses.Find((ICharacterBonus b) => b.BonusType == CharacterBonusType.UnusedCharacterExtraGoldBonus && (b.TargetCharacterId == characterId || b.TargetCharacterId == CharacterId.AnyOrNone))?.Cast<UnusedCharacterExtraGoldBonus>();
     }
 
     public void Add(ICharacterBonus bonus)
@@ -43,7 +44,7 @@ public class CharacterBonuses : Il2CppSystem.Object
             {
                 CharacterBonusSaveData saveData = enumerator.Current;
                 // Appends to existing bonuses without clearing, so loading twice duplicates them.
-                this.Add(new UnusedCharacterExtraGoldBonus(saveData.TargetCharacterId).Cast<ICharacterBonus>());
+                this.Add(saveData.CreateBonus());
             }
         }
     }

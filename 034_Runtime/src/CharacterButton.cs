@@ -44,8 +44,12 @@ public partial class CharacterButton : ButtonInteractionHook
             return;
         }
 
-        // Only an unlocked button reaches the click, which tells the listeners of OnClicked.
-        base.Click();
+        SetColourForState(false, true, false);
+        SetScale(1f, ClickState);
+
+        // Only an unlocked button reaches this request; a locked one returns before any colour,
+        // scale or request change.
+        PlayersManager.Local.RequestCharacter(Config.CharacterName);
     }
 
     public override void Highlight()

@@ -38,7 +38,7 @@ public class CharacterImageVisualizer : MonoBehaviour
 		if (!(gameplayPlayerManager == null))
 		{
 			RequestCharacterIconAddress requestCharacterIconAddress = ScriptableObject.CreateInstance<RequestCharacterIconAddress>();
-			requestCharacterIconAddress.SetData(RequestType.CharacterIcon, gameplayPlayerManager.LocalIdentity.Character.Id, false, Language.English);
+			requestCharacterIconAddress.SetData(RequestType.CharacterIcon, gameplayPlayerManager.playerCharacter.Id, false, Language.English);
 			// Two async hops: the request callback yields an address, and only then does the
 			// sprite load start.
 			Instance.SendRequest<RequestCharacterIconAddress, string>(requestCharacterIconAddress, delegate(string response)

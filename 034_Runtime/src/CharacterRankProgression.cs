@@ -166,16 +166,16 @@ public class CharacterRankProgression : Il2CppSystem.Object
             var progress = kvp.Value;
             
             // Get the character data from the character data source
-            var characterDataSource = CharacterResourceRepository.Get();
+            var characterDataSource = CharacterDataSource.Instance;
             // When there is no data source instance, nothing is logged for any entry.
             if (characterDataSource == null) continue;
             
-            var characterData = characterDataSource.Find((Predicate<CharacterResource>)(c => c.Id == characterId));
+            var characterData = characterDataSource.Get(characterId);
             // Characters with no data in the source are skipped and do not appear in the log.
             if (characterData == null) continue;
             
             // Log the character's ID, current rank and progress
-            UnityEngine.Debug.Log($"Character: {characterId}, Rank: {progress.CurrentRank}, Progress: {progress.ProgressTowardsNextRank}");
+            LogSystem.Info($"Character: {characterId}, Rank: {progress.CurrentRank}, Progress: {progress.ProgressTowardsNextRank}");
         }
     }
 }

@@ -308,4 +308,12 @@ public class CharacterResource : ScriptableObject {
     public unsafe float staminaRegenRate { get { return *(float*)GetFieldAddress(nameof(staminaRegenRate)); } set { *(float*)GetFieldAddress(nameof(staminaRegenRate)) = value; } }
     public unsafe float staminaDepMaxYDecrease { get { return *(float*)GetFieldAddress(nameof(staminaDepMaxYDecrease)); } set { *(float*)GetFieldAddress(nameof(staminaDepMaxYDecrease)) = value; } }
     public unsafe int maxVitality { get { return *(int*)GetFieldAddress(nameof(maxVitality)); } set { *(int*)GetFieldAddress(nameof(maxVitality)) = value; } }
+
+    // The character's name, and its place in the character select; native fields, resolved by name.
+    public unsafe string characterName {
+        get { return IL2CPP.Il2CppStringToManaged(*(nint*)GetFieldAddress(nameof(characterName))); }
+        set { IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), GetFieldAddress(nameof(characterName)), IL2CPP.ManagedStringToIl2Cpp(value)); }
+    }
+    public string CharacterName => characterName;
+    public unsafe int order { get { return *(int*)GetFieldAddress(nameof(order)); } set { *(int*)GetFieldAddress(nameof(order)) = value; } }
 }

@@ -216,6 +216,7 @@ public partial class Controls : Il2CppSystem.Object
         NativeMethodInfoPtr_get_UI_Public_get_UIActions_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664397);
         NativeMethodInfoPtr_get_KeyboardScheme_Public_get_InputControlScheme_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664398);
         NativeMethodInfoPtr_get_GamepadScheme_Public_get_InputControlScheme_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664399);
+        NativeMethodInfoPtr_get_characterSelect_Public_get_CharacterSelectActions_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "get_characterSelect", "Controls+CharacterSelectActions");
     }
     
     /// <summary>

@@ -20,6 +20,9 @@ public class CountDownTimer : Il2CppSystem.Object
     {
         currentTimeInSeconds += deltaTime;
         OnUpdated?.Invoke();
+        OnChange?.Invoke(GetTimeLeftInSeconds());
+        if (repeat && IsTimeLimitReached())
+            currentTimeInSeconds = 0;
     }
 
     public bool IsTimeLimitReached()
@@ -38,5 +41,21 @@ public class CountDownTimer : Il2CppSystem.Object
         // Not clamped, so this goes negative once the limit passes: a limit of 10 and a current
         // time of 12 give -2.
         return timeLimitInSeconds - currentTimeInSeconds;
+    }
+
+    /// <summary>
+    /// Raised on every update with the time left, which is zero or below once the limit passes.
+    /// </summary>
+    public event Action<float> OnChange;
+
+    /// <summary>
+    /// When set, the countdown starts over each time it runs out.
+    /// </summary>
+    public bool repeat;
+
+    public CountDownTimer(float timeLimitInSeconds, bool repeat)
+    {
+        this.timeLimitInSeconds = timeLimitInSeconds;
+        this.repeat = repeat;
     }
 }

@@ -123,6 +123,7 @@ public class Enemy : UnityEngine.MonoBehaviour
         Enemy.NativeMethodInfoPtr_ShouldDespawnBecauseUnseen_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, 100665525);
         Enemy.NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, 100665526);
         Enemy.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, 100665527);
+        Enemy.NativeFieldInfoPtr_deathSound = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, "deathSound");
     }
 
     /// <summary>
@@ -816,6 +817,24 @@ public class Enemy : UnityEngine.MonoBehaviour
             {
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Enemy.__c.NativeFieldInfoPtr___9__24_0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
+        }
+    }
+
+    // The death clip: BossDespawnTransition plays it at the boss's position when no death
+    // AudioSource is assigned. The field is resolved by name.
+    private static readonly System.IntPtr NativeFieldInfoPtr_deathSound;
+
+    public unsafe UnityEngine.AudioClip deathSound
+    {
+        get
+        {
+            System.IntPtr intPtr = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Enemy.NativeFieldInfoPtr_deathSound));
+            return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.AudioClip>(intPtr);
+        }
+        set
+        {
+            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Enemy.NativeFieldInfoPtr_deathSound)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -334,4 +334,14 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
             lastPosition = snapshot.Position;
         }
     }
+
+    /// <summary>
+    /// How fast and where the enemy is moving now: its navigation agent's velocity.
+    /// </summary>
+    public Vector3 Velocity => navigationAgent.velocity;
+
+    /// <summary>
+    /// The enemy's own transform, which behaviours turn to face a target.
+    /// </summary>
+    public Transform EnemyCachedTransform => transform;
 }

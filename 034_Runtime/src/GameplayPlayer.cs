@@ -102,6 +102,8 @@ public class GameplayPlayer : NetworkBehaviour
         NativeMethodInfoPtr_HandleTeleportStart_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666811);
         NativeMethodInfoPtr_PreventPlayerFromCollidingWithOtherObjects_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666812);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666813);
+        NativeMethodInfoPtr_IsInRange_Public_Boolean_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsInRange", "System.Boolean", "UnityEngine.Vector3", "System.Single");
+        NativeMethodInfoPtr_IncreaseContributionPoints_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IncreaseContributionPoints", "System.Void", "System.Int32");
     }
 
     /// <summary>
@@ -410,5 +412,25 @@ public class GameplayPlayer : NetworkBehaviour
     private static unsafe void SetStaticField(nint field, Il2CppObjectBase value)
     {
         IL2CPP.il2cpp_field_static_set_value(field, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
+
+    // Resolved by name: whether the player is within a radius of a point, and the points a player
+    // earns by contributing to an objective.
+    static readonly nint NativeMethodInfoPtr_IsInRange_Public_Boolean_Vector3_Single_0;
+    static readonly nint NativeMethodInfoPtr_IncreaseContributionPoints_Public_Void_Int32_0;
+
+    public unsafe bool IsInRange(UnityEngine.Vector3 position, float radius)
+    {
+        void** args = stackalloc void*[2];
+        args[0] = &position;
+        args[1] = &radius;
+        return *(bool*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_IsInRange_Public_Boolean_Vector3_Single_0, args));
+    }
+
+    public unsafe void IncreaseContributionPoints(int points)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &points;
+        Invoke(NativeMethodInfoPtr_IncreaseContributionPoints_Public_Void_Int32_0, args);
     }
 }

@@ -46,6 +46,8 @@ public class IDirectionPointerManager : Il2CppObjectBase
         NativeMethodInfoPtr_StopPointing_Public_Abstract_Virtual_New_Void_Transform_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IDirectionPointerManager>.NativeClassPtr, 100664762);
         NativeMethodInfoPtr_ShouldShowPickupPointer_Public_Abstract_Virtual_New_Boolean_PickupDirectionPointer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IDirectionPointerManager>.NativeClassPtr, 100664763);
         NativeMethodInfoPtr_UpdatePointers_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IDirectionPointerManager>.NativeClassPtr, false, "UpdatePointers", "System.Void");
+        NativeMethodInfoPtr_DisplayPointerOnPlayers_Public_Abstract_Virtual_New_Void_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IDirectionPointerManager>.NativeClassPtr, false, "DisplayPointerOnPlayers", "System.Void", "UnityEngine.Transform");
+        NativeMethodInfoPtr_DisplayPointerOnClient_Public_Abstract_Virtual_New_Void_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IDirectionPointerManager>.NativeClassPtr, false, "DisplayPointerOnClient", "System.Void", "UnityEngine.Transform");
     }
 
     [CallerCount(0)]
@@ -137,5 +139,24 @@ public class IDirectionPointerManager : Il2CppObjectBase
         // read must come after the exception check, so that a failed call throws instead of being
         // unboxed.
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
+    }
+
+    // Resolved by name: the server shows a pointer towards the target on every player's screen,
+    // and a client shows it on its own.
+    private static readonly IntPtr NativeMethodInfoPtr_DisplayPointerOnPlayers_Public_Abstract_Virtual_New_Void_Transform_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_DisplayPointerOnClient_Public_Abstract_Virtual_New_Void_Transform_0;
+
+    public virtual unsafe void DisplayPointerOnPlayers(Transform target) => InvokeWithTarget(NativeMethodInfoPtr_DisplayPointerOnPlayers_Public_Abstract_Virtual_New_Void_Transform_0, target);
+
+    public virtual unsafe void DisplayPointerOnClient(Transform target) => InvokeWithTarget(NativeMethodInfoPtr_DisplayPointerOnClient_Public_Abstract_Virtual_New_Void_Transform_0, target);
+
+    private unsafe void InvokeWithTarget(IntPtr method, Transform target)
+    {
+        IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, method), self, (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

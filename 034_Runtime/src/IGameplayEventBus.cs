@@ -62,6 +62,8 @@ public class IGameplayEventBus : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
 		NativeMethodInfoPtr_get_OnEnemySacrificed_Public_Abstract_Virtual_New_get_GameEvent_1_OnEnemySacrificedEventData_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, 100666993);
 		NativeMethodInfoPtr_get_OnEnemyKilledFromBush_Public_Abstract_Virtual_New_get_GameEvent_1_OnEnemyKilledFromBushEventData_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, 100666994);
 		NativeMethodInfoPtr_get_OnHealingDone_Public_Abstract_Virtual_New_get_GameEvent_1_OnHealingDone_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, 100666995);
+		NativeMethodInfoPtr_BroadcastObjectiveStarted_Public_Abstract_Virtual_New_Void_CapturePoint_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, false, "BroadcastObjectiveStarted", "System.Void", "CapturePoint");
+		NativeMethodInfoPtr_BroadcastObjectiveEnded_Public_Abstract_Virtual_New_Void_CapturePoint_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, false, "BroadcastObjectiveEnded", "System.Void", "CapturePoint", "System.Boolean");
 	}
 	/// <summary>
 	/// Native event channel for damage taken. A native null comes back as null, so callers must
@@ -514,5 +516,32 @@ public class IGameplayEventBus : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
 	/// </summary>
 	public IGameplayEventBus(IntPtr pointer) : base(pointer)
 	{
+	}
+
+	// The objective broadcasts, resolved by name: the bus tells every listener that a capture
+	// point's objective started, or ended and whether it succeeded.
+	private static readonly nint NativeMethodInfoPtr_BroadcastObjectiveStarted_Public_Abstract_Virtual_New_Void_CapturePoint_0;
+	private static readonly nint NativeMethodInfoPtr_BroadcastObjectiveEnded_Public_Abstract_Virtual_New_Void_CapturePoint_Boolean_0;
+
+	private unsafe void InvokeVirtual(nint method, void** args)
+	{
+		nint self = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(self, method), self, args, out nint exception);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public virtual unsafe void BroadcastObjectiveStarted(CapturePoint capturePoint)
+	{
+		void** args = stackalloc void*[1];
+		args[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(capturePoint);
+		InvokeVirtual(NativeMethodInfoPtr_BroadcastObjectiveStarted_Public_Abstract_Virtual_New_Void_CapturePoint_0, args);
+	}
+
+	public virtual unsafe void BroadcastObjectiveEnded(CapturePoint capturePoint, bool isSuccessful)
+	{
+		void** args = stackalloc void*[2];
+		args[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(capturePoint);
+		args[1] = &isSuccessful;
+		InvokeVirtual(NativeMethodInfoPtr_BroadcastObjectiveEnded_Public_Abstract_Virtual_New_Void_CapturePoint_Boolean_0, args);
 	}
 }

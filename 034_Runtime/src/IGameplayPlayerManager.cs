@@ -180,6 +180,10 @@ public class IGameplayPlayerManager : Il2CppObjectBase
             IGameplayPlayerManager.NativeMethodInfoPtr_IsSinglePlayer_Public_Abstract_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, 100667407);
             IGameplayPlayerManager.NativeMethodInfoPtr_GetRandomPlayer_Public_Abstract_Virtual_New_GameplayPlayer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, 100667408);
             IGameplayPlayerManager.NativeMethodInfoPtr_IsPlayerLocalPlayer_Public_Abstract_Virtual_New_Boolean_GameplayPlayer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, 100667409);
+            nint cls = Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr;
+            IGameplayPlayerManager.NativeMethodInfoPtr_AllowPlayersToRevive_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(cls, false, "AllowPlayersToRevive", "System.Void");
+            IGameplayPlayerManager.NativeMethodInfoPtr_GetGameplayPlayersInMission_Public_Abstract_Virtual_New_List_1_GameplayPlayer_0 = IL2CPP.GetIl2CppMethod(cls, false, "GetGameplayPlayersInMission", "System.Collections.Generic.List<GameplayPlayer>");
+            IGameplayPlayerManager.NativeMethodInfoPtr_get_playerCharacter_Public_Abstract_Virtual_New_get_CharacterResource_0 = IL2CPP.GetIl2CppMethod(cls, false, "get_playerCharacter", "CharacterResource");
         }
 
         /// <summary>
@@ -267,4 +271,37 @@ public class IGameplayPlayerManager : Il2CppObjectBase
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
-    }
+    
+        // Resolved by name: letting the players revive again, the players taking part in the
+        // mission, and the local player's character.
+        private static readonly nint NativeMethodInfoPtr_AllowPlayersToRevive_Public_Abstract_Virtual_New_Void_0;
+
+        private static readonly nint NativeMethodInfoPtr_GetGameplayPlayersInMission_Public_Abstract_Virtual_New_List_1_GameplayPlayer_0;
+
+        private static readonly nint NativeMethodInfoPtr_get_playerCharacter_Public_Abstract_Virtual_New_get_CharacterResource_0;
+
+        private unsafe nint InvokeVirtual(nint method, void** args)
+        {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, method), self, args, out nint exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return ret;
+        }
+
+        public unsafe virtual void AllowPlayersToRevive() => InvokeVirtual(NativeMethodInfoPtr_AllowPlayersToRevive_Public_Abstract_Virtual_New_Void_0, null);
+
+        public unsafe virtual List<GameplayPlayer> GetGameplayPlayersInMission()
+        {
+            nint ret = InvokeVirtual(NativeMethodInfoPtr_GetGameplayPlayersInMission_Public_Abstract_Virtual_New_List_1_GameplayPlayer_0, null);
+            return ret == 0 ? null : Il2CppObjectPool.Get<List<GameplayPlayer>>(ret);
+        }
+
+        public unsafe virtual CharacterResource playerCharacter
+        {
+            get
+            {
+                nint ret = InvokeVirtual(NativeMethodInfoPtr_get_playerCharacter_Public_Abstract_Virtual_New_get_CharacterResource_0, null);
+                return ret == 0 ? null : Il2CppObjectPool.Get<CharacterResource>(ret);
+            }
+        }
+}

@@ -45,6 +45,12 @@ public class IRunData : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
         NativeMethodInfoPtr_set_IsPeacefulModeEnabled_Public_Abstract_Virtual_New_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IRunData>.NativeClassPtr, 100667550);
         NativeMethodInfoPtr_get_IsEndlessModeEnabled_Public_Abstract_Virtual_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IRunData>.NativeClassPtr, 100667551);
         NativeMethodInfoPtr_set_IsEndlessModeEnabled_Public_Abstract_Virtual_New_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<IRunData>.NativeClassPtr, 100667552);
+        System.IntPtr cls = Il2CppInterop.Runtime.Il2CppClassPointerStore<IRunData>.NativeClassPtr;
+        NativeMethodInfoPtr_get_Difficulty_Public_Abstract_Virtual_New_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(cls, false, "get_Difficulty", "System.Int32");
+        NativeMethodInfoPtr_get_ArtifactsCollected_Public_Abstract_Virtual_New_get_List_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(cls, false, "get_ArtifactsCollected", "System.Collections.Generic.List<System.Int32>");
+        NativeMethodInfoPtr_GetFloorNumber_Public_Abstract_Virtual_New_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(cls, false, "GetFloorNumber", "System.Int32");
+        NativeMethodInfoPtr_get_Biome_Public_Abstract_Virtual_New_get_Biome_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(cls, false, "get_Biome", "Biome");
+        NativeMethodInfoPtr_GetStatValue_Public_Abstract_Virtual_New_Single_ModifierStatCategory_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(cls, false, "GetStatValue", "System.Single", "ModifierStatCategory");
     }
 
     public virtual unsafe System.String RunId
@@ -140,5 +146,52 @@ public class IRunData : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 
     public IRunData(System.IntPtr pointer) : base(pointer)
     {
+    }
+
+    // Members resolved by name; each forwards to the run data's own implementation.
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Difficulty_Public_Abstract_Virtual_New_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_ArtifactsCollected_Public_Abstract_Virtual_New_get_List_1_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetFloorNumber_Public_Abstract_Virtual_New_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Biome_Public_Abstract_Virtual_New_get_Biome_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetStatValue_Public_Abstract_Virtual_New_Single_ModifierStatCategory_0;
+
+    private unsafe System.IntPtr InvokeVirtual(System.IntPtr method, void** args)
+    {
+        System.IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(self, method), self, args, out System.IntPtr exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result;
+    }
+
+    /// <summary>The run's difficulty as a number.</summary>
+    public virtual unsafe int Difficulty => *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_get_Difficulty_Public_Abstract_Virtual_New_get_Int32_0, null));
+
+    /// <summary>The artifacts collected this run; each chest picked up adds one.</summary>
+    public virtual unsafe Il2CppSystem.Collections.Generic.List<int> ArtifactsCollected
+    {
+        get
+        {
+            System.IntPtr result = InvokeVirtual(NativeMethodInfoPtr_get_ArtifactsCollected_Public_Abstract_Virtual_New_get_List_1_Int32_0, null);
+            return result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(result);
+        }
+    }
+
+    public virtual unsafe int GetFloorNumber() => *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_GetFloorNumber_Public_Abstract_Virtual_New_Int32_0, null));
+
+    public virtual unsafe Biome Biome
+    {
+        get
+        {
+            System.IntPtr result = InvokeVirtual(NativeMethodInfoPtr_get_Biome_Public_Abstract_Virtual_New_get_Biome_0, null);
+            return result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Biome>(result);
+        }
+    }
+
+    /// <summary>The run's current value of a modifier stat, such as a chance in percent.</summary>
+    public virtual unsafe float GetStatValue(ModifierStatCategory category)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &category;
+        return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_GetStatValue_Public_Abstract_Virtual_New_Single_ModifierStatCategory_0, args));
     }
 }

@@ -54,6 +54,7 @@ public class ISpellTargeter : Il2CppObjectBase
 		NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(cls, false, "Update", "System.Void");
 		NativeMethodInfoPtr_GetEffectPosition_Public_Abstract_Virtual_New_Vector3_0 = IL2CPP.GetIl2CppMethod(cls, false, "GetEffectPosition", "UnityEngine.Vector3");
 		NativeMethodInfoPtr_ResetTarget_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(cls, false, "ResetTarget", "System.Void");
+		NativeMethodInfoPtr_get_TargetedEntities_Public_Abstract_Virtual_New_get_List_1_SpellTarget_0 = IL2CPP.GetIl2CppMethod(cls, false, "get_TargetedEntities", "System.Collections.Generic.List<SpellTarget>");
 	}
 
 	private static readonly IntPtr NativeMethodInfoPtr_SetTarget_Public_Abstract_Virtual_New_Void_SpellTarget_0;
@@ -91,4 +92,18 @@ public class ISpellTargeter : Il2CppObjectBase
 	public unsafe virtual UnityEngine.Vector3 GetEffectPosition() => *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_GetEffectPosition_Public_Abstract_Virtual_New_Vector3_0, null));
 
 	public unsafe virtual void ResetTarget() => InvokeVirtual(NativeMethodInfoPtr_ResetTarget_Public_Abstract_Virtual_New_Void_0, null);
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_TargetedEntities_Public_Abstract_Virtual_New_get_List_1_SpellTarget_0;
+
+	/// <summary>
+	/// The entities this targeter currently aims at; a native null comes back as null.
+	/// </summary>
+	public unsafe virtual Il2CppSystem.Collections.Generic.List<SpellTarget> TargetedEntities
+	{
+		get
+		{
+			IntPtr result = InvokeVirtual(NativeMethodInfoPtr_get_TargetedEntities_Public_Abstract_Virtual_New_get_List_1_SpellTarget_0, null);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SpellTarget>>(result);
+		}
+	}
 }

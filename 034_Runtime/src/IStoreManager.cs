@@ -117,6 +117,7 @@ public class IStoreManager : Il2CppObjectBase
         // Two resolved pointers have no wrapper method in this class.
         IStoreManager.NativeMethodInfoPtr_AllowShopsToBeShownWithDelay_Public_Abstract_Virtual_New_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, 100673071);
         IStoreManager.NativeMethodInfoPtr_OfferStoreToAllPlayers_Public_Abstract_Virtual_New_Void_StoreType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, 100673072);
+        IStoreManager.NativeMethodInfoPtr_EarnCurrencyFromObjective_Public_Abstract_Virtual_New_Void_GameplayPlayer_Int64_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, false, "EarnCurrencyFromObjective", "System.Void", "GameplayPlayer", "System.Int64", "System.Boolean");
     }
 
     private static readonly nint NativeMethodInfoPtr_add_OnEnterStore_Public_Abstract_Virtual_New_add_Void_Action_0;
@@ -134,4 +135,18 @@ public class IStoreManager : Il2CppObjectBase
     private static readonly nint NativeMethodInfoPtr_AllowShopsToBeShownWithDelay_Public_Abstract_Virtual_New_Void_Single_0;
 
     private static readonly nint NativeMethodInfoPtr_OfferStoreToAllPlayers_Public_Abstract_Virtual_New_Void_StoreType_0;
+
+    // Resolved by name: pays a player the currency earned from an objective.
+    private static readonly nint NativeMethodInfoPtr_EarnCurrencyFromObjective_Public_Abstract_Virtual_New_Void_GameplayPlayer_Int64_Boolean_0;
+
+    public virtual unsafe void EarnCurrencyFromObjective(GameplayPlayer player, long amount, bool isShared)
+    {
+        nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        void** args = stackalloc void*[3];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(player);
+        args[1] = &amount;
+        args[2] = &isShared;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_EarnCurrencyFromObjective_Public_Abstract_Virtual_New_Void_GameplayPlayer_Int64_Boolean_0), self, args, out nint exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
 }

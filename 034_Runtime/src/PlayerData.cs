@@ -25,4 +25,18 @@ public class PlayerData : Il2CppSystem.Object
         get => Il2CppObjectPool.Get<SecuredPlayerData>(*(IntPtr*)Field(nameof(Secured)));
         set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), Field(nameof(Secured)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
+
+    /// <summary>
+    /// The local player's chosen character: the native static field of this name.
+    /// </summary>
+    public static unsafe CharacterId CharacterId
+    {
+        get
+        {
+            long value = 0;
+            IL2CPP.il2cpp_field_static_get_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerData>.NativeClassPtr, nameof(CharacterId)), &value);
+            return (CharacterId)(int)value;
+        }
+        set => IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerData>.NativeClassPtr, nameof(CharacterId)), &value);
+    }
 }

@@ -87,4 +87,23 @@ public class SpellTarget : MonoBehaviour {
 	public void OnDrawGizmos() {
 		
 	}
+
+	// A target's state as the bounce event enemy follows it: spawned while its object is live in
+	// the scene, targetable while enabled, and valid while both hold.
+	public bool hasSpawned => gameObject.activeInHierarchy;
+
+	public bool isTargetable => enabled;
+
+	public bool IsValid() => hasSpawned && isTargetable;
+
+	public void SetEnabled(bool isEnabled) {
+		enabled = isEnabled;
+	}
+
+	public Vector3 GetPosition() => transform.position;
+
+	public CompressedPosition GetCompressedPosition() => GetPosition();
+
+	/// <summary>The target's transform, which an enemy turns to face.</summary>
+	public Transform CachedTransform => transform;
 }

@@ -155,4 +155,39 @@ public class UnityAnalyticsService : SingletonPersistent<UnityAnalyticsService>,
             Debug.Log(e.ToString());
         }
     }
+
+    public virtual string PickUpItemActionItemPickedUpEventName()
+    {
+        return "itemPickedUp";
+    }
+
+    public virtual List<string> PickUpItemActionParameterDescriptors()
+    {
+        return new List<string> { PickUpItemActionParameterDescriptor.ItemType, PickUpItemActionParameterDescriptor.Quantity };
+    }
+
+    /// <summary>
+    /// Records the event with the floor and biome it happened in, and each of its parameters with
+    /// the table and entry its value reads as.
+    /// </summary>
+    public virtual void LogItemWithSmartFormattedParametersEvent(EventDefinition eventDefinition, int floorNumber, string biomeName, CustomEventParameters parameters, SmartFormatParameterDescriptor parameterDescriptor)
+    {
+        if(isCollectingData == true)
+        {
+            var eventParameters = new Dictionary<string, object>
+            {
+                ["eventType"] = eventDefinition.EventType,
+                ["floorNumber"] = floorNumber,
+                ["biomeName"] = biomeName
+            };
+            foreach (var parameterName in eventDefinition.ParameterNames)
+            {
+                var value = parameters.Values[parameterName];
+                var localized = parameterDescriptor.Localize(parameterName, value);
+                eventParameters[parameterName] = value;
+                eventParameters[parameterName + "Text"] = localized == null ? null : $"{localized.TableReference}/{localized.TableEntryReference}";
+            }
+            AnalyticsService.Instance.CustomData(eventDefinition.Name, eventParameters);
+        }
+    }
 }

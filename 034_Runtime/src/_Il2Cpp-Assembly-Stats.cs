@@ -345,6 +345,10 @@ public enum CharacterId
     FluteMage = 12,
     VampireMage = 13,
     /// <summary>
+    /// No one character: a bonus for AnyOrNone applies to whichever character is asked about.
+    /// </summary>
+    AnyOrNone = -1,
+    /// <summary>
     /// This value sits far above the rest, so the highest value is not a character count. Sizing an
     /// array from it would give 100000 slots for 15 characters.
     /// </summary>

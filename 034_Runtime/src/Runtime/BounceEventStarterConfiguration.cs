@@ -39,6 +39,8 @@ namespace Runtime
             // three per-difficulty count fields are reachable from managed code.
             NativeMethodInfoPtr_GetNumberOfEnemies_Public_Int32_Difficulty_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BounceEventStarterConfiguration>.NativeClassPtr, 100666390);
             NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BounceEventStarterConfiguration>.NativeClassPtr, 100666391);
+            NativeFieldInfoPtr_targeterConfiguration = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BounceEventStarterConfiguration>.NativeClassPtr, "targeterConfiguration");
+            NativeFieldInfoPtr_globalPrefabName = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BounceEventStarterConfiguration>.NativeClassPtr, "globalPrefabName");
         }
 
         /// <summary>
@@ -225,5 +227,41 @@ namespace Runtime
         private static readonly System.IntPtr NativeMethodInfoPtr_GetNumberOfEnemies_Public_Int32_Difficulty_0;
 
         private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        // The starter picks each round's targets with this configuration, and loads the bouncer
+        // prefab from Resources by this name. Both fields are resolved by name.
+        private static readonly System.IntPtr NativeFieldInfoPtr_targeterConfiguration;
+
+        private static readonly System.IntPtr NativeFieldInfoPtr_globalPrefabName;
+
+        public SpellTargeterConfig targeterConfiguration
+        {
+            get
+            {
+                IntPtr _ret = Unsafe.Read<IntPtr>((void*) ((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targeterConfiguration))));
+                return _ret == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SpellTargeterConfig>(_ret);
+            }
+
+            set
+            {
+                var _thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(_thisPtr, (IntPtr) ((byte*) _thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targeterConfiguration)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public string globalPrefabName
+        {
+            get
+            {
+                IntPtr _ret = Unsafe.Read<IntPtr>((void*) ((IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_globalPrefabName))));
+                return IL2CPP.Il2CppStringToManaged(_ret);
+            }
+
+            set
+            {
+                var _thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(_thisPtr, (IntPtr) ((byte*) _thisPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_globalPrefabName)), IL2CPP.ManagedStringToIl2Cpp(value));
+            }
+        }
     }
 }

@@ -25,5 +25,16 @@ namespace UnityEngine
         public void PlayOneShot(AudioClip clip) { }
 
         public void PlayOneShot(AudioClip clip, float volumeScale) { }
+
+        /// <summary>Plays the clip from a new "One shot audio" object at position, as the engine does; nothing is heard here.</summary>
+        public static void PlayClipAtPoint(AudioClip clip, Vector3 position, float volume)
+        {
+            var go = new GameObject("One shot audio");
+            go.transform.position = position;
+            var source = go.AddComponent<AudioSource>();
+            source.clip = clip;
+            source.volume = volume;
+            source.Play();
+        }
     }
 }

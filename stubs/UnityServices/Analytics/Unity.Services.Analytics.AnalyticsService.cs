@@ -23,5 +23,7 @@ namespace Unity.Services.Analytics
         public void StopDataCollection() => isDataCollectionRestricted = true;
 
         public void RecordEvent(Il2CppSystem.Object analyticsEvent) { }
+
+        public void CustomData(string eventName, System.Collections.Generic.IDictionary<string, object> eventParams) { }
     }
 }

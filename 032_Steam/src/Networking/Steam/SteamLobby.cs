@@ -18,7 +18,7 @@ public class SteamLobby
     [SuppressMessage("ReSharper", "InconsistentNaming")]
     public async Task Initialize(string eosLobbyId)
     {
-        await SetData(NetworkCommunication.EOSLobbyId, eosLobbyId);
+        await SetData("EOSLobbyId", eosLobbyId);
     }
 
     /// <summary>

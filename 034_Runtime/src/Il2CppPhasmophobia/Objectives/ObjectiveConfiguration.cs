@@ -41,6 +41,7 @@ public unsafe class ObjectiveConfiguration : UnityEngine.ScriptableObject
 		// Method handles are looked up by metadata token rather than by name, so the token must
 		// match the loaded assembly exactly.
 		ObjectiveConfiguration.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ObjectiveConfiguration>.NativeClassPtr, 100670138);
+		ObjectiveConfiguration.NativeFieldInfoPtr_reward = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ObjectiveConfiguration>.NativeClassPtr, "reward");
 	}
 
 	/// <summary>
@@ -133,4 +134,15 @@ public unsafe class ObjectiveConfiguration : UnityEngine.ScriptableObject
 	static readonly nint NativeFieldInfoPtr_DescriptionEntry;
 	static readonly nint NativeFieldInfoPtr_Icon;
 	static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	/// <summary>
+	/// The currency a completed objective pays out; the field is resolved by name.
+	/// </summary>
+	public int reward
+	{
+		get => *(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ObjectiveConfiguration.NativeFieldInfoPtr_reward));
+		set => *(int*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ObjectiveConfiguration.NativeFieldInfoPtr_reward)) = value;
+	}
+
+	static readonly nint NativeFieldInfoPtr_reward;
 }

@@ -11,5 +11,11 @@ namespace Runtime.Analytics.Service
         public string GetSessionId();
         public void StartCollectingData();
         public void StopCollectingData();
+
+        // The item-picked-up event: its name and parameters, and the logging of an event whose
+        // parameters carry how they read as localized text.
+        public string PickUpItemActionItemPickedUpEventName();
+        public System.Collections.Generic.List<string> PickUpItemActionParameterDescriptors();
+        public void LogItemWithSmartFormattedParametersEvent(EventDefinition eventDefinition, int floorNumber, string biomeName, CustomEventParameters parameters, SmartFormatParameterDescriptor parameterDescriptor);
     }
 }
