@@ -104,6 +104,7 @@ public class GameplayPlayer : NetworkBehaviour
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666813);
         NativeMethodInfoPtr_IsInRange_Public_Boolean_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsInRange", "System.Boolean", "UnityEngine.Vector3", "System.Single");
         NativeMethodInfoPtr_IncreaseContributionPoints_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IncreaseContributionPoints", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_get_Position_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Position", "UnityEngine.Vector3");
     }
 
     /// <summary>
@@ -433,4 +434,10 @@ public class GameplayPlayer : NetworkBehaviour
         args[0] = &points;
         Invoke(NativeMethodInfoPtr_IncreaseContributionPoints_Public_Void_Int32_0, args);
     }
+    static readonly nint NativeMethodInfoPtr_get_Position_Public_get_Vector3_0;
+
+    /// <summary>
+    /// The player's position, as the native player reports it.
+    /// </summary>
+    public unsafe UnityEngine.Vector3 Position => *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_get_Position_Public_get_Vector3_0, null));
 }

@@ -3,15 +3,11 @@ using System.Collections;
 using UnityEngine;
 
 /// <summary>
-/// Shared helpers: finding an object that may not exist yet, and the animator parameters that
-/// several objects use.
+/// Finds an object that may not exist yet: returns it when found at once, otherwise the host retries
+/// each frame and hands it to the callback once found.
 /// </summary>
 public static class Utils
 {
-    /// <summary>
-    /// Finds an object that may not exist yet: returns it when found at once, otherwise the host retries
-    /// each frame and hands it to the callback once found.
-    /// </summary>
     public static T FindBlocking<T>(MonoBehaviour host, Func<T> find, Action<T> onFound) where T : UnityEngine.Object
     {
         var found = find();
@@ -30,9 +26,4 @@ public static class Utils
 
     /// <summary>The animator trigger that plays an object's destroy animation.</summary>
     public static readonly int Destroy = Animator.StringToHash("Destroy");
-}
-
-// Utils stood in this namespace before; ConvergentEnemyBranchConnector still imports it.
-namespace ValheimVRMod.Utilities
-{
 }
