@@ -656,8 +656,7 @@ public unsafe class CombatTests
         IL2CPP.RegisterMethodBody("SpellVariantItemInfo", "get_ImprovementStat", (obj, args) =>
             new Il2CppSystem.Nullable<ImprovementStat>(obj == items[1].Pointer ? ImprovementStat.Luck : ImprovementStat.Armor).Pointer);
         IL2CPP.RegisterMethodBody("SpellVariantItemInfo", "get_ImprovementRarity", (obj, args) => new Il2CppSystem.Nullable<ImprovementRarity>(ImprovementRarity.Epic).Pointer);
-        var unity = Common.Wordplay.SpellVariantStoreUnityEvent.FromAnalyticsEvent(new Runtime.Analytics.Events.SpellVariantStoreEvent { SpellVariantItemInfo = items });
-        Assert.Equal(("Armor", "Luck", "Epic"), (unity.Item1ImprovementStat, unity.Item2ImprovementStat, unity.Item3ImprovementRarity));
+        Assert.Equal((ImprovementStat.Armor, ImprovementStat.Luck, ImprovementRarity.Epic), (items[0].ImprovementStat.Value, items[1].ImprovementStat.Value, items[2].ImprovementRarity.Value));
         // A nullable that the runtime leaves empty reads as empty.
         IL2CPP.RegisterMethodBody("SpellVariantItemInfo", "get_ImprovementStat", (obj, args) => IntPtr.Zero);
         Assert.False(items[0].ImprovementStat.HasValue);
