@@ -23,4 +23,7 @@ public static class Utils
             yield return null;
         onFound(found);
     }
+
+    /// <summary>The animator trigger that plays an object's destroy animation.</summary>
+    public static readonly int Destroy = Animator.StringToHash("Destroy");
 }
