@@ -634,7 +634,14 @@ public unsafe class CombatTests
         IL2CPP.RegisterMethodBody("SpellVariantItemInfo", "get_ImprovementStat", (obj, args) =>
             new Il2CppSystem.Nullable<ImprovementStat>(obj == items[1].Pointer ? ImprovementStat.Luck : ImprovementStat.Armor).Pointer);
         IL2CPP.RegisterMethodBody("SpellVariantItemInfo", "get_ImprovementRarity", (obj, args) => new Il2CppSystem.Nullable<ImprovementRarity>(ImprovementRarity.Epic).Pointer);
-        var unity = Common.Wordplay.SpellVariantStoreUnityEvent.FromAnalyticsEvent(new Runtime.Analytics.Events.SpellVariantStoreEvent { SpellVariantItemInfo = items });
+        Assert.Equal((ImprovementStat.Armor, ImprovementStat.Luck, ImprovementRarity.Epic), (items[0].ImprovementStat.Value, items[1].ImprovementStat.Value, items[2].ImprovementRarity.Value));
+        // The store event's numbered items reach the analytics event as text.
+        var unity = Common.Wordplay.SpellVariantStoreUnityEvent.FromAnalyticsEvent(new Runtime.Analytics.Events.SpellVariantStoreEvent
+        {
+            Item1Improvement = (items[0].ImprovementStat.Value, ImprovementRarity.Rare),
+            Item2Improvement = (items[1].ImprovementStat.Value, ImprovementRarity.Rare),
+            Item3Improvement = (ImprovementStat.Armor, items[2].ImprovementRarity.Value),
+        });
         Assert.Equal(("Armor", "Luck", "Epic"), (unity.Item1ImprovementStat, unity.Item2ImprovementStat, unity.Item3ImprovementRarity));
         // A nullable that the runtime leaves empty reads as empty.
         IL2CPP.RegisterMethodBody("SpellVariantItemInfo", "get_ImprovementStat", (obj, args) => IntPtr.Zero);

@@ -556,12 +556,37 @@ public unsafe class WorldTests : IDisposable
     }
 
     [Fact]
-    public void J52_CollectObjectiveManager_CountsEachCollectableOnce_AndEndsAtTheTarget()
+    public void J52_CollectObjectiveManager_SpawnsTwiceTheTargetApart_ScoresEachCollect_AndEndsAsAWinAtTheTarget()
     {
         PlayerLoop.Reset();
         Host();
+        var player = At<GameplayPlayer>("player", Vector3.zero);
+        On(typeof(GameplayPlayerManager), "get_PlayerCache", (o, a) => List(player).Pointer);
+        On(typeof(IGameplayPlayerManager), "get_PlayerCache", (o, a) => List(player).Pointer);
+        // The map offers positions half a unit apart; the provider gives the first that the objective accepts.
         float x = 0;
-        On(typeof(IMapPositionProvider), "GetRandomPosition", (o, a) => Box(new Vector3(x += 5, 0, 0)));
+        On(typeof(IMapPositionProvider), "GetPositionForObjective", (o, a) =>
+        {
+            var accepts = Il2CppObjectPool.Get<Il2CppSystem.Func<Vector3, bool>>((IntPtr)a[1]);
+            Vector3 position;
+            do position = new Vector3(x += 0.5f, 0, 0); while (!accepts.Invoke(position));
+            return Box(position);
+        });
+        var scored = new List<(ulong, int)>();
+        var winning = new Dictionary<ulong, int>();
+        var ended = new List<bool>();
+        var stored = new List<StoreId>();
+        On(typeof(IGameplayEventBus), "PlayerLocalScoreChanged", (o, a) => { scored.Add((*(ulong*)a[0], *(int*)a[1])); return IntPtr.Zero; });
+        On(typeof(GameplayEventBus), "GetPlayerLocalScore", (o, a) => Box(winning.GetValueOrDefault(*(ulong*)a[0])));
+        On(typeof(GameplayEventBus), "SetWinningPlayer", (o, a) => { winning[*(ulong*)a[0]] = *(int*)a[1]; return IntPtr.Zero; });
+        On(typeof(IGameplayEventBus), "RequestObjectiveEnd", (o, a) => { ended.Add(*(bool*)a[0]); return IntPtr.Zero; });
+        On(typeof(IStoreManager), "AddToStore", (o, a) => { stored.Add(*(StoreId*)a[0]); return IntPtr.Zero; });
+        On(typeof(IStoreManager), "GetValue", (o, a) => Box(*(StoreId*)a[0] == StoreId.COLLECT_ITEM_BONUS ? 3 : 0));
+        var ui = new GameObject("ui").AddComponent<UIManager>();
+        ui.effectBonusPrefab = new GameObject("bonus");
+        var tokens = ClientManager.Instance.tokensManager.tokens;
+        tokens.Remove((0, ResourceType.DENOMINATION));
+
         var prefab = new GameObject("collectable");
         prefab.AddComponent<NetworkObject>();
         prefab.AddComponent<Collectable>();
@@ -571,24 +596,26 @@ public unsafe class WorldTests : IDisposable
         var manager = go.AddComponent<CollectObjectiveManager>();
         Set(manager, "collectablePrefab", prefab.GetComponent<NetworkObject>());
         Set(manager, "collectablesPerPlayer", 2);
-        var events = new List<(string, bool)>();
-        var contributions = new List<(ulong, float)>();
-        var player = At<GameplayPlayer>("player", Vector3.zero);
-        Inject(manager, Bus(contributions), Director(events), Native<IStoreManager>("IStoreManager"), Players(player), Native<IMapPositionProvider>("IMapPositionProvider"));
+        Inject(manager, Native<IGameplayEventBus>("IGameplayEventBus"), Native<IObjectiveDirector>("IObjectiveDirector"), Native<IStoreManager>("IStoreManager"), Native<IGameplayPlayerManager>("IGameplayPlayerManager"), Native<IMapPositionProvider>("IMapPositionProvider"));
         go.SetActive(true);
         go.GetComponent<NetworkObject>().Spawn();
 
+        // Twice the target of 2, one a second, at least a unit apart, in the one player's quadrant (+7, +7).
         PlayerLoop.Run(4.5f);
-        Assert.Equal(4, manager.currentCollectables.Count);
-        var touch = player.gameObject.AddComponent<SphereCollider>();
-        Call(manager.currentCollectables[0], "OnTriggerEnter", touch);
-        Call(manager.currentCollectables[0], "OnTriggerEnter", touch);
-        Assert.Equal(1, manager.currentCollectedAmount.Value);
-        Assert.Empty(events);
-        Call(manager.currentCollectables[2], "OnTriggerEnter", touch);
-        Assert.Equal(2, manager.currentCollectedAmount.Value);
-        Assert.Equal(new[] { (0ul, 1f), (0ul, 1f) }, contributions);
-        Assert.Equal(("ended", true), events.Single());
+        Assert.Equal(new[] { 7.5f, 8.5f, 9.5f, 10.5f }, manager.currentCollectables.Select(c => c.transform.position.x));
+        Assert.All(manager.currentCollectables, c => Assert.Equal(7f, c.transform.position.z));
+
+        void Collect(Collectable collectable) =>
+            ((Action<Collectable, ulong>)typeof(Collectable).GetField("OnCollected", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(collectable)).Invoke(collectable, 0);
+        Collect(manager.currentCollectables[0]);
+        Assert.Empty(ended);
+        Collect(manager.currentCollectables[3]);
+        Assert.Equal(new[] { (0ul, 1), (0ul, 1) }, scored);
+        Assert.Equal(2, winning[0]);
+        Assert.Equal(6, tokens[(0, ResourceType.DENOMINATION)]);
+        Assert.Equal(2, ui.transform.childCount);
+        Assert.Equal(new[] { true }, ended);
+        Assert.Equal(new[] { StoreId.COLLECT_OBJECTIVE_WIN }, stored);
     }
 
     [Fact]
@@ -607,6 +634,21 @@ public unsafe class WorldTests : IDisposable
         Assert.Equal((0.4f, false), (timer.CalculateTimeLimitProgressRatio(), timer.IsTimeLimitReached()));
         timer.Update(8);
         Assert.Equal((1f, -2f, true), (timer.CalculateTimeLimitProgressRatio(), timer.GetTimeLeftInSeconds(), timer.IsTimeLimitReached()));
+
+        // Counting down by the frame's time, a timer ends once, at its limit; without a limit it never ends.
+        PlayerLoop.Reset();
+        var endings = new List<float>();
+        var countdown = new CountDownTimer(1f);
+        var untimed = new CountDownTimer(0f);
+        countdown.OnTimerEnded += () => endings.Add(countdown.currentTimeInSeconds);
+        untimed.OnTimerEnded += () => endings.Add(-1);
+        for (int i = 0; i < 4; i++)
+        {
+            PlayerLoop.Frame(0.5f);
+            countdown.UpdateCountdown();
+            untimed.UpdateCountdown();
+        }
+        Assert.Equal(new[] { 1f }, endings);
     }
 
     [Fact]

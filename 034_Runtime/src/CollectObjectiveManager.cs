@@ -7,11 +7,11 @@ using VContainer;
 using Il2CppPhasmophobia.Objectives;
 
 // Manages the specific gameplay loop for the Collect ObjectiveType.
-public class CollectObjectiveManager : NetworkBehaviour, IAmObjective
+public class CollectObjectiveManager : NetworkBehaviour
 {
     [SerializeField] private NetworkObject collectablePrefab;
     [SerializeField] private int collectablesPerPlayer;  // Number of collectables per player
-    [SerializeField] private ObjectiveConfiguration configuration;
+    private ObjectiveConfiguration configuration;
 
     [SerializeField] private float timeLimitInSeconds; // Optional timed collect objective.
     public static float ExtraCollectablesMultiplier = 2f;
@@ -50,7 +50,7 @@ public class CollectObjectiveManager : NetworkBehaviour, IAmObjective
 
     void Update()
     {
-        timeLimitTimer?.Update(Time.deltaTime);
+        timeLimitTimer?.UpdateCountdown();
     } 
 
     public override void OnNetworkSpawn() {
@@ -65,8 +65,8 @@ public class CollectObjectiveManager : NetworkBehaviour, IAmObjective
         // Only the server builds the tracker. The target is the player count times the per-player
         // amount, so 4 players with 3 each need 12. Clients return earlier and keep only their
         // collectable subscriptions.
-        completionTracker = new CompletionTracker(gameplayPlayerManager.Identities.Count * collectablesPerPlayer);
-        completionTracker.OnUpdated += () => OnProgressChanged((int)completionTracker.CurrentProgress, (int)completionTracker.TargetProgress);
+        completionTracker = new CompletionTracker(GameplayPlayerManager.PlayerCache.Count * collectablesPerPlayer);
+        completionTracker.OnProgressChanged += OnProgressChanged;
         currentCollectedAmount.Value = 0;
         InitializeOnOwner();
     }
@@ -90,21 +90,20 @@ public class CollectObjectiveManager : NetworkBehaviour, IAmObjective
     public virtual CompletionTracker GetCompletionTracker() => completionTracker;
 
     public virtual void EndObjective(bool success) {
-        // The objective ends once; the remaining collectables go after a delay.
-        if (isDespawning) return;
-        isDespawning = true;
-        objectiveDirector.NotifyObjectiveEnded(this, success);
-        StartCoroutine(DespawnAfterDelay());
+        // The end request is raised before the win or lose store entry is added.
+        gameplayEvents.RequestObjectiveEnd(success);
+		if (success) {
+			storeManager.AddToStore(StoreId.COLLECT_OBJECTIVE_WIN);
+		} else {
+			storeManager.AddToStore(StoreId.COLLECT_OBJECTIVE_LOSE);
+		}
     }
 
     // Initializes the timer
     void InitializeOnOwner() {
         timeLimitTimer = new CountDownTimer(timeLimitInSeconds);
-        // Timer expiry always ends the objective as a loss; a limit of 0 leaves it untimed.
-        timeLimitTimer.OnUpdated += () =>
-        {
-            if (timeLimitInSeconds > 0 && timeLimitTimer.IsTimeLimitReached()) EndObjective(false);
-        };
+        // Timer expiry always ends the objective as a loss.
+        timeLimitTimer.OnTimerEnded += () => EndObjective(false);
         if (IsServer)
         {
             SetTargetCollectables();
@@ -115,7 +114,7 @@ public class CollectObjectiveManager : NetworkBehaviour, IAmObjective
 
     // Stores the target number of collectables
     void SetTargetCollectables() {
-        totalCollectablesTarget = gameplayPlayerManager.Identities.Count * collectablesPerPlayer;
+        totalCollectablesTarget = GameplayPlayerManager.PlayerCache.Count * collectablesPerPlayer;
     }
 
     void SpawnCollectable(Vector3 position) {
@@ -130,7 +129,8 @@ public class CollectObjectiveManager : NetworkBehaviour, IAmObjective
     IEnumerator SpawnCollectablesSequence(int totalCollectibles) { 
         var usedPositions = new List<Vector3>();
         for (int _i = 0; _i < totalCollectibles; _i++) {
-            Func<Vector3, bool> isFarFromUsedPositions = i => {
+            var spawnPosition = mapPositionProvider.GetPositionForObjective(
+                MatchType.Collect, i => {
                     // A candidate position is rejected if it lies within 1 unit of any earlier
                     // base position. Stored positions are taken before the quadrant offset, so the
                     // spacing applies to base positions only.
@@ -139,13 +139,8 @@ public class CollectObjectiveManager : NetworkBehaviour, IAmObjective
                         if (Vector3.Distance(i, usedPos) < 1) return false;
                     }
                     return true;
-                };
-            Vector3 spawnPosition;
-            do
-            {
-                spawnPosition = mapPositionProvider.GetRandomPosition();
-            } while (!isFarFromUsedPositions(spawnPosition));
-            int playerCount = gameplayPlayerManager.Identities.Count;
+                });
+            int playerCount = GameplayPlayerManager.PlayerCache.Count;
             // Spawns are split into one batch per player, and each batch is shifted to a different
             // quadrant offset. For example, 10 items and 3 players give a batch size of ceil(10/3)
             // = 4. Items 0-3 get (+7,+7), items 4-7 get (-7,+7), and items 8-9 get (+7,-7).
@@ -162,19 +157,33 @@ public class CollectObjectiveManager : NetworkBehaviour, IAmObjective
     }
 
     void OnCollectableCollected(Collectable collectable, ulong senderId) {
-        currentCollectedAmount.Value++;
+        gameplayEvents.PlayerLocalScoreChanged(senderId, 1);
         RecordObjectiveContribution(senderId);
-        completionTracker.Update(1);
+        completionTracker.RecordAction(ActionTypeEnum.Collect);
     }
 
     void RecordObjectiveContribution(ulong senderClientID) {
-        // Each collect counts one point for the player who made it.
-        gameplayEvents.OnObjectiveContribution.Trigger(new OnObjectiveContributionEventData(senderClientID, 1));
+        // The current score plus one is passed, which matches the point just added for this
+        // collect.
+        var playerScore = ((GameplayEventBus)gameplayEvents).GetPlayerLocalScore(senderClientID) + 1;
+        ((GameplayEventBus)gameplayEvents).SetWinningPlayer(senderClientID, playerScore);
     }
 
     void OnProgressChanged(int newValue, int maxValue) {
 		Debug.LogWarning($"[COLLECT OBJECTIVE] Progress changed: {newValue}/{maxValue}");
-        // Reaching or passing the tracker maximum ends the round as a win.
+        // Avoid reapeating shimmer on the last player that do the collect action
+        if (currentCollectedAmount.Value != ((currentCollectedAmount.Value / 5) * 5)) {
+			foreach (var player in gameplayPlayerManager.PlayerCache) {
+				ClientManager.Instance.tokensManager.RequestUpdate(player.OwnerClientId, ResourceType.DENOMINATION, 5,0, storeManager.GetValue(StoreId.COLLECT_ITEM_BONUS));
+			}
+		} else {
+			foreach (var player in gameplayPlayerManager.PlayerCache) {
+				ClientManager.Instance.tokensManager.RequestUpdate(player.OwnerClientId, ResourceType.DENOMINATION, 0,0, storeManager.GetValue(StoreId.COLLECT_ITEM_BONUS));
+			}
+			UIManager.Instance.CreateEffectBonus();
+		}
+        // Reaching or passing the tracker maximum ends the round as a win, after tokens have been
+        // requested for this step.
         if (newValue >= maxValue) {
             EndObjective(true);
         }

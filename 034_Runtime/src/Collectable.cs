@@ -23,16 +23,7 @@ public class Collectable : NetworkBehaviour
 
     public bool hasBeenPickedUp = false;
 
-    /// <summary>
-    /// The first player to touch it collects it.
-    /// </summary>
-    private void OnTriggerEnter(Collider other)
-    {
-        var player = other.GetComponentInParent<GameplayPlayer>();
-        if (hasBeenPickedUp || player == null) return;
-        hasBeenPickedUp = true;
-        OnCollected?.Invoke(this, player.OwnerClientId);
-    }
+    private void OnTriggerEnter(Collider other) { }
 
     private void DespawnDelayed() { }
 

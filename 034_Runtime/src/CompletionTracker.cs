@@ -33,4 +33,18 @@ public class CompletionTracker : Il2CppSystem.Object
         // Overshoot clamps to 1: progress 15 of 10 reports 1, and 5 of 10 reports 0.5.
         return Mathf.Clamp01(CurrentProgress / TargetProgress);
     }
+
+    /// <summary>
+    /// Raised with the progress and the target, as whole numbers, after each recorded action.
+    /// </summary>
+    public event Action<int, int> OnProgressChanged;
+
+    /// <summary>
+    /// One action of the objective's kind counts one step of progress.
+    /// </summary>
+    public void RecordAction(ActionTypeEnum action)
+    {
+        Update(1);
+        OnProgressChanged?.Invoke((int)CurrentProgress, (int)TargetProgress);
+    }
 }

@@ -39,4 +39,18 @@ public class CountDownTimer : Il2CppSystem.Object
         // time of 12 give -2.
         return timeLimitInSeconds - currentTimeInSeconds;
     }
+
+    public event Action OnTimerEnded;
+
+    /// <summary>
+    /// Counts this frame's time; the update that reaches the limit ends the timer, once. A limit
+    /// of zero or less leaves the timer untimed, so it never ends.
+    /// </summary>
+    public void UpdateCountdown()
+    {
+        bool wasReached = IsTimeLimitReached();
+        Update(Time.deltaTime);
+        if (timeLimitInSeconds > 0 && !wasReached && IsTimeLimitReached())
+            OnTimerEnded?.Invoke();
+    }
 }

@@ -91,6 +91,8 @@ public unsafe class GameplayEventBus : Il2CppSystem.Object
         OnEnemyKilledFromBushGetterInfo = IL2CPP.GetIl2CppMethodByToken(nativeClass, 100666977);
         OnHealingDoneGetterInfo = IL2CPP.GetIl2CppMethodByToken(nativeClass, 100666978);
         ConstructorInfo = IL2CPP.GetIl2CppMethodByToken(nativeClass, 100666979);
+        NativeMethodInfoPtr_GetPlayerLocalScore_Public_Int32_UInt64_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "GetPlayerLocalScore", "System.Int32", "System.UInt64");
+        NativeMethodInfoPtr_SetWinningPlayer_Public_Void_UInt64_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClass, false, "SetWinningPlayer", "System.Void", "System.UInt64", "System.Int32");
     }
 
     /// <summary>
@@ -205,5 +207,37 @@ public unsafe class GameplayEventBus : Il2CppSystem.Object
         // collector sees the new reference; a null value stores a zero pointer and clears the
         // slot.
         IL2CPP.il2cpp_gc_wbarrier_set_field(instance, slot, IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetPlayerLocalScore_Public_Int32_UInt64_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetWinningPlayer_Public_Void_UInt64_Int32_0;
+
+    /// <summary>
+    /// The bus behind the interface, as the native object it is.
+    /// </summary>
+    public static explicit operator GameplayEventBus(IGameplayEventBus bus) => bus == null ? null : Il2CppObjectPool.Get<GameplayEventBus>(bus.Pointer);
+
+    /// <summary>
+    /// The player's score in the running objective, as the native bus keeps it.
+    /// </summary>
+    public int GetPlayerLocalScore(ulong clientId)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&clientId);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayerLocalScore_Public_Int32_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    /// <summary>
+    /// Offers the player with this score as the objective's winner.
+    /// </summary>
+    public void SetWinningPlayer(ulong clientId, int score)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&clientId);
+        args[1] = (IntPtr)(&score);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetWinningPlayer_Public_Void_UInt64_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

@@ -62,6 +62,8 @@ public class IGameplayEventBus : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
 		NativeMethodInfoPtr_get_OnEnemySacrificed_Public_Abstract_Virtual_New_get_GameEvent_1_OnEnemySacrificedEventData_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, 100666993);
 		NativeMethodInfoPtr_get_OnEnemyKilledFromBush_Public_Abstract_Virtual_New_get_GameEvent_1_OnEnemyKilledFromBushEventData_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, 100666994);
 		NativeMethodInfoPtr_get_OnHealingDone_Public_Abstract_Virtual_New_get_GameEvent_1_OnHealingDone_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, 100666995);
+		NativeMethodInfoPtr_RequestObjectiveEnd_Public_Abstract_Virtual_New_Void_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, false, "RequestObjectiveEnd", "System.Void", "System.Boolean");
+		NativeMethodInfoPtr_PlayerLocalScoreChanged_Public_Abstract_Virtual_New_Void_UInt64_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, false, "PlayerLocalScoreChanged", "System.Void", "System.UInt64", "System.Int32");
 	}
 	/// <summary>
 	/// Native event channel for damage taken. A native null comes back as null, so callers must
@@ -514,5 +516,32 @@ public class IGameplayEventBus : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
 	/// </summary>
 	public IGameplayEventBus(IntPtr pointer) : base(pointer)
 	{
+	}
+
+	private static readonly nint NativeMethodInfoPtr_RequestObjectiveEnd_Public_Abstract_Virtual_New_Void_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_PlayerLocalScoreChanged_Public_Abstract_Virtual_New_Void_UInt64_Int32_0;
+
+	/// <summary>
+	/// Asks the bus to end the running objective, as won or lost.
+	/// </summary>
+	public virtual unsafe void RequestObjectiveEnd(bool success)
+	{
+		System.IntPtr* args = stackalloc System.IntPtr[1];
+		args[0] = (System.IntPtr)(&success);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RequestObjectiveEnd_Public_Abstract_Virtual_New_Void_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exception);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	/// <summary>
+	/// Tells the bus that a player's local score changed by the given amount.
+	/// </summary>
+	public virtual unsafe void PlayerLocalScoreChanged(ulong clientId, int amount)
+	{
+		System.IntPtr* args = stackalloc System.IntPtr[2];
+		args[0] = (System.IntPtr)(&clientId);
+		args[1] = (System.IntPtr)(&amount);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayerLocalScoreChanged_Public_Abstract_Virtual_New_Void_UInt64_Int32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exception);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

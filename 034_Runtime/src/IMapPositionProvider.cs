@@ -23,6 +23,7 @@ public class IMapPositionProvider : Il2CppObjectBase
         NativeMethodInfoPtr_IsPositionAvailable_Public_Abstract_Virtual_New_Boolean_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100667444);
         NativeMethodInfoPtr_GetRandomPositions_Public_Abstract_Virtual_New_List_1_Vector3_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "GetRandomPositions", "System.Collections.Generic.List<UnityEngine.Vector3>");
         NativeMethodInfoPtr_GetFallbackBoundaries_Public_Abstract_Virtual_New_Void_byref_Single_byref_Single_byref_Single_byref_Single_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "GetFallbackBoundaries", "System.Void", "System.Single&", "System.Single&", "System.Single&", "System.Single&");
+        NativeMethodInfoPtr_GetPositionForObjective_Public_Abstract_Virtual_New_Vector3_MatchType_Func_2_Vector3_Boolean_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "GetPositionForObjective", "UnityEngine.Vector3", "MatchType", "System.Func<UnityEngine.Vector3,System.Boolean>");
     }
 
     /// <summary>
@@ -85,5 +86,23 @@ public class IMapPositionProvider : Il2CppObjectBase
         // No return value to read; any native exception still surfaces on the next line.
         IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetPositionForObjective_Public_Abstract_Virtual_New_Vector3_MatchType_Func_2_Vector3_Boolean_0;
+
+    /// <summary>
+    /// A position on the map for the kind of objective that the given test accepts, as the native
+    /// provider picks it.
+    /// </summary>
+    public virtual unsafe Vector3 GetPositionForObjective(MatchType matchType, Func<Vector3, bool> isAccepted)
+    {
+        Il2CppSystem.Func<Vector3, bool> accepted = isAccepted;
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&matchType);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(accepted);
+        IntPtr exception;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_GetPositionForObjective_Public_Abstract_Virtual_New_Vector3_MatchType_Func_2_Vector3_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
     }
 }

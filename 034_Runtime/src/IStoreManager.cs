@@ -117,6 +117,8 @@ public class IStoreManager : Il2CppObjectBase
         // Two resolved pointers have no wrapper method in this class.
         IStoreManager.NativeMethodInfoPtr_AllowShopsToBeShownWithDelay_Public_Abstract_Virtual_New_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, 100673071);
         IStoreManager.NativeMethodInfoPtr_OfferStoreToAllPlayers_Public_Abstract_Virtual_New_Void_StoreType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, 100673072);
+        IStoreManager.NativeMethodInfoPtr_AddToStore_Public_Abstract_Virtual_New_Void_StoreId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, false, "AddToStore", "System.Void", "StoreId");
+        IStoreManager.NativeMethodInfoPtr_GetValue_Public_Abstract_Virtual_New_Int32_StoreId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, false, "GetValue", "System.Int32", "StoreId");
     }
 
     private static readonly nint NativeMethodInfoPtr_add_OnEnterStore_Public_Abstract_Virtual_New_add_Void_Action_0;
@@ -134,4 +136,31 @@ public class IStoreManager : Il2CppObjectBase
     private static readonly nint NativeMethodInfoPtr_AllowShopsToBeShownWithDelay_Public_Abstract_Virtual_New_Void_Single_0;
 
     private static readonly nint NativeMethodInfoPtr_OfferStoreToAllPlayers_Public_Abstract_Virtual_New_Void_StoreType_0;
+
+    private static readonly nint NativeMethodInfoPtr_AddToStore_Public_Abstract_Virtual_New_Void_StoreId_0;
+
+    private static readonly nint NativeMethodInfoPtr_GetValue_Public_Abstract_Virtual_New_Int32_StoreId_0;
+
+    /// <summary>
+    /// Adds the entry to the store, as the native store manager does.
+    /// </summary>
+    public virtual unsafe void AddToStore(StoreId storeId)
+    {
+        nint* args = stackalloc nint[1];
+        args[0] = (nint)(&storeId);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IStoreManager.NativeMethodInfoPtr_AddToStore_Public_Abstract_Virtual_New_Void_StoreId_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    /// <summary>
+    /// The value the native store manager holds for the entry.
+    /// </summary>
+    public virtual unsafe int GetValue(StoreId storeId)
+    {
+        nint* args = stackalloc nint[1];
+        args[0] = (nint)(&storeId);
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IStoreManager.NativeMethodInfoPtr_GetValue_Public_Abstract_Virtual_New_Int32_StoreId_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
 }

@@ -1,0 +1,14 @@
+using UnityEngine;
+
+/// <summary>
+/// The game's screen UI, and the effects it shows over it.
+/// </summary>
+public class UIManager : Singleton<UIManager>
+{
+    public GameObject effectBonusPrefab;
+
+    /// <summary>
+    /// Shows the bonus effect on the UI.
+    /// </summary>
+    public void CreateEffectBonus() => Instantiate(effectBonusPrefab, transform);
+}
