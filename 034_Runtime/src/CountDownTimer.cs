@@ -58,4 +58,17 @@ public class CountDownTimer : Il2CppSystem.Object
         this.timeLimitInSeconds = timeLimitInSeconds;
         this.repeat = repeat;
     }
+    public event Action OnTimerEnded;
+
+    /// <summary>
+    /// Counts this frame's time; the update that reaches the limit ends the timer, once. A limit
+    /// of zero or less leaves the timer untimed, so it never ends.
+    /// </summary>
+    public void UpdateCountdown()
+    {
+        bool wasReached = IsTimeLimitReached();
+        Update(Time.deltaTime);
+        if (timeLimitInSeconds > 0 && !wasReached && IsTimeLimitReached())
+            OnTimerEnded?.Invoke();
+    }
 }
