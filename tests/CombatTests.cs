@@ -21,7 +21,7 @@ public unsafe class CombatTests
     static void Inject(object target, params object[] services) =>
         target.GetType().GetMethod("Construct", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, services);
 
-    /// <summary>A hitbox with a health container at a position; the hits that reach it are counted.</summary>
+    /// <summary>A hittable hitbox with a health container at a position; the hits that reach it are counted.</summary>
     static Hitbox Target<THitbox>(string name, Vector3 position, string layer = null) where THitbox : Hitbox
     {
         var go = new GameObject(name);
@@ -30,10 +30,11 @@ public unsafe class CombatTests
             go.layer = LayerMask.NameToLayer(layer);
         go.AddComponent<SphereCollider>();
         go.AddComponent<HealthContainer>();
+        go.AddComponent<Hittable>();
         return go.AddComponent<THitbox>();
     }
 
-    /// <summary>Hitbox.Hit asks the target's health container first; a container that can't take damage ends the hit there.</summary>
+    /// <summary>Hitbox.Hit asks the target's Hittable, which asks its health container; a container that can't take damage ends the hit there.</summary>
     static List<IntPtr> CountHits()
     {
         var hits = new List<IntPtr>();
@@ -82,28 +83,34 @@ public unsafe class CombatTests
     }
 
     [Fact]
-    public void J46_EnergyZoneGrowsDamagesHitboxesInRangeEveryTickThenShrinksAndIsDestroyed()
+    public void J46_EnergyZoneDriftsToTheNearestEnemyHitsHitboxesInRangeThenShrinksAndIsDestroyed()
     {
         PlayerLoop.Reset();
-        var hits = CountHits();
-        var near = Target<Hitbox>("Near", new Vector3(4, 0, 0)).GetComponent<HealthContainer>();
-        var far = Target<Hitbox>("Far", new Vector3(30, 0, 0)).GetComponent<HealthContainer>();
+        var dealt = new List<(IntPtr container, float amount)>();
+        IL2CPP.RegisterMethodBody("HealthContainer", "TryToDamage", (obj, args) => { dealt.Add((obj, *(float*)args[0])); return IntPtr.Zero; });
+        HealthContainer Enemy(Vector3 position)
+        {
+            var hitbox = Target<Hitbox>("Enemy", position);
+            return hitbox.healthContainer = hitbox.gameObject.AddComponent<EnemyHealthContainer>();
+        }
+        var near = Enemy(new Vector3(4, 0, 0));
+        var far = Enemy(new Vector3(30, 0, 0));
+        // Awake schedules the exit after the default warmup of 1 s; Setup's 2.5 s comes too late.
         var zone = new GameObject("Zone").AddComponent<EnergyZone>();
         zone.animator = zone.gameObject.AddComponent<Animator>();
-        zone.Setup(new PlayerSpellDamageInfo(1, SpellType.EnergyZone), 3f, 2.5f, 0f);
+        zone.Setup(new PlayerSpellDamageInfo(1, SpellType.EnergyZone) { Damage = 7 }, 3f, 2.5f, 2f, moveTowardsEnemies: true);
 
         PlayerLoop.Run(0.6f);
         Assert.Equal(new Vector3(3, 3, 3), zone.transform.localScale);
-        PlayerLoop.Run(2f);
-        // Ticks at 0, 1 and 2 seconds reach the hitbox within size + 2, never the one far away.
-        Assert.Equal(3, hits.Count(h => h == near.Pointer));
-        Assert.DoesNotContain(far.Pointer, hits);
+        Assert.InRange(zone.transform.position.x, 1f, 1.3f);
+        Assert.Equal((near.Pointer, 7f), dealt.Single());
+        PlayerLoop.Run(0.5f);
         Assert.True(zone.animator.GetBool(EnergyZone.Exit));
         PlayerLoop.Run(0.5f);
         Assert.True(zone.transform.localScale.x < 3f);
         PlayerLoop.Run(1f);
         Assert.True(zone == null);
-        Assert.Equal(3, hits.Count);
+        Assert.DoesNotContain(dealt, d => d.container == far.Pointer);
     }
 
     [Fact]
@@ -625,5 +632,47 @@ public unsafe class CombatTests
         Assert.Equal(5 + 1000, Score(true, SpellInStore(SpellType.Meteor, Variant(SpellType.Meteor, StatType.Damage))));
         Assert.Equal(5 - 10, Score(false, SpellInStore(SpellType.Meteor, Variant(SpellType.Meteor, StatType.Damage))));
         Assert.Equal(5 - 10, Score(true, SpellInStore(SpellType.Meteor, Variant(SpellType.Meteor, StatType.Health))));
+    }
+
+    [Fact]
+    public void J46_HomingProjectileFliesAtItsTargetsSpeedAndDespawnsAfterItsLifetime()
+    {
+        PlayerLoop.Reset();
+        Host();
+        var target = new GameObject("Target").AddComponent<GameplayPlayer>();
+        target.transform.position = new Vector3(0, 0, 20);
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "GetClientPlayer", (obj, args) => target.Pointer);
+        IL2CPP.RegisterMethodBody("IPlayerMovementSpeedFactorCalculator", "Calculate", (obj, args) => Box(2f));
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "GetPower", (obj, args) => Box(1.5f));
+        var go = new GameObject("Projectile");
+        go.SetActive(false);
+        var projectile = go.AddComponent<HomingProjectile>();
+        projectile.baseSpeed = 1;
+        projectile.hitEffectPrefab = new GameObject("HitEffect");
+        Inject(projectile, Native<IGameplayPlayerManager>("GameplayPlayerManager"), Native<IPlayerMovementSpeedFactorCalculator>("IPlayerMovementSpeedFactorCalculator"));
+        go.SetActive(true);
+        var networkObject = go.AddComponent<NetworkObject>();
+        networkObject.Spawn();
+        projectile.SetTargetRpc(3);
+
+        // 1 × 2 (the target's speed factor) × 1.5 (its power) = 3 units a second, toward the target.
+        PlayerLoop.Run(1f);
+        Assert.Equal(3f, projectile.transform.position.z, 1);
+        Assert.Equal(0f, projectile.transform.position.x, 3);
+
+        // The status effect goes on the struck character, timed by the session clock.
+        var effects = new List<(ulong, float, float, float)>();
+        var controller = Native<StatModifierController>("StatModifierController");
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "GetStatModifierController", (obj, args) => controller.Pointer);
+        IL2CPP.RegisterMethodBody("StatModifierController", "AddStatusEffect", (obj, args) => { effects.Add((*(ulong*)args[0], *(float*)args[1], *(float*)args[2], *(float*)args[3])); return IntPtr.Zero; });
+        Call(projectile, "DoDamage", target.gameObject.AddComponent<Hitbox>());
+        var (source, start, time, duration) = effects.Single();
+        Assert.Equal((target.OwnerClientId, 5f), (source, duration));
+        Assert.Equal(1f, start, 1);
+        Assert.Equal(start, time);
+
+        // Once the session clock passes its lifetime of 5 s, the server despawns it.
+        PlayerLoop.Run(4.5f);
+        Assert.False(networkObject.IsSpawned);
     }
 }

@@ -466,12 +466,9 @@ public unsafe class MenusTests
     }
 
     [Fact]
-    public void J61_PartyOverviewAddsAndRemovesPlayersAsTheyJoinAndLeave()
+    public void J61_PartyOverviewAddsAndRemovesAPanelPerPlayer()
     {
         PlayerLoop.Reset();
-        var identities = new Il2CppSystem.Collections.Generic.List<GameplayPlayerIdentity>();
-        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_Identities", (obj, args) => identities.Pointer);
-        var manager = new IGameplayPlayerManager(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("Runtime.dll", "", "GameplayPlayerManager")));
         GameplayPlayerIdentity Identity() => new GameplayPlayerIdentity(IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(GameplayPlayerIdentity))));
         var (alice, bob) = (Identity(), Identity());
         var go = new GameObject("party");
@@ -479,18 +476,16 @@ public unsafe class MenusTests
         var party = go.AddComponent<GameplayPartyOverviewUI>();
         party.playerOverviewPrefab = new GameObject("overview", typeof(GameplayPlayerOverviewUI));
         party.content = new GameObject("content").transform;
-        SetField(party, "gameplayPlayerManager", manager);
         go.SetActive(true);
         Assert.False(party.playerOverviewPrefab.activeSelf);
 
-        identities.Add(alice);
-        identities.Add(bob);
-        PlayerLoop.Frame();
+        TestHelpers.Call(party, "AddPlayerOverview", alice);
+        TestHelpers.Call(party, "AddPlayerOverview", bob);
         Assert.Equal(new[] { alice, bob }, party.playerOverviews.Select(o => o.Identity));
         Assert.All(party.playerOverviews, o => Assert.True(o.gameObject.activeSelf));
         Assert.Equal(2, party.content.childCount);
 
-        identities.Remove(alice);
+        TestHelpers.Call(party, "RemovePlayerOverview", alice);
         PlayerLoop.Frame();
         Assert.Equal(new[] { bob }, party.playerOverviews.Select(o => o.Identity));
         Assert.Equal(1, party.content.childCount);

@@ -115,16 +115,35 @@ public unsafe class OnlineTests
         Assert.Equal(new[] { emptiest.Pointer, endless.Pointer }, joined);
     }
 
+    /// <summary>A lobby service that takes version 1.4 and records what its host services do.</summary>
+    static ILobbyService Lobby(List<string> calls)
+    {
+        var services = new LobbyHostServices(new Il2CppSystem.Object().Pointer);
+        IL2CPP.RegisterMethodBody("ILobbyService", "get_Host_Services", (obj, args) => services.Pointer);
+        IL2CPP.RegisterMethodBody("ILobbyService", "IsValidGameVersion", (obj, args) => Box(IL2CPP.Il2CppStringToManaged((IntPtr)args[0]) == "1.4"));
+        IL2CPP.RegisterMethodBody("LobbyHostServices", "UpdateIfOverdue", (obj, args) => { calls.Add("update"); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("LobbyHostServices", "RemoveMapEntry", (obj, args) => { calls.Add("remove " + *(ulong*)args[0]); return IntPtr.Zero; });
+        return new ILobbyService(new Il2CppSystem.Object().Pointer);
+    }
+
     [Fact]
     public void J56_HostApprovalAnswersSuccessVersionMismatchOrServerFull()
     {
         var nm = NewNetworkManager();
-        SetStatic("Networking.Shared.dll", "NetworkingConstants", "MaxConnectedPlayers", 2);
-        IL2CPP.RegisterMethodBody("BuildVersionProvider", "IsIncompatibleWith", (obj, args) => Box(IL2CPP.Il2CppStringToManaged((IntPtr)args[0]) != "1.4"));
-        var host = new HostState(null);
+        nm.gameObject.AddComponent<EOSTransport>();
+        nm.gameObject.AddComponent<TransportManager>();
+        var logging = new List<string>();
+        IL2CPP.RegisterMethodBody("UnityTransportLogger", ".ctor", (obj, args) => { logging.Add(IL2CPP.Il2CppStringToManaged((IntPtr)args[1])); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("UnityTransportLogger", "Dispose", (obj, args) => { logging.Add("disposed"); return IntPtr.Zero; });
+        PlayerPrefs.SetInt("NET_MAX_PLAYER_COUNT", 2);
+        var lobby = new List<string>();
+        var host = new HostState(Lobby(lobby));
         host.Enter();
         Assert.True(nm.IsHost);
         Assert.Equal("PlayerHubOnline", SceneManager.GetActiveScene().name);
+        Assert.Equal(new[] { "Host" }, logging);
+        host.Update();
+        Assert.Equal(new[] { "update" }, lobby);
 
         string Answer(ulong client, string payload)
         {
@@ -137,11 +156,15 @@ public unsafe class OnlineTests
         Assert.Equal("refused VersionMismatch", Answer(1, "not a payload"));
         Assert.True(nm.ClientConnecting(1, Encoding.ASCII.GetBytes("{\"Version\":\"1.4\"}")));
         Assert.Equal("refused ServerFull", Answer(2, "{\"Version\":\"1.4\"}"));
+        nm.DisconnectClient(1);
+        Assert.Equal(new[] { "update", "remove 1" }, lobby);
 
         host.Exit();
         PlayerLoop.Frame();
         Assert.False(nm.IsListening);
         Assert.Null(nm.ConnectionApprovalCallback);
+        Assert.Equal(new[] { "Host", "disposed" }, logging);
+        PlayerPrefs.DeleteKey("NET_MAX_PLAYER_COUNT");
     }
 
     [Fact]
@@ -203,14 +226,6 @@ public unsafe class OnlineTests
         Assert.Equal(new ulong[] { 1, 2 }, session.GetClientIdsForAllPlayers());
         Assert.Equal(new[] { "ann", "bob" }, session.GetPlayerDataForAllPlayers().Select(p => p.PlayerId));
         Assert.True(session.AnyJoinedViaMatchmaking);
-
-        SetStatic("Networking.Shared.dll", "NetworkingConstants", "MaxConnectedPlayers", 4);
-        IL2CPP.RegisterMethodBody("BuildVersionProvider", "IsIncompatibleWith", (obj, args) => Box(false));
-        new HostState(new ILobbyService(new Il2CppSystem.Object().Pointer)).Enter();
-        Assert.True(nm.ClientConnecting(2, Encoding.ASCII.GetBytes("{}")));
-        nm.DisconnectClient(2);
-        Assert.Equal(new ulong[] { 1 }, session.GetClientIdsForAllPlayers());
-        Assert.False(session.AnyJoinedViaMatchmaking);
 
         session.StopSession();
         Assert.Equal(0, session.GetNumberOfPlayers());

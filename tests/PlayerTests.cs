@@ -225,22 +225,26 @@ public unsafe class PlayerTests
     }
 
     [Fact]
-    public void J54_HitboxHit_AppliesItemAndWeakspotMultipliersThroughTheHealthContainer()
+    public void J54_HitboxHit_TheHittableTakesItAndTheAIGetsTheDamageWithItemAndWeakspotMultipliers()
     {
         PlayerLoop.Reset();
         Host();
-        var dealt = new List<(float damage, IntPtr info)>();
-        IL2CPP.RegisterMethodBody("HealthContainer", "TryToDamage", (obj, args) => { dealt.Add((*(float*)args[0], (IntPtr)args[1])); return IntPtr.Zero; });
+        var dealt = new List<float>();
+        IL2CPP.RegisterMethodBody("HealthContainer", "TryToDamage", (obj, args) => { dealt.Add(*(float*)args[0]); return IntPtr.Zero; });
         IL2CPP.RegisterMethodBody("HealthContainer", "CanNotTakeDamage", (obj, args) => Box(false));
-        var manager = Native<IGameplayPlayerManager>();
-        var identities = new Il2CppSystem.Collections.Generic.List<GameplayPlayerIdentity>();
-        identities.Add(Native<GameplayPlayerIdentity>());
-        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_Identities", (obj, args) => identities.Pointer);
+        var runData = Native<IRunData>();
+        var players = new Il2CppSystem.Collections.Generic.List<PlayerRecord>();
+        players.Add(Native<PlayerRecord>());
+        IL2CPP.RegisterMethodBody("IRunData", "get_Players", (obj, args) => players.Pointer);
         var go = new GameObject("Enemy");
-        go.AddComponent<HealthContainer>();
+        go.transform.position = new Vector3(1, 2, 3);
+        var health = go.AddComponent<HealthContainer>();
+        go.AddComponent<Hittable>();
+        go.AddComponent<AIStateMachine>();
         var hitbox = go.AddComponent<Hitbox>();
-        Call(hitbox, "Construct", manager, null);
+        Call(hitbox, "Construct", Native<IGameplayPlayerManager>(), runData);
         hitbox.SetDamageMultiplier(1);
+        // The inventory of the run's first player (client 0) counts.
         var inventory = ItemManager.Instance.GetPlayerInventory(0);
         inventory.Items.Clear();
         inventory.Items.Add(ItemEnum.FlashOfInspiration);
@@ -248,30 +252,42 @@ public unsafe class PlayerTests
         inventory.Items.Add(ItemEnum.AlchemistVoid1);
         inventory.BoonOfTheFoolVoidEffectReduceValue = new FormulaConstants { value = 50, secondaryValue = 0 };
 
-        hitbox.hitboxType = HitboxType.Default;
         var info = Hit(100);
         hitbox.Hit(info);
-        // 100 × 0.5 (void); the flash bonus is for weakspots only.
-        Assert.Equal((50f, info.Pointer), dealt.Last());
+        // 100 × 0.5 (void); the flash bonus is for weakspot hits only.
+        Assert.Equal(50f, dealt.Last());
+        Assert.Equal(info.Pointer, health.lastDamageInfo.Pointer);
+        Assert.Equal(new Vector3(1, 2, 3), info.collisionPosition);
 
-        hitbox.hitboxType = HitboxType.Weakspot;
-        hitbox.Hit(Hit(100));
+        var weakspot = Hit(100);
+        weakspot.HitType = HitboxType.Weakspot;
+        hitbox.Hit(weakspot);
         // (100 + 30%) × 0.5, then × (3 - 1) for the weakspot.
-        Assert.Equal(130f, dealt.Last().damage, 3);
+        Assert.Equal(130f, dealt.Last(), 3);
+        weakspot.dealsDOT = true;
+        hitbox.Hit(weakspot);
+        // Damage over time gets no flash bonus.
+        Assert.Equal(100f, dealt.Last(), 3);
+
+        // A hittable that can't take damage ends the hit before the AI.
+        IL2CPP.RegisterMethodBody("HealthContainer", "CanNotTakeDamage", (obj, args) => Box(true));
+        hitbox.Hit(Hit(100));
+        Assert.Equal(3, dealt.Count);
         inventory.Items.Clear();
     }
 
     [Fact]
-    public void J54_HealthBurner_AppliesAnEvenShareEverySecond_NTimes()
+    public void J54_HealthBurner_HurtsWithAnEvenShareEverySecond_NTimes()
     {
         PlayerLoop.Reset();
-        var ticks = new List<float>();
-        var played = new List<ElementType>();
-        IL2CPP.RegisterMethodBody("HealthContainer", "TryToDamage", (obj, args) => { ticks.Add(*(float*)args[0]); return IntPtr.Zero; });
-        IL2CPP.RegisterMethodBody("FireVisualizer", "PlayEffect", (obj, args) => { played.Add(*(ElementType*)args[0]); return IntPtr.Zero; });
+        var hurt = new List<DamageInfo>();
+        int started = 0;
+        IL2CPP.RegisterMethodBody("HealthContainer", "Hurt", (obj, args) => { hurt.Add(Il2CppObjectPool.Get<DamageInfo>((IntPtr)args[0])); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("FireVisualizer", "StartVisualizer", (obj, args) => { started++; return IntPtr.Zero; });
         var burner = new HealthBurner(Native<HealthContainer>(), Native<FireVisualizer>());
         var info = Hit(0);
         info.Element = ElementType.Fire;
+        info.attacker = new GameObject("Attacker");
 
         burner.Burn(30, 10, info);
         for (int frame = 0; frame < 30; frame++)
@@ -280,8 +296,9 @@ public unsafe class PlayerTests
             burner.Update();
         }
 
-        Assert.Equal(Enumerable.Repeat(3f, 10), ticks);
-        Assert.Equal(new[] { ElementType.Fire }, played);
+        Assert.Equal(Enumerable.Repeat(3f, 10), hurt.Select(h => h.Damage));
+        Assert.All(hurt, h => Assert.Equal((ElementType.Fire, info.attacker), (h.Element, h.attacker)));
+        Assert.Equal(1, started);
     }
 
     class Analytics : IAnalyticsService
@@ -531,11 +548,12 @@ public unsafe class PlayerTests
     {
         Il2CppSystem.Action<GameplayPlayer> onSpawned = null;
         IL2CPP.RegisterMethodBody("GameplayPlayer", "add_OnLocalSpawned", (obj, args) => { onSpawned = Il2CppObjectPool.Get<Il2CppSystem.Action<GameplayPlayer>>((IntPtr)args[0]); return IntPtr.Zero; });
-        var health = Native<PlayerHealthContainer>();
-        IL2CPP.RegisterMethodBody("GameplayPlayer", "get_HealthContainer", (obj, args) => health.Pointer);
         var progressed = new List<IntPtr>();
         IL2CPP.RegisterMethodBody("GameplayChallengeCollector", "OnAddHealFromLowHealthProgress", (obj, args) => { progressed.Add((IntPtr)args[0]); return IntPtr.Zero; });
-        var localPlayer = Native<ILocalPlayer>();
+        // The local player is an object in the scene; the tracker takes the health container on it.
+        var player = new GameObject("Local player");
+        var health = player.AddComponent<PlayerHealthContainer>();
+        var localPlayer = new ILocalPlayer(player.AddComponent<GameplayPlayer>().Pointer);
 
         new HealFromLowHealthChallengeTracker(localPlayer).StartTracking();
         onSpawned.Invoke(Native<GameplayPlayer>());
@@ -705,6 +723,38 @@ public unsafe class PlayerTests
         PlayerLoop.Run(4f, 0.5f);
         Assert.Equal("Main Menu", SceneManager.GetActiveScene().name);
         Assert.False(network.IsListening);
+    }
+
+    [Fact]
+    public void J57_GameplayEndManager_TheLastClientLeavingEndsTheRunAndRecordsItForTheHost()
+    {
+        PlayerLoop.Reset();
+        var network = Host();
+        var end = Inactive<GameplayEndManager>("End", out var go);
+        var record = Native<RunRecord>();
+        record.GameplayConfiguration = Native<GameplayConfiguration>();
+        record.GameplayConfiguration.HasBeatenFinalTiers = true;
+        IL2CPP.RegisterMethodBody("IRunRecordFactory", "Create", (obj, args) => record.Pointer);
+        var saveData = Native<PlayerSaveData>();
+        IL2CPP.RegisterMethodBody("ILocalPlayer", "get_SaveData", (obj, args) => saveData.Pointer);
+        var container = Native<RunDataContainer>();
+        IL2CPP.RegisterMethodBody("IRunData", "get_DataContainer", (obj, args) => container.Pointer);
+        var stored = new List<IntPtr>();
+        IL2CPP.RegisterMethodBody("RunDataContainer", "set_MostRecentRunRecord", (obj, args) => { stored.Add((IntPtr)args[0]); return IntPtr.Zero; });
+        int bonuses = 0;
+        IL2CPP.RegisterMethodBody("EquipmentBonuser", "TryActivateNewUnusedCharacterBonus", (obj, args) => Box(++bonuses > 0));
+        Call(end, "Construct", Native<ILocalPlayer>(), null, null, null, null, null, Native<IRunData>(), Native<IRunRecordFactory>());
+        go.AddComponent<NetworkObject>().Spawn();
+        go.SetActive(true);
+        Assert.True(network.ClientConnecting(1, new byte[0]));
+
+        network.DisconnectClient(1);
+        Assert.True(end.IsEndingRun);
+        Assert.Contains(record.Pointer, stored);
+        Assert.True(saveData.HasCompletedRun);
+        Assert.Equal(1, bonuses);
+        PlayerLoop.Run(4f, 0.5f);
+        Assert.Equal("Main Menu", SceneManager.GetActiveScene().name);
     }
 
     [Fact]

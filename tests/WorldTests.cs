@@ -273,22 +273,30 @@ public unsafe class WorldTests : IDisposable
         Assert.Equal((1, 1, 1), (despawn.stops, deathSounds, despawns));
     }
 
+    /// <summary>Runs coroutines for others, as the objective that starts the intro does.</summary>
+    class Runner : MonoBehaviour { }
+
     [Fact]
-    public void J50_EndBossIntroSequence_PlaysTheIntroHitsEnemiesInTheCircleThenCallsBack()
+    public void J57_EndBossIntroSequence_PlaysTheIntroSpawnsTheBossHitsWhatIsInTheCircleThenCallsBack()
     {
         PlayerLoop.Reset();
         Host();
-        int introPlays = 0;
-        var damage = new List<float>();
-        On(typeof(EndBossIntroSequenceAnimationPlayer), "PlaySpawningEndBossAnimation", (o, a) => { introPlays++; return IntPtr.Zero; });
+        int introPlays = 0, spawnSteps = 0;
+        var damage = new List<(float amount, int targets)>();
+        var routine = new Il2CppSystem.Object();
+        On(typeof(EndBossIntroSequenceAnimationPlayer), "PlayIntroAnimationClientRpc", (o, a) => { introPlays++; return IntPtr.Zero; });
         On(typeof(EndBossIntroSequenceAnimationPlayer), "GetSpawnEndBossAnimationDuration", (o, a) => Box(1f));
-        On(typeof(HealthContainer), "TryToDamage", (o, a) => { damage.Add(*(float*)a[0]); return IntPtr.Zero; });
-        var inside = At<SpellTarget>("inside", new Vector3(3, 0, 0));
-        inside.gameObject.AddComponent<SphereCollider>();
-        inside.gameObject.AddComponent<HealthContainer>();
-        var outside = At<SpellTarget>("outside", new Vector3(30, 0, 0));
-        outside.gameObject.AddComponent<SphereCollider>();
-        outside.gameObject.AddComponent<HealthContainer>();
+        On(typeof(EndBossIntroSequenceAnimationPlayer), "SpawnEndBossCoroutine", (o, a) => routine.Pointer);
+        IL2CPP.RegisterMethodBody("System.Collections.IEnumerator", "MoveNext", (o, a) => Box(o == routine.Pointer && ++spawnSteps < 3));
+        On(typeof(EndBossIntroSequenceAnimationPlayer), "FindEndBossSpawnPositions", (o, a) => List(new Vector3(1, 0, 0), new Vector3(2, 0, 0)).Pointer);
+        On(typeof(IStoreManager), "GetTargetableMask", (o, a) => Box<LayerMask>(~0));
+        On(typeof(IStoreManager), "DoTargetGroupedSpellDamage", (o, a) => { damage.Add((*(float*)a[1], Il2CppObjectPool.Get<Il2.List<SpellTarget>>((IntPtr)a[0]).Count)); return IntPtr.Zero; });
+        foreach (var (name, x) in new[] { ("inside", 3), ("outside", 30) })
+        {
+            var entity = new GameObject(name);
+            entity.AddComponent<NetworkRoot>();
+            At<SphereCollider>("collider", new Vector3(x, 0, 0)).transform.SetParent(entity.transform);
+        }
         var go = new GameObject("intro");
         go.SetActive(false);
         var intro = go.AddComponent<EndBossIntroSequence>();
@@ -298,14 +306,18 @@ public unsafe class WorldTests : IDisposable
         go.SetActive(true);
         bool started = false;
 
-        intro.StartCoroutine(intro.ExecuteCoroutine(() => started = true));
-        PlayerLoop.Run(4f);
-        Assert.Equal(1, introPlays);
-        Assert.Equal(999f, damage.First());
+        new GameObject("objective").AddComponent<Runner>().StartCoroutine(intro.ExecuteCoroutine(() => started = true));
+        PlayerLoop.Run(2.5f);
+        Assert.Equal((1, 3), (introPlays, spawnSteps));
+        // The enemies in the circle take one hit; the first beam attack then turns the intro off.
+        Assert.Equal((999f, 1), damage[0]);
+        Assert.Equal((20f, 1), damage[1]);
+        Assert.False(go.activeSelf);
         Assert.False(started);
-        PlayerLoop.Run(3f);
+        // The marker stays 2 s over each spawn position, then the objective starts 1 s later.
+        PlayerLoop.Run(5f);
         Assert.True(started);
-        Assert.False(intro.gameObject.activeSelf);
+        Assert.All(damage.Skip(1), d => Assert.Equal((20f, 1), d));
     }
 
     [Fact]
@@ -318,7 +330,8 @@ public unsafe class WorldTests : IDisposable
         LayerMask everything = ~0;
         IL2CPP.il2cpp_field_static_set_value((IntPtr)mask.GetValue(null), &everything);
         var active = new List<bool>();
-        On(typeof(IEnemyNavigator), "SetNavigatorActive", (o, a) => { active.Add(*(bool*)a[0]); return IntPtr.Zero; });
+        On(typeof(HealthContainer), "PauseCorruptionTimer", (o, a) => { active.Add(false); return IntPtr.Zero; });
+        On(typeof(HealthContainer), "UnpauseCorruptionTimer", (o, a) => { active.Add(true); return IntPtr.Zero; });
         new GameObject("batcher").AddComponent<EnemyMovementSnapshotBatcher>();
 
         var go = new GameObject("enemy");
@@ -332,17 +345,23 @@ public unsafe class WorldTests : IDisposable
         hide.healthContainer = health;
         hide.playerVisionAngle = 45;
         hide.playerVisionRange = 10;
+        hide.animator = go.AddComponent<Animator>();
         go.SetActive(true);
         go.GetComponent<NetworkObject>().Spawn();
         movement.Navigator = Native<IEnemyNavigator>("IEnemyNavigator");
         var player = At<GameplayPlayer>("player", new Vector3(0, 0, -5));
+        player.eyesTransform = player.transform;
+        player.gameObject.AddComponent<MultiplayerPlayer>();
         player.gameObject.AddComponent<NetworkObject>().SpawnAsPlayerObject(NetworkManager.ServerClientId);
+        active.Clear();
 
         PlayerLoop.Frame();
         Assert.Equal(new[] { false }, active);
+        Assert.False(hide.animator.enabled);
         player.transform.forward = Vector3.back;
         PlayerLoop.Frame();
         Assert.Equal(new[] { false, true }, active);
+        Assert.True(hide.animator.enabled);
     }
 
     /// <summary>The game's CompressedPosition keeps whole x and z.</summary>
@@ -355,66 +374,77 @@ public unsafe class WorldTests : IDisposable
     }
 
     [Fact]
-    public void J51_Batcher_QueuesFullBatches_AndSendsOneCompressedBatchPerWait()
+    public void J51_Batcher_SendsEachFullBatchCompressedThroughTheServer_OnePerWait()
     {
         PlayerLoop.Reset();
         Host();
         Compression();
         var received = new List<EnemyMovementSnapshot>();
         On(typeof(SnapshotBuffer), "AddSnapshot", (o, a) => { received.Add(*(EnemyMovementSnapshot*)a[0]); return IntPtr.Zero; });
-        EnemyMovementSnapshotBatcher.MaxBatchSize = 2;
-        EnemyMovementSnapshotBatcher.MaxWaitTimeBeforeProcessingBatch = 1f;
+        new GameObject("server").AddComponent<Server>();
         var batcher = new GameObject("batcher").AddComponent<EnemyMovementSnapshotBatcher>();
         batcher.RegisterEnemy(7, Navigation(new GameObject("enemy")));
 
-        for (ushort tick = 0; tick < 5; tick++)
-            batcher.AddToCurrentBatch(new EnemyMovementSnapshot(7, tick, new Vector3(tick * 10, 3, 4), Quaternion.Euler(0, 90, 0)));
-        PlayerLoop.Run(1.2f);
-        Assert.Equal(new ushort[] { 0, 1 }, received.Select(s => s.Tick));
-        Assert.Equal(new Vector3(10, 0, 4), received[1].Position);
-        Assert.Equal(90f, received[1].Rotation.eulerAngles.y, 0);
+        // Batches of 20, one sent every 0.05 s; the 5 left over wait for a full batch.
+        for (ushort tick = 0; tick < 45; tick++)
+            batcher.AddToCurrentBatch(new EnemyMovementSnapshot(7, tick, new Vector3(tick, 3, 4), Quaternion.Euler(0, 90, 0)));
+        PlayerLoop.Run(0.06f);
+        Assert.Equal(Enumerable.Range(0, 20).Select(t => (ushort)t), received.Select(s => s.Tick));
+        Assert.Equal(new Vector3(19, 0, 4), received[19].Position);
+        Assert.Equal(90f, received[19].Rotation.eulerAngles.y, 0);
+        PlayerLoop.Run(0.06f);
+        Assert.Equal(40, received.Count);
         PlayerLoop.Run(1f);
-        Assert.Equal(4, received.Count);
-        PlayerLoop.Run(2f);
-        Assert.Equal(4, received.Count);
+        Assert.Equal(40, received.Count);
     }
 
     [Fact]
-    public void J51_NavigationController_ServerSendsSnapshots_AndClientMovesToTheBuffered()
+    public void J51_NavigationController_ServerBatchesItsSnapshots_AndAClientCopyInterpolatesThem()
     {
         PlayerLoop.Reset();
         Host();
         Compression();
         var buffered = new List<EnemyMovementSnapshot>();
         On(typeof(SnapshotBuffer), "AddSnapshot", (o, a) => { buffered.Add(*(EnemyMovementSnapshot*)a[0]); return IntPtr.Zero; });
-        On(typeof(SnapshotBuffer), "GetSnapshots", (o, a) => List(buffered.ToArray()).Pointer);
         On(typeof(IEnemyNavigator), "GetDestination", (o, a) => Box(new Vector3(6, 0, 2)));
-        EnemyMovementSnapshotBatcher.MaxBatchSize = 1;
-        EnemyMovementSnapshotBatcher.MaxWaitTimeBeforeProcessingBatch = 0f;
+        new GameObject("server").AddComponent<Server>();
         new GameObject("batcher").AddComponent<EnemyMovementSnapshotBatcher>();
         var go = new GameObject("enemy");
         go.SetActive(false);
         go.AddComponent<NetworkObject>();
         var enemy = Navigation(go);
         Set(enemy, "snapshotsPerSecond", 10);
-        Set(enemy, "smoothing", 30f);
         go.SetActive(true);
         go.GetComponent<NetworkObject>().Spawn();
         enemy.Navigator = Native<IEnemyNavigator>("IEnemyNavigator");
         enemy.StartMoving();
 
-        PlayerLoop.Run(0.55f);
-        Assert.InRange(buffered.Count, 4, 6);
-        Assert.All(buffered, s => Assert.Equal(enemy.EnemyId, s.EnemyId));
-        Assert.Equal(Vector3.zero, enemy.transform.position);
+        // Up to ten snapshots a second (at 60 frames a second, one each 7 frames) fill a batch of
+        // 20 at 2.33 s; then it goes out.
+        PlayerLoop.Run(2.2f);
+        Assert.Empty(buffered);
+        PlayerLoop.Run(0.4f);
+        Assert.Equal(20, buffered.Count);
+        Assert.All(buffered, s => Assert.Equal((enemy.EnemyId, new Vector3(6, 0, 2)), (s.EnemyId, s.Position)));
 
-        // A client's copy of the enemy moves to the newest buffered snapshot.
+        // A client's copy interpolates through its SnapshotInterpolator and steers its navigator
+        // a smoothing share of the way to the interpolated snapshot each frame.
         PlayerLoop.Reset();
         new GameObject("NetworkManager").AddComponent<NetworkManager>().StartClient();
+        var times = new List<double>();
+        var steered = new List<Vector3>();
+        On(typeof(SnapshotInterpolator), "Interpolate", (o, a) => { times.Add(*(double*)a[1]); return IntPtr.Zero; });
+        On(typeof(SnapshotInterpolator), "get_LastInterpolatedSnapshot", (o, a) => Box(new EnemyMovementSnapshot(1, 0, new Vector3(6, 0, 2), Quaternion.identity)));
+        On(typeof(IEnemyNavigator), "GetDestination", (o, a) => Box(Vector3.zero));
+        On(typeof(IEnemyNavigator), "GetClosestDirectionPathPosition", (o, a) => Box(*(Vector3*)a[0]));
+        On(typeof(IEnemyNavigator), "set_TargetPointInDirectionPath", (o, a) => { steered.Add(*(Vector3*)a[0]); return IntPtr.Zero; });
         var copy = Navigation(new GameObject("client enemy"));
         Set(copy, "smoothing", 30f);
-        PlayerLoop.Run(1f);
-        Assert.True(Vector3.Distance(new Vector3(6, 0, 2), copy.transform.position) < 0.01f);
+        copy.Navigator = Native<IEnemyNavigator>("IEnemyNavigator");
+        PlayerLoop.Run(0.1f);
+        Assert.Equal(times.Count, steered.Count);
+        Assert.True(times.Count >= 5 && times.SequenceEqual(times.OrderBy(t => t)));
+        Assert.All(steered, p => Assert.Equal(Vector3.Lerp(Vector3.zero, new Vector3(6, 0, 2), 0.5f), p));
     }
 
     [Fact]
@@ -422,8 +452,7 @@ public unsafe class WorldTests : IDisposable
     {
         PlayerLoop.Reset();
         Host();
-        EnemyMovementSnapshotBatcher.MaxBatchSize = 2;
-        EnemyMovementSnapshotBatcher.MaxWaitTimeBeforeProcessingBatch = 0f;
+        new GameObject("server").AddComponent<Server>();
         var batcher = new GameObject("batcher").AddComponent<EnemyMovementSnapshotBatcher>();
         Assert.Equal(new ushort[] { 0, 1 }, new[] { batcher.GetEnemyId(), batcher.GetEnemyId() });
         batcher.ReturnEnemyId(0);
@@ -434,11 +463,11 @@ public unsafe class WorldTests : IDisposable
         var controller = Navigation(new GameObject("enemy"));
         batcher.RegisterEnemy(1, controller);
         batcher.RegisterEnemy(2, controller);
-        foreach (ushort id in new ushort[] { 1, 2, 1 })
-            batcher.AddToCurrentBatch(new EnemyMovementSnapshot(id, 0, Vector3.zero, Quaternion.identity));
+        for (int i = 0; i < EnemyMovementSnapshotBatcher.MaxBatchSize; i++)
+            batcher.AddToCurrentBatch(new EnemyMovementSnapshot((ushort)(1 + i % 2), 0, Vector3.zero, Quaternion.identity));
         batcher.RemoveSnapshots(1);
         PlayerLoop.Run(0.1f);
-        Assert.Equal(new ushort[] { 2 }, sent);
+        Assert.Equal(Enumerable.Repeat((ushort)2, 10), sent);
     }
 
     /// <summary>A director whose objective start and end are recorded.</summary>

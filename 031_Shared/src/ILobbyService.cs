@@ -400,4 +400,34 @@ public class ILobbyService : Il2CppObjectBase
 	public ILobbyService(IntPtr pointer) : base(pointer)
 	{
 	}
+
+	// Members that HostState calls, resolved by name on the same class handle as above.
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Host_Services_Public_Abstract_Virtual_New_get_LobbyHostServices_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Networking.Shared.dll", "", "ILobbyService"), false, "get_Host_Services", "LobbyHostServices");
+
+	private static readonly IntPtr NativeMethodInfoPtr_IsValidGameVersion_Public_Abstract_Virtual_New_Boolean_String_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Networking.Shared.dll", "", "ILobbyService"), false, "IsValidGameVersion", "System.Boolean", "System.String");
+
+	/// <summary>
+	/// The services the lobby runs while this peer hosts.
+	/// </summary>
+	public unsafe virtual LobbyHostServices Host_Services
+	{
+		get
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Host_Services_Public_Abstract_Virtual_New_get_LobbyHostServices_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<LobbyHostServices>(result);
+		}
+	}
+
+	/// <summary>
+	/// Whether a client of this game version may join.
+	/// </summary>
+	public unsafe virtual bool IsValidGameVersion(string version)
+	{
+		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.ManagedStringToIl2Cpp(version) };
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsValidGameVersion_Public_Abstract_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
 }

@@ -203,6 +203,20 @@ public class PoisonVisualizer : MonoBehaviour
 	{
 		NativeInterop.InvokeVoid(this, stopEffectMethod);
 	}
+
+	// A member that HealthPoisoner calls, resolved by name on the same class handle as above.
+
+	private static readonly IntPtr startVisualizerMethod = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "PoisonVisualizer"), false, "StartVisualizer", "System.Void", "UnityEngine.Vector3");
+
+	/// <summary>
+	/// Starts the poison effect at the given offset.
+	/// </summary>
+	public unsafe void StartVisualizer(Vector3 position)
+	{
+		IntPtr* args = stackalloc IntPtr[1] { (IntPtr)(&position) };
+		IL2CPP.il2cpp_runtime_invoke(startVisualizerMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
 }
 
 public static class ElementTypeExtensions

@@ -80,15 +80,14 @@ public class EndBossIntroSequence : NetworkBehaviour {
         // Start animation completely independently - don't wait for anything else including map setup
         if (animationPlayer != null && IsHost) {
             // Notify all players that the animation has started
-            animationPlayer.PlaySpawningEndBossAnimation();
-            soundPlayer?.PlayFullIntroSound();
+            animationPlayer.PlayIntroAnimationClientRpc();
         }
         
         // Wait for the full spawn delay (0.333s) + 2 second cloud effect time
         yield return new WaitForSeconds(bossSpawnDelayAfterAnimation + 2f);
         
-        // The End Boss spawns as the spawning animation ends
-        yield return new WaitForSeconds(animationPlayer.GetSpawnEndBossAnimationDuration());
+        // Spawn the End Boss at the correct time during the animation
+        yield return StartCoroutine(animationPlayer.SpawnEndBossCoroutine());
         
         // Re-enable player controls after boss spawn
         PlayerInputController.SetPlayerControlStatesChangedOnce(true);
@@ -105,10 +104,13 @@ public class EndBossIntroSequence : NetworkBehaviour {
             // This is a single hit on the enemies at spawn, unlike the repeated player damage
             // during the marker loop.
             DamageAllInSpawnCircle();
+            // Only the host waits here for the territories to be destroyed. Other clients go
+            // straight on to the markers.
+            yield return new WaitForAllPlayerEnemyTerritoriesDestroyedEvent();
         }
         
-        // The navigation marker points at the end boss spawn position
-        List<Vector3> spawnPositions = new List<Vector3> { transform.position };
+        // Set up navigation markers for end boss spawn positions
+        List<Vector3> spawnPositions = animationPlayer.FindEndBossSpawnPositions();
         GameObject navigationMarkerInstance = null;
         float time = 0f;
         // Each spawn position holds the marker for two seconds. With 3 positions the loop runs
@@ -140,8 +142,6 @@ public class EndBossIntroSequence : NetworkBehaviour {
         
         yield return new WaitForSeconds(1f);  // 1 second after cloud effect
         startObjectiveCallback?.Invoke();
-        // Only now, since disabling the object stops the coroutine running here.
-        DisableGameObject();
     }
 
     /// <summary>
@@ -156,7 +156,9 @@ public class EndBossIntroSequence : NetworkBehaviour {
     /// </summary>
     private void DamageAllInSpawnCircle() {
         IEnumerable<SpellTarget> targets = GetTargetsInRange();
-        DamageTargets(targets, damageDoneToEnemies);
+        // INCOMING_IGNORES_DEFENSE applies the full amount regardless of target defense.
+        storeManager.DoTargetGroupedSpellDamage(targets, damageDoneToEnemies, targeter, HealthModificationType.INCOMING_IGNORES_DEFENSE);
+        storeManager.DoAreaOfEffectSpellImpactEffect(targets, transform.position, endBossSpawnRadius, transform.up, 10f, targeter);
     }
 
     /// <summary>
@@ -168,17 +170,11 @@ public class EndBossIntroSequence : NetworkBehaviour {
         // every frame.
         if (Time.time - timeOfLastAttack >= timeBetweenAttacks) {
             timeOfLastAttack = Time.time;
+            DisableGameObject();
             IEnumerable<SpellTarget> targets = GetTargetsInRange();
-            DamageTargets(targets, damageDoneToPlayers);
-        }
-    }
-
-    /// <summary>
-    /// Damages each target's health container by the full amount.
-    /// </summary>
-    private static void DamageTargets(IEnumerable<SpellTarget> targets, float damage) {
-        foreach (SpellTarget target in targets) {
-            target.GetComponentInParent<HealthContainer>()?.TryToDamage(damage, null, false);
+            storeManager.DoTargetGroupedSpellDamage(targets, damageDoneToPlayers, targeter, HealthModificationType.INCOMING_IGNORES_DEFENSE);
+            storeManager.DoAreaOfEffectSpellPushForce(targets, transform.position, HealthModificationType.INCOMING_IGNORES_DEFENSE);
+            storeManager.DoAreaOfEffectSpellImpactEffect(targets, transform.position, endBossSpawnRadius, transform.up, 10f, targeter);
         }
     }
 
@@ -186,9 +182,9 @@ public class EndBossIntroSequence : NetworkBehaviour {
     /// Returns all SpellTargets within the spawn circle area for AOE effects.
     /// </summary>
     private IEnumerable<SpellTarget> GetTargetsInRange() {
-        // Each enumeration reruns OverlapSphere. Colliders with no SpellTarget above them are
-        // dropped, and a target with several colliders counts once.
-        return Physics.OverlapSphere(transform.position, endBossSpawnRadius).Select(c => c.GetComponentInParent<SpellTarget>()).Where(t => t != null).Distinct();
+        // Each enumeration reruns OverlapSphere, so the damage, push and impact calls each take a
+        // fresh query. Colliders whose root has no NetworkRoot are dropped.
+        return Physics.OverlapSphere(transform.position, endBossSpawnRadius, storeManager.GetTargetableMask()).Select(c => c.transform.root.GetComponent<NetworkRoot>()).Where(r => r != null).Select(r => new SpellTarget(r, r.transform.position));
     }
 
     /// <summary>

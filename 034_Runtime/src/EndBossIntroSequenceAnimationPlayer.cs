@@ -119,4 +119,57 @@ public class EndBossIntroSequenceAnimationPlayer : UnityEngine.MonoBehaviour {
             return value;
         }
     }
+
+    // Members that EndBossIntroSequence calls, resolved by name on the same class handle as above.
+
+    private static readonly IntPtr NativeMethodInfoPtr_PlayIntroAnimationClientRpc_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "EndBossIntroSequenceAnimationPlayer"), false, "PlayIntroAnimationClientRpc", "System.Void");
+    private static readonly IntPtr NativeMethodInfoPtr_SpawnEndBossCoroutine_Public_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "EndBossIntroSequenceAnimationPlayer"), false, "SpawnEndBossCoroutine", "System.Collections.IEnumerator");
+    private static readonly IntPtr NativeMethodInfoPtr_FindEndBossSpawnPositions_Public_List_1_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "EndBossIntroSequenceAnimationPlayer"), false, "FindEndBossSpawnPositions", "System.Collections.Generic.List<UnityEngine.Vector3>");
+    private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Public_Virtual_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "IEnumerator"), false, "MoveNext", "System.Boolean");
+
+    /// <summary>
+    /// Plays the intro animation on every client.
+    /// </summary>
+    public unsafe void PlayIntroAnimationClientRpc() {
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayIntroAnimationClientRpc_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    /// <summary>
+    /// Spawns the End Boss at its moment in the animation. The native coroutine is stepped one
+    /// frame at a time until it ends.
+    /// </summary>
+    public unsafe System.Collections.IEnumerator SpawnEndBossCoroutine() {
+        IntPtr routine = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpawnEndBossCoroutine_Public_IEnumerator_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return StepNative(routine);
+    }
+
+    private static System.Collections.IEnumerator StepNative(IntPtr routine) {
+        while (routine != IntPtr.Zero && MoveNext(routine)) {
+            yield return null;
+        }
+    }
+
+    private static unsafe bool MoveNext(IntPtr routine) {
+        IntPtr more = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(routine, NativeMethodInfoPtr_MoveNext_Public_Virtual_Boolean_0), routine, null, out IntPtr exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(more);
+    }
+
+    /// <summary>
+    /// Where the End Boss can spawn, in the order the navigation marker visits them.
+    /// </summary>
+    public unsafe System.Collections.Generic.List<UnityEngine.Vector3> FindEndBossSpawnPositions() {
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindEndBossSpawnPositions_Public_List_1_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        var positions = new System.Collections.Generic.List<UnityEngine.Vector3>();
+        if (result != IntPtr.Zero) {
+            var nativePositions = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<UnityEngine.Vector3>>(result);
+            for (int i = 0; i < nativePositions.Count; i++) {
+                positions.Add(nativePositions[i]);
+            }
+        }
+        return positions;
+    }
 }

@@ -40,7 +40,7 @@ public class EnemyHideWhenLookedAt : NetworkBehaviour {
 
     [Rpc(SendTo.NotServer)]
     private void StartHidingOnClientsRpc() {
-        StartHidingAnimation();
+        StopHidingAnimation();
         movementProvider.SetNavigatorActive(false);
     }
 
@@ -50,16 +50,17 @@ public class EnemyHideWhenLookedAt : NetworkBehaviour {
         movementProvider.SetNavigatorActive(true);
     }
 
-    private void StartHidingAnimation() {
-
-    }
-
     private void StopHidingAnimation() {
-
+        // The enemy's animation stands still while it is looked at, and runs again once it is not.
+        animator.enabled = !wasBeingLookedAt;
     }
 
     private bool IsBeingLookedAt() {
-        GameplayPlayer localGameplayPlayer = FindObjectsOfType<GameplayPlayer>().FirstOrDefault(player => player.IsLocalPlayer);
+        if(MultiplayerPlayer.localMultiplayerPlayer == null) {
+            return false;
+        }
+
+        GameplayPlayer localGameplayPlayer = MultiplayerPlayer.localMultiplayerPlayer.player;
         if(localGameplayPlayer == null) {
              return false;
         }
@@ -72,13 +73,13 @@ public class EnemyHideWhenLookedAt : NetworkBehaviour {
             }
         }
         
-        if(!IsInPlayerVisionAngle(localGameplayPlayer.transform)) {
+        if(!IsInPlayerVisionAngle(localGameplayPlayer.eyesTransform)) {
             return false;
         }
 
         // Only the first hits up to the shared array's length are returned; the ray stops at
         // playerVisionRange and sees only enemyVisionLayerMask layers.
-        var rays = Physics.RaycastNonAlloc(localGameplayPlayer.transform.position, localGameplayPlayer.transform.forward, GlobalRaycastArray.raycastArray, playerVisionRange, GlobalLayerMasks.enemyVisionLayerMask);
+        var rays = Physics.RaycastNonAlloc(localGameplayPlayer.eyesTransform.position, localGameplayPlayer.eyesTransform.forward, GlobalRaycastArray.raycastArray, playerVisionRange, GlobalLayerMasks.enemyVisionLayerMask);
         for(int i = 0; i < rays; i++) {
             var ray = GlobalRaycastArray.raycastArray[i];
             // Hits on any child collider count too, so a ray striking a limb or weapon under this

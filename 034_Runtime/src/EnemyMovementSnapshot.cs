@@ -36,4 +36,26 @@ public struct EnemyMovementSnapshot
         CompressedPosition position = Position;
         return new CompressedEnemyMovementSnapshot { enemyId = EnemyId, tick = Tick, compressedPositionX = position.x, compressedPositionZ = position.z, compressedRotationY = (byte)Mathf.RoundToInt(Rotation.eulerAngles.y / 360f * byte.MaxValue) };
     }
+
+    /// <summary>
+    /// The sender's network time when the snapshot was taken.
+    /// </summary>
+    [field: FieldOffset(32)]
+    public double Time { get; }
+
+    /// <summary>
+    /// How far the enemy has come to its destination: 1 once reached.
+    /// </summary>
+    [field: FieldOffset(40)]
+    public float Progress { get; }
+
+    /// <summary>
+    /// A snapshot of where the enemy is heading at a tick; it keeps no rotation.
+    /// </summary>
+    public EnemyMovementSnapshot(ushort enemyId, int tick, double time, Vector3 targetPosition, float progress)
+        : this(enemyId, (ushort)tick, targetPosition, Quaternion.identity)
+    {
+        Time = time;
+        Progress = progress;
+    }
 }

@@ -10,9 +10,9 @@ using UnityEngine;
 /// </summary>
 public class EnemyMovementSnapshotBatcher : NetworkSingleton<EnemyMovementSnapshotBatcher>
 {
-	public static int MaxBatchSize;
+	public static int MaxBatchSize = 20;
 
-	public static float MaxWaitTimeBeforeProcessingBatch;
+	public static float MaxWaitTimeBeforeProcessingBatch = 0.05f;
 
 	private List<EnemyMovementSnapshot> currentBatch;
 
@@ -87,23 +87,19 @@ public class EnemyMovementSnapshotBatcher : NetworkSingleton<EnemyMovementSnapsh
 			{
 				Send = new ClientRpcSendParams
 				{
-					TargetClientIds = System.Linq.Enumerable.ToList(System.Linq.Enumerable.Where(NetworkManager.ConnectedClientsIds, id => id != NetworkManager.ServerClientId))
+					TargetClientIds = NetworkDataStore.clientIdsExceptHost
 				}
 			};
-			this.SendBatchToNotServerRpc(compressedBatch);
+			NetworkSingleton<Server>.Instance.SendBatchToNotServerClientRpc(compressedBatch, clientRpcParams);
 			return;
 		}
 		this.SendBatchToNotServerRpc(compressedBatch);
 	}
 
-	[Rpc(SendTo.NotServer)]
 	public void SendBatchToNotServerRpc(Il2CppStructArray<CompressedEnemyMovementSnapshot> compressedBatch)
 	{
-		Debug.Log("SendBatchToNotServerRpc");
-		foreach (CompressedEnemyMovementSnapshot compressedSnapshot in compressedBatch)
-		{
-			this.ProcessSnapshot(compressedSnapshot.Decompress());
-		}
+		Tools.Logger.Log("SendBatchToNotServerRpc");
+		this.SendBatchToNotServerRpc_Internal(compressedBatch, default(RpcParams));
 	}
 
 	private void ProcessSnapshot(EnemyMovementSnapshot snapshot)
@@ -142,11 +138,14 @@ public class EnemyMovementSnapshotBatcher : NetworkSingleton<EnemyMovementSnapsh
 	/// </summary>
 	public void RemoveSnapshots(ushort enemyId)
 	{
-		if (this.currentBatch != null)
+		if (Tools.NotNull(this.currentBatch))
 		{
 			this.currentBatch.RemoveAll((EnemyMovementSnapshot item) => item.EnemyId == enemyId);
 		}
-		if (this.batchQueue != null)
+		if (Tools.NoneNull<Il2CppSystem.Collections.Generic.Queue<List<EnemyMovementSnapshot>>>(new Il2CppSystem.Collections.Generic.Queue<List<EnemyMovementSnapshot>>[]
+		{
+			this.batchQueue
+		}))
 		{
 			foreach (List<EnemyMovementSnapshot> batch in this.batchQueue)
 			{
@@ -162,10 +161,21 @@ public class EnemyMovementSnapshotBatcher : NetworkSingleton<EnemyMovementSnapsh
 
 	public void UnregisterEnemy(ushort enemyId)
 	{
-		if (this.enemies == null)
+		if (!Tools.NotNull(this.enemies))
 		{
 			return;
 		}
 		this.enemies.Remove(enemyId);
+	}
+
+	/// <summary>
+	/// The body of the RPC on the receiving side: each snapshot of the batch goes to its enemy.
+	/// </summary>
+	private void SendBatchToNotServerRpc_Internal(Il2CppStructArray<CompressedEnemyMovementSnapshot> compressedBatch, RpcParams rpcParams)
+	{
+		foreach (CompressedEnemyMovementSnapshot compressedSnapshot in compressedBatch)
+		{
+			this.ProcessSnapshot(compressedSnapshot.Decompress());
+		}
 	}
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using Unity.Netcode;
 using UnityEngine;
 using UnityEngine.AI;
@@ -50,9 +49,8 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
         healthContainer = GetComponent<HealthContainer>();
         healthContainer.ElementEffectHandler.CorruptionApplyer.add_OnCorruptionStateChanged(new Action<CorruptionState>(OnEnemyCorruptionStateChanged));
         // BufferSize is static and read once here, so it must be set before any enemy wakes.
-        // Two snapshots are needed to interpolate between.
-        snapshotBuffer = new SnapshotBuffer(BufferSize, 2);
-        snapshotInterpolator = new SnapshotInterpolator(smoothing);
+        snapshotBuffer = new SnapshotBuffer(BufferSize);
+        snapshotInterpolator = new SnapshotInterpolator();
     }
 
     private void Update()
@@ -69,8 +67,7 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
 
     private void OnEnable()
     {
-        // A first spawn is initialized by OnNetworkSpawn; this covers an enemy enabled again.
-        if (IsServer && IsSpawned)
+        if (IsServer)
         {
             Initialize();
         }
@@ -114,8 +111,7 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
 
     private void SetEnemyId()
     {
-        ushort enemyId = EnemyMovementSnapshotBatcher.Instance.GetEnemyId();
-        if (enemyId == ushort.MaxValue)
+        if (!NetworkEnemyManager.TryGetEnemyId(this, out ushort enemyId))
         {
             Debug.LogError("Failed to mint EnemyId", this);
             return;
@@ -131,12 +127,12 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
     private void NotifyEnemyIdOnNotServerRpc(ushort enemyId)
     {
         this.EnemyId = enemyId;
-        EnemyMovementSnapshotBatcher.Instance.RegisterEnemy(enemyId, this);
+        NetworkEnemyManager.RegisterClientEnemyId(enemyId, this);
     }
 
     private void RegisterEnemy(ushort enemyId)
     {
-        EnemyMovementSnapshotBatcher.Instance.RegisterEnemy(enemyId, this);
+        NetworkEnemyManager.Instance.RegisterEnemyOnClient(enemyId, this);
     }
 
     private void SpawnNavigator()
@@ -191,15 +187,18 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
         if (Navigator == null) return;
 
         var targetPosition = Navigator.GetDestination();
+        // Progress is binary here: 1 only once the destination is reached, otherwise 0.
+        var progress = Navigator.HasReachedDestination() ? 1f : 0f;
 
         var snapshot = new EnemyMovementSnapshot(
             EnemyId,
-            (ushort)tick,
+            tick,
+            NetworkManager.LocalTime.Time,
             targetPosition,
-            transform.rotation
+            progress
         );
 
-        EnemyMovementSnapshotBatcher.Instance.AddToCurrentBatch(snapshot);
+        NetworkEnemyManager.Instance.SendSnapshot(snapshot);
 
         lastSnapshotTime = Time.time;
         lastPosition = Navigator.GetDestination();
@@ -208,7 +207,6 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
     public void AddSnapshotToBuffer(EnemyMovementSnapshot snapshot)
     {
         snapshotBuffer.AddSnapshot(snapshot);
-        lastSnapshotTime = Time.time;
     }
 
     private void InterpolatePosition()
@@ -218,35 +216,44 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
             return;
         }
 
-        var snapshots = snapshotBuffer.GetSnapshots();
-        if (snapshots == null || snapshots.Count == 0)
+        // SnapshotDelay is in milliseconds. At 100 the client renders 0.1 s behind its local
+        // network time, so the buffer usually holds snapshots on both sides of the rendered
+        // moment.
+        var adjustedTime = NetworkManager.Singleton.LocalTime.Time - (SnapshotDelay / 1000.0);
+        snapshotInterpolator.Interpolate(snapshotBuffer, adjustedTime);
+
+        var snapshot = snapshotInterpolator.LastInterpolatedSnapshot;
+        if (snapshot == null || Navigator == null)
         {
             return;
         }
 
-        var snapshot = snapshots[snapshots.Count - 1];
-        var progress = CalculateInterpolationProgress();
+        var progress = CalculateInterpolationProgress(snapshot);
         var interpolatedPosition = Vector3.Lerp(
-            transform.position,
-            snapshot.Position,
+            Navigator.GetDestination(),
+            snapshot.Value.Position,
             progress
         );
 
-        transform.SetPositionAndRotation(interpolatedPosition, Quaternion.Slerp(transform.rotation, snapshot.Rotation, progress));
+        if (Navigator != null)
+        {
+            Navigator.TargetPointInDirectionPath = Navigator.GetClosestDirectionPathPosition(interpolatedPosition);
+            Navigator?.MoveToTargetPosition();
+        }
     }
 
     /// <summary>
-    /// SnapshotDelay is in milliseconds: the client starts moving toward the newest snapshot that
-    /// long after it arrived, and covers the smoothing share of the way each second after that.
+    /// The share of the way from the navigator's target to the interpolated snapshot's that is
+    /// taken this frame: smoothing is that share per second.
     /// </summary>
-    private float CalculateInterpolationProgress()
+    private float CalculateInterpolationProgress(EnemyMovementSnapshot? snapshot)
     {
-        return Time.time - lastSnapshotTime < SnapshotDelay / 1000f ? 0f : Mathf.Clamp01(smoothing * Time.deltaTime);
+        return Mathf.Clamp01(smoothing * Time.deltaTime);
     }
 
     private void UnregisterEnemy(ushort enemyId)
     {
-        EnemyMovementSnapshotBatcher.Instance.UnregisterEnemy(enemyId);
+        NetworkEnemyManager.Instance.UnregisterEnemy(enemyId);
         healthContainer.OnEnemyDespawned(enemyId);
     }
 
@@ -255,7 +262,8 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
         if (Navigator != null)
         {
             SetNavigatorActive(true);
-            Navigator.SetSpeedMultiplier(1f);
+            Navigator.DestinationReachedAmount = 0f;
+            Navigator.SetSpeedMultiplier(0f);
         }
     }
 
@@ -281,8 +289,6 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
         {
             healthContainer.PauseCorruptionTimer();
         }
-        // Snapshots are sent only while navigation is active; the navigator is switched with it.
-        Navigator?.SetNavigatorActive(isNavigationActive);
     }
 
     public Vector3 GetNavigatorPosition()
@@ -299,7 +305,7 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
     public float GetSpeedMultiplier()
     {
         // Reports 0 when there is no navigator.
-        return Navigator != null ? SpeedMultiplier : 0f;
+        return Navigator?.MovementSpeedMultiplier ?? 0f;
     }
 
     public void SetSpeedMultiplier(float speedMultiplier)
@@ -319,7 +325,7 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
 
         // The debug draw links up to ten buffered target positions in order, with a sphere at each
         // one.
-        var snapshots = snapshotBuffer.GetSnapshots().ToArray().Take(10);
+        var snapshots = snapshotBuffer.GetNearestSnapshots(10);
         Vector3? lastPosition = null;
 
         foreach (var snapshot in snapshots)

@@ -20,15 +20,10 @@ public partial class EnemyTrackingAudioSource : NetworkBehaviour
 
     }
 
-    /// <summary>
-    /// The player of this client, among the targetable players.
-    /// </summary>
-    GameplayPlayer LocalPlayer => gameplayPlayerManager.TargetablePlayers?.ToArray().FirstOrDefault(gameplayPlayerManager.IsPlayerLocalPlayer);
-
     void Update() {
-        if(LocalPlayer == null) return;
+        if(gameplayPlayerManager.RelevantPlayerEntity == null) return;
         
-        var closestEnemies = GetClosestTwoEnemies(LocalPlayer.transform.position);
+        var closestEnemies = GetClosestTwoEnemies(gameplayPlayerManager.RelevantPlayerEntity.Model.transform.position);
         // A null result leaves the source where it was this frame.
         if (closestEnemies == null) return;
 
@@ -68,12 +63,12 @@ public partial class EnemyTrackingAudioSource : NetworkBehaviour
         return closest.Count < 2 ? null : closest;
     }
 
-    private Vector3 GetCenterPositionOf(List<Transform> closestEnemies)
+    private static Vector3 GetCenterPositionOf(List<Transform> closestEnemies)
     {
         var closestEnemyDistances = new List<float>
         {
-            Vector3.Distance(LocalPlayer.transform.position, closestEnemies[0].position),
-            Vector3.Distance(LocalPlayer.transform.position, closestEnemies[1].position)
+            Vector3.Distance(Singleton<GameManager>.instance.Player.Model.transform.position, closestEnemies[0].position),
+            Vector3.Distance(Singleton<GameManager>.instance.Player.Model.transform.position, closestEnemies[1].position)
         };
         const float maxDistance = 120f;
         const float maxOffset = 50f;
@@ -85,8 +80,8 @@ public partial class EnemyTrackingAudioSource : NetworkBehaviour
         // player.
         var positionToMoveTowards = (closestEnemies[0].position - closestEnemies[1].position).normalized * positionOffset;
         var closestEnemiesCenter = (closestEnemies[0].position + closestEnemies[1].position) / 2;
-        var oldDistance = Vector3.Distance(LocalPlayer.transform.position,closestEnemiesCenter);
-        var newDistance = Vector3.Distance(LocalPlayer.transform.position, closestEnemiesCenter + positionToMoveTowards);
+        var oldDistance = Vector3.Distance(Singleton<GameManager>.instance.Player.Model.transform.position,closestEnemiesCenter);
+        var newDistance = Vector3.Distance(Singleton<GameManager>.instance.Player.Model.transform.position, closestEnemiesCenter + positionToMoveTowards);
         // Of the two directions along that line, keep the one that moves the point away from the
         // player.
         if (newDistance < oldDistance) positionToMoveTowards *= -1;

@@ -42,6 +42,10 @@ public class EnergyZone : MonoBehaviour
         // Starting one interval in the past makes the first Update see a full interval elapsed, so
         // damage ticks on the first frame instead of one interval later.
         lastDamageTickTime = -damageTickInterval;
+        
+        // Invoke reads warmupDuration now, during Awake, so a later Setup call cannot change when
+        // the exit starts.
+        Invoke(nameof(TriggerExit), warmupDuration);
     }
 
     void Update()
@@ -93,21 +97,29 @@ public class EnergyZone : MonoBehaviour
         // MoveSpeed is static, so this overwrites the speed for every EnergyZone, not only this
         // one.
         MoveSpeed = moveSpeed;
-        // The exit starts warmupDuration after Setup, so the duration set here takes effect.
-        Invoke(nameof(TriggerExit), warmupDuration);
     }
 
     private void TickDamage()
     {
         lastDamageTickTime = Time.time;
         
+        // The zone's own layer decides the isEnemy flag passed to every hitbox it hits.
         var isEnemy = gameObject.layer == LayerMask.NameToLayer("Enemy");
         var hitboxes = GetHitboxesInRange();
 
         for (var i = 0; i < hitboxes.Count; i++)
         {
             var hitbox = hitboxes[i];
-            hitbox.Hit(damageInfo);
+            hitbox.Hit(new PlayerHitboxHitOptions
+            {
+                hitboxId = hitbox.id,
+                isCrit = false,
+                isEnemy = isEnemy,
+                amount = damageInfo.damageAmount.value,
+                floatingText = damageInfo.floatingText,
+                source = DamageSource.PlayerAbility,
+                sourceId = damageInfo.spellId
+            });
         }
     }
 
@@ -123,6 +135,15 @@ public class EnergyZone : MonoBehaviour
 
     private void MoveTowardsClosestEnemy()
     {
+        // The zone drifts at MoveSpeed toward the nearest enemy hitbox within its reach.
+        var closestEnemy = GetHitboxesInRange()
+            .Where(hitbox => hitbox.IsEnemyHitbox())
+            .OrderBy(hitbox => Vector3.Distance(transform.position, hitbox.transform.position))
+            .FirstOrDefault();
+        if (closestEnemy != null)
+        {
+            transform.position = Vector3.MoveTowards(transform.position, closestEnemy.transform.position, MoveSpeed * Time.deltaTime);
+        }
     }
 
     private void TriggerExit()

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 
-public unsafe class ExplosionDamageInfo : DamageInfo
+public unsafe class ExplosionDamageInfo : Runtime.PlayerDamageInfo
 {
 	private static readonly nint NativeFieldInfoPtr_DamageOnEnemies;
 	private static readonly nint NativeFieldInfoPtr_DamageOnPlayers;

@@ -200,4 +200,18 @@ public unsafe class FireVisualizer : UnityEngine.MonoBehaviour
         // exists.
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
+
+    // A member that HealthBurner calls, resolved by name on the same class handle as above.
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_StartVisualizer_Public_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "FireVisualizer"), false, "StartVisualizer", "System.Void", "UnityEngine.Vector3");
+
+    /// <summary>
+    /// Starts the fire effect at the given offset.
+    /// </summary>
+    public void StartVisualizer(UnityEngine.Vector3 position)
+    {
+        System.IntPtr* args = stackalloc System.IntPtr[1] { (System.IntPtr)(&position) };
+        IL2CPP.il2cpp_runtime_invoke(FireVisualizer.NativeMethodInfoPtr_StartVisualizer_Public_Void_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ret);
+        Il2CppException.RaiseExceptionIfNecessary(ret);
+    }
 }

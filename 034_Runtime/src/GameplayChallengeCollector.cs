@@ -15,7 +15,7 @@ public class GameplayChallengeCollector : Il2CppSystem.Object
         Il2CppClassPointerStore<GameplayChallengeCollector>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "", "GameplayChallengeCollector");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GameplayChallengeCollector>.NativeClassPtr);
         NativeMethodInfoPtr__ctor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameplayChallengeCollector>.NativeClassPtr, false, ".ctor", "System.Void");
-        NativeMethodInfoPtr_OnAddLifeStealProgress = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameplayChallengeCollector>.NativeClassPtr, false, "OnAddLifeStealProgress", "System.Void", "ILocalPlayer", "System.Single");
+        NativeMethodInfoPtr_OnAddLifeStealProgress = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameplayChallengeCollector>.NativeClassPtr, false, "OnAddLifeStealProgress", "System.Void", "ILocalPlayer", "EnemyType", "System.Single");
         NativeMethodInfoPtr_OnAddHealFromLowHealthProgress = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameplayChallengeCollector>.NativeClassPtr, false, "OnAddHealFromLowHealthProgress", "System.Void", "ILocalPlayer");
     }
 
@@ -29,9 +29,9 @@ public class GameplayChallengeCollector : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    public unsafe void OnAddLifeStealProgress(ILocalPlayer localPlayer, float value)
+    public unsafe void OnAddLifeStealProgress(ILocalPlayer localPlayer, EnemyType creatureType, float value)
     {
-        IntPtr* args = stackalloc IntPtr[2] { IL2CPP.Il2CppObjectBaseToPtr(localPlayer), (IntPtr)(&value) };
+        IntPtr* args = stackalloc IntPtr[3] { IL2CPP.Il2CppObjectBaseToPtr(localPlayer), (IntPtr)(&creatureType), (IntPtr)(&value) };
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnAddLifeStealProgress, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

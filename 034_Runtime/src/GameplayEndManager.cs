@@ -22,8 +22,6 @@ public partial class GameplayEndManager : NetworkSingleton<GameplayEndManager>
 
 	public List<ulong> clientIdsWhoQuit = new List<ulong>();
 
-	public RunRecord MostRecentRunRecord { get; private set; }
-
 	private ILocalPlayer localPlayer;
 
 	private IStoreManager storeManager;
@@ -100,7 +98,7 @@ public partial class GameplayEndManager : NetworkSingleton<GameplayEndManager>
 
 	private void SetRunRecord(RunRecord runRecord)
 	{
-        MostRecentRunRecord = runRecord;
+        runData.DataContainer.MostRecentRunRecord = runRecord;
 	}
 
 	private void ReturnToMainMenu()
@@ -120,26 +118,32 @@ public partial class GameplayEndManager : NetworkSingleton<GameplayEndManager>
 		Time.timeScale = 1f;
 	}
 
+	private void UpdateLocalPlayer(RunRecord runRecord)
+	{
+		bool hasBeatenFinalTiers = runRecord.GameplayConfiguration.HasBeatenFinalTiers;
+		bool flag = localPlayer.SaveData.HasCompletedRun || hasBeatenFinalTiers;
+		if (IsHost)
+		{
+			localPlayer.SaveData.HasCompletedRun = flag;
+		}
+	}
+
 	private void AddCharacterRankProgress(RunRecord runRecord)
 	{
 		if (!IsHost)
 		{
-			// A run's minutes of play count towards the local player's character rank.
-			ulong playerId = NetworkManager.LocalClientId;
-			int characterRankValueContribution = runRecord.PlayTimeInSeconds / 60;
+			ulong playerId = (ulong)localPlayer.Id;
+			int characterRankValueContribution = runRecord.CharacterRankValueContribution;
 			UpdatePlayerCharacterRankOnServerRpc(playerId, characterRankValueContribution);
 		}
 	}
 
 	private void ActivateNewUnusedCharacterBonus()
 	{
-		UnusedCharacterExtraGoldBonus bonus = new UnusedCharacterExtraGoldBonusFactory(localPlayer.ChallengeManager, localPlayer.SelectedCharacterId).Create();
-		if (bonus == null)
+		if (!new EquipmentBonuser().TryActivateNewUnusedCharacterBonus())
 		{
 			Debug.Log("No new character bonus to activate.");
-			return;
 		}
-		localPlayer.CharacterBonuses.Add(bonus.Cast<ICharacterBonus>());
 	}
 
 	private static bool NetworkManagerHasShutdown()
@@ -190,6 +194,7 @@ public partial class GameplayEndManager : NetworkSingleton<GameplayEndManager>
 		{
 			RunRecord runRecord = runRecordFactory.Create(reason == RunEndReason.BossDefeated ? RunState.IsSuccessful : RunState.IsFailure);
 			SetRunRecord(runRecord);
+			UpdateLocalPlayer(runRecord);
 			AddCharacterRankProgress(runRecord);
 			ActivateNewUnusedCharacterBonus();
 			SendRunRecordToNotOwnerRpc(runRecord.ToMessage());

@@ -19,8 +19,6 @@ public class GameplayPartyOverviewUI : MonoBehaviour
 
     public List<GameplayPlayerOverviewUI> playerOverviews = null!;
 
-    [Inject] private IGameplayPlayerManager gameplayPlayerManager;
-
     void Awake()
     {
         playerOverviews = new();
@@ -31,21 +29,7 @@ public class GameplayPartyOverviewUI : MonoBehaviour
 
     void OnDestroy()
     {
-        ClearOverviews();
-    }
 
-    /// <summary>
-    /// Keeps one overview per identity the player manager lists, as players join and leave.
-    /// </summary>
-    void Update()
-    {
-        var identities = gameplayPlayerManager.Identities;
-        foreach (var identity in identities)
-            if (!playerOverviews.Exists(overview => overview.Identity == identity))
-                AddPlayerOverview(identity);
-        foreach (var overview in playerOverviews.ToArray())
-            if (!identities.Contains(overview.Identity))
-                RemovePlayerOverview(overview.Identity);
     }
 
     void ClearOverviews()
@@ -65,7 +49,7 @@ public class GameplayPartyOverviewUI : MonoBehaviour
         // The template stays inactive in the scene.
         var obj = GameObject.Instantiate(playerOverviewPrefab, content).GetComponent<GameplayPlayerOverviewUI>();
         obj.gameObject.SetActive(true);
-        obj.Setup(identity, obj.spellConfigurations);
+        obj.SetIdentity(identity);
 
         playerOverviews.Add(obj);
     }

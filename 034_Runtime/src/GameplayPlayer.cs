@@ -411,4 +411,33 @@ public class GameplayPlayer : NetworkBehaviour
     {
         IL2CPP.il2cpp_field_static_set_value(field, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
     }
+
+    // Members that EnemyHideWhenLookedAt, EnemyTrackingAudioSource and HomingProjectile call,
+    // resolved by name on the same class handle as above.
+
+    static readonly nint NativeFieldInfoPtr_eyesTransform = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Runtime.dll", "", "GameplayPlayer"), "eyesTransform");
+    static readonly nint NativeMethodInfoPtr_get_Model_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "GameplayPlayer"), false, "get_Model", "UnityEngine.GameObject");
+    static readonly nint NativeMethodInfoPtr_GetPower_Public_Single_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "GameplayPlayer"), false, "GetPower", "System.Single");
+    static readonly nint NativeMethodInfoPtr_GetStatModifierController_Public_StatModifierController_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "GameplayPlayer"), false, "GetStatModifierController", "StatModifierController");
+
+    /// <summary>
+    /// Where the player looks from, and the way it looks.
+    /// </summary>
+    public UnityEngine.Transform eyesTransform
+    {
+        get => GetField<UnityEngine.Transform>(NativeFieldInfoPtr_eyesTransform);
+        set => SetField(NativeFieldInfoPtr_eyesTransform, value);
+    }
+
+    /// <summary>
+    /// The player's visible body.
+    /// </summary>
+    public unsafe UnityEngine.GameObject Model => ToObject<UnityEngine.GameObject>(Invoke(NativeMethodInfoPtr_get_Model_Public_get_GameObject_0, null));
+
+    public unsafe float GetPower() => *(float*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_GetPower_Public_Single_0, null));
+
+    /// <summary>
+    /// The controller of the player's stat modifiers and status effects.
+    /// </summary>
+    public unsafe StatModifierController GetStatModifierController() => ToObject<StatModifierController>(Invoke(NativeMethodInfoPtr_GetStatModifierController_Public_StatModifierController_0, null));
 }

@@ -82,4 +82,12 @@ public class GameplayPlayerOverviewUI : MonoBehaviour
     private void UpdateReviveProgress(float progressFilled)
     {
     }
+
+    /// <summary>
+    /// The player this overview shows.
+    /// </summary>
+    public void SetIdentity(GameplayPlayerIdentity identity)
+    {
+        Identity = identity;
+    }
 }

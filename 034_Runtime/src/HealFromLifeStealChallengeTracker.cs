@@ -36,8 +36,8 @@ public class HealFromLifeStealChallengeTracker
             return;
         }
 
-        // A collector is created on every event instead of being held here.
-        GameplayChallengeCollector gameplayChallengeCollector = new GameplayChallengeCollector();
-        gameplayChallengeCollector.OnAddLifeStealProgress(localPlayer, healFromLifeStealWithSlashSpell.Health);
+        // A collector is created through the container on every event instead of being held here.
+        GameplayChallengeCollector gameplayChallengeCollector = Wings.Core.Injection.DIContainer.instance.Create(typeof(GameplayChallengeCollector).FullName).Cast<GameplayChallengeCollector>();
+        gameplayChallengeCollector.OnAddLifeStealProgress(localPlayer, healFromLifeStealWithSlashSpell.creatureType, healFromLifeStealWithSlashSpell.Health);
     }
 }

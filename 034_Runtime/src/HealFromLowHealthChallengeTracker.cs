@@ -44,7 +44,8 @@ public partial class HealFromLowHealthChallengeTracker
     {
         if (healthContainer != null)
             healthContainer.OnHealthChanged = Il2CppSystem.Delegate.Remove(healthContainer.OnHealthChanged, onHealthChanged)?.Cast<Il2CppSystem.Action<float, float>>();
-        healthContainer = player.HealthContainer;
+        // Reads the component from the stored local player, not from the spawned player argument.
+        healthContainer = localPlayer.GetComponent<HealthContainer>();
         if (healthContainer != null)
             healthContainer.OnHealthChanged = Il2CppSystem.Delegate.Combine(healthContainer.OnHealthChanged, onHealthChanged).Cast<Il2CppSystem.Action<float, float>>();
     }

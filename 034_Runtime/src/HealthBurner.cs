@@ -29,7 +29,7 @@ public class HealthBurner : Il2CppSystem.Object
     public void Burn(float damage, int amountOfTicks, DamageInfo info)
     {
         currentElement = info.Element;
-        visualizer.PlayEffect(currentElement);
+        visualizer.StartVisualizer(new Vector3(0, 0, 0));
         // A new burn restarts the tick timer and replaces any ticks still left from an earlier
         // burn.
         nextTickTime = 0;
@@ -56,6 +56,7 @@ public class HealthBurner : Il2CppSystem.Object
 
     private void TickDamage()
     {
-        healthContainer.TryToDamage(damagePerTick, damageInfo, false);
+        var info = new DamageInfo(damageInfo.attacker, damagePerTick, currentElement, damageInfo.damageMods, healthContainer.ElementEffectHandler);
+        healthContainer.Hurt(info);
     }
 }

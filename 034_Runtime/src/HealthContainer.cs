@@ -1072,4 +1072,19 @@ public class HealthContainer : NetworkBehaviour
 			*(HealthContainer.HealthDepletionState*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_depletionState)) = value;
 		}
 	}
+
+	// A member that HealthBurner calls, resolved by name on the same class handle as above.
+
+	private static readonly nint NativeMethodInfoPtr_Hurt_Public_Void_DamageInfo_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "HealthContainer"), false, "Hurt", "System.Void", "DamageInfo");
+
+	/// <summary>
+	/// Takes the damage the info describes.
+	/// </summary>
+	public unsafe void Hurt(DamageInfo damageInfo)
+	{
+		nint* args = stackalloc nint[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(damageInfo);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hurt_Public_Void_DamageInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 }

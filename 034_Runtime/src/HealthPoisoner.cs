@@ -11,7 +11,6 @@ public class HealthPoisoner : Il2CppSystem.Object
     
     private ElementType currentElement;
     private float duration;
-    private float damagePerSecond;
     
     public HealthPoisoner(System.IntPtr pointer) : base(pointer)
     {
@@ -27,10 +26,8 @@ public class HealthPoisoner : Il2CppSystem.Object
     {
         // A new poison replaces the remaining duration instead of adding to it.
         duration = newDuration;
-        // The damage is dealt evenly over the duration.
-        damagePerSecond = damage / newDuration;
         this.currentElement = element;
-        visualizer.PlayEffect(element);
+        visualizer.StartVisualizer(new Vector3(0, 0, 0));
     }
 
     public void Update()
@@ -40,7 +37,6 @@ public class HealthPoisoner : Il2CppSystem.Object
             // Scaled time stops the countdown while Time.timeScale is zero; the duration can end
             // slightly below zero.
             duration -= Time.deltaTime;
-            healthContainer.TryToDamage(damagePerSecond * Time.deltaTime, null, false);
         }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Unity.Netcode;
 using UnityEngine;
-using UnityEngine.AI;
 using VContainer;
 using Runtime;
 
@@ -54,27 +53,34 @@ public partial class Hitbox : NetworkBehaviour {
 	}
 
 	public void Hit(DamageInfo damageInfo) {
-		if (!TryGetComponent<HealthContainer>(out var component)) {
+		if (!TryGetComponent<Hittable>(out var component)) {
 			return;
 		}
 
-		if (component.CanNotTakeDamage()) {
+		damageInfo.collisionPosition = transform.position;
+		damageInfo.collisionNormal = Vector3.up;
+
+		if (!component.CanReceiveDamage(damageInfo)) {
 			return;
 		}
 
-		// A player's hit takes the item, weakspot and crit handling, an explosion only the flat
-		// multiplier; any other hit lands as it is.
+		component.ReceiveDamage(damageInfo);
+
+		// Hittable has already taken the hit at this point; only the state-machine damage, heal
+		// record and floating text are skipped for a missing or dead AI.
+		if (!TryGetComponent<AIStateMachine>(out var aiStateMachine) || aiStateMachine.State == AIStateMachine.StateType.Dead) {
+			return;
+		}
+
 		if (damageInfo is PlayerDamageInfo info) {
 			HandleDamageFromPlayer(info);
 		} else if (damageInfo is ExplosionDamageInfo explosionDamageInfo) {
 			HandleDamageFromExplosion(explosionDamageInfo);
-		} else {
-			component.TryToDamage(damageInfo.Damage, damageInfo, false);
 		}
 	}
 
 	private void HandleDamageFromPlayer(PlayerDamageInfo playerDamageInfo) {
-		HealthContainer component = GetComponent<HealthContainer>();
+		AIStateMachine component = GetComponent<AIStateMachine>();
 		if (component == null) {
 			return;
 		}
@@ -82,13 +88,17 @@ public partial class Hitbox : NetworkBehaviour {
 		float num = CalculateDamageFromPlayer(playerDamageInfo.Damage, playerDamageInfo);
 		// The weakspot factor is the clamped excess over 1, so with WeakspotDamageMultiplier at 3
 		// the damage is multiplied by 2, not 3, and any setting outside 1..3 is held to 0..2.
-		if ((hitboxType & HitboxType.Weakspot) == HitboxType.Weakspot) {
+		if ((playerDamageInfo.HitType & HitboxType.Weakspot) == HitboxType.Weakspot) {
 			num *= CalculateWeakspotDamage(WeakspotDamageMultiplier);
 		}
 
-		// The health container shows the damage popup, marked when the hit is critical.
-		component.TryToDamage(num, playerDamageInfo, IsCriticalDamage(playerDamageInfo));
+		component.ReceiveDamage(num, playerDamageInfo.OwnerClientId, playerDamageInfo.Element, isExecute: false);
 		RecordIfHealedByLocalPlayerEvent(playerDamageInfo);
+
+		// Floating text appears only when the hit carries every flag of this hitbox's type.
+		if ((playerDamageInfo.HitType & hitboxType) == hitboxType) {
+			FloatingCombatText.CreateFloatingCombatText(in playerDamageInfo, num, component.transform.position, IsCriticalDamage(playerDamageInfo), shouldFollow: true);
+		}
 	}
 
 	private float CalculateDamageFromPlayer(float damage, PlayerDamageInfo source, bool shouldCalculateLoot = true) {
@@ -98,9 +108,10 @@ public partial class Hitbox : NetworkBehaviour {
 
 		float num = damage;
 
-		// Only weakspot hits get the item bonus. Example: value 20 and secondaryValue 10 turn 100
-		// damage into 130.
-		if ((hitboxType & HitboxType.Weakspot) != 0) {
+		// Only direct weakspot hits that are not damage-over-time get the item bonus, so ticking
+		// damage never stacks it. Example: value 20 and secondaryValue 10 turn 100 damage into
+		// 130.
+		if ((source.HitType & HitboxType.Weakspot) != 0 && !source.dealsDOT) {
 			ItemManager instance = ItemManager.Instance;
 			if (instance != null && instance.CheckIfPlayerHasItem(source.OwnerClientId, ItemEnum.FlashOfInspiration)) {
 				FormulaConstants flashOfInspirationBonusDamage = ItemManager.Instance.GetPlayerInventory(source.OwnerClientId).FlashOfInspirationBonusDamage;
@@ -119,9 +130,9 @@ public partial class Hitbox : NetworkBehaviour {
 	}
 
 	private float CalculateDamageMultipliers(float multiplier) {
-		// The item multipliers are read from the inventory of the first player identity, not from
-		// the player who dealt the hit.
-		ItemInventory playerInventory = ItemManager.Instance!.GetPlayerInventory(GameplayPlayerManager!.Identities[0].OwnerClientId);
+		// The item multipliers are read from the inventory of the first entry in runData.Players,
+		// not from the player who dealt the hit.
+		ItemInventory playerInventory = ItemManager.Instance!.GetPlayerInventory(runData!.Players[0].ClientId);
 
 		if (playerInventory.CheckIfPlayerHasItemCached(ItemEnum.AlchemistVoid3) || playerInventory.CheckIfPlayerHasItemCached(ItemEnum.AlchemistVoid1)) {
 			FormulaConstants boonOfTheFoolVoidEffectReduceValue = playerInventory.BoonOfTheFoolVoidEffectReduceValue;
@@ -141,25 +152,32 @@ public partial class Hitbox : NetworkBehaviour {
 	}
 
 	private void HandleDamageFromExplosion(ExplosionDamageInfo explosionDamageInfo) {
-		HealthContainer component = GetComponent<HealthContainer>();
+		AIStateMachine component = GetComponent<AIStateMachine>();
 		if (component != null) {
 			// Explosions skip item, weakspot and crit handling and use only the flat
 			// damageMultiplier.
-			component.TryToDamage(explosionDamageInfo.Damage * damageMultiplier, explosionDamageInfo, false);
+			component.ReceiveDamage(explosionDamageInfo.Damage * damageMultiplier, explosionDamageInfo.OwnerClientId, explosionDamageInfo.Element, isExecute: false);
+			RecordIfHealedByLocalPlayerEvent(explosionDamageInfo);
 		}
 	}
 
 	private void RecordIfHealedByLocalPlayerEvent(PlayerDamageInfo playerDamageInfo) {
 		// If the local client id cannot be parsed, the source check is skipped and the event is
 		// recorded for any source.
-		if ((!ulong.TryParse(NetworkManager.Singleton.LocalClientId.ToString(), out var result) || playerDamageInfo.OwnerClientId == result) && playerDamageInfo is PlayerSpellDamageInfo spellDamageInfo && spellDamageInfo.WillHealBecauseOfVariant) {
-			LocalEvents.OnHealByLocalPlayer?.Trigger(new HealByLocalPlayerEventArgs(spellDamageInfo.Spell, spellDamageInfo.Element));
+		if ((!ulong.TryParse(NetworkManager.Singleton.LocalClientId.ToString(), out var result) || playerDamageInfo.OwnerClientId == result) && playerDamageInfo is not ExplosionDamageInfo && playerDamageInfo.isSpell && playerDamageInfo.spellEnum == SpellEnum.Healing_2) {
+			GameplayPlayerManager?.GetPlayerGameplay(playerDamageInfo.OwnerClientId)?.RecordEvent(EventEnum.HealCount);
 		}
 	}
 
 	private bool IsCriticalDamage(PlayerDamageInfo source) {
-		// Crit chance is the hit's CriticalChance scaled to 0..1.
-		return random.NextDouble() < (float)source.CriticalChance / 100f;
+		PlayerGameplay playerGameplay = GameplayPlayerManager?.GetPlayerGameplay(source.OwnerClientId);
+		if (playerGameplay == null) {
+			return false;
+		}
+
+		// Crit chance is one minus the player's response to critRate scaled to 0..1; a missing
+		// player never crits.
+		return random.NextDouble() < 1.0 - playerGameplay.CritFieldResponse((float)source.CriticalChance / 100f);
 	}
 
 	private float CalculateCriticalDamage(float damage, PlayerDamageInfo source) {
@@ -201,7 +219,7 @@ public partial class Hitbox : NetworkBehaviour {
 
 	private void DisableColliders() {
 		GetComponent<Rigidbody>().useGravity = false;
-		GetComponent<NavMeshAgent>().enabled = false;
+		GetComponent<AIStateMachine>().DisableNavmeshAgent();
 
 		List<Collider> allcolliders = GetColliders();
 		foreach (Collider item in allcolliders) {
@@ -211,7 +229,7 @@ public partial class Hitbox : NetworkBehaviour {
 
 	private void EnableColliders() {
 		GetComponent<Rigidbody>().useGravity = true;
-		GetComponent<NavMeshAgent>().enabled = true;
+		GetComponent<AIStateMachine>().EnableNavmeshAgent();
 
 		List<Collider> allcolliders = GetColliders();
 		foreach (Collider item in allcolliders) {
@@ -236,5 +254,25 @@ public partial class Hitbox : NetworkBehaviour {
 
 	public void SetDamageMultiplier(float multiplier) {
 		damageMultiplier = multiplier;
+	}
+
+	/// <summary>
+	/// This hitbox's id, which hits name it by.
+	/// </summary>
+	public int id => GetInstanceID();
+
+	/// <summary>
+	/// Takes a hit described by its options: its amount damages the health container, marked
+	/// critical when the hit is.
+	/// </summary>
+	public void Hit(PlayerHitboxHitOptions options) {
+		healthContainer.TryToDamage(options.amount, null, options.isCrit);
+	}
+
+	/// <summary>
+	/// The networked character this hitbox belongs to.
+	/// </summary>
+	public GameplayPlayer GetNetworkCharacter() {
+		return GetComponentInParent<GameplayPlayer>();
 	}
 }

@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
+using Netcode.Extensions;
 using Unity.Netcode;
 using UnityEngine;
 using Runtime;
@@ -22,7 +23,6 @@ public class HomingProjectile : NetworkBehaviour
     private GameplayPlayer target;
     private float startDoingDamageTimestamp;
     private bool isDespawning;
-    private float spawnTime;
         
     private IGameplayPlayerManager gameplayPlayerManager;
     private IPlayerMovementSpeedFactorCalculator playerMovementSpeedFactorCalculator;
@@ -49,7 +49,7 @@ public class HomingProjectile : NetworkBehaviour
 
         if (IsServer)
         {
-            if (!isDespawning && Time.time - spawnTime > lifeTime)
+            if (!isDespawning && Timekeeper.instance.clock.predictedTimeOnUpdate > lifeTime)
             {
                 StartDespawnRpc();
             }
@@ -74,7 +74,6 @@ public class HomingProjectile : NetworkBehaviour
     public override void OnNetworkSpawn()
     {
         base.OnNetworkSpawn();
-        spawnTime = Time.time;
         PlayHitEffect();
     }
 
@@ -132,7 +131,7 @@ public class HomingProjectile : NetworkBehaviour
             return 1f;
         }
 
-        return playerMovementSpeedFactorCalculator.Calculate(Time.time);
+        return playerMovementSpeedFactorCalculator.Calculate(target, Timekeeper.instance.clock.predictedTimeOnUpdate) * target.GetPower();
     }
 
     [Rpc(SendTo.ClientsAndHost)]
@@ -140,7 +139,7 @@ public class HomingProjectile : NetworkBehaviour
     {
         // Every receiver sets the damage start time, but only the server starts the shrink and
         // marks isDespawning, which keeps Update from sending this RPC again each frame.
-        startDoingDamageTimestamp = Time.time + graceTimeBeforeDoingDamage;
+        startDoingDamageTimestamp = Timekeeper.instance.clock.predictedTimeOnUpdate + graceTimeBeforeDoingDamage;
 
         if (!IsServer)
         {
@@ -166,7 +165,7 @@ public class HomingProjectile : NetworkBehaviour
             // toward 0. With a 0.5 s trail and duration 1, the shrink lasts about 0.5 s.
             for (float originalTime = trailRenderer.time, time = originalTime;
                  time > 0;
-                 time -= Time.deltaTime / duration)
+                 time -= Timekeeper.instance.clock.predictedDeltaTime / duration)
             {
                 // The trail can be destroyed while the coroutine is waiting between frames, so it
                 // is checked again on each pass.
@@ -195,7 +194,14 @@ public class HomingProjectile : NetworkBehaviour
 
     private void DoDamage(Hitbox hitbox)
     {
-        hitbox.HealthContainer.TryToDamage(damage, null, false);
+        float timestamp = Timekeeper.instance.clock.predictedTimeOnUpdate;
+
+        hitbox.GetNetworkCharacter().GetStatModifierController().AddStatusEffect(
+            target.OwnerClientId,
+            timestamp,
+            timestamp,
+            lifeTime
+        );
     }
 
     private void PlayHitEffect()

@@ -6,8 +6,6 @@ using Eltevex.Runtime.Utility;
 using Services;
 using Services.Definition.Const;
 using Networking.EOS;
-using Newtonsoft.Json;
-using Runtime.Sessions;
 using Unity.Netcode;
 using Unity.Netcode.Transports.UTP;
 using UnityEngine;
@@ -51,13 +49,20 @@ public class HostState : OnlineState, IHostState
         NetworkManager.Singleton.OnServerStopped -= OnServerStopped;
         NetworkManager.Singleton.Shutdown();
 
-        logger = null;
+        logger?.Dispose();
         // Callers awaiting Exit resume only 5000 ms after shutdown was requested.
         return Task.Delay(5000).ContinueWith(_ => false);
     }
 
     public virtual void Update()
     {
+        if (NetworkManager.Singleton != null)
+        {
+            if (NetworkManager.Singleton.IsListening && NetworkManager.Singleton.IsServer)
+            {
+                lobbyService.Host_Services.UpdateIfOverdue();
+            }
+        }
     }
     
     public virtual NetworkState GetState()
@@ -95,7 +100,7 @@ public class HostState : OnlineState, IHostState
         else
         {
             // Created only when running as host, and disposed in Exit.
-            logger = new UnityTransportLogger();
+            logger = new UnityTransportLogger(Singleton<TransportManager>.Instance.ActiveTransport, "Host");
         }
     }
 
@@ -106,10 +111,10 @@ public class HostState : OnlineState, IHostState
         ConnectionStatus status = ConnectionStatus.Success;
 
         try {
-            var payload = JsonConvert.DeserializeObject<ConnectionPayload>(
+            var payload = JSON.Load(
                     System.Text.Encoding.ASCII.GetString(
                         request.Payload
-                ));
+                )).Make<ConnectionPayload>();
 
             status = GetConnectionStatus(payload);
         }
@@ -127,11 +132,11 @@ public class HostState : OnlineState, IHostState
     }
 
     private ConnectionStatus GetConnectionStatus(ConnectionPayload connectionPayload) {
-        if (BuildVersionProvider.IsIncompatibleWith(connectionPayload.Version)) {
+        if (!lobbyService.IsValidGameVersion(connectionPayload.Version)) {
             return ConnectionStatus.VersionMismatch;
         }
 
-        int? maxPlayers = NetworkingConstants.MaxConnectedPlayers;
+        var maxPlayers = SaveData.Cache.Dynamic.Get<int?>("NET_MAX_PLAYER_COUNT");
         // The +1 counts the joining client, so a limit of 4 with 4 already connected gives 4 < 5
         // and is refused. Without a stored limit, anyone with a valid version is admitted.
         if (maxPlayers != null && maxPlayers.Value < NetworkManager.Singleton.ConnectedClientsIds.Count + 1) {
@@ -150,7 +155,7 @@ public class HostState : OnlineState, IHostState
             NetworkManager.Singleton.IsServer && 
             id != NetworkManager.Singleton.LocalClientId)
         {
-            SessionManager.Instance?.clientIdToData.Remove(id);
+            lobbyService.Host_Services.RemoveMapEntry(id);
         }
     }
 

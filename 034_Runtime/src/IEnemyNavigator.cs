@@ -42,6 +42,12 @@ public unsafe class IEnemyNavigator : Il2CppObjectBase
 		NativeMethodInfoPtr_GetGameObject_Public_Abstract_Virtual_New_GameObject_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IEnemyNavigator>.NativeClassPtr, 100665913);
 		NativeMethodInfoPtr_GetDestination_Public_Abstract_Virtual_New_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IEnemyNavigator>.NativeClassPtr, 100665914);
 		NativeMethodInfoPtr_SetTargeterForCorruptionState_Public_Abstract_Virtual_New_Void_CorruptionState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IEnemyNavigator>.NativeClassPtr, 100665915);
+		NativeMethodInfoPtr_HasReachedDestination_Public_Abstract_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IEnemyNavigator>.NativeClassPtr, false, "HasReachedDestination", "System.Boolean");
+		NativeMethodInfoPtr_set_TargetPointInDirectionPath_Public_Abstract_Virtual_New_set_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IEnemyNavigator>.NativeClassPtr, false, "set_TargetPointInDirectionPath", "System.Void", "UnityEngine.Vector3");
+		NativeMethodInfoPtr_GetClosestDirectionPathPosition_Public_Abstract_Virtual_New_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IEnemyNavigator>.NativeClassPtr, false, "GetClosestDirectionPathPosition", "UnityEngine.Vector3", "UnityEngine.Vector3");
+		NativeMethodInfoPtr_MoveToTargetPosition_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IEnemyNavigator>.NativeClassPtr, false, "MoveToTargetPosition", "System.Void");
+		NativeMethodInfoPtr_set_DestinationReachedAmount_Public_Abstract_Virtual_New_set_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IEnemyNavigator>.NativeClassPtr, false, "set_DestinationReachedAmount", "System.Void", "System.Single");
+		NativeMethodInfoPtr_get_MovementSpeedMultiplier_Public_Abstract_Virtual_New_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IEnemyNavigator>.NativeClassPtr, false, "get_MovementSpeedMultiplier", "System.Single");
 	}
 
 	public IEnemyNavigator(IntPtr pointer)
@@ -123,5 +129,80 @@ public unsafe class IEnemyNavigator : Il2CppObjectBase
 		// The native call hands back a boxed Vector3; unboxing reads its twelve bytes in place, so
 		// a zero result is not checked before the read.
 		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_HasReachedDestination_Public_Abstract_Virtual_New_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_TargetPointInDirectionPath_Public_Abstract_Virtual_New_set_Void_Vector3_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetClosestDirectionPathPosition_Public_Abstract_Virtual_New_Vector3_Vector3_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_MoveToTargetPosition_Public_Abstract_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_set_DestinationReachedAmount_Public_Abstract_Virtual_New_set_Void_Single_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_MovementSpeedMultiplier_Public_Abstract_Virtual_New_get_Single_0;
+
+	public virtual bool HasReachedDestination()
+	{
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HasReachedDestination_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	/// <summary>
+	/// The point on the direction path that the navigator moves to next.
+	/// </summary>
+	public virtual Vector3 TargetPointInDirectionPath
+	{
+		set
+		{
+			void** args = stackalloc void*[1];
+			args[0] = &value;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_TargetPointInDirectionPath_Public_Abstract_Virtual_New_set_Void_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+	}
+
+	public virtual Vector3 GetClosestDirectionPathPosition(Vector3 position)
+	{
+		void** args = stackalloc void*[1];
+		args[0] = &position;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetClosestDirectionPathPosition_Public_Abstract_Virtual_New_Vector3_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public virtual void MoveToTargetPosition()
+	{
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveToTargetPosition_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	/// <summary>
+	/// How much of the way to the destination has been covered.
+	/// </summary>
+	public virtual float DestinationReachedAmount
+	{
+		set
+		{
+			void** args = stackalloc void*[1];
+			args[0] = &value;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_set_DestinationReachedAmount_Public_Abstract_Virtual_New_set_Void_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+	}
+
+	/// <summary>
+	/// The multiplier that SetSpeedMultiplier last gave the navigator.
+	/// </summary>
+	public virtual float MovementSpeedMultiplier
+	{
+		get
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_MovementSpeedMultiplier_Public_Abstract_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(float*)IL2CPP.il2cpp_object_unbox(result);
+		}
 	}
 }

@@ -267,4 +267,37 @@ public class IGameplayPlayerManager : Il2CppObjectBase
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
         }
+
+        // Members that EnemyTrackingAudioSource calls, resolved by name on the same class handle as above.
+
+        private static readonly nint NativeMethodInfoPtr_get_RelevantPlayerEntity_Public_Abstract_Virtual_New_get_GameplayPlayer_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "IGameplayPlayerManager"), false, "get_RelevantPlayerEntity", "GameplayPlayer");
+
+        /// <summary>
+        /// The player this client follows: its own, or the one it watches. Null when there is none.
+        /// </summary>
+        public unsafe virtual GameplayPlayer RelevantPlayerEntity
+        {
+            get
+            {
+                nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RelevantPlayerEntity_Public_Abstract_Virtual_New_get_GameplayPlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                return ret == 0 ? null : Il2CppObjectPool.Get<GameplayPlayer>(ret);
+            }
+        }
+
+        // Members that Hitbox calls, resolved by name on the same class handle as above.
+
+        private static readonly nint NativeMethodInfoPtr_GetPlayerGameplay_Public_Abstract_Virtual_New_PlayerGameplay_UInt64_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "IGameplayPlayerManager"), false, "GetPlayerGameplay", "PlayerGameplay", "System.UInt64");
+
+        /// <summary>
+        /// The gameplay record of the client's player; null when the client has none.
+        /// </summary>
+        public unsafe virtual PlayerGameplay GetPlayerGameplay(ulong clientId)
+        {
+            nint* ptr = stackalloc nint[1];
+            ptr[0] = (nint)(&clientId);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetPlayerGameplay_Public_Abstract_Virtual_New_PlayerGameplay_UInt64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out nint intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return ret == 0 ? null : Il2CppObjectPool.Get<PlayerGameplay>(ret);
+        }
     }

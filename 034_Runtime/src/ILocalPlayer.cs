@@ -523,4 +523,45 @@ public class ILocalPlayer : Il2CppObjectBase
 		ILocalPlayer.NativeMethodInfoPtr_GetDisplayName_Public_Abstract_Virtual_New_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ILocalPlayer>.NativeClassPtr, 100667439);
 		ILocalPlayer.NativeMethodInfoPtr_GetSelectedSkin_Public_Abstract_Virtual_New_SkinId_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ILocalPlayer>.NativeClassPtr, 100667440);
 	}
+
+	// Members that GameplayEndManager and HealFromLowHealthChallengeTracker call, resolved by name
+	// on the same class handle as above.
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_SaveData_Public_Abstract_Virtual_New_get_PlayerSaveData_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "ILocalPlayer"), false, "get_SaveData", "PlayerSaveData");
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_Id_Public_Abstract_Virtual_New_get_UInt64_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "ILocalPlayer"), false, "get_Id", "System.UInt64");
+
+	/// <summary>
+	/// The local player's saved data.
+	/// </summary>
+	public unsafe virtual PlayerSaveData SaveData
+	{
+		get
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SaveData_Public_Abstract_Virtual_New_get_PlayerSaveData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlayerSaveData>(result);
+		}
+	}
+
+	/// <summary>
+	/// The local player's client id in the session.
+	/// </summary>
+	public unsafe virtual ulong Id
+	{
+		get
+		{
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Id_Public_Abstract_Virtual_New_get_UInt64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(ulong*)IL2CPP.il2cpp_object_unbox(result);
+		}
+	}
+
+	/// <summary>
+	/// A component of the object that is the local player; null when it has none.
+	/// </summary>
+	public T GetComponent<T>() where T : UnityEngine.Component
+	{
+		return TryCast<UnityEngine.Component>()?.GetComponent<T>();
+	}
 }

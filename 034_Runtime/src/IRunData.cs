@@ -141,4 +141,36 @@ public class IRunData : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     public IRunData(System.IntPtr pointer) : base(pointer)
     {
     }
+
+    // Members that Hitbox and GameplayEndManager call, resolved by name on the same class handle as above.
+
+    private static readonly nint NativeMethodInfoPtr_get_Players_Public_Abstract_Virtual_New_get_List_1_PlayerRecord_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "IRunData"), false, "get_Players", "System.Collections.Generic.List<PlayerRecord>");
+
+    private static readonly nint NativeMethodInfoPtr_get_DataContainer_Public_Abstract_Virtual_New_get_RunDataContainer_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "IRunData"), false, "get_DataContainer", "RunDataContainer");
+
+    /// <summary>
+    /// The records of the run's players, the host's first.
+    /// </summary>
+    public virtual unsafe Il2CppSystem.Collections.Generic.List<PlayerRecord> Players
+    {
+        get
+        {
+            var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Players_Public_Abstract_Virtual_New_get_List_1_PlayerRecord_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out System.IntPtr val);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
+            return ptr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlayerRecord>>(ptr);
+        }
+    }
+
+    /// <summary>
+    /// Where the run's data outlives the run, such as its most recent record.
+    /// </summary>
+    public virtual unsafe RunDataContainer DataContainer
+    {
+        get
+        {
+            var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_DataContainer_Public_Abstract_Virtual_New_get_RunDataContainer_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out System.IntPtr val);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
+            return ptr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<RunDataContainer>(ptr);
+        }
+    }
 }

@@ -134,4 +134,79 @@ public class IStoreManager : Il2CppObjectBase
     private static readonly nint NativeMethodInfoPtr_AllowShopsToBeShownWithDelay_Public_Abstract_Virtual_New_Void_Single_0;
 
     private static readonly nint NativeMethodInfoPtr_OfferStoreToAllPlayers_Public_Abstract_Virtual_New_Void_StoreType_0;
+
+    // Members that EndBossIntroSequence calls, resolved by name on the same class handle as above.
+
+    private static readonly nint NativeMethodInfoPtr_DoTargetGroupedSpellDamage_Public_Abstract_Virtual_New_Void_IEnumerable_1_SpellTarget_Single_ISpellTargeter_HealthModificationType_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "IStoreManager"), false, "DoTargetGroupedSpellDamage", "System.Void", "System.Collections.Generic.IEnumerable<SpellTarget>", "System.Single", "ISpellTargeter", "HealthModificationType");
+    private static readonly nint NativeMethodInfoPtr_DoAreaOfEffectSpellImpactEffect_Public_Abstract_Virtual_New_Void_IEnumerable_1_SpellTarget_Vector3_Single_Vector3_Single_ISpellTargeter_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "IStoreManager"), false, "DoAreaOfEffectSpellImpactEffect", "System.Void", "System.Collections.Generic.IEnumerable<SpellTarget>", "UnityEngine.Vector3", "System.Single", "UnityEngine.Vector3", "System.Single", "ISpellTargeter");
+    private static readonly nint NativeMethodInfoPtr_DoAreaOfEffectSpellPushForce_Public_Abstract_Virtual_New_Void_IEnumerable_1_SpellTarget_Vector3_HealthModificationType_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "IStoreManager"), false, "DoAreaOfEffectSpellPushForce", "System.Void", "System.Collections.Generic.IEnumerable<SpellTarget>", "UnityEngine.Vector3", "HealthModificationType");
+    private static readonly nint NativeMethodInfoPtr_GetTargetableMask_Public_Abstract_Virtual_New_LayerMask_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "IStoreManager"), false, "GetTargetableMask", "UnityEngine.LayerMask");
+
+    /// <summary>
+    /// Damages the targets as one group hit by the targeter's spell.
+    /// </summary>
+    public virtual unsafe void DoTargetGroupedSpellDamage(System.Collections.Generic.IEnumerable<SpellTarget> targets, float damage, ISpellTargeter targeter, HealthModificationType healthModificationType)
+    {
+        void** args = stackalloc void*[4];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ToNativeList(targets));
+        args[1] = &damage;
+        args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(targeter);
+        args[3] = &healthModificationType;
+        InvokeVirtual(NativeMethodInfoPtr_DoTargetGroupedSpellDamage_Public_Abstract_Virtual_New_Void_IEnumerable_1_SpellTarget_Single_ISpellTargeter_HealthModificationType_0, args);
+    }
+
+    /// <summary>
+    /// Plays the spell's impact on the targets within radius of position.
+    /// </summary>
+    public virtual unsafe void DoAreaOfEffectSpellImpactEffect(System.Collections.Generic.IEnumerable<SpellTarget> targets, UnityEngine.Vector3 position, float radius, UnityEngine.Vector3 direction, float force, ISpellTargeter targeter)
+    {
+        void** args = stackalloc void*[6];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ToNativeList(targets));
+        args[1] = &position;
+        args[2] = &radius;
+        args[3] = &direction;
+        args[4] = &force;
+        args[5] = (void*)IL2CPP.Il2CppObjectBaseToPtr(targeter);
+        InvokeVirtual(NativeMethodInfoPtr_DoAreaOfEffectSpellImpactEffect_Public_Abstract_Virtual_New_Void_IEnumerable_1_SpellTarget_Vector3_Single_Vector3_Single_ISpellTargeter_0, args);
+    }
+
+    /// <summary>
+    /// Pushes the targets away from position.
+    /// </summary>
+    public virtual unsafe void DoAreaOfEffectSpellPushForce(System.Collections.Generic.IEnumerable<SpellTarget> targets, UnityEngine.Vector3 position, HealthModificationType healthModificationType)
+    {
+        void** args = stackalloc void*[3];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ToNativeList(targets));
+        args[1] = &position;
+        args[2] = &healthModificationType;
+        InvokeVirtual(NativeMethodInfoPtr_DoAreaOfEffectSpellPushForce_Public_Abstract_Virtual_New_Void_IEnumerable_1_SpellTarget_Vector3_HealthModificationType_0, args);
+    }
+
+    /// <summary>
+    /// The layers that spells can target.
+    /// </summary>
+    public virtual unsafe UnityEngine.LayerMask GetTargetableMask()
+    {
+        return *(UnityEngine.LayerMask*)IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_GetTargetableMask_Public_Abstract_Virtual_New_LayerMask_0, null));
+    }
+
+    private unsafe nint InvokeVirtual(nint method, void** args)
+    {
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out nint exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result;
+    }
+
+    /// <summary>
+    /// The targets as a native list, which the runtime takes for its IEnumerable parameter.
+    /// </summary>
+    private static Il2CppSystem.Collections.Generic.List<SpellTarget> ToNativeList(System.Collections.Generic.IEnumerable<SpellTarget> targets)
+    {
+        var list = new Il2CppSystem.Collections.Generic.List<SpellTarget>();
+        foreach (SpellTarget target in targets)
+        {
+            list.Add(target);
+        }
+        return list;
+    }
 }

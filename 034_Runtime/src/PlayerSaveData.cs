@@ -369,4 +369,17 @@ public class PlayerSaveData : Il2CppSystem.Object
 	public PlayerSaveData(IntPtr pointer) : base(pointer)
 	{
 	}
+
+	// A field that GameplayEndManager reads and writes, resolved by name on the same class handle as above.
+
+	static readonly IntPtr NativeFieldInfoPtr_HasCompletedRun = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Runtime.dll", "", "PlayerSaveData"), "HasCompletedRun");
+
+	/// <summary>
+	/// Whether the player has completed a run.
+	/// </summary>
+	public unsafe bool HasCompletedRun
+	{
+		get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HasCompletedRun));
+		set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HasCompletedRun)) = value;
+	}
 }

@@ -56,4 +56,19 @@ public partial class PlayerSpellDamageInfo : PlayerDamageInfo
     {
         return Damage * healingMultiplier / 100;
     }
+
+    /// <summary>
+    /// The damage the spell deals.
+    /// </summary>
+    public DamageAmount damageAmount => new DamageAmount { value = Damage };
+
+    /// <summary>
+    /// Text shown with the damage where it lands, if any.
+    /// </summary>
+    public string floatingText;
+
+    /// <summary>
+    /// The id of the spell that deals the damage.
+    /// </summary>
+    public int spellId => (int)Spell;
 }

@@ -251,4 +251,36 @@ public class RunRecord : Il2CppSystem.Object
 	private static readonly IntPtr NativeMethodInfoPtr_ToMessage_Public_RunRecordMessage_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	// Fields that GameplayEndManager reads, resolved by name on the same class handle as above.
+
+	private static readonly IntPtr NativeFieldInfoPtr_GameplayConfiguration = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Runtime.dll", "", "RunRecord"), "GameplayConfiguration");
+
+	private static readonly IntPtr NativeFieldInfoPtr_CharacterRankValueContribution = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Runtime.dll", "", "RunRecord"), "CharacterRankValueContribution");
+
+	/// <summary>
+	/// The configuration the run was played with.
+	/// </summary>
+	public unsafe GameplayConfiguration GameplayConfiguration
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GameplayConfiguration));
+			return value == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameplayConfiguration>(value);
+		}
+		set
+		{
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GameplayConfiguration), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// How much the run adds to the character's rank progress.
+	/// </summary>
+	public unsafe int CharacterRankValueContribution
+	{
+		get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CharacterRankValueContribution));
+		set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CharacterRankValueContribution)) = value;
+	}
 }

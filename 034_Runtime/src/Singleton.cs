@@ -20,4 +20,9 @@ public class Singleton<T> : MonoBehaviour where T : MonoBehaviour
 	{
 		Instance = this as T;
 	}
+
+	/// <summary>
+	/// The live instance, under the name its readers use.
+	/// </summary>
+	public static T instance => Instance;
 }

@@ -34,6 +34,8 @@ public class SnapshotBuffer : global::Il2CppSystem.Object
 
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_GetSnapshots_Public_List_1_EnemyMovementSnapshot_0;
 
+	private static readonly global::System.IntPtr NativeMethodInfoPtr_GetNearestSnapshots_Public_List_1_EnemyMovementSnapshot_Int32_0;
+
 	public unsafe global::Il2CppSystem.Collections.Generic.List<EnemyMovementSnapshot> snapshots
 	{
 		get
@@ -156,6 +158,27 @@ public class SnapshotBuffer : global::Il2CppSystem.Object
 	}
 
 	/// <summary>
+	/// A buffer of maxSize snapshots that can interpolate once it holds two, the pair on either side
+	/// of the moment rendered.
+	/// </summary>
+	public SnapshotBuffer(int maxSize)
+		: this(maxSize, 2)
+	{
+	}
+
+	/// <summary>
+	/// Up to count of the buffered snapshots, in buffer order.
+	/// </summary>
+	public unsafe global::Il2CppSystem.Collections.Generic.List<EnemyMovementSnapshot> GetNearestSnapshots(int count)
+	{
+		void** args = stackalloc void*[1];
+		args[0] = &count;
+		global::System.IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNearestSnapshots_Public_List_1_EnemyMovementSnapshot_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out global::System.IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (!(result == global::System.IntPtr.Zero)) ? global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<EnemyMovementSnapshot>>(result) : null;
+	}
+
+	/// <summary>
 	/// The class pointer must be resolved and the class initialized before the lookups below, since
 	/// each of them takes that pointer.
 	/// </summary>
@@ -174,6 +197,7 @@ public class SnapshotBuffer : global::Il2CppSystem.Object
 		NativeMethodInfoPtr_CanInterpolate_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SnapshotBuffer>.NativeClassPtr, 100666033);
 		NativeMethodInfoPtr_Clear_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SnapshotBuffer>.NativeClassPtr, 100666034);
 		NativeMethodInfoPtr_GetSnapshots_Public_List_1_EnemyMovementSnapshot_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SnapshotBuffer>.NativeClassPtr, 100666035);
+		NativeMethodInfoPtr_GetNearestSnapshots_Public_List_1_EnemyMovementSnapshot_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SnapshotBuffer>.NativeClassPtr, false, "GetNearestSnapshots", "System.Collections.Generic.List<EnemyMovementSnapshot>", "System.Int32");
 	}
 
 	[global::System.Serializable]

@@ -87,4 +87,14 @@ public class SpellTarget : MonoBehaviour {
 	public void OnDrawGizmos() {
 		
 	}
+
+	/// <summary>
+	/// A target standing for the networked entity at root, hit at position: its hitbox and health
+	/// container are the entity's.
+	/// </summary>
+	public SpellTarget(NetworkRoot root, Vector3 position) {
+		hitbox = root.GetComponentInChildren<Hitbox>();
+		HealthContainer = root.GetComponentInChildren<HealthContainer>();
+		hitLocation = position;
+	}
 }

@@ -296,6 +296,53 @@ public class PlayerDamageInfo : DamageInfo
 			*(bool*)(void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Runtime.PlayerDamageInfo.NativeFieldInfoPtr_WillHealBecauseOfVariant)) = value;
 		}
 	}
+
+
+	// Fields that Hitbox reads, resolved by name on the same class handle as above.
+
+	private static readonly nint NativeFieldInfoPtr_HitType = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "PlayerDamageInfo"), "HitType");
+
+	private static readonly nint NativeFieldInfoPtr_dealsDOT = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "PlayerDamageInfo"), "dealsDOT");
+
+	private static readonly nint NativeFieldInfoPtr_isSpell = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "PlayerDamageInfo"), "isSpell");
+
+	private static readonly nint NativeFieldInfoPtr_spellEnum = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "PlayerDamageInfo"), "spellEnum");
+
+	/// <summary>
+	/// The kinds of hitbox the hit struck, as flags.
+	/// </summary>
+	public unsafe global::HitboxType HitType
+	{
+		get => *(global::HitboxType*)(void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HitType));
+		set => *(global::HitboxType*)(void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HitType)) = value;
+	}
+
+	/// <summary>
+	/// Whether the damage comes over time, tick by tick.
+	/// </summary>
+	public unsafe bool dealsDOT
+	{
+		get => *(bool*)(void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dealsDOT));
+		set => *(bool*)(void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dealsDOT)) = value;
+	}
+
+	/// <summary>
+	/// Whether a spell dealt the damage; spellEnum says which.
+	/// </summary>
+	public unsafe bool isSpell
+	{
+		get => *(bool*)(void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isSpell));
+		set => *(bool*)(void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isSpell)) = value;
+	}
+
+	/// <summary>
+	/// The spell that dealt the damage.
+	/// </summary>
+	public unsafe global::SpellEnum spellEnum
+	{
+		get => *(global::SpellEnum*)(void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spellEnum));
+		set => *(global::SpellEnum*)(void*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_spellEnum)) = value;
+	}
 }
 public class PlayerDodgePopup : HealthEventPopup
 {

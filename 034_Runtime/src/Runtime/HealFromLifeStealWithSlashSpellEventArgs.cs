@@ -196,4 +196,17 @@ public class HealFromLifeStealWithSlashSpellEventArgs : LocalEventArgs
 			GC.KeepAlive(this);
 		}
 	}
+
+	// A field that HealFromLifeStealChallengeTracker reads, resolved by name on the same class handle as above.
+
+	private static readonly nint NativeFieldInfoPtr_creatureType = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Runtime.dll", "", "HealFromLifeStealWithSlashSpellEventArgs"), "creatureType");
+
+	/// <summary>
+	/// The kind of creature whose life the slash stole.
+	/// </summary>
+	public unsafe global::EnemyType creatureType
+	{
+		get => *(global::EnemyType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_creatureType));
+		set => *(global::EnemyType*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_creatureType)) = value;
+	}
 }

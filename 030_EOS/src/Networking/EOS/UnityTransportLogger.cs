@@ -110,4 +110,30 @@ public class UnityTransportLogger : Il2CppSystem.Object
 		: base(pointer)
 	{
 	}
+
+	// Members that HostState calls, resolved by name on the same class handle as above.
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_EOSTransport_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Networking.EOS.dll", "", "UnityTransportLogger"), false, ".ctor", "System.Void", "Networking.EOS.EOSTransport", "System.String");
+
+	private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Networking.EOS.dll", "", "UnityTransportLogger"), false, "Dispose", "System.Void");
+
+	/// <summary>
+	/// A logger of the transport's traffic, its lines marked with the name.
+	/// </summary>
+	public unsafe UnityTransportLogger(EOSTransport transport, string name)
+		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityTransportLogger>.NativeClassPtr))
+	{
+		IntPtr* args = stackalloc IntPtr[2] { IL2CPP.Il2CppObjectBaseToPtr(transport), IL2CPP.ManagedStringToIl2Cpp(name) };
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_EOSTransport_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
+	/// Stops logging the transport.
+	/// </summary>
+	public unsafe void Dispose()
+	{
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 }

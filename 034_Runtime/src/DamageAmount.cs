@@ -1,0 +1,7 @@
+/// <summary>
+/// An amount of damage.
+/// </summary>
+public struct DamageAmount
+{
+    public float value;
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// What a hit comes from.
+/// </summary>
+public enum DamageSource
+{
+    PlayerAbility
+}
