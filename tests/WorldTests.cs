@@ -116,17 +116,12 @@ public unsafe class WorldTests : IDisposable
     public void J50_NotCorruptedEnemyTargeter_PicksTheNearestCleanEnemy_AndHoldsWithinSix()
     {
         PlayerLoop.Reset();
-        Enemy Make(string name, float x)
-        {
-            var enemy = At<Enemy>(name, new Vector3(x, 0, 0));
-            enemy.gameObject.AddComponent<ElementEffectHandler>();
-            return enemy;
-        }
-        var corrupted = Make("corrupted", 3);
-        var clean = Make("clean", 8);
-        Make("farther", 20);
+        var corrupted = At<Enemy>("corrupted", new Vector3(3, 0, 0));
+        var clean = At<Enemy>("clean", new Vector3(8, 0, 0));
+        At<Enemy>("farther", new Vector3(20, 0, 0));
         On(typeof(Enemy), "get_AllEnemies", (o, a) => List(Enemy.FindObjectsOfType<Enemy>()).Pointer);
-        On(typeof(ElementEffectHandler), "IsCorrupted", (o, a) => Box(o == corrupted.GetComponent<ElementEffectHandler>().Pointer));
+        On(typeof(Enemy), "IsCorrupted", (o, a) => Box(o == corrupted.Pointer));
+        On(typeof(Enemy), "get_CorruptionPosition", (o, a) => Box(Il2CppObjectPool.Get<Enemy>(o).transform.position + Vector3.up));
         var owner = new GameObject("owner").transform;
 
         // Given no targeter, it takes the enemy manager's; the spell's effect lands where that targeter says.
@@ -135,15 +130,23 @@ public unsafe class WorldTests : IDisposable
         On(typeof(ISpellTargeter), "SetTarget", (o, a) => { if (a[0] != null) hit = Il2CppObjectPool.Get<SpellTarget>((IntPtr)a[0]).hitLocation; return IntPtr.Zero; });
         On(typeof(ISpellTargeter), "GetEffectPosition", (o, a) => Box(hit));
         var targeter = new ClosestNotCorruptedEnemyTargeter(null);
-        var backoff = new ClosestNotCorruptedEnemyEnemyWithBackoffDistanceTargeter(targeter);
-        backoff.Setup(owner);
+        targeter.Setup(owner);
         EnemyManager.Instance.enemyTargeter.targeter = null;
-        Assert.Equal(clean.transform.position, targeter.GetTargetPosition());
+        Assert.Equal(clean.CorruptionPosition, targeter.GetTargetPosition());
         Assert.Equal(clean.transform.position, targeter.GetCurrentTargetPosition());
-        Assert.Equal(clean.transform.position, backoff.GetTargetPosition());
 
+        // The backoff follows the targeter's transform while it is active, and holds within six of it.
+        bool active = true;
+        var native = Native<IClosestNotCorruptedEnemyTargeter>("IClosestNotCorruptedEnemyTargeter");
+        On(typeof(IClosestNotCorruptedEnemyTargeter), "get_isActiveAndEnabled", (o, a) => Box(active));
+        On(typeof(IClosestNotCorruptedEnemyTargeter), "get_transform", (o, a) => clean.transform.Pointer);
+        var backoff = new ClosestNotCorruptedEnemyEnemyWithBackoffDistanceTargeter(native);
+        backoff.Setup(owner);
+        Assert.Equal(clean.transform.position, backoff.GetTargetPosition());
         owner.position = new Vector3(5, 0, 0);
         Assert.Equal(owner.position, backoff.GetTargetPosition());
+        active = false;
+        Assert.Equal(new Vector3(5, -6, 0), backoff.GetTargetPosition());
     }
 
     [Fact]
@@ -206,7 +209,8 @@ public unsafe class WorldTests : IDisposable
         var picked = MathF.Round(manager.GetRandomSpawnPoint().GetPosition().x, 4);
         Assert.InRange(picked, 3f, 4f);
 
-        On(typeof(EnemyDifficultyParameters), "GetExtraDifficultyMultiplierForCycle", (o, a) => Box(1f));
+        SessionObjectManager.SessionDifficulties = new SessionDifficulties { CycleFactors = new[] { 1f } };
+        Waves.CurrentWaveNumber = 0;
         var wave = new WaveConfiguration { numberOfEnemiesPerSpawn = 3 };
         var pattern = manager.GetRandomSpawnPointPattern(wave, null, new Vector3(10, 0, 0));
         Assert.Equal(new[] { 10f, 9.5f, 9.5f }, pattern.Select(p => MathF.Round(p.GetPosition().x, 4)));
@@ -215,12 +219,19 @@ public unsafe class WorldTests : IDisposable
     [Fact]
     public void J50_WaveConfiguration_ScalesTheMinimumBySqrtOfTheDifficultyMultiplier()
     {
-        float multiplier = 4f;
-        On(typeof(EnemyDifficultyParameters), "GetMultiplierForDifficulty", (o, a) => Box(multiplier));
+        // The session's tables by difficulty index, and the cycle factor by wave number.
+        SessionObjectManager.SessionDifficulties = new SessionDifficulties
+        {
+            MinNumberOfConcurrentEnemiesForDifficultyMultiplierPerDifficulty = new[] { 4f, 1.5f },
+            CycleFactors = new[] { 1f, 1.2f },
+        };
+        Session.GameDifficulty = new GameDifficulty { Index = 0 };
         var wave = new WaveConfiguration();
         Assert.Equal(8, wave.MinNumberOfConcurrentEnemiesForDifficulty);
-        multiplier = 1.5f;
+        Session.GameDifficulty.Index = 1;
         Assert.Equal(4, wave.MinNumberOfConcurrentEnemiesForDifficulty);
+        Waves.CurrentWaveNumber = 1;
+        Assert.Equal(2, wave.NumberOfEnemiesPerSpawnForCycle);
     }
 
     [Fact]
@@ -654,6 +665,8 @@ public unsafe class WorldTests : IDisposable
         toggle.nightModeParticleSystems = new List<ParticleSystem> { night };
         Inject(controller, Native<IObjectiveDirector>("IObjectiveDirector"));
         go.SetActive(true);
+        // Awake leaves the list empty; effects join after it.
+        controller.effects.Add(toggle);
 
         started.Invoke(null);
         Assert.Equal((false, true), (day.gameObject.activeSelf, night.gameObject.activeSelf));
@@ -725,5 +738,24 @@ public unsafe class WorldTests : IDisposable
         var targeter = Native<ISpellTargeter>("ISpellTargeter");
         new EnemyEventStarterController(players, runData, targeter);
         Assert.Equal(new[] { players.Pointer, runData.Pointer, targeter.Pointer }, arguments);
+    }
+
+    [Fact]
+    public void J50_BounceEventEnemyDespawner_DespawnsTheBouncerWhenItsHealthIsDepleted()
+    {
+        PlayerLoop.Reset();
+        int despawns = 0;
+        On(typeof(EnemyDespawner), "StartDespawn", (o, a) => { despawns++; return IntPtr.Zero; });
+        var bouncer = At<EnemyHealthContainer>("bouncer", new Vector3(4, 0, 2));
+        var despawner = bouncer.gameObject.AddComponent<BounceEventEnemyDespawner>();
+        despawner.deathEffectPrefab = new GameObject("burst");
+        despawner.visuals = new GameObject("visuals");
+        PlayerLoop.Frame();
+
+        bouncer.OnHealthDepleted.Invoke(true, null);
+        Assert.True(despawner.HasDespawned());
+        Assert.Equal(1, despawns);
+        Assert.False(despawner.visuals.activeSelf);
+        Assert.Contains(UnityEngine.Object.FindObjectsOfType<Transform>(), t => t.name == "burst" && t.position == new Vector3(4, 0, 2));
     }
 }

@@ -275,4 +275,7 @@ public partial class Hitbox : NetworkBehaviour {
 	public GameplayPlayer GetNetworkCharacter() {
 		return GetComponentInParent<GameplayPlayer>();
 	}
+
+	/// <summary>The point navigators aim at; the hitbox keeps no eye point apart from its own position.</summary>
+	public Vector3 eyePosition => transform.position;
 }

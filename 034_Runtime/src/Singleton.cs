@@ -21,8 +21,6 @@ public class Singleton<T> : MonoBehaviour where T : MonoBehaviour
 		Instance = this as T;
 	}
 
-	/// <summary>
-	/// The live instance, under the name its readers use.
-	/// </summary>
+	/// <summary>The same instance, under the lower-case name some callers use.</summary>
 	public static T instance => Instance;
 }
