@@ -92,4 +92,32 @@ public class SpellTarget : MonoBehaviour {
 	public void OnDrawGizmos() {
 		
 	}
+
+	// A target's state as the bounce event enemy follows it: spawned while its object is live in
+	// the scene, targetable while enabled, and valid while both hold.
+	public bool hasSpawned => gameObject.activeInHierarchy;
+
+	public bool isTargetable => enabled;
+
+	public bool IsValid() => hasSpawned && isTargetable;
+
+	public void SetEnabled(bool isEnabled) {
+		enabled = isEnabled;
+	}
+
+	public Vector3 GetPosition() => transform.position;
+
+	public CompressedPosition GetCompressedPosition() => GetPosition();
+
+	/// <summary>The target's transform, which an enemy turns to face.</summary>
+	public Transform CachedTransform => transform;
+	/// <summary>
+	/// A target standing for the networked entity at root, hit at position: its hitbox and health
+	/// container are the entity's.
+	/// </summary>
+	public SpellTarget(NetworkRoot root, Vector3 position) {
+		hitbox = root.GetComponentInChildren<Hitbox>();
+		HealthContainer = root.GetComponentInChildren<HealthContainer>();
+		hitLocation = position;
+	}
 }
