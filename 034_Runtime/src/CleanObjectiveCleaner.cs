@@ -98,12 +98,17 @@ public class CleanObjectiveCleaner : NetworkBehaviour
         }
     }
 
+    /// <summary>
+    /// The trail and the pulse take the colour of the player who leaves them.
+    /// </summary>
     public void SetPlayerColor() 
     { 
-    
+        SetColor(gameplayPlayerManager.GetClientIdentity(OwnerClientId).PlayerColor);
     }
 
     private void SetColor(Color color)
     {
+        if (trailEffect != null) trailEffect.GetComponent<Renderer>().material.color = color;
+        if (pulseEffectObject != null) pulseEffectObject.GetComponent<Renderer>().material.color = color;
     }
 }

@@ -398,4 +398,18 @@ public class IGameplayPlayerManager : Il2CppObjectBase
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return ret == 0 ? null : Il2CppObjectPool.Get<PlayerGameplay>(ret);
         }
+
+        // Members that CleanObjectiveCleaner calls, resolved on the same class handle as above.
+
+        /// <summary>
+        /// The identity of the client's player; null when the client has none.
+        /// </summary>
+        public unsafe virtual IGameplayPlayerIdentity GetClientIdentity(ulong clientId)
+        {
+            nint* ptr = stackalloc nint[1];
+            ptr[0] = (nint)(&clientId);
+            nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IGameplayPlayerManager.NativeMethodInfoPtr_GetClientIdentity_Public_Abstract_Virtual_New_IGameplayPlayerIdentity_UInt64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out nint intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return ret == 0 ? null : Il2CppObjectPool.Get<IGameplayPlayerIdentity>(ret);
+        }
     }
