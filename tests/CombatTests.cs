@@ -661,15 +661,19 @@ public unsafe class CombatTests
     {
         PlayerLoop.Reset();
         Host();
+        // The player's identity, as the player manager gives it, and its equipper.
+        var identity = Native<IGameplayPlayerIdentity>("GameplayPlayerIdentity");
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "GetClientIdentity", (obj, args) => *(ulong*)args[0] == 0 ? identity.Pointer : IntPtr.Zero);
+        var equipper = Native<ISpellEquipper>("SpellEquipper");
+        IL2CPP.RegisterMethodBody("IGameplayPlayerIdentity", "get_SpellEquipper", (obj, args) => equipper.Pointer);
         Il2CppSystem.Action<SpellType> onEquipped = null;
-        IL2CPP.RegisterMethodBody("SpellEquipper", "add_OnSpellEquipped", (obj, args) => { onEquipped = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<SpellType>>((IntPtr)args[0]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("ISpellEquipper", "add_OnSpellEquipped", (obj, args) => { onEquipped = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Action<SpellType>>((IntPtr)args[0]); return IntPtr.Zero; });
         var spellTypes = new Dictionary<IntPtr, SpellType>();
         IL2CPP.RegisterMethodBody("PlayerSpell", "get_SpellType", (obj, args) => Box(spellTypes[obj]));
         var activated = new List<IntPtr>();
         IL2CPP.RegisterMethodBody("PlayerSpell", "SetActive", (obj, args) => { activated.Add(obj); return IntPtr.Zero; });
         var player = new GameObject("Player");
         player.SetActive(false);
-        player.AddComponent<SpellEquipper>();
         var activator = player.AddComponent<SpellActivator>();
         PlayerSpell Spell<T>(SpellType type) where T : PlayerSpell
         {

@@ -12,7 +12,7 @@ public class SpellActivator : NetworkBehaviour
     }
 
     /// <summary>
-    /// Every spell the player can cast sits under it, inactive until equipped.
+    /// Every spell the player can cast sits under it; only the equipped ones are activated.
     /// </summary>
     private void Awake()
     {
@@ -29,12 +29,12 @@ public class SpellActivator : NetworkBehaviour
     /// </summary>
     public override void OnNetworkSpawn()
     {
-        GetComponent<SpellEquipper>().add_OnSpellEquipped((Action<SpellType>)Activate);
+        gameplayPlayerManager.GetClientIdentity(OwnerClientId).SpellEquipper.add_OnSpellEquipped((Action<SpellType>)Activate);
     }
     
     public override void OnNetworkDespawn()
     {
-        GetComponent<SpellEquipper>().remove_OnSpellEquipped((Action<SpellType>)Activate);
+        gameplayPlayerManager.GetClientIdentity(OwnerClientId).SpellEquipper.remove_OnSpellEquipped((Action<SpellType>)Activate);
     }
 
 
