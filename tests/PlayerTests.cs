@@ -477,24 +477,68 @@ public unsafe class PlayerTests
     }
 
     [Fact]
-    public void J55_DifficultySelection_NavigatesRightToTheNextAndLeftToThePrevious()
+    public void J61_DifficultySelection_SpawnsTheLibrarysDifficulties_LinksThem_AndStepsRightToThePreviousAndLeftToTheNext()
     {
         PlayerLoop.Reset();
-        var controller = Inactive<DifficultySelectionController>("Difficulty", out _);
-        controller.difficultySelectionButtonPrefab = new GameObject("Prefab");
-        controller.difficultyButtons = Enumerable.Range(0, 3).Select(i => new GameObject("Button" + i, typeof(UnityEngine.UI.Button)).AddComponent<DifficultySelectionButton>()).ToList();
+        var library = new DifficultyConfigurationsLibrary();
+        foreach (var difficulty in new[] { Difficulty.Normal, Difficulty.Hard, Difficulty.Nightmare })
+        {
+            var configuration = Native<DifficultyConfiguration>();
+            configuration.Difficulty = difficulty;
+            configuration.difficultyNameLocalizedString = new UnityEngine.Localization.LocalizedString("Difficulties", difficulty + ".Name");
+            configuration.difficultyExplanationLocalizedString = new UnityEngine.Localization.LocalizedString("Difficulties", difficulty + ".Explanation");
+            library.difficultyConfigurations.Add(configuration);
+        }
+        new GameObject("Resources").AddComponent<ResourceLibraryManager>().difficultyConfigurationsLibrary = library;
+        var menu = new GameObject("Menu").AddComponent<MainMenuManager>();
+        menu.CurrentDifficulty = new NetworkVariable<Difficulty>();
         IL2CPP.RegisterMethodBody("ButtonInteractionHook", "get_Button", (obj, args) => Il2CppObjectPool.Get<DifficultySelectionButton>(obj).GetComponent<UnityEngine.UI.Button>().Pointer);
-        controller.currentNavigatedButton = controller.difficultyButtons[1];
+        var actions = new[] { "get_CloseShops", "get_NavigateToLeftButton", "get_NavigateToRightButton" }.ToDictionary(name => name, name => new UnityEngine.InputSystem.InputAction());
+        foreach (var (name, action) in actions)
+            IL2CPP.RegisterMethodBody("Controls.WorldActions", name, (obj, args) => action.Pointer);
+        IL2CPP.RegisterMethodBody("Controls", "get_World", (obj, args) => IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(Controls.WorldActions))));
+        int disabled = 0;
+        IL2CPP.RegisterMethodBody("Controls.WorldActions", "Disable", (obj, args) => { disabled++; return IntPtr.Zero; });
+        void Perform(string action) =>
+            ((Action<UnityEngine.InputSystem.InputAction.CallbackContext>)typeof(UnityEngine.InputSystem.InputAction).GetField("performed", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(actions[action]))?.Invoke(null);
 
-        Call(controller, "NavigateToRightButton", default(UnityEngine.InputSystem.InputAction.CallbackContext));
-        Assert.Same(controller.difficultyButtons[2], controller.currentNavigatedButton);
-        Call(controller, "NavigateToRightButton", default(UnityEngine.InputSystem.InputAction.CallbackContext));
-        Assert.Same(controller.difficultyButtons[2], controller.currentNavigatedButton);
-        Call(controller, "NavigateToLeftButton", default(UnityEngine.InputSystem.InputAction.CallbackContext));
-        Call(controller, "NavigateToLeftButton", default(UnityEngine.InputSystem.InputAction.CallbackContext));
-        Call(controller, "NavigateToLeftButton", default(UnityEngine.InputSystem.InputAction.CallbackContext));
-        Assert.Same(controller.difficultyButtons[0], controller.currentNavigatedButton);
-        Assert.Same(controller.difficultyButtons[0].gameObject, UnityEngine.EventSystems.EventSystem.current.currentSelectedGameObject);
+        var prefab = new GameObject("Prefab", typeof(UnityEngine.UI.Button));
+        var prefabButton = prefab.AddComponent<DifficultySelectionButton>();
+        prefabButton.difficultyNameText = prefab.AddComponent<TMPro.TextMeshProUGUI>();
+        prefabButton.difficultyDescriptionLocalizer = prefab.AddComponent<UnityEngine.Localization.Components.LocalizeStringEvent>();
+        var controller = Inactive<DifficultySelectionController>("Difficulty", out var go);
+        controller.difficultySelectionButtonPrefab = prefab;
+        controller.contentParent = new GameObject("Content").transform;
+        controller.leaderPermissionRequiredPanel = new GameObject("Leader only");
+        controller.backgroundButton = new GameObject("Background").AddComponent<UnityEngine.UI.Button>();
+        controller.selectOnRightBackup = new GameObject("Next").AddComponent<UnityEngine.UI.Button>();
+        go.SetActive(true);
+        PlayerLoop.Frame();
+
+        var buttons = controller.difficultyButtons;
+        Assert.Equal(new[] { "Normal", "Hard", "Nightmare" }, buttons.Select(b => b.gameObject.name));
+        Assert.Equal(Difficulty.Normal, controller.selectedDifficulty);
+        Assert.Equal("Nightmare.Name", buttons[2].difficultyNameText.text);
+        Assert.Same(buttons[2].Button, controller.backgroundButton.navigation.selectOnLeft);
+        Assert.Same(controller.selectOnRightBackup, controller.backgroundButton.navigation.selectOnRight);
+        Assert.Same(buttons[2].Button, buttons[1].Button.navigation.selectOnLeft);
+        Assert.Same(buttons[0].Button, buttons[1].Button.navigation.selectOnRight);
+        Assert.False(controller.leaderPermissionRequiredPanel.activeSelf);
+        Assert.True(controller.selectOnRightBackup.interactable);
+
+        controller.currentNavigatedButton = buttons[1];
+        Perform("get_NavigateToRightButton");
+        Perform("get_NavigateToRightButton");
+        Assert.Same(buttons[0], controller.currentNavigatedButton);
+        foreach (var _ in buttons)
+            Perform("get_NavigateToLeftButton");
+        Assert.Same(buttons[2], controller.currentNavigatedButton);
+        Assert.Same(buttons[2].gameObject, UnityEngine.EventSystems.EventSystem.current.currentSelectedGameObject);
+        buttons[1].Button.onClick.Invoke();
+        Assert.Equal(Difficulty.Hard, menu.CurrentDifficulty.Value);
+
+        Perform("get_CloseShops");
+        Assert.Equal((1, Time.frameCount), (disabled, menu.absoluteMainMenuNavigation.menuClosedOnFrame));
     }
 
     [Fact]
@@ -767,5 +811,36 @@ public unsafe class PlayerTests
         Assert.True(panel.IsOpen);
         Assert.True(panel.missionAbandonedPanel.activeSelf);
         Assert.False(panel.missionCompletedPanel.activeSelf || panel.missionFailedPanel.activeSelf);
+    }
+
+    [Fact]
+    public void J61_DeadScreenEffect_FollowsTheLocalIdentitysStatusEvents_AndLetsGoOfThemWhenDestroyed()
+    {
+        PlayerLoop.Reset();
+        var identity = new GameObject("Identity").AddComponent<GameplayPlayerIdentity>();
+        new GameObject("Players").AddComponent<GameplayPlayerManager>();
+        IL2CPP.RegisterMethodBody("GameplayPlayerManager", "get_LocalIdentity", (obj, args) => identity.Pointer);
+        var holder = Native<PlayerStatusHolder>();
+        holder.playerStatus = Native<PlayerStatusTracker>();
+        identity.playerStatus = holder;
+        var handlers = new Dictionary<string, List<IntPtr>>();
+        foreach (var name in new[] { "add_onStatusChanged", "add_OnPlayerStatusChanged", "remove_onStatusChanged", "remove_OnPlayerStatusChanged" })
+        {
+            handlers[name] = new List<IntPtr>();
+            IL2CPP.RegisterMethodBody("PlayerStatusTracker", name, (obj, args) => { handlers[name].Add((IntPtr)args[0]); return IntPtr.Zero; });
+        }
+        void Raise(string added, PlayerStatus status) => Il2CppObjectPool.Get<Il2CppSystem.Action<PlayerStatus>>(handlers[added].Single()).Invoke(status);
+
+        var visualizer = Inactive<DeadScreenEffectVisualizer>("Dead", out var go);
+        visualizer.screenEffectController = go.AddComponent<FullScreenPassRendererFeatureController>();
+        go.SetActive(true);
+        Raise("add_onStatusChanged", PlayerStatus.Down);
+        Assert.Equal(1f, visualizer.screenEffectController.Intensity);
+        Raise("add_OnPlayerStatusChanged", PlayerStatus.Alive);
+        Assert.Equal(0f, visualizer.screenEffectController.Intensity);
+
+        UnityEngine.Object.DestroyImmediate(go);
+        Assert.Equal(handlers["add_onStatusChanged"], handlers["remove_onStatusChanged"]);
+        Assert.Equal(handlers["add_OnPlayerStatusChanged"], handlers["remove_OnPlayerStatusChanged"]);
     }
 }

@@ -742,4 +742,54 @@ public unsafe class WorldTests : IDisposable
         new EnemyEventStarterController(players, runData, targeter);
         Assert.Equal(new[] { players.Pointer, runData.Pointer, targeter.Pointer }, arguments);
     }
+
+    [Fact]
+    public void J61_CorruptionScreenEffect_ShowsWhileTheLocalPlayerIsCorrupted_AndHidesWhenItIsDownOrTheEffectGoes()
+    {
+        PlayerLoop.Reset();
+        var identity = new GameObject("Identity").AddComponent<GameplayPlayerIdentity>();
+        new GameObject("Players").AddComponent<GameplayPlayerManager>();
+        On(typeof(GameplayPlayerManager), "get_LocalIdentity", (o, a) => identity.Pointer);
+        var holder = Native<PlayerStatusHolder>("PlayerStatusHolder");
+        holder.playerStatus = Native<PlayerStatusTracker>("PlayerStatusTracker");
+        holder.playerStatus.corruptionState = new NetworkVariable<CorruptionState>();
+        identity.playerStatus = holder;
+        GameplayPlayer Player(string name)
+        {
+            var player = new GameObject(name).AddComponent<GameplayPlayer>();
+            player.playerStatus = Native<PlayerStatusTracker>("PlayerStatusTracker");
+            return player;
+        }
+        var first = Player("first");
+        var next = Player("next");
+        IL2CPP.RegisterMethodBody("GameplayPlayerIdentity", "get_CurrentPlayer", (o, a) => first.Pointer);
+        Il2CppSystem.Action<GameplayPlayer> playerChanged = null;
+        IL2CPP.RegisterMethodBody("GameplayPlayerIdentity", "add_playerStatusChanged", (o, a) => { playerChanged = Il2CppObjectPool.Get<Il2CppSystem.Action<GameplayPlayer>>((IntPtr)a[0]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("GameplayPlayerIdentity", "remove_playerStatusChanged", (o, a) => { if (a[0] == (void*)playerChanged.Pointer) playerChanged = null; return IntPtr.Zero; });
+        var statusHandlers = new Dictionary<IntPtr, Il2CppSystem.Action<PlayerStatus>>();
+        On(typeof(PlayerStatusTracker), "add_onStatusChanged", (o, a) => { statusHandlers[o] = Il2CppObjectPool.Get<Il2CppSystem.Action<PlayerStatus>>((IntPtr)a[0]); return IntPtr.Zero; });
+        On(typeof(PlayerStatusTracker), "remove_onStatusChanged", (o, a) => { statusHandlers.Remove(o); return IntPtr.Zero; });
+
+        var go = new GameObject("Corruption");
+        go.SetActive(false);
+        var visualiser = go.AddComponent<CorruptionScreenEffectVisualiser>();
+        visualiser.screenEffectController = go.AddComponent<FullScreenPassRendererFeatureController>();
+        go.SetActive(true);
+        holder.playerStatus.corruptionState.Value = CorruptionState.AttackOtherEnemies;
+        Assert.Equal(1f, visualiser.screenEffectController.Intensity);
+        statusHandlers[first.playerStatus.Pointer].Invoke(PlayerStatus.Down);
+        Assert.Equal(0f, visualiser.screenEffectController.Intensity);
+
+        // A new player of the identity is followed too; on teardown the effect is hidden and the handlers go.
+        playerChanged.Invoke(next);
+        holder.playerStatus.corruptionState.Value = CorruptionState.None;
+        holder.playerStatus.corruptionState.Value = CorruptionState.AttackOtherEnemies;
+        statusHandlers[next.playerStatus.Pointer].Invoke(PlayerStatus.Alive);
+        Assert.Equal(1f, visualiser.screenEffectController.Intensity);
+        UnityEngine.Object.DestroyImmediate(go);
+        Assert.Equal(0f, visualiser.screenEffectController.Intensity);
+        Assert.Null(playerChanged);
+        Assert.Null(holder.playerStatus.corruptionState.OnValueChanged);
+        Assert.False(statusHandlers.ContainsKey(first.playerStatus.Pointer));
+    }
 }

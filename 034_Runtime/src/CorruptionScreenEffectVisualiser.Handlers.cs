@@ -1,36 +1,22 @@
-using System.Linq;
-using VContainer;
-
 /// <summary>
-/// The handlers and local-player lookup the wiring part of this partial class uses.
+/// The handlers the wiring part of this partial class adds to the local player's status.
 /// </summary>
 public partial class CorruptionScreenEffectVisualiser
 {
-    private IGameplayPlayerManager gameplayPlayerManager;
-    private Il2CppSystem.Action<PlayerStatus> onStateChanged;
-    private Il2CppSystem.Action<GameplayPlayer> onLocalSpawned;
-    private Il2CppSystem.Action<CorruptionState> onCorruptionStateChanged;
-
-    [Inject]
-    private void Construct(IGameplayPlayerManager gameplayPlayerManager)
-    {
-        this.gameplayPlayerManager = gameplayPlayerManager;
-    }
-
-    private GameplayPlayer GetLocalPlayer() =>
-        gameplayPlayerManager.TargetablePlayers?.ToArray().FirstOrDefault(gameplayPlayerManager.IsPlayerLocalPlayer);
-
     /// <summary>
     /// The effect shows while the local player is corrupted.
     /// </summary>
-    private void ShowEffectOnCorruptionStateChanged(CorruptionState state)
+    private void ShowEffectOnCorruptionStateChanged(CorruptionState previous, CorruptionState current)
     {
-        screenEffectController.SetIntensity(state == CorruptionState.None ? 0 : 1);
+        screenEffectController.SetIntensity(current == CorruptionState.None ? 0 : 1);
     }
 
+    /// <summary>
+    /// A player who is down or dead shows no corruption.
+    /// </summary>
     private void HideEffectOnDown(PlayerStatus status)
     {
-        if (status == PlayerStatus.Down)
+        if (status == PlayerStatus.Down || status == PlayerStatus.Dead)
             screenEffectController.SetIntensity(0);
     }
 }

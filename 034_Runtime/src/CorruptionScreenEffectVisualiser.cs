@@ -10,41 +10,43 @@ public partial class CorruptionScreenEffectVisualiser : MonoBehaviour
 
     private void Awake()
     {
-        var localPlayerIdentity = gameplayPlayerManager.LocalIdentity;
+        var localPlayerIdentity = PlayerIdentity.Local;
 
-        if (localPlayerIdentity != null)
+        if (localPlayerIdentity)
             RegisterPlayerIdentity(localPlayerIdentity);
     }
 
     private void OnDestroy()
     {
-        var localPlayerIdentity = gameplayPlayerManager.LocalIdentity;
+        var localPlayerIdentity = PlayerIdentity.Local;
 
-        if (localPlayerIdentity != null)
+        if (localPlayerIdentity)
         {
-            localPlayerIdentity.remove_OnStateChanged(onStateChanged);
+            localPlayerIdentity.playerStatus.playerStatus.corruptionState
+                .OnValueChanged -= ShowEffectOnCorruptionStateChanged;
             // Unsubscribes the same handlers added in RegisterPlayerIdentity so the identity's
             // events stop calling into a destroyed object.
-            GameplayPlayer.remove_OnLocalSpawned(onLocalSpawned);
+            localPlayerIdentity.playerStatusChanged -= RegisterPlayer;
 
-            var localPlayer = GetLocalPlayer();
+            var localPlayer = localPlayerIdentity.CurrentPlayer;
 
             if (localPlayer != null)
             {
-                localPlayer.ElementEffectHandler?.CorruptionApplyer?.remove_OnCorruptionStateChanged(onCorruptionStateChanged);
+                localPlayer.playerStatus.onStatusChanged -= HideEffectOnDown;
                 // Forces the hidden path on teardown so the full-screen effect is not left on
                 // after this object goes away.
-                HideEffectOnDown(PlayerStatus.Down);
+                HideEffectOnDown(PlayerStatus.Dead);
             }
         }
     }
 
-    private void RegisterPlayerIdentity(IGameplayPlayerIdentity localPlayerIdentity)
+    private void RegisterPlayerIdentity(GameplayPlayerIdentity localPlayerIdentity)
     {
-        GameplayPlayer.add_OnLocalSpawned(onLocalSpawned = (System.Action<GameplayPlayer>)RegisterPlayer);
-        localPlayerIdentity.add_OnStateChanged(onStateChanged = (System.Action<PlayerStatus>)HideEffectOnDown);
+        localPlayerIdentity.playerStatusChanged += RegisterPlayer;
+        localPlayerIdentity.playerStatus.playerStatus.corruptionState
+            .OnValueChanged += ShowEffectOnCorruptionStateChanged;
 
-        var localPlayer = GetLocalPlayer();
+        var localPlayer = localPlayerIdentity.CurrentPlayer;
 
         if (localPlayer != null)
             RegisterPlayer(localPlayer);
@@ -56,6 +58,6 @@ public partial class CorruptionScreenEffectVisualiser : MonoBehaviour
     /// </summary>
     private void RegisterPlayer(GameplayPlayer localPlayer)
     {
-        localPlayer.ElementEffectHandler?.CorruptionApplyer?.add_OnCorruptionStateChanged(onCorruptionStateChanged = (System.Action<CorruptionState>)ShowEffectOnCorruptionStateChanged);
+        localPlayer.playerStatus.onStatusChanged += HideEffectOnDown;
     }
 }

@@ -1,44 +1,36 @@
 using UnityEngine;
-using VContainer;
 
 public partial class DeadScreenEffectVisualizer : MonoBehaviour
 {
     public FullScreenPassRendererFeatureController screenEffectController;
 
-    private IGameplayPlayerManager gameplayPlayerManager;
-    private Il2CppSystem.Action<PlayerStatus> onStateChanged;
-
-    [Inject]
-    private void Construct(IGameplayPlayerManager gameplayPlayerManager)
-    {
-        this.gameplayPlayerManager = gameplayPlayerManager;
-    }
-
     private void Awake()
     {
-        var playerIdentity = gameplayPlayerManager.LocalIdentity;
+        var playerIdentity = PlayerIdentity.Local;
 
-        if (playerIdentity != null)
+        if (playerIdentity)
             RegisterPlayerIdentity(playerIdentity);
     }
 
     private void OnDestroy()
     {
-        var playerIdentity = gameplayPlayerManager.LocalIdentity;
+        var playerIdentity = PlayerIdentity.Local;
 
         // Mirrors Awake: only unsubscribes when a local identity exists, since none was registered
         // otherwise.
         if (playerIdentity != null)
         {
-            playerIdentity.remove_OnStateChanged(onStateChanged);
+            playerIdentity.playerStatus.playerStatus.onStatusChanged -= UpdateEffect;
+            playerIdentity.playerStatus.playerStatus.OnPlayerStatusChanged -= UpdateEffect;
         }
     }
 
-    private void RegisterPlayerIdentity(IGameplayPlayerIdentity playerIdentity)
+    private void RegisterPlayerIdentity(GameplayPlayerIdentity playerIdentity)
     {
-        // OnDestroy removes this subscription.
-        onStateChanged = (System.Action<PlayerStatus>)UpdateEffect;
-        playerIdentity.add_OnStateChanged(onStateChanged);
+        // Subscribes to both status events so the effect updates whichever one fires; OnDestroy
+        // removes both.
+        playerIdentity.playerStatus.playerStatus.onStatusChanged += UpdateEffect;
+        playerIdentity.playerStatus.playerStatus.OnPlayerStatusChanged += UpdateEffect;
     }
 
     private void UpdateEffect(PlayerStatus status)

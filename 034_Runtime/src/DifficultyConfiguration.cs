@@ -28,6 +28,8 @@ public class DifficultyConfiguration : UnityEngine.ScriptableObject
         DifficultyConfiguration.NativeFieldInfoPtr_Icon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DifficultyConfiguration>.NativeClassPtr, "Icon");
         DifficultyConfiguration.NativeFieldInfoPtr_LockedIcon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DifficultyConfiguration>.NativeClassPtr, "LockedIcon");
         DifficultyConfiguration.NativeFieldInfoPtr_NameColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DifficultyConfiguration>.NativeClassPtr, "NameColor");
+        NativeFieldInfoPtr_difficultyNameLocalizedString = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DifficultyConfiguration>.NativeClassPtr, "difficultyNameLocalizedString");
+        NativeFieldInfoPtr_difficultyExplanationLocalizedString = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DifficultyConfiguration>.NativeClassPtr, "difficultyExplanationLocalizedString");
         // Token-based lookups tie these getters to this exact build of the native assembly.
         DifficultyConfiguration.NativeMethodInfoPtr_GetNameEntry_Public_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DifficultyConfiguration>.NativeClassPtr, 100667900);
         DifficultyConfiguration.NativeMethodInfoPtr_GetDescriptionEntry_Public_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DifficultyConfiguration>.NativeClassPtr, 100667901);
@@ -167,5 +169,37 @@ public class DifficultyConfiguration : UnityEngine.ScriptableObject
     public DifficultyConfiguration(System.IntPtr pointer)
         : base(pointer)
     {
+    }
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_difficultyNameLocalizedString;
+
+    public unsafe UnityEngine.Localization.LocalizedString difficultyNameLocalizedString
+    {
+        get
+        {
+            System.IntPtr value = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_difficultyNameLocalizedString));
+            return value == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Localization.LocalizedString>(value);
+        }
+        set
+        {
+            System.IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, (System.IntPtr)((byte*)self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_difficultyNameLocalizedString)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_difficultyExplanationLocalizedString;
+
+    public unsafe UnityEngine.Localization.LocalizedString difficultyExplanationLocalizedString
+    {
+        get
+        {
+            System.IntPtr value = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_difficultyExplanationLocalizedString));
+            return value == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Localization.LocalizedString>(value);
+        }
+        set
+        {
+            System.IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, (System.IntPtr)((byte*)self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_difficultyExplanationLocalizedString)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
     }
 }

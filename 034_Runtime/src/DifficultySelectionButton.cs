@@ -34,6 +34,8 @@ public unsafe class DifficultySelectionButton : SelectableButton
         NativeFieldInfoPtr__Difficulty_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DifficultySelectionButton>.NativeClassPtr, "<Difficulty>k__BackingField");
         NativeFieldInfoPtr_iconImage = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DifficultySelectionButton>.NativeClassPtr, "iconImage");
         NativeFieldInfoPtr_iconImageLocked = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DifficultySelectionButton>.NativeClassPtr, "iconImageLocked");
+        NativeFieldInfoPtr_difficultyNameText = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DifficultySelectionButton>.NativeClassPtr, "difficultyNameText");
+        NativeFieldInfoPtr_difficultyDescriptionLocalizer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DifficultySelectionButton>.NativeClassPtr, "difficultyDescriptionLocalizer");
         NativeMethodInfoPtr_get_Difficulty_Public_get_Difficulty_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DifficultySelectionButton>.NativeClassPtr, 100667904);
         NativeMethodInfoPtr_set_Difficulty_Private_set_Void_Difficulty_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DifficultySelectionButton>.NativeClassPtr, 100667905);
         NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<DifficultySelectionButton>.NativeClassPtr, 100667906);
@@ -190,6 +192,38 @@ public unsafe class DifficultySelectionButton : SelectableButton
         {
             System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iconImageLocked)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_difficultyNameText;
+
+    public unsafe TMPro.TMP_Text difficultyNameText
+    {
+        get
+        {
+            System.IntPtr value = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_difficultyNameText));
+            return value == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<TMPro.TMP_Text>(value);
+        }
+        set
+        {
+            System.IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, (System.IntPtr)((byte*)self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_difficultyNameText)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    private static readonly System.IntPtr NativeFieldInfoPtr_difficultyDescriptionLocalizer;
+
+    public unsafe UnityEngine.Localization.Components.LocalizeStringEvent difficultyDescriptionLocalizer
+    {
+        get
+        {
+            System.IntPtr value = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_difficultyDescriptionLocalizer));
+            return value == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Localization.Components.LocalizeStringEvent>(value);
+        }
+        set
+        {
+            System.IntPtr self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, (System.IntPtr)((byte*)self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_difficultyDescriptionLocalizer)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -5,7 +5,6 @@ using UnityEngine;
 using UnityEngine.Localization.Components;
 using UnityEngine.UI;
 using TMPro;
-using Unity.Netcode;
 
 public partial class DifficultySelectionController : ClickableButton
 {
@@ -58,7 +57,7 @@ public partial class DifficultySelectionController : ClickableButton
         {
             if (mainMenuPanelSwitcher == null)
             {
-                mainMenuPanelSwitcher = PanelSwitcher.Instance;
+                mainMenuPanelSwitcher = MainMenuManager.PanelSwitcher;
             }
             return mainMenuPanelSwitcher;
         }
@@ -100,18 +99,19 @@ public partial class DifficultySelectionController : ClickableButton
     /// </summary>
     private void OnDestroy()
     {
-        controls.UI.Cancel.performed -= CloseContent;
-        controls.UI.Left.performed -= NavigateToLeftButton;
-        controls.UI.Right.performed -= NavigateToRightButton;
+        controls.World.CloseShops.performed -= CloseContent;
+        controls.World.NavigateToLeftButton.performed -= NavigateToLeftButton;
+        controls.World.NavigateToRightButton.performed -= NavigateToRightButton;
         // Stops here when no manager instance exists, since players cannot be indexed then.
         if(!SocialGamepadSupportManager.Instance) { return; }
-        SocialGamepadSupportManager.Instance.players[SocialGamepadSupportManager.Instance.myPlayerID].controls.UI.Cancel.performed -= CloseContent;
-        SocialGamepadSupportManager.Instance.players[SocialGamepadSupportManager.Instance.myPlayerID].controls.UI.Left.performed -= NavigateToLeftButton;
-        SocialGamepadSupportManager.Instance.players[SocialGamepadSupportManager.Instance.myPlayerID].controls.UI.Right.performed -= NavigateToRightButton;
+        SocialGamepadSupportManager.Instance.players[SocialGamepadSupportManager.Instance.myPlayerID].controls.World.CloseShops.performed -= CloseContent;
+        SocialGamepadSupportManager.Instance.players[SocialGamepadSupportManager.Instance.myPlayerID].controls.World.NavigateToLeftButton.performed -= NavigateToLeftButton;
+        SocialGamepadSupportManager.Instance.players[SocialGamepadSupportManager.Instance.myPlayerID].controls.World.NavigateToRightButton.performed -= NavigateToRightButton;
     }
 
     private void LoadDifficulties()
     {
+        difficultyConfigurations = ResourceLibraryManager.Instance.difficultyConfigurationsLibrary.difficultyConfigurations;
         difficultyButtons = new List<DifficultySelectionButton>();
 
         // Only maps configurations to their difficulty, keeping the library's order. The first
@@ -128,9 +128,9 @@ public partial class DifficultySelectionController : ClickableButton
     private void Initialize()
     {
         controls = new Controls();
-        controls.UI.Left.performed += NavigateToLeftButton;
-        controls.UI.Right.performed += NavigateToRightButton;
-        controls.UI.Cancel.performed += CloseContent;
+        controls.World.NavigateToLeftButton.performed += NavigateToLeftButton;
+        controls.World.NavigateToRightButton.performed += NavigateToRightButton;
+        controls.World.CloseShops.performed += CloseContent;
     }
 
     private void SpawnButtons()
@@ -140,36 +140,44 @@ public partial class DifficultySelectionController : ClickableButton
             GameObject newObject = Instantiate(difficultySelectionButtonPrefab, contentParent);
             DifficultySelectionButton button = newObject.GetComponent<DifficultySelectionButton>();
             newObject.name = configuration.Difficulty.ToString();
-            button.Set(configuration);
+            button.difficultyNameText.text = configuration.difficultyNameLocalizedString.GetLocalizedString();
+            button.difficultyDescriptionLocalizer.StringReference = configuration.difficultyExplanationLocalizedString;
             // The lambda captures the foreach variable. In C# 5 and later, each iteration gets its
             // own copy, so every button selects its own difficulty.
-            button.add_OnClicked((Action)(() => SelectDifficulty(configuration.Difficulty)));
+            button.Button.onClick.AddListener(() => SelectDifficulty(configuration.Difficulty));
             button.add_OnHighlight((Action)(() => ShowDifficultyDetails(configuration.Difficulty)));
             difficultyButtons.Add(button);
         }
         // The background button's left neighbour is the last spawned button. This throws when
         // there are no difficulty configurations.
-        Navigation navigation = backgroundButton.navigation;
-        navigation.selectOnLeft = difficultyButtons[difficultyButtons.Count - 1].Button;
-        navigation.selectOnRight = selectOnRightBackup;
-        backgroundButton.navigation = navigation;
+        backgroundButton.SetSelectOnLeft(difficultyButtons[difficultyButtons.Count - 1].Button);
+        backgroundButton.SetSelectOnRight(selectOnRightBackup);
     }
 
     private void EnsureNavigation()
     {
+        // Each spawned button's neighbours are the ones the controller's own steps reach: the next
+        // index on the left and the previous index on the right, clamped at the ends.
+        for (int i = 0; i < difficultyButtons.Count; i++)
+        {
+            difficultyButtons[i].Button.SetSelectOnLeft(difficultyButtons[Mathf.Min(difficultyButtons.Count - 1, i + 1)].Button);
+            difficultyButtons[i].Button.SetSelectOnRight(difficultyButtons[Mathf.Max(0, i - 1)].Button);
+        }
     }
 
     private void SetLeaderPermissionRequiredPanelActivity()
     {
-        // The notice appears only on a client that joined another player's session; the leader
-        // is the host.
-        leaderPermissionRequiredPanel.SetActive(NetworkManager.Singleton.IsClient && !NetworkManager.Singleton.IsHost);
+        Team preferredTeam = FileSaving.LoadTeamMemberPreferences(Team.Leader).PreferredTeam;
+        // The notice appears only when the saved preference is Spectator or Follower and this
+        // client is a participant in a social session.
+        leaderPermissionRequiredPanel.SetActive((preferredTeam == Team.Spectator || preferredTeam == Team.Follower) && SocialGamepadSupportManager.Instance && SocialGamepadSupportManager.Instance.isParticipant);
     }
 
     private void SetInteractableState()
     {
-        // Only the leader, the host, can change the selection.
-        if (NetworkManager.Singleton.IsClient && !NetworkManager.Singleton.IsHost)
+        // Extra local players cannot change the selection. This applies to a non-zero player index
+        // whose gamepad is not the first locally assigned player's gamepad.
+        if (SocialGamepadSupportManager.Instance && SocialGamepadSupportManager.Instance.controlsFlags.playerIndex != 0 && SocialGamepadSupportManager.Instance.gamepadID != SocialGamepadSupportManager.Instance.localSteamAssignedPlayers[0].gamepadID)
         {
             selectOnRightBackup.interactable = false;
         }
@@ -181,12 +189,13 @@ public partial class DifficultySelectionController : ClickableButton
 
     public override void Click()
     {
-        OpenContent();
+        MainMenuPanelSwitcher.currentPanel.GetPanel().SelectFirstSelectableGameObjectOnMenu();
     }
 
     private void OpenContent()
     {
-        controls.UI.Enable();
+        // Records the frame on which the menu opened, for the shared main-menu navigation.
+        MainMenuManager.absoluteMainMenuNavigation.menuOpenedOnFrame = Time.frameCount;
 
         foreach(DifficultySelectionButton button in difficultyButtons)
         {
@@ -215,24 +224,26 @@ public partial class DifficultySelectionController : ClickableButton
 
     private void CloseContent()
     {
-        // Only Cancel is unhooked. The navigate handlers stay subscribed, but they stop firing
-        // because the UI map is disabled.
-        controls.UI.Cancel.performed -= CloseContent;
-        controls.UI.Disable();
+        MainMenuManager.absoluteMainMenuNavigation.menuClosedOnFrame = Time.frameCount;
+
+        // Only CloseShops is unhooked. The navigate handlers stay subscribed, but they stop firing
+        // because the World map is disabled.
+        controls.World.CloseShops.performed -= CloseContent;
+        controls.World.Disable();
     }
 
     private void NavigateToRightButton(UnityEngine.InputSystem.InputAction.CallbackContext context)
     {
-        // Moving right steps to the next index and clamps at the last one. With an empty list,
-        // Count - 1 is -1 and the indexer throws.
-        NavigateToButton(difficultyButtons[Mathf.Min(difficultyButtons.Count - 1, difficultyButtons.IndexOf(currentNavigatedButton) + 1)]);
+        // Moving right steps to the previous index and clamps at 0. If the current button is not
+        // in the list, IndexOf gives -1, so this lands on index 0.
+        NavigateToButton(difficultyButtons[Mathf.Max(0, difficultyButtons.IndexOf(currentNavigatedButton) - 1)]);
     }
 
     private void NavigateToLeftButton(UnityEngine.InputSystem.InputAction.CallbackContext context)
     {
-        // Moving left steps to the previous index and clamps at 0. If the current button is not
-        // in the list, IndexOf gives -1, so this lands on index 0.
-        NavigateToButton(difficultyButtons[Mathf.Max(0, difficultyButtons.IndexOf(currentNavigatedButton) - 1)]);
+        // Moving left steps to the next index and clamps at the last one. With an empty list,
+        // Count - 1 is -1 and the indexer throws.
+        NavigateToButton(difficultyButtons[Mathf.Min(difficultyButtons.Count - 1, difficultyButtons.IndexOf(currentNavigatedButton) + 1)]);
     }
 
     private void NavigateToButton(DifficultySelectionButton button)

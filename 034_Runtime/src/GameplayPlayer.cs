@@ -103,6 +103,7 @@ public class GameplayPlayer : NetworkBehaviour
         NativeMethodInfoPtr_PreventPlayerFromCollidingWithOtherObjects_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666812);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666813);
         NativeMethodInfoPtr_get_Position_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Position", "UnityEngine.Vector3");
+        NativeFieldInfoPtr_playerStatus = IL2CPP.GetIl2CppField(classPtr, "playerStatus");
     }
 
     /// <summary>
@@ -419,4 +420,15 @@ public class GameplayPlayer : NetworkBehaviour
     /// The player's position, as the native player reports it.
     /// </summary>
     public unsafe UnityEngine.Vector3 Position => *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_get_Position_Public_get_Vector3_0, null));
+
+    static readonly nint NativeFieldInfoPtr_playerStatus;
+
+    /// <summary>
+    /// The player's status (the native field of that name).
+    /// </summary>
+    public PlayerStatusTracker playerStatus
+    {
+        get => GetField<PlayerStatusTracker>(NativeFieldInfoPtr_playerStatus);
+        set => SetField(NativeFieldInfoPtr_playerStatus, value);
+    }
 }

@@ -40,4 +40,46 @@ public class GameplayPlayerIdentity : NetworkBehaviour
     /// The player's status (the native field of that name), read by GameplayEndManager.
     /// </summary>
     public unsafe PlayerStatus PlayerState => *(PlayerStatus*)Field(nameof(PlayerState));
+
+    private static IntPtr Method(string name, string returnType, params string[] parameters) => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GameplayPlayerIdentity>.NativeClassPtr, false, name, returnType, parameters);
+
+    private static readonly System.Collections.Generic.Dictionary<(IntPtr, Action<GameplayPlayer>), Il2CppSystem.Action<GameplayPlayer>> playerStatusChangedHandlers = new System.Collections.Generic.Dictionary<(IntPtr, Action<GameplayPlayer>), Il2CppSystem.Action<GameplayPlayer>>();
+
+    /// <summary>
+    /// The player's status on this identity (the native field of that name), which the screen-effect
+    /// visualisers follow.
+    /// </summary>
+    public unsafe PlayerStatusHolder playerStatus
+    {
+        get => Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<PlayerStatusHolder>(*(IntPtr*)Field(nameof(playerStatus)));
+        set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), Field(nameof(playerStatus)), IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
+
+    /// <summary>
+    /// The player this identity plays now, as the native identity reports it; null when it has none.
+    /// </summary>
+    public unsafe GameplayPlayer CurrentPlayer => Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameplayPlayer>(InvokeNative(Method("get_CurrentPlayer", "GameplayPlayer"), null));
+
+    /// <summary>
+    /// Raised with the identity's player when it changes; the handlers are the native event's, and
+    /// removing one hands the native side the delegate that adding it did.
+    /// </summary>
+    public event Action<GameplayPlayer> playerStatusChanged
+    {
+        add => InvokeNative(Method("add_playerStatusChanged", "System.Void", "System.Action<GameplayPlayer>"), playerStatusChangedHandlers[(Pointer, value)] = value);
+        remove
+        {
+            if (playerStatusChangedHandlers.Remove((Pointer, value), out var handler))
+                InvokeNative(Method("remove_playerStatusChanged", "System.Void", "System.Action<GameplayPlayer>"), handler);
+        }
+    }
+
+    private unsafe IntPtr InvokeNative(IntPtr method, Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase argument)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(argument);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), argument == null ? null : (void**)args, out IntPtr exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result;
+    }
 }

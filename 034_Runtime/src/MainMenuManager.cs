@@ -79,4 +79,14 @@ public class MainMenuManager : NetworkSingleton<MainMenuManager>
     /// </summary>
     public NetworkVariable<bool> gameIsStarting;
     #endregion
+
+    /// <summary>
+    /// The panel switcher of the main menu.
+    /// </summary>
+    public PanelSwitcher PanelSwitcher => PanelSwitcher.Instance;
+
+    /// <summary>
+    /// When the menu's content last opened and closed, by frame.
+    /// </summary>
+    public AbsoluteMainMenuNavigation absoluteMainMenuNavigation = new AbsoluteMainMenuNavigation();
 }

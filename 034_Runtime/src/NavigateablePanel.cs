@@ -31,4 +31,9 @@ public class NavigateablePanel : Panel
         if (firstSelected != null && EventSystem.current.currentSelectedGameObject == null)
             EventSystem.current.SetSelectedGameObject(firstSelected);
     }
+
+    /// <summary>
+    /// Moves the selection to the panel's first selectable element, whatever is selected now.
+    /// </summary>
+    public void SelectFirstSelectableGameObjectOnMenu() => EventSystem.current.SetSelectedGameObject(firstSelected);
 }

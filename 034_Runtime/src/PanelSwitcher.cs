@@ -220,6 +220,11 @@ public class PanelSwitcher : Singleton<PanelSwitcher>
 		{
 		}
 
+		/// <summary>
+		/// The pair's panel.
+		/// </summary>
+		public AnimatedNavigateablePanel GetPanel() => Panel;
+
 		[CallerCount(2235)]
 		[CachedScanResults(RefRangeStart = 427, RefRangeEnd = 2662, XrefRangeStart = 427, XrefRangeEnd = 2662, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe ButtonPanelPair()
@@ -651,4 +656,9 @@ public class PanelSwitcher : Singleton<PanelSwitcher>
 		: base(pointer)
 	{
 	}
+
+	/// <summary>
+	/// The pair whose panel is shown now.
+	/// </summary>
+	public ButtonPanelPair currentPanel => currentPair;
 }

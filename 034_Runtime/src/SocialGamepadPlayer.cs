@@ -4,4 +4,6 @@
 public class SocialGamepadPlayer
 {
 	public Controls controls;
+
+	public int gamepadID;
 }

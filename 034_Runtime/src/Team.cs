@@ -6,4 +6,11 @@ using System.Collections.Generic;
 public class Team
 {
     public List<GameplayPlayer> players = new List<GameplayPlayer>();
+
+    /// <summary>
+    /// The roles a player can prefer in a social session: leading it, following the leader, or watching.
+    /// </summary>
+    public static readonly Team Leader = new Team();
+    public static readonly Team Spectator = new Team();
+    public static readonly Team Follower = new Team();
 }

@@ -1006,7 +1006,8 @@ public enum PlayerStatus
     /// </summary>
     Down = 0,
     Alive = 1,
-    Respawning = 2
+    Respawning = 2,
+    Dead = 3
 }
 
 /*

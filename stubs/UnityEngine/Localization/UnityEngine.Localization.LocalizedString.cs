@@ -23,6 +23,9 @@ namespace UnityEngine.Localization
         /// <summary>The values the entry's placeholders are filled with.</summary>
         public System.Collections.Generic.IList<object> Arguments { get; set; }
 
+        /// <summary>The entry's text in the selected locale; there are no string tables here, so the entry's key stands for it.</summary>
+        public string GetLocalizedString() => TableEntryReference.Key;
+
         public void SetReference(string table, TableEntryReference entry)
         {
             TableReference = table;

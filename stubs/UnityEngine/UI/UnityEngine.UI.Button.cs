@@ -11,5 +11,13 @@ namespace UnityEngine.UI
         public Button() : base() { }
 
         public UnityEvent onClick { get; set; } = new UnityEvent();
+
+        /// <summary>A copy has its own onClick: listeners added at run time are not copied, as in Unity.</summary>
+        internal override Object Clone(Transform parent)
+        {
+            var copy = (Button)base.Clone(parent);
+            copy.onClick = new UnityEvent();
+            return copy;
+        }
     }
 }

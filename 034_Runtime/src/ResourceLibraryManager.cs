@@ -1,0 +1,7 @@
+/// <summary>
+/// The game's libraries of configuration assets.
+/// </summary>
+public class ResourceLibraryManager : Singleton<ResourceLibraryManager>
+{
+    public DifficultyConfigurationsLibrary difficultyConfigurationsLibrary;
+}
