@@ -792,4 +792,64 @@ public unsafe class WorldTests : IDisposable
         Assert.Null(holder.playerStatus.corruptionState.OnValueChanged);
         Assert.False(statusHandlers.ContainsKey(first.playerStatus.Pointer));
     }
+
+    [Fact]
+    public void J52_CleanObjectiveZone_MeasuresTheMask_RisesAsThePlayersTrailCleansIt_AndTurnsToTheSuccessColours()
+    {
+        PlayerLoop.Reset();
+        var go = new GameObject("zone");
+        go.SetActive(false);
+        var zone = go.AddComponent<CleanObjectiveZone>();
+        zone.maskCamera = go.AddComponent<Camera>();
+        zone.zoneRenderer = go.AddComponent<MeshRenderer>();
+        zone.zoneRenderer.sharedMaterial = new Material(IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(Material))));
+        zone.zoneRenderer.bounds = new Bounds(Vector3.zero, new Vector3(4, 1, 6));
+        var emitter = new GameObject("emitter").AddComponent<CleanObjectiveParticleEmitter>();
+        emitter.surfaceMaterial = new Material(IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(Material))));
+        zone.particleEmitters = new[] { emitter };
+        (zone.initialColor, zone.targetColorSuccess) = (Color.black, Color.green);
+        (zone.initialColor1, zone.targetColor1Success) = (Color.black, Color.blue);
+        (zone.initialColor2, zone.targetColor2Success) = (Color.black, Color.white);
+        go.SetActive(true);
+        Assert.Same(zone.sourceTexture, zone.maskCamera.targetTexture);
+        Assert.Same(zone.sourceTexture, emitter.surfaceMaterial.GetTexture(CleanObjectiveZone.MaskTextureReference));
+        Assert.Equal(new Vector3(4, 0, 6), emitter.surfaceSize);
+
+        // What the mask camera draws: the zone all dirty (black) at first, then the trail's clean (white) part.
+        void Draw(int cleanRows)
+        {
+            var drawn = new Texture2D(CleanObjectiveZone.MaskTextureSize, CleanObjectiveZone.MaskTextureSize, TextureFormat.ARGB32, false, false);
+            drawn.SetPixels(Enumerable.Range(0, drawn.width * drawn.height).Select(i => i / drawn.width < cleanRows ? Color.white : Color.black).ToArray());
+            Graphics.Blit(drawn, zone.sourceTexture);
+        }
+        Draw(0);
+        PlayerLoop.Frame();
+        PlayerLoop.Frame();
+        Assert.Equal(CleanObjectiveZone.MaskTextureSize * CleanObjectiveZone.MaskTextureSize, zone.initialBlackPixelCount);
+
+        var player = new GameObject("player");
+        var cleaner = player.AddComponent<CleanObjectiveCleaner>();
+        cleaner.pulseEffectObject = new GameObject("pulse");
+        var body = player.AddComponent<SphereCollider>();
+        Call(zone, "OnTriggerEnter", body);
+        Assert.True(cleaner.pulseEffectObject.activeSelf);
+        Draw(CleanObjectiveZone.MaskTextureSize / 2);
+        PlayerLoop.Run(0.5f);
+        Assert.Equal(0.5f, zone.CleaningProgress);
+        Draw(CleanObjectiveZone.MaskTextureSize);
+        PlayerLoop.Run(0.5f);
+        Call(zone, "OnTriggerExit", body);
+        Assert.False(cleaner.pulseEffectObject.activeSelf);
+        Assert.Equal(1f, zone.CleaningProgress);
+
+        // The objective's manager ends it as won: the zone turns to the success colours.
+        zone.AnimateSuccess();
+        PlayerLoop.Run(1.2f);
+        var material = zone.zoneRenderer.sharedMaterial;
+        Assert.Equal((Color.green, Color.blue, Color.white), (material.GetColor("_Color"), material.GetColor("_Color1"), material.GetColor("_Color2")));
+        var textures = new Texture[] { zone.sourceTexture, zone.downsampledTexture, zone.readableTexture };
+        UnityEngine.Object.DestroyImmediate(go);
+        PlayerLoop.Frame();
+        Assert.All(textures, texture => Assert.True(texture == null));
+    }
 }

@@ -199,6 +199,8 @@ public class CleanObjectiveParticleEmitter : MonoBehaviour
         NativeFieldInfoPtr_PositionScale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CleanObjectiveParticleEmitter>.NativeClassPtr, "PositionScale");
         NativeFieldInfoPtr_ColorTreshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CleanObjectiveParticleEmitter>.NativeClassPtr, "ColorTreshold");
         NativeFieldInfoPtr_isEmitting = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CleanObjectiveParticleEmitter>.NativeClassPtr, "isEmitting");
+        NativeFieldInfoPtr_surfaceSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CleanObjectiveParticleEmitter>.NativeClassPtr, "surfaceSize");
+        NativeFieldInfoPtr_surfaceMaterial = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CleanObjectiveParticleEmitter>.NativeClassPtr, "surfaceMaterial");
         // Methods are resolved by metadata token, which ties these pointers to the exact native
         // assembly loaded; only GetRandomOffset and the constructor are called from this proxy.
         NativeMethodInfoPtr_TryStartEmission_Public_Void_Il2CppStructArray_1_Color_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CleanObjectiveParticleEmitter>.NativeClassPtr, 100670265);
@@ -525,5 +527,35 @@ public class CleanObjectiveParticleEmitter : MonoBehaviour
         private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr_surfaceSize;
+
+    private static readonly IntPtr NativeFieldInfoPtr_surfaceMaterial;
+
+    /// <summary>
+    /// The size of the surface the emitter scatters its particles over, in world units.
+    /// </summary>
+    public unsafe Vector3 surfaceSize
+    {
+        get => *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_surfaceSize));
+        set => *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_surfaceSize)) = value;
+    }
+
+    /// <summary>
+    /// The material of the surface the emitter reads the mask from.
+    /// </summary>
+    public unsafe Material surfaceMaterial
+    {
+        get
+        {
+            var valuePtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_surfaceMaterial));
+            return valuePtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Material>(valuePtr);
+        }
+        set
+        {
+            var objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_surfaceMaterial), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
     }
 }

@@ -40,6 +40,10 @@ public class CleanObjectiveZone : MonoBehaviour
     public const float OrthographicSizeFactor = 0.1f;
     public const float UpdateInterval = 0.25f;
     /// <summary>
+    /// How long the zone's fade-in and colour transitions take, in seconds.
+    /// </summary>
+    public const float TransitionDuration = 1f;
+    /// <summary>
     /// Multiplier to pick a good color match.
     /// </summary>
     /// <remarks>
@@ -80,12 +84,21 @@ public class CleanObjectiveZone : MonoBehaviour
         CleanUpTextures();
     }
 
+    /// <summary>
+    /// A player who walks in starts leaving the trail that cleans the mask, and stops on leaving.
+    /// </summary>
     private void OnTriggerEnter(Collider other)
     {
+        var cleaner = other.GetComponentInParent<CleanObjectiveCleaner>();
+        if (cleaner != null)
+            cleaner.ToggleFeedback(true);
     }
 
     private void OnTriggerExit(Collider other)
     {
+        var cleaner = other.GetComponentInParent<CleanObjectiveCleaner>();
+        if (cleaner != null)
+            cleaner.ToggleFeedback(false);
     }
 
     /// <summary>
@@ -206,16 +219,17 @@ public class CleanObjectiveZone : MonoBehaviour
         sharedMaterial.SetTexture(MaskTextureReference, sourceTexture);
         foreach (var cleanObjectiveParticleEmitter in particleEmitters)
         {
-            // Each emitter draws its particles with the material of its own renderer.
-            var surfaceMaterial = cleanObjectiveParticleEmitter.GetComponent<Renderer>().sharedMaterial;
-            surfaceMaterial.SetTexture(MaskTextureReference, sourceTexture);
-            if (colors != Color.white && surfaceMaterial.HasColor("_Color"))
+            // The rect's y extent is world z, so it goes into the z component and the emitter
+            // surface stays flat in y.
+            cleanObjectiveParticleEmitter.surfaceSize = new Vector3(GetBounds().size.x, 0f, GetBounds().size.y);
+            cleanObjectiveParticleEmitter.surfaceMaterial.SetTexture(MaskTextureReference, sourceTexture);
+            if (colors != Color.white && cleanObjectiveParticleEmitter.surfaceMaterial.HasColor("_Color"))
             {
-                surfaceMaterial.SetColor("_Color", colors);
+                cleanObjectiveParticleEmitter.surfaceMaterial.SetColor("_Color", colors);
             }
-            if (color != Color.white && surfaceMaterial.HasColor("_TintColor"))
+            if (color != Color.white && cleanObjectiveParticleEmitter.surfaceMaterial.HasColor("_TintColor"))
             {
-                surfaceMaterial.SetColor("_TintColor", color);
+                cleanObjectiveParticleEmitter.surfaceMaterial.SetColor("_TintColor", color);
             }
         }
     }
@@ -225,11 +239,20 @@ public class CleanObjectiveZone : MonoBehaviour
     /// </summary>
     private void EnableMaskFramePersistence()
     {
+        // The mask camera draws into the source texture without clearing it, so each frame's
+        // trails stay on the mask.
+        maskCamera.targetTexture = sourceTexture;
+        maskCamera.clearFlags = CameraClearFlags.Nothing;
     }
 
     private IEnumerator UpdateCleanProgress()
     {
-        yield break;
+        while (true)
+        {
+            yield return new WaitForSeconds(UpdateInterval);
+            yield return CaptureTexture();
+            UpdateProgress(readableTexture.GetPixels());
+        }
     }
 
     /// <summary>
@@ -237,12 +260,17 @@ public class CleanObjectiveZone : MonoBehaviour
     /// </summary>
     private IEnumerator WaitForInitialization()
     {
-        yield break;
+        // The first capture is the untouched mask: its black pixels are what cleaning removes.
+        yield return CaptureTexture();
+        SetInitialBlackPixelCount(readableTexture.GetPixels());
     }
 
     private IEnumerator CaptureTexture()
     {
-        yield break;
+        // The mask is read once the frame's drawing is done.
+        yield return new WaitForEndOfFrame();
+        Graphics.Blit(sourceTexture, downsampledTexture);
+        SaveTextureToReadableFormat();
     }
 
     /// <summary>
@@ -250,6 +278,11 @@ public class CleanObjectiveZone : MonoBehaviour
     /// </summary>
     private void SaveTextureToReadableFormat()
     {
+        var previous = RenderTexture.active;
+        RenderTexture.active = downsampledTexture;
+        readableTexture.ReadPixels(new Rect(0, 0, downsampledTexture.width, downsampledTexture.height), 0, 0);
+        readableTexture.Apply();
+        RenderTexture.active = previous;
     }
 
     /// <summary>
@@ -258,7 +291,7 @@ public class CleanObjectiveZone : MonoBehaviour
     /// <returns>Pixel colors for the current mask.</returns>
     private Color[] GetCurrentPixels()
     {
-        return readableTexture.GetPixels();
+        return null;
     }
 
     /// <summary>
@@ -283,6 +316,11 @@ public class CleanObjectiveZone : MonoBehaviour
 
     private void SetCleaningProgress()
     {
+        // Progress is the part of the initially black pixels that is no longer black; nothing is
+        // measured before the initial count is stored.
+        if (initialBlackPixelCount is not > 0)
+            return;
+        CleaningProgress = Mathf.Clamp01(1f - (float)CountPixelsByColor(readableTexture.GetPixels(), Color.black) / initialBlackPixelCount.Value);
     }
 
     /// <summary>
@@ -290,6 +328,9 @@ public class CleanObjectiveZone : MonoBehaviour
     /// </summary>
     private void CleanUpTextures()
     {
+        Destroy(sourceTexture);
+        Destroy(downsampledTexture);
+        Destroy(readableTexture);
     }
 
     /// <summary>
@@ -297,6 +338,7 @@ public class CleanObjectiveZone : MonoBehaviour
     /// </summary>
     public void SmoothIn()
     {
+        StartCoroutine(SmoothAlphaTransition(new SmoothAlphaParams { ParameterName = "_Alpha", InitialValue = 0f, TargetValue = 1f, Duration = TransitionDuration }));
     }
 
     /// <summary>
@@ -304,6 +346,7 @@ public class CleanObjectiveZone : MonoBehaviour
     /// </summary>
     public void AnimateSuccess()
     {
+        AnimateColours(targetColorSuccess, targetColor1Success, targetColor2Success);
     }
 
     /// <summary>
@@ -311,6 +354,17 @@ public class CleanObjectiveZone : MonoBehaviour
     /// </summary>
     public void AnimateFailure()
     {
+        AnimateColours(targetColorFailure, targetColor1Failure, targetColor2Failure);
+    }
+
+    /// <summary>
+    /// Turns the zone's three colours from their initial values to the given ones.
+    /// </summary>
+    private void AnimateColours(Color target, Color target1, Color target2)
+    {
+        StartCoroutine(SmoothColourTransition(new SmoothColourParams { ParameterName = "_Color", InitialValue = initialColor, TargetValue = target, Duration = TransitionDuration }));
+        StartCoroutine(SmoothColourTransition(new SmoothColourParams { ParameterName = "_Color1", InitialValue = initialColor1, TargetValue = target1, Duration = TransitionDuration }));
+        StartCoroutine(SmoothColourTransition(new SmoothColourParams { ParameterName = "_Color2", InitialValue = initialColor2, TargetValue = target2, Duration = TransitionDuration }));
     }
 
     /// <summary>
@@ -320,7 +374,13 @@ public class CleanObjectiveZone : MonoBehaviour
     /// <returns>Coroutine that performs the transition.</returns>
     private IEnumerator SmoothAlphaTransition(SmoothAlphaParams animationParams)
     {
-        yield break;
+        var material = zoneRenderer.sharedMaterial;
+        for (float time = 0f; time < animationParams.Duration; time += Time.deltaTime)
+        {
+            material.SetFloat(animationParams.ParameterName, Mathf.Lerp(animationParams.InitialValue, animationParams.TargetValue, time / animationParams.Duration));
+            yield return null;
+        }
+        material.SetFloat(animationParams.ParameterName, animationParams.TargetValue);
     }
 
 
@@ -331,7 +391,13 @@ public class CleanObjectiveZone : MonoBehaviour
     /// <returns>Coroutine that performs the transition.</returns>
     private IEnumerator SmoothColourTransition(SmoothColourParams smoothColourParams)
     {
-        yield break;
+        var material = zoneRenderer.sharedMaterial;
+        for (float time = 0f; time < smoothColourParams.Duration; time += Time.deltaTime)
+        {
+            material.SetColor(smoothColourParams.ParameterName, Color.Lerp(smoothColourParams.InitialValue, smoothColourParams.TargetValue, time / smoothColourParams.Duration));
+            yield return null;
+        }
+        material.SetColor(smoothColourParams.ParameterName, smoothColourParams.TargetValue);
     }
 
     /// <summary>

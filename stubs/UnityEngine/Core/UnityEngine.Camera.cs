@@ -13,6 +13,11 @@ namespace UnityEngine
         /// <summary>The first enabled camera tagged MainCamera.</summary>
         public static Camera main => FindObjectsOfType<Camera>().FirstOrDefault(c => c.CompareTag("MainCamera") && c.isActiveAndEnabled);
 
+        /// <summary>The texture the camera draws into; nothing is drawn here.</summary>
+        public RenderTexture targetTexture { get; set; }
+
+        public CameraClearFlags clearFlags { get; set; } = CameraClearFlags.Skybox;
+
         public float fieldOfView { get; set; } = 60f;
         public float orthographicSize { get; set; } = 5f;
         public bool orthographic { get; set; }

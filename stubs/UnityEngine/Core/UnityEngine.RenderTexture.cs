@@ -13,7 +13,17 @@ namespace UnityEngine
         {
             this.width = width;
             this.height = height;
+            pixels = new Color[width * height];
         }
+
+        /// <summary>What was drawn into the texture: nothing is rendered here, so only what Graphics.Blit copies in.</summary>
+        internal Color[] pixels = new Color[0];
+
+        /// <summary>The texture that ReadPixels reads from.</summary>
+        public static RenderTexture active { get; set; }
+
+        /// <summary>Frees the texture on the GPU; there is none here, so only its pixels go.</summary>
+        public void Release() => pixels = new Color[width * height];
 
         public bool enableRandomWrite { get; set; }
 

@@ -22,6 +22,15 @@ namespace UnityEngine
 
         public void SetPixels(Color[] colors) => pixels = (Color[])colors.Clone();
 
+        /// <summary>Copies the source rectangle of the active render texture into this texture at (destX, destY).</summary>
+        public void ReadPixels(Rect source, int destX, int destY)
+        {
+            var from = RenderTexture.active;
+            for (int y = 0; y < (int)source.height; y++)
+                for (int x = 0; x < (int)source.width; x++)
+                    pixels[(destY + y) * width + destX + x] = from.pixels[((int)source.y + y) * from.width + (int)source.x + x];
+        }
+
         /// <summary>Uploads the pixels to the GPU; there is none here.</summary>
         public void Apply() { }
     }

@@ -1,0 +1,13 @@
+// Stand-in for UnityEngine.CameraClearFlags: what a camera clears before it draws.
+
+namespace UnityEngine
+{
+    public enum CameraClearFlags
+    {
+        Skybox = 1,
+        Color = 2,
+        SolidColor = 2,
+        Depth = 3,
+        Nothing = 4
+    }
+}
