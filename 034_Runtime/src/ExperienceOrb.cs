@@ -536,6 +536,7 @@ public class ExperienceOrb: MonoBehaviour {
 		// AllOrbs exists by the time the first accessor runs.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ExperienceOrb>.NativeClassPtr);
 		ExperienceOrb.NativeFieldInfoPtr_NumberOfExperience = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExperienceOrb>.NativeClassPtr, "NumberOfExperience");
+		ExperienceOrb.NativeFieldInfoPtr_scoreMultiplier = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExperienceOrb>.NativeClassPtr, "scoreMultiplier");
 		ExperienceOrb.NativeFieldInfoPtr_visual = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExperienceOrb>.NativeClassPtr, "visual");
 		ExperienceOrb.NativeFieldInfoPtr_dropAnimation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExperienceOrb>.NativeClassPtr, "dropAnimation");
 		ExperienceOrb.NativeFieldInfoPtr_dropAnimationDuration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ExperienceOrb>.NativeClassPtr, "dropAnimationDuration");
@@ -1066,6 +1067,19 @@ public class ExperienceOrb: MonoBehaviour {
 			ExperienceOrb._PlayDropAnimation_d__23.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExperienceOrb._PlayDropAnimation_d__23>.NativeClassPtr, 100666622);
 			ExperienceOrb._PlayDropAnimation_d__23.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExperienceOrb._PlayDropAnimation_d__23>.NativeClassPtr, 100666623);
 			ExperienceOrb._PlayDropAnimation_d__23.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ExperienceOrb._PlayDropAnimation_d__23>.NativeClassPtr, 100666624);
+		}
+	}
+
+	// Called by the first-commit PickupSpawner.
+	private static readonly nint NativeFieldInfoPtr_scoreMultiplier;
+
+	/// <summary>The orb's weight when the spawner rolls which orb to drop: the native field.</summary>
+	public unsafe float scoreMultiplier {
+		get {
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ExperienceOrb.NativeFieldInfoPtr_scoreMultiplier));
+		}
+		set {
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ExperienceOrb.NativeFieldInfoPtr_scoreMultiplier)) = value;
 		}
 	}
 }

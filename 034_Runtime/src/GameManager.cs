@@ -11,4 +11,15 @@ public class GameManager
     public bool IsRoomMaster() => NetworkManager.Singleton == null || NetworkManager.Singleton.IsHost;
 
     public bool IsMultiplayer() => NetworkManager.Singleton != null && NetworkManager.Singleton.ConnectedClientsIds.Count > 1;
+
+    /// <summary>
+    /// The network player of a client that is in the game, found through the gameplay player
+    /// manager; false, with null, for any other client.
+    /// </summary>
+    public static bool TryGetPlayerIdByClientId(ulong clientId, out NetworkPlayer player)
+    {
+        IGameplayPlayerManager players = GameplayPlayerManager.Instance?.Cast<IGameplayPlayerManager>();
+        player = players != null && players.IsPlayerInGame(clientId) ? new NetworkPlayer(clientId, players) : null;
+        return player != null;
+    }
 }

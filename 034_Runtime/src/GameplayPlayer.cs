@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Unity.Netcode;
 using Runtime.Player;
 
-public class GameplayPlayer : NetworkBehaviour
+public class GameplayPlayer : NetworkBehaviour, IPlayer
 {
     /// <summary>
     /// These field and method handles are resolved once in the static constructor and then reused
@@ -102,6 +102,11 @@ public class GameplayPlayer : NetworkBehaviour
         NativeMethodInfoPtr_HandleTeleportStart_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666811);
         NativeMethodInfoPtr_PreventPlayerFromCollidingWithOtherObjects_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666812);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666813);
+        NativeMethodInfoPtr_get_OverrideHeatlh = IL2CPP.GetIl2CppMethod(classPtr, false, "get_OverrideHeatlh", "OverrideHealth");
+        NativeMethodInfoPtr_get_Status = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Status", "PlayerStatusValue");
+        NativeMethodInfoPtr_add_stateChanged = IL2CPP.GetIl2CppMethod(classPtr, false, "add_stateChanged", "System.Void", "System.Action<PlayerStatus>");
+        NativeMethodInfoPtr_remove_stateChanged = IL2CPP.GetIl2CppMethod(classPtr, false, "remove_stateChanged", "System.Void", "System.Action<PlayerStatus>");
+        NativeMethodInfoPtr_get_status = IL2CPP.GetIl2CppMethod(classPtr, false, "get_status", "PlayerStatus");
     }
 
     /// <summary>
@@ -411,4 +416,32 @@ public class GameplayPlayer : NetworkBehaviour
     {
         IL2CPP.il2cpp_field_static_set_value(field, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
     }
+
+    // Called by the first-commit LowHealthScreenEffectVisualizer and PlayerHealthDisplay; each
+    // forwards to the native member of its name.
+    static readonly nint NativeMethodInfoPtr_get_OverrideHeatlh;
+    static readonly nint NativeMethodInfoPtr_get_Status;
+    static readonly nint NativeMethodInfoPtr_add_stateChanged;
+    static readonly nint NativeMethodInfoPtr_remove_stateChanged;
+    static readonly nint NativeMethodInfoPtr_get_status;
+
+    /// <summary>The player's health as shown, with its current and maximum value.</summary>
+    public unsafe OverrideHealth OverrideHeatlh => ToObject<OverrideHealth>(Invoke(NativeMethodInfoPtr_get_OverrideHeatlh, null));
+
+    /// <summary>The player's status, synced over the network.</summary>
+    public unsafe PlayerStatusValue Status => ToObject<PlayerStatusValue>(Invoke(NativeMethodInfoPtr_get_Status, null));
+
+    public unsafe event System.Action<PlayerStatus> stateChanged
+    {
+        add { nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Action<PlayerStatus>)value) }; Invoke(NativeMethodInfoPtr_add_stateChanged, (void**)args); }
+        remove { nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Action<PlayerStatus>)value) }; Invoke(NativeMethodInfoPtr_remove_stateChanged, (void**)args); }
+    }
+
+    public unsafe PlayerStatus status => *(PlayerStatus*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_get_status, null));
+
+    /// <summary>The player's health: its health container.</summary>
+    public PlayerHealthContainer Health => HealthContainer;
+
+    /// <summary>As a player that pickups touch, the gameplay player is itself.</summary>
+    GameplayPlayer IPlayer.Value => this;
 }

@@ -1072,4 +1072,7 @@ public class HealthContainer : NetworkBehaviour
 			*(HealthContainer.HealthDepletionState*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_depletionState)) = value;
 		}
 	}
+
+	/// <summary>The health value, synced over the network (PlayerHealthDisplay follows its changes).</summary>
+	public NetworkVariable<float> Health => SyncedCurrentHealth;
 }

@@ -55,6 +55,8 @@ public class HealthStateAnimations : MonoBehaviour
         NativeFieldInfoPtr_IsSinglePlayer = IL2CPP.GetIl2CppField(classPointer, "IsSinglePlayer");
         NativeFieldInfoPtr_IsInStore = IL2CPP.GetIl2CppField(classPointer, "IsInStore");
         NativeFieldInfoPtr_hasBeenAlive = IL2CPP.GetIl2CppField(classPointer, "hasBeenAlive");
+        NativeFieldInfoPtr_state = IL2CPP.GetIl2CppField(classPointer, "state");
+        NativeMethodInfoPtr_SetAnimatorState = IL2CPP.GetIl2CppMethod(classPointer, false, "SetAnimatorState", "System.Void", "System.Nullable<HealthStateAnimations.HealthState>");
         // Methods are resolved by metadata token rather than name, so these numbers must match the
         // loaded native assembly exactly.
         NativeMethodInfoPtr_PlayPlayerStateChangeAnimation_Public_Void_PlayerStatus_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100667312);
@@ -199,5 +201,28 @@ public class HealthStateAnimations : MonoBehaviour
         int value;
         IL2CPP.il2cpp_field_static_get_value(fieldPointer, &value);
         return value;
+    }
+
+    // Called by the first-commit PlayerHealthDisplay; each forwards to the native member of its name.
+    private static readonly IntPtr NativeFieldInfoPtr_state;
+    private static readonly IntPtr NativeMethodInfoPtr_SetAnimatorState;
+
+    /// <summary>The health states the animator plays.</summary>
+    public enum HealthState
+    {
+        Warning,
+        Regen,
+        Hit
+    }
+
+    /// <summary>The state the animator plays; null when none is.</summary>
+    public unsafe HealthState? state => *(HealthState?*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_state));
+
+    /// <summary>Plays this health state; null clears it.</summary>
+    public unsafe void SetAnimatorState(HealthState? healthState)
+    {
+        IntPtr* arguments = stackalloc IntPtr[1] { (IntPtr)(&healthState) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetAnimatorState, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

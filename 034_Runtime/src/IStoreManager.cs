@@ -117,6 +117,8 @@ public class IStoreManager : Il2CppObjectBase
         // Two resolved pointers have no wrapper method in this class.
         IStoreManager.NativeMethodInfoPtr_AllowShopsToBeShownWithDelay_Public_Abstract_Virtual_New_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, 100673071);
         IStoreManager.NativeMethodInfoPtr_OfferStoreToAllPlayers_Public_Abstract_Virtual_New_Void_StoreType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, 100673072);
+        IStoreManager.NativeMethodInfoPtr_get_isInStore = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, false, "get_isInStore", "System.Boolean");
+        IStoreManager.NativeMethodInfoPtr_SetActiveObjectiveCompletion = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, false, "SetActiveObjectiveCompletion", "System.Void", "System.Int32");
     }
 
     private static readonly nint NativeMethodInfoPtr_add_OnEnterStore_Public_Abstract_Virtual_New_add_Void_Action_0;
@@ -134,4 +136,30 @@ public class IStoreManager : Il2CppObjectBase
     private static readonly nint NativeMethodInfoPtr_AllowShopsToBeShownWithDelay_Public_Abstract_Virtual_New_Void_Single_0;
 
     private static readonly nint NativeMethodInfoPtr_OfferStoreToAllPlayers_Public_Abstract_Virtual_New_Void_StoreType_0;
+
+    // Called by the first-commit PlayerHealthDisplay and OrderObjective; each forwards to the native
+    // interface method of its name.
+    private static readonly nint NativeMethodInfoPtr_get_isInStore;
+
+    private static readonly nint NativeMethodInfoPtr_SetActiveObjectiveCompletion;
+
+    /// <summary>Whether the local player is in a store.</summary>
+    public virtual unsafe bool isInStore
+    {
+        get
+        {
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_isInStore), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
+
+    /// <summary>Shows the active objective's completion in the store.</summary>
+    public virtual unsafe void SetActiveObjectiveCompletion(int completion)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &completion;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetActiveObjectiveCompletion), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out nint exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
 }

@@ -26,13 +26,13 @@ public class LaserCollisionChecker : MonoBehaviour
 	// Called when a spellcast collider enters another collider
 	private void OnTriggerEnter(Collider other)
 	{
-		if (other.gameObject.layer == LayerMask.NameToLayer("Enemy"))
+		if (other.gameObject.layer == LayerConstants.EnemiesLayer)
 		{
 			// Enemy sits on a parent of the hit collider, so a hit on any child collider still
 			// resolves to one Enemy.
 			Enemy enemy = other.GetComponentInParent<Enemy>();
 			// if this enemy is not alive, ignore it
-			if (enemy == null || enemy.hitbox.HealthContainer?.CurrentHealth <= 0)
+			if (enemy == null || !enemy.isAlive)
 			{
 				return;
 			}
@@ -43,9 +43,11 @@ public class LaserCollisionChecker : MonoBehaviour
 				return;
 			}
 			// Hit the enemy: lower the health of the enemy and apply the damage over the network
-			damageInfo._OwnerClientId_k__BackingField = gameplayPlayerManager.LocalIdentity.OwnerClientId;
-			// The hitbox applies the damage; its health container syncs it over the network.
-			enemy.hitbox.Hit(damageInfo);
+			damageInfo._OwnerClientId_k__BackingField = gameplayPlayerManager.gameplayPlayer.OwnerClientId;
+			// Damage is applied locally first and then sent over the network; both calls get the
+			// same damageInfo.
+			enemy.ApplyDamage(damageInfo);
+			enemy.ApplyDamageOverNetwork(damageInfo);
 		}
 	}
 

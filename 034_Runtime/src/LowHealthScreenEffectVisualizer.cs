@@ -4,10 +4,6 @@ public class LowHealthScreenEffectVisualizer : MonoBehaviour
 {
     public FullScreenPassRendererFeatureController screenEffectController;
     public bool wasOnLowHealth;
-    /// <summary>
-    /// The fraction of max health at or below which the player counts as low on health.
-    /// </summary>
-    public float lowHealthThreshold = 0.5f;
 
     private void Awake()
     {
@@ -22,31 +18,28 @@ public class LowHealthScreenEffectVisualizer : MonoBehaviour
 
     private void RegisterPlayerIdentity(GameplayPlayerIdentity playerIdentity)
     {
-        
+        // The identity's player is the one whose health tints the screen.
+        RegisterPlayer(playerIdentity.Player.Unit);
     }
 
     private void RegisterPlayer(GameplayPlayer player)
     {
-        HealthContainer healthContainer = player.HealthContainer;
-        Il2CppSystem.Action<float, float> onHealthChanged = (System.Action<float, float>)((currentHealth, maxHealth) =>
+        player.OverrideHeatlh.Update += (currentHealth, maxHealth) =>
         {
             // Health is a fraction of max here; at or below the threshold the tint scales so that
             // full health at the threshold gives a small value and zero health gives the largest.
-            bool isOnLowHealth = currentHealth / maxHealth <= lowHealthThreshold;
+            bool isOnLowHealth = currentHealth / maxHealth <= WorldSerializationHelper.lowHealthThreshold;
             if (isOnLowHealth)
             {
                 // Example: threshold 0.5, max 100, current 25 gives (75/100)/0.5 = 1.5; the value
                 // can exceed 1.
-                ShowEffectOnLowHealth(((maxHealth - currentHealth) / maxHealth) / lowHealthThreshold);
+                ShowEffectOnLowHealth(((maxHealth - currentHealth) / maxHealth) / WorldSerializationHelper.lowHealthThreshold);
             }
             // Updated after showing, so the first low reading fades in and later ones set
             // intensity directly.
             wasOnLowHealth = isOnLowHealth;
-        });
-        healthContainer.OnHealthChanged = Il2CppSystem.Delegate.Combine(healthContainer.OnHealthChanged, onHealthChanged).Cast<Il2CppSystem.Action<float, float>>();
-        // The player goes down when its health is depleted.
-        Il2CppSystem.Action<bool, DamageInfo> onHealthDepleted = (System.Action<bool, DamageInfo>)((_, _) => HideEffectOnDown(PlayerStatus.Down));
-        healthContainer.OnHealthDepleted = Il2CppSystem.Delegate.Combine(healthContainer.OnHealthDepleted, onHealthDepleted).Cast<Il2CppSystem.Action<bool, DamageInfo>>();
+        };
+        player.Status.Preview.OnValueChanged += HideEffectOnDown;
     }
 
     private void HideEffectOnDown(PlayerStatus status)

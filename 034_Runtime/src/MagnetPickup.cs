@@ -1,4 +1,5 @@
 using System;
+using ProgressionData;
 using UnityEngine;
 using VContainer;
 using Unity.Netcode;
@@ -47,7 +48,11 @@ public class MagnetPickup : NetworkBehaviour, IPickup
     {
         // Schedules one extra move 0.2 seconds after Awake, on top of the per-frame moves from
         // Update.
-        Invoke(nameof(TryMoveAlongRiver), 0.2f);
+        StartCoroutine(
+            CoroutineUtil.ExecuteAt(() => { 
+                TryMoveAlongRiver(); 
+            
+            }, Time.time + 0.2f));
     }
 
     void Update()
@@ -59,20 +64,16 @@ public class MagnetPickup : NetworkBehaviour, IPickup
     {
         if (IsServer)
         {
-            // Expects the touching collider to sit on a child of the object that carries the player.
-            GameplayPlayer component = other.transform.parent.GetComponent<GameplayPlayer>();
+            // Expects the touching collider to sit on a child of the object that carries IPlayer.
+            IPlayer component = other.transform.parent.GetComponent<IPlayer>();
             //Added a bool to make sure only one person could pick it up
             if (!hasBeenPickedUp) {
-                if (component != null) {
+                if (RunCore.Instance.KitContainsPickup(Pickup)) {
                     // Set before the magnet starts, so later triggers on this server instance skip
                     // the pickup.
                     hasBeenPickedUp = true;        
-                    // The magnet pulls every orb towards the player who picked it up.
-                    foreach (ExperienceOrb orb in ExperienceOrb.AllOrbs) {
-                        orb.SetAttractedBy(NetworkObjectId);
-                        orb.AttractTowards(component.experienceOrbAttractor);
-                    }
-                    animator.SetTrigger(Pickup);
+                    component.Value.gameObject.GetComponent<CharacterConfigHandler>().EffectControllerReference.GetComponent<MagnetController>().StartMagnet();
+                    animator.SetTrigger("Pickup");
                     DespawnDelayedOnServerRpc();
                 } else {
                     // The pickup stays in play here and can be touched again.
@@ -85,6 +86,8 @@ public class MagnetPickup : NetworkBehaviour, IPickup
 
     public override void OnNetworkDespawn()
     {
+        // A despawned pickup no longer drifts or waits to despawn.
+        StopAllCoroutines();
     }
 
     void TryMoveAlongRiver()
@@ -98,7 +101,7 @@ public class MagnetPickup : NetworkBehaviour, IPickup
     void DespawnDelayedOnServerRpc()
     {
         // Despawn runs 1 second after this RPC is handled.
-        Invoke(nameof(Despawn), 1f);
+        StartCoroutine(CoroutineUtil.ExecuteAt(Despawn, Time.time + 1f));
     }
 
     void Despawn()

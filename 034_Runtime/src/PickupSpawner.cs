@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Unity.Netcode;
 using UnityEngine;
-using VContainer;
 using Random = UnityEngine.Random;
 
 public class PickupSpawner : NetworkSingleton<PickupSpawner>
@@ -24,13 +23,7 @@ public class PickupSpawner : NetworkSingleton<PickupSpawner>
 
     public System.Random random;
     public float lastPickupSpawnTime = 0f;
-    private IGameplayPlayerManager gameplayPlayerManager;
-
-    [Inject]
-    private void Construct(IGameplayPlayerManager gameplayPlayerManager)
-    {
-        this.gameplayPlayerManager = gameplayPlayerManager;
-    }
+    
 
     public override void Awake()
     {
@@ -55,7 +48,7 @@ public class PickupSpawner : NetworkSingleton<PickupSpawner>
         }
 
         // Calculate the sum of score multipliers
-        float totalScoreMultiplier = orbs.Sum(orb => orb.NumberOfExperience);
+        float totalScoreMultiplier = orbs.Sum(orb => orb.scoreMultiplier);
 
         // Calculate a random position value within the sum of score multipliers
         float randomValue = (float)random.NextDouble() * totalScoreMultiplier;
@@ -67,13 +60,13 @@ public class PickupSpawner : NetworkSingleton<PickupSpawner>
             // reduced for them, so smaller orbs pick up their share of the weight.
             if (orb.NumberOfExperience > amount) continue;
 
-            if (randomValue <= orb.NumberOfExperience)
+            if (randomValue <= orb.scoreMultiplier)
             {
                 selectedOrb = orb;
                 break;
             }
 
-            randomValue -= orb.NumberOfExperience;
+            randomValue -= orb.scoreMultiplier;
         }
 
         // When no fitting orb wins the roll, the leftover orb is used; the branches below then
@@ -123,8 +116,14 @@ public class PickupSpawner : NetworkSingleton<PickupSpawner>
         lastPickupSpawnTime = Time.time;
         NetworkObject pickUpSpawn = Instantiate(pickupObject, position, rotation);
         pickUpSpawn.Spawn();
-        // The RPC sent to everyone raises OnSpawned, on the server as well.
         NotifySpawnPickupRpc(new NetworkObjectReference(pickUpSpawn));
+        IPickup pickup = pickUpSpawn.GetComponent<IPickup>();
+        // The server raises OnSpawned here, and the RPC sent to everyone raises it again on the
+        // server as well.
+        OnSpawned.Invoke(pickup);
+        // The spawner hears of each pickup it spawned going away.
+        if (pickup != null)
+            pickup.OnDespawned += despawned => Debug.Log($"Despawned {pickupObject.name}");
         Debug.Log($"Spawning {pickupObject.name} at {position}");
     }
 
@@ -157,12 +156,12 @@ public class PickupSpawner : NetworkSingleton<PickupSpawner>
             return 1f;
         }
 
-        if (gameplayPlayerManager.IsPlayerInGame(clientId))
+        if (GameManager.TryGetPlayerIdByClientId(clientId, out NetworkPlayer killer))
         {
-            // A luck of zero or less falls back to 1, so luck never lowers the chance.
-            if (gameplayPlayerManager.GetStatFor(clientId, StatType.Luck) > 0)
+            // A luck drop count of zero or less falls back to 1, so luck never lowers the chance.
+            if (killer.PlayerComponents.luck.CurrentLuckDropCount > 0)
             {
-                return gameplayPlayerManager.GetStatFor(clientId, StatType.Luck);
+                return killer.PlayerComponents.luck.CurrentLuckDropCount;
             }
         }
 
@@ -255,9 +254,9 @@ public class PickupSpawner : NetworkSingleton<PickupSpawner>
         return randomFloat;
     }    
     
-    private static float GetHealthPickUpMultiplierForDifficulty(Difficulty selectedDifficulty)
+    private static float GetHealthPickUpMultiplierForDifficulty()
     {
-        int difficulty = (int)selectedDifficulty;
+        int difficulty = DifficultySteps.GetStep();
 
         return (difficulty * 1.5f) / PickupSpawner.HealthPickupChance;
     }

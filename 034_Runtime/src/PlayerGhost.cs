@@ -1,3 +1,4 @@
+using Gameplay.Player;
 using Runtime.Player;
 using System;
 using System.Collections;
@@ -75,7 +76,7 @@ public partial class PlayerGhost : NetworkBehaviour
 
             //This ensures that all position changes in the frame have been executed.
 
-            ghostRigidbody.position = transform.position;
+            ghostRigidbody.position = playerManager.GhostTransformAccess.position;
         }
     }
 #pragma warning restore UNT0013
@@ -96,7 +97,7 @@ public partial class PlayerGhost : NetworkBehaviour
             returningGhostNetworkObject.Spawn(true);
 
             // Need to be no later than this late because maybe the target cannot be known earlier.
-            returningGhost.StartReturningToReviver(targetReviveZone);
+            returningGhost.targetTransform = targetReviveZone.zoneCenter.transformFromForTargetPosition;
 
             DespawnOnAllClientsRpc();
         }
@@ -104,7 +105,10 @@ public partial class PlayerGhost : NetworkBehaviour
 
     private void Deactivate()
     {
-        Invoke(nameof(BecameAvailable), deactivateDelay);
+        DelayedUnityAction confirmDespawn = new(deactivateDelay, () =>
+        {
+            BecameAvailable();
+        });
     }
 
     [Rpc(SendTo.Everyone)]
@@ -130,6 +134,7 @@ public partial class PlayerGhost : NetworkBehaviour
 
     private void Destroy()
     {
+        Destroy(gameObject);
     }
 
     public PlayerGhost()

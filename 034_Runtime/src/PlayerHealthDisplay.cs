@@ -14,8 +14,6 @@ public class PlayerHealthDisplay : MonoBehaviour
     public IGameplayPlayerManager gameplayPlayerManager;
     public IStoreManager storeManager;
     private float? previousHealth;
-    private float maxHealth;
-    private PlayerReviveZone localReviveZone;
 
     public void Construct(IGameplayPlayerManager gameplayPlayerManager, IStoreManager storeManager)
     {
@@ -25,16 +23,23 @@ public class PlayerHealthDisplay : MonoBehaviour
 
     public void Awake()
     {
-        // The identity's status is followed from the start; the player and its revive zone as they
-        // spawn. The handlers ignore null for things not spawned yet.
-        OnLocalPlayerIdentitySpawned(gameplayPlayerManager.LocalIdentity);
-        GameplayPlayer.add_OnLocalSpawned((Action<GameplayPlayer>)OnLocalPlayerSpawned);
-        PlayerReviveZone.OnLocalSpawned += OnLocalReviveZoneSpawned;
-        OnLocalReviveZoneSpawned(localReviveZone);
+        bar.maxValue = PlayerHealthContainer.PLAYER_HEALTH_MAX;
+        // Each subscription is followed by a direct call with the current value, so a player,
+        // identity or zone that already spawned before Awake is still picked up. The handlers
+        // ignore null for things not spawned yet.
+        gameplayPlayerManager.OnLocalPlayerIdentitySpawned += OnLocalPlayerIdentitySpawned;
+        OnLocalPlayerIdentitySpawned(gameplayPlayerManager.localPlayerIdentity);
+        gameplayPlayerManager.OnLocalPlayerSpawned += OnLocalPlayerSpawned;
+        OnLocalPlayerSpawned(gameplayPlayerManager.localPlayer);
+        gameplayPlayerManager.OnLocalReviveZoneSpawned += OnLocalReviveZoneSpawned;
+        OnLocalReviveZoneSpawned(gameplayPlayerManager.localReviveZone);
         // These subscriptions stay in place while the object is inactive in the store, because
         // deactivation does not run OnDestroy. That way OnExitStore can reactivate it.
         storeManager.add_OnEnterStore((Action)OnEnterStore);
         storeManager.add_OnExitStore((Action)OnExitStore);
+        // if they're currently on the store, just hide it.
+        if (storeManager.isInStore)
+            OnEnterStore();
     }
 
     public void LateUpdate()
@@ -50,15 +55,17 @@ public class PlayerHealthDisplay : MonoBehaviour
     {
         if (gameplayPlayerManager != null)
         {
-            PlayerReviveZone.OnLocalSpawned -= OnLocalReviveZoneSpawned;
-            if (gameplayPlayerManager.LocalIdentity != null)
+            gameplayPlayerManager.OnLocalPlayerIdentitySpawned -= OnLocalPlayerIdentitySpawned;
+            if (gameplayPlayerManager.localPlayerIdentity != null)
             {
-                gameplayPlayerManager.LocalIdentity.remove_OnStateChanged((Action<PlayerStatus>)OnPlayerStateChanged);
+                gameplayPlayerManager.localPlayerIdentity.Player.Unit.Health.Health.OnValueChanged -= OnHealthChanged;
             }
-            if (localReviveZone != null)
+            // The zone is looked up again through the identity, so this only unsubscribes from the
+            // zone that the identity still reports.
+            if (gameplayPlayerManager.localPlayerIdentity != null && gameplayPlayerManager.localPlayerIdentity.Player.tryGetReviveZone(out var reviveZone))
             {
-                localReviveZone.OnStateChanged -= OnReviveZoneStateChanged;
-                localReviveZone.OnProgressUpdated -= OnReviveProgressUpdated;
+                reviveZone.OnStateChanged -= OnReviveZoneStateChanged;
+                reviveZone.OnProgressUpdated -= OnReviveProgressUpdated;
             }
             // Clearing the field means a second OnDestroy call skips this block.
             gameplayPlayerManager = null;
@@ -70,11 +77,11 @@ public class PlayerHealthDisplay : MonoBehaviour
         }
     }
 
-    private void OnLocalPlayerIdentitySpawned(IGameplayPlayerIdentity playerIdentity)
+    private void OnLocalPlayerIdentitySpawned(GameplayPlayerIdentity playerIdentity)
     {
         if (playerIdentity != null)
         {
-            playerIdentity.add_OnStateChanged((Action<PlayerStatus>)OnPlayerStateChanged);
+            playerIdentity.Player.Unit.Health.Health.OnValueChanged += OnHealthChanged;
         }
     }
 
@@ -82,22 +89,19 @@ public class PlayerHealthDisplay : MonoBehaviour
     {
         if (player != null)
         {
-            maxHealth = player.HealthContainer.MaxHealth;
-            bar.maxValue = maxHealth;
-            // The synced value reports the previous health first and the new one second.
-            player.HealthContainer.SyncedCurrentHealth.OnValueChanged += (previous, current) => OnHealthChanged(current, previous);
+            player.stateChanged += OnPlayerStateChanged;
+            OnPlayerStateChanged(player.status);
         }
     }
 
     private void OnLocalReviveZoneSpawned(PlayerReviveZone reviveZone)
     {
-        localReviveZone = reviveZone;
         if (reviveZone != null)
         {
             reviveZone.OnStateChanged += OnReviveZoneStateChanged;
             reviveZone.OnProgressUpdated += OnReviveProgressUpdated;
-            OnReviveZoneStateChanged(reviveZone.IsPlayerInZone);
-            OnReviveProgressUpdated(reviveZone.Progress);
+            OnReviveZoneStateChanged(reviveZone.bl_PlayerInZone);
+            OnReviveProgressUpdated(reviveZone.bl_Progress);
         }
         else
         {
@@ -111,9 +115,9 @@ public class PlayerHealthDisplay : MonoBehaviour
 
     /// <summary>
     /// While inactive, the bar is not updated and the animator is cleared, so no animation replays
-    /// when the display reappears.
+    /// when the display reappears. The synced health reports the previous value first.
     /// </summary>
-    private void OnHealthChanged(float health, float previousHealth)
+    private void OnHealthChanged(float previousHealth, float health)
     {
         if (isActiveAndEnabled)
             bar.value = health;
@@ -124,7 +128,7 @@ public class PlayerHealthDisplay : MonoBehaviour
         // otherwise if health was reduced, play hit animation.
         // otherwise, stop hit animation.
         if (!isActiveAndEnabled)
-            animations.UpdateLowHealthAnimation(false);
+            animations.SetAnimatorState(null);
         else if (IsProbablyRegeneration(health, previousHealth))
             UpdateAnimations(health);
         else
@@ -135,10 +139,10 @@ public class PlayerHealthDisplay : MonoBehaviour
 
     private void UpdateAnimations(float health)
     {
-        if (bar.value <= (maxHealth / 2) && health != 0)
+        if (bar.value <= (PlayerHealthContainer.PLAYER_HEALTH_MAX / 2) && health != 0)
         {
             // less or equal to 50%
-            animations.UpdateLowHealthAnimation(true);
+            animations.SetAnimatorState(HealthStateAnimations.HealthState.Warning);
         }
         else if (health == 0)
         {
@@ -148,8 +152,7 @@ public class PlayerHealthDisplay : MonoBehaviour
         else
         {
             // greater than 50%
-            animations.UpdateLowHealthAnimation(false);
-            animations.PlayHealedAnimation();
+            animations.SetAnimatorState(HealthStateAnimations.HealthState.Regen);
         }
     }
 
@@ -158,14 +161,14 @@ public class PlayerHealthDisplay : MonoBehaviour
         if (health != 0)
         {
             // show fancy hit thing
-            animations.PlayDamageTakenAnimation();
+            animations.SetAnimatorState(HealthStateAnimations.HealthState.Hit);
             leftCorner.SetActive(true);
             rightCorner.SetActive(true);
         }
         else
         {
             // remove everything
-            animations.UpdateLowHealthAnimation(false);
+            animations.SetAnimatorState(null);
             text.text = "Dead";
             leftCorner.SetActive(false);
             rightCorner.SetActive(false);
@@ -184,7 +187,7 @@ public class PlayerHealthDisplay : MonoBehaviour
             return false;
         if (health < previousHealth)
             return false;
-        if (bar.value <= (maxHealth / 2))
+        if (bar.value <= (PlayerHealthContainer.PLAYER_HEALTH_MAX / 2))
             return false;
         return true;
     }
@@ -197,7 +200,7 @@ public class PlayerHealthDisplay : MonoBehaviour
             // This keeps the text between the first '(' and the next ')', so "Zone
             // (TLG_Manual_Revive)" becomes "TLG_Manual_Revive". A name without parentheses is used
             // whole.
-            string name = localReviveZone.name;
+            string name = gameplayPlayerManager.localReviveZone.zone.name;
             if (name.Contains('('))
                 name = name.Substring(name.IndexOf("(") + 1);
             if (name.Contains(')'))
@@ -230,10 +233,13 @@ public class PlayerHealthDisplay : MonoBehaviour
 
     private void OnReviveProgressUpdated(float revivePercentage)
     {
-        if (localReviveZone == null)
+        if (gameplayPlayerManager.localReviveZone == null)
             return;
 
-        animations.UpdateBeingRevivedAnimation(true);
+        // The state is only set when it differs, so repeated progress updates do not restart the
+        // Regen animation.
+        if (animations.state != HealthStateAnimations.HealthState.Regen)
+            animations.SetAnimatorState(HealthStateAnimations.HealthState.Regen);
 
         reviveProgress.anchorMax = new Vector2(1, revivePercentage);
     }
@@ -242,7 +248,7 @@ public class PlayerHealthDisplay : MonoBehaviour
     {
         // A missing revive zone gives null, which counts as not in the zone. The corners are
         // hidden when the player is downed or dead, but stay shown while they are in the zone.
-        bool setInactive = localReviveZone?.IsPlayerInZone != true && status == PlayerStatus.Down;
+        bool setInactive = gameplayPlayerManager.localReviveZone?.bl_PlayerInZone != true && status == PlayerStatus.Down;
         leftCorner.SetActive(!setInactive);
         rightCorner.SetActive(!setInactive);
     }

@@ -50,9 +50,9 @@ public class PlayerReviveZone : NetworkBehaviour
 
   private bool GhostModeActive => shouldBeRevivedAsLastManStanding && playerManager.Identities.Count > 1;
 
-  public bool IsPlayerInZone => reviversInZone.Count > 0;
+  public bool bl_PlayerInZone => reviversInZone.Count > 0;
 
-  public float Progress => currentReviveTime / ReviveDuration;
+  public float bl_Progress => currentReviveTime / ReviveDuration;
 
   public PlayerReviveZone()
   {
@@ -463,4 +463,14 @@ public class PlayerReviveZone : NetworkBehaviour
   }
 
   #endregion
+
+  /// <summary>
+  /// The zone's own object, whose name tells a manual revive zone (PlayerHealthDisplay).
+  /// </summary>
+  public GameObject zone;
+
+  /// <summary>
+  /// The centre of the zone, that a returning ghost flies to (PlayerGhost).
+  /// </summary>
+  public ReviveZoneCenter zoneCenter;
 }

@@ -126,6 +126,7 @@ public unsafe class ReturningPlayerGhost : MonoBehaviour
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ReturningPlayerGhost>.NativeClassPtr);
 		ReturningPlayerGhost.NativeFieldInfoPtr_baseMovementSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReturningPlayerGhost>.NativeClassPtr, "baseMovementSpeed");
 		ReturningPlayerGhost.NativeFieldInfoPtr_MaximumMoveBackToReviverDuration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReturningPlayerGhost>.NativeClassPtr, "MaximumMoveBackToReviverDuration");
+		ReturningPlayerGhost.NativeFieldInfoPtr_targetTransform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReturningPlayerGhost>.NativeClassPtr, "targetTransform");
 		// Methods are looked up by metadata token rather than by name, so each token must match
 		// the method whose handle it fills; a swapped token would call the wrong native method
 		// with the wrong arguments.
@@ -379,6 +380,24 @@ public unsafe class ReturningPlayerGhost : MonoBehaviour
 			ReturningPlayerGhost._ReturnToReviver_d__3.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReturningPlayerGhost._ReturnToReviver_d__3>.NativeClassPtr, 100669946);
 			ReturningPlayerGhost._ReturnToReviver_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReturningPlayerGhost._ReturnToReviver_d__3>.NativeClassPtr, 100669947);
 			ReturningPlayerGhost._ReturnToReviver_d__3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReturningPlayerGhost._ReturnToReviver_d__3>.NativeClassPtr, 100669948);
+		}
+	}
+
+	// Called by the first-commit PlayerGhost.
+	private static readonly IntPtr NativeFieldInfoPtr_targetTransform;
+
+	/// <summary>The transform the ghost flies back to: the native field.</summary>
+	public unsafe Transform targetTransform
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetTransform));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Transform>(value);
+		}
+		set
+		{
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetTransform), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }
