@@ -126,6 +126,9 @@ public class Enemy : UnityEngine.MonoBehaviour
         Enemy.NativeMethodInfoPtr_get_isAlive = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, false, "get_isAlive", "System.Boolean");
         Enemy.NativeMethodInfoPtr_ApplyDamage = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, false, "ApplyDamage", "System.Void", "PlayerSpellDamageInfo");
         Enemy.NativeMethodInfoPtr_ApplyDamageOverNetwork = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, false, "ApplyDamageOverNetwork", "System.Void", "PlayerSpellDamageInfo");
+
+        Enemy.NativeMethodInfoPtr_IsCorrupted_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, false, "IsCorrupted", "System.Boolean");
+        Enemy.NativeMethodInfoPtr_get_CorruptionPosition_Public_get_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, false, "get_CorruptionPosition", "UnityEngine.Vector3");
     }
 
     /// <summary>
@@ -849,5 +852,34 @@ public class Enemy : UnityEngine.MonoBehaviour
         *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(damageInfo);
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsCorrupted_Public_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_CorruptionPosition_Public_get_Vector3_0;
+
+    /// <summary>
+    /// Whether the enemy has been corrupted, as the native enemy reports it.
+    /// </summary>
+    public unsafe bool IsCorrupted()
+    {
+        IntPtr exception = default(IntPtr);
+        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Enemy.NativeMethodInfoPtr_IsCorrupted_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+    }
+
+    /// <summary>
+    /// The point at which the enemy is corrupted, read through the native getter.
+    /// </summary>
+    public unsafe UnityEngine.Vector3 CorruptionPosition
+    {
+        get
+        {
+            IntPtr exception = default(IntPtr);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Enemy.NativeMethodInfoPtr_get_CorruptionPosition_Public_get_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(UnityEngine.Vector3*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+        }
     }
 }

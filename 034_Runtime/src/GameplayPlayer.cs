@@ -107,6 +107,8 @@ public class GameplayPlayer : NetworkBehaviour, IPlayer
         NativeMethodInfoPtr_add_stateChanged = IL2CPP.GetIl2CppMethod(classPtr, false, "add_stateChanged", "System.Void", "System.Action<PlayerStatus>");
         NativeMethodInfoPtr_remove_stateChanged = IL2CPP.GetIl2CppMethod(classPtr, false, "remove_stateChanged", "System.Void", "System.Action<PlayerStatus>");
         NativeMethodInfoPtr_get_status = IL2CPP.GetIl2CppMethod(classPtr, false, "get_status", "PlayerStatus");
+
+        NativeMethodInfoPtr_get_Position_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Position", "UnityEngine.Vector3");
     }
 
     /// <summary>
@@ -444,4 +446,11 @@ public class GameplayPlayer : NetworkBehaviour, IPlayer
 
     /// <summary>As a player that pickups touch, the gameplay player is itself.</summary>
     GameplayPlayer IPlayer.Value => this;
+
+    static readonly nint NativeMethodInfoPtr_get_Position_Public_get_Vector3_0;
+
+    /// <summary>
+    /// The player's position, as the native player reports it.
+    /// </summary>
+    public unsafe UnityEngine.Vector3 Position => *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_get_Position_Public_get_Vector3_0, null));
 }
