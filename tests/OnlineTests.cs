@@ -121,7 +121,7 @@ public unsafe class OnlineTests
         var nm = NewNetworkManager();
         SetStatic("Networking.Shared.dll", "NetworkingConstants", "MaxConnectedPlayers", 2);
         IL2CPP.RegisterMethodBody("BuildVersionProvider", "IsIncompatibleWith", (obj, args) => Box(IL2CPP.Il2CppStringToManaged((IntPtr)args[0]) != "1.4"));
-        var host = new HostState(null);
+        var host = new HostState((ILobbyService)null);
         host.Enter();
         Assert.True(nm.IsHost);
         Assert.Equal("PlayerHubOnline", SceneManager.GetActiveScene().name);

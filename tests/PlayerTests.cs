@@ -351,7 +351,7 @@ public unsafe class PlayerTests
         zone.reviversInZone.Add(reviver);
         PlayerLoop.Run(0.5f, 0.1f);
         Assert.Null(revived);
-        Assert.True(zone.Progress > 0.4f && zone.Progress < 0.6f);
+        Assert.True(zone.bl_Progress > 0.4f && zone.bl_Progress < 0.6f);
         PlayerLoop.Run(0.6f, 0.1f);
 
         Assert.True(revived);
