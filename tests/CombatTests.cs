@@ -147,27 +147,37 @@ public unsafe class CombatTests
         Assert.False(playingWhenCast);
         Assert.True(laser.castAudioSource.IsPlaying());
 
-        var hits = CountHits();
+        Host();
         var enemy = new GameObject("Enemy").AddComponent<Enemy>();
         var hitbox = Target<Hitbox>("EnemyHitbox", Vector3.zero, "Enemy");
         hitbox.transform.SetParent(enemy.transform);
-        enemy.hitbox = hitbox;
-        IL2CPP.RegisterMethodBody("HealthContainer", "get_CurrentHealth", (obj, args) => Box(10f));
-        var identity = Native<IGameplayPlayerIdentity>("GameplayPlayerIdentity");
-        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_LocalIdentity", (obj, args) => identity.Pointer);
-        IL2CPP.RegisterMethodBody("IGameplayPlayerIdentity", "get_OwnerClientId", (obj, args) => Box(5ul));
+        bool alive = true;
+        IL2CPP.RegisterMethodBody("Enemy", "get_isAlive", (obj, args) => Box(alive));
+        var applied = new List<string>();
+        foreach (var name in new[] { "ApplyDamage", "ApplyDamageOverNetwork" })
+            IL2CPP.RegisterMethodBody("Enemy", name, (obj, args) =>
+            {
+                applied.Add($"{name} {new PlayerSpellDamageInfo((IntPtr)args[0])._OwnerClientId_k__BackingField}");
+                return IntPtr.Zero;
+            });
+        var caster = new GameObject("Caster");
+        caster.AddComponent<NetworkObject>().SpawnWithOwnership(5);
+        var player = caster.AddComponent<GameplayPlayer>();
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_gameplayPlayer", (obj, args) => player.Pointer);
         var checker = new GameObject("Checker").AddComponent<LaserCollisionChecker>();
         Inject(checker, Native<IGameplayPlayerManager>("GameplayPlayerManager"));
-        var info = new PlayerSpellDamageInfo(0, SpellType.Laser);
-        checker.Setup(info);
+        checker.Setup(new PlayerSpellDamageInfo(0, SpellType.Laser));
 
+        // The damage is applied here, then sent over the network, in the caster's name.
         EnterTrigger(checker, hitbox.GetComponent<Collider>());
-        Assert.Equal(new[] { hitbox.GetComponent<HealthContainer>().Pointer }, hits);
-        Assert.Equal(5ul, info._OwnerClientId_k__BackingField);
-        // A collider on another layer is no enemy.
+        Assert.Equal(new[] { "ApplyDamage 5", "ApplyDamageOverNetwork 5" }, applied);
+        // A dead enemy, or a collider on another layer, takes no damage.
+        alive = false;
+        EnterTrigger(checker, hitbox.GetComponent<Collider>());
+        alive = true;
         hitbox.gameObject.layer = LayerMask.NameToLayer("Default");
         EnterTrigger(checker, hitbox.GetComponent<Collider>());
-        Assert.Single(hits);
+        Assert.Equal(2, applied.Count);
     }
 
     [Fact]

@@ -322,7 +322,8 @@ public unsafe class MenusTests
         IL2CPP.RegisterMethodBody("IObjectiveDirector", "add_OnObjectiveEnded", (obj, args) => { ended = Il2CppObjectPool.Get<Il2CppSystem.Action<IAmObjective, bool>>((IntPtr)args[0]); return IntPtr.Zero; });
         var night = new GameObject("night");
         night.SetActive(false);
-        night.AddComponent<NightModeController>().objectiveDirector = new IObjectiveDirector(IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(IObjectiveDirector))));
+        var controller = night.AddComponent<NightModeController>();
+        controller.objectiveDirector = new IObjectiveDirector(IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(IObjectiveDirector))));
         var ambient = new GameObject("ambient").AddComponent<AmbientSoundPlayer>();
         ambient.transform.SetParent(night.transform);
         ambient.regularAudioSource = ambient.gameObject.AddComponent<AudioSource>();
@@ -331,6 +332,7 @@ public unsafe class MenusTests
         (ambient.regularVolume, ambient.nightModeVolume) = (0.8f, 0.6f);
         ambient.regularAudioSource.volume = 0.8f;
         night.SetActive(true);
+        controller.effects.Add(ambient);
         PlayerLoop.Frame(0f);
 
         started.Invoke(null);

@@ -37,6 +37,7 @@ public unsafe class PlayerTests
         go.AddComponent<Rigidbody>();
         var orb = go.AddComponent<ExperienceOrb>();
         orb.NumberOfExperience = experience;
+        orb.scoreMultiplier = 1;
         return orb;
     }
 
@@ -58,11 +59,10 @@ public unsafe class PlayerTests
     }
 
     [Fact]
-    public void J53_RandomDrop_WaitsForBlockAndCooldown_AsksTheKillersLuck_AndAnnouncesOnce()
+    public void J53_RandomDrop_WaitsForBlockAndCooldown_AsksTheKillersLuck_AndAnnouncesTheSpawn()
     {
         PlayerLoop.Reset();
         Host();
-        var manager = Native<IGameplayPlayerManager>();
         var luckAskedFor = new List<ulong>();
         IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "IsPlayerInGame", (obj, args) => Box(true));
         IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "GetStatFor", (obj, args) =>
@@ -71,8 +71,9 @@ public unsafe class PlayerTests
             luckAskedFor.Add(*(ulong*)args[0]);
             return Box(2f);
         });
+        var instance = typeof(Singleton<GameplayPlayerManager>).GetProperty("Instance");
+        instance.SetValue(null, Native<GameplayPlayerManager>());
         var spawner = new GameObject("Spawner").AddComponent<PickupSpawner>();
-        Call(spawner, "Construct", manager);
         spawner.orbs = new List<ExperienceOrb>();
         var health = new GameObject("Health");
         spawner.healthPickup = health.AddComponent<NetworkObject>();
@@ -85,11 +86,13 @@ public unsafe class PlayerTests
 
         PlayerLoop.Run(6f, 0.5f);
         spawner.SpawnRandomDrop(Vector3.zero, 7);
-        Assert.Equal(1, announced);
+        // The server announces it, and the RPC to everyone announces it again.
+        Assert.Equal(2, announced);
         Assert.Equal(new ulong[] { 7, 7 }, luckAskedFor);
 
         spawner.SpawnRandomDrop(Vector3.zero, 7);
-        Assert.Equal(1, announced);
+        Assert.Equal(2, announced);
+        instance.SetValue(null, null);
     }
 
     [Fact]
@@ -108,35 +111,49 @@ public unsafe class PlayerTests
     }
 
     [Fact]
-    public void J53_MagnetPickup_DriftsAndItsServerPickupPullsEveryOrbToThePlayer()
+    public void J53_MagnetPickup_DriftsAndItsServerPickupPullsEveryOrbToThePlayerThenDespawns()
     {
         PlayerLoop.Reset();
         Host();
-        var magnet = Inactive<MagnetPickup>("Magnet", out var magnetObject);
-        var animator = magnetObject.AddComponent<Animator>();
+        var spawner = new GameObject("Spawner").AddComponent<PickupSpawner>();
+        var prefab = new GameObject("Magnet");
+        prefab.AddComponent<NetworkObject>();
+        prefab.AddComponent<MagnetPickup>();
+        spawner.SpawnPickup(Vector3.zero, Quaternion.identity, prefab.GetComponent<NetworkObject>());
+        var magnet = UnityEngine.Object.FindObjectsOfType<MagnetPickup>().Single(m => m.gameObject != prefab);
+        var animator = magnet.gameObject.AddComponent<Animator>();
         Set(magnet, "animator", animator);
-        magnetObject.AddComponent<NetworkObject>().Spawn();
-        magnetObject.SetActive(true);
         magnet.SetRiverVelocity(new Vector3(0, 0, 2));
         PlayerLoop.Frame(0.1f);
         Assert.Equal(0.2f, magnet.transform.position.z, 3);
 
-        var orb = Orb("Orb", 1);
         var orbs = new Il2CppSystem.Collections.Generic.List<ExperienceOrb>();
-        orbs.Add(orb);
+        orbs.Add(Orb("Orb", 1));
         ExperienceOrb.AllOrbs = orbs;
-        var attracted = new List<ulong>();
-        IL2CPP.RegisterMethodBody("ExperienceOrb", "SetAttractedBy", (obj, args) => { attracted.Add(*(ulong*)args[0]); return IntPtr.Zero; });
+        var pulledTo = new List<IntPtr>();
+        IL2CPP.RegisterMethodBody("ExperienceOrb", "AttractTowards", (obj, args) => { pulledTo.Add((IntPtr)args[0]); return IntPtr.Zero; });
+        var core = Native<ProgressionData.RunCore>();
+        var askedKit = new List<int>();
+        IL2CPP.RegisterMethodBody("ProgressionData.RunCore", "get_Instance", (obj, args) => core.Pointer);
+        IL2CPP.RegisterMethodBody("ProgressionData.RunCore", "KitContainsPickup", (obj, args) => { askedKit.Add(*(int*)args[0]); return Box(true); });
         var player = new GameObject("Player").AddComponent<GameplayPlayer>();
-        var collider = new GameObject("Body").AddComponent<Collider>();
-        collider.transform.SetParent(player.transform);
+        player.experienceOrbAttractor = Native<ExperienceOrbAttractor>();
+        var effects = new GameObject("Effects");
+        effects.transform.SetParent(player.transform);
+        effects.AddComponent<MagnetController>();
+        player.gameObject.AddComponent<CharacterConfigHandler>().EffectControllerReference = effects;
+        var body = new GameObject("Body").AddComponent<Collider>();
+        body.transform.SetParent(player.transform);
 
-        Call(magnet, "OnTriggerEnter", collider);
-        Call(magnet, "OnTriggerEnter", collider);
-
+        Call(magnet, "OnTriggerEnter", body);
+        Call(magnet, "OnTriggerEnter", body);
         Assert.True(magnet.hasBeenPickedUp);
-        Assert.Equal(new[] { magnet.NetworkObjectId }, attracted);
+        Assert.Equal(new[] { MagnetPickup.Pickup }, askedKit);
+        Assert.Equal(new[] { player.experienceOrbAttractor.Pointer }, pulledTo);
         Assert.True(animator.GetBool(MagnetPickup.Pickup));
+        // A second later it despawns, telling the spawner that spawned it.
+        PlayerLoop.Run(1.1f, 0.1f);
+        Assert.True(magnet == null);
     }
 
     [Fact]
@@ -374,18 +391,38 @@ public unsafe class PlayerTests
         var player = new GameObject("Player").AddComponent<GameplayPlayer>();
         var health = Native<PlayerHealthContainer>();
         health.SyncedCurrentHealth = new NetworkVariable<float>(100);
-        player.healthContainer = health;
         IL2CPP.RegisterMethodBody("GameplayPlayer", "get_HealthContainer", (obj, args) => health.Pointer);
-        IL2CPP.RegisterMethodBody("HealthContainer", "get_MaxHealth", (obj, args) => Box(100f));
+        var shown = Native<OverrideHealth>();
+        var status = Native<PlayerStatusValue>();
+        Il2CppSystem.Action<float, float> shownChanged = null;
+        Il2CppSystem.Action<PlayerStatus> statusPreviewChanged = null, stateChanged = null;
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "get_OverrideHeatlh", (obj, args) => shown.Pointer);
+        IL2CPP.RegisterMethodBody("OverrideHealth", "add_Update", (obj, args) => { shownChanged = Il2CppObjectPool.Get<Il2CppSystem.Action<float, float>>((IntPtr)args[0]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "get_Status", (obj, args) => status.Pointer);
+        IL2CPP.RegisterMethodBody("PlayerStatusValue", "get_Preview", (obj, args) => status.Pointer);
+        IL2CPP.RegisterMethodBody("PlayerStatusValue", "add_OnValueChanged", (obj, args) => { statusPreviewChanged = Il2CppObjectPool.Get<Il2CppSystem.Action<PlayerStatus>>((IntPtr)args[0]); return IntPtr.Zero; });
 
         var visualizer = Inactive<LowHealthScreenEffectVisualizer>("LowHealth", out var lowHealthObject);
         visualizer.screenEffectController = lowHealthObject.AddComponent<FullScreenPassRendererFeatureController>();
         lowHealthObject.SetActive(true);
+        foreach (var handler in spawnedHandlers)
+            handler.Invoke(player);
+        shownChanged.Invoke(25, 100);
+        shownChanged.Invoke(20, 100);
+        Assert.Equal((80f / 100f) / 0.5f, visualizer.screenEffectController.Intensity, 4);
+        statusPreviewChanged.Invoke(PlayerStatus.Down);
+        Assert.Equal(0f, visualizer.screenEffectController.Intensity);
 
-        var animations = new List<string>();
-        foreach (var name in new[] { "PlayHealedAnimation", "PlayDamageTakenAnimation" })
-            IL2CPP.RegisterMethodBody("HealthStateAnimations", name, (obj, args) => { animations.Add(name); return IntPtr.Zero; });
-        IL2CPP.RegisterMethodBody("HealthStateAnimations", "UpdateLowHealthAnimation", (obj, args) => { animations.Add("Low:" + *(bool*)args[0]); return IntPtr.Zero; });
+        float max = 100;
+        IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Runtime.dll", "", "PlayerHealthContainer"), "PLAYER_HEALTH_MAX"), &max);
+        var identity = Native<GameplayPlayerIdentity>();
+        identity.Player = new PlayerProfile { Unit = player };
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_localPlayerIdentity", (obj, args) => identity.Pointer);
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_localPlayer", (obj, args) => player.Pointer);
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "add_stateChanged", (obj, args) => { stateChanged = Il2CppObjectPool.Get<Il2CppSystem.Action<PlayerStatus>>((IntPtr)args[0]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "get_status", (obj, args) => Box(PlayerStatus.Alive));
+        var states = new List<string>();
+        IL2CPP.RegisterMethodBody("HealthStateAnimations", "SetAnimatorState", (obj, args) => { states.Add((*(HealthStateAnimations.HealthState?*)args[0])?.ToString() ?? "None"); return IntPtr.Zero; });
         var display = Inactive<PlayerHealthDisplay>("Display", out var displayObject);
         display.bar = new GameObject("Bar").AddComponent<UnityEngine.UI.Slider>();
         display.text = displayObject.AddComponent<TMPro.TextMeshProUGUI>();
@@ -395,18 +432,16 @@ public unsafe class PlayerTests
         display.animations = displayObject.AddComponent<HealthStateAnimations>();
         display.Construct(Native<IGameplayPlayerManager>(), Native<IStoreManager>());
         displayObject.SetActive(true);
-        foreach (var handler in spawnedHandlers)
-            handler.Invoke(player);
 
-        health.OnHealthChanged.Invoke(25, 100);
-        health.OnHealthChanged.Invoke(20, 100);
-        Assert.Equal((80f / 100f) / 0.5f, visualizer.screenEffectController.Intensity, 4);
-
+        // Falling health plays the hit state; a rise above half is regeneration.
         health.SyncedCurrentHealth.Value = 40;
         health.SyncedCurrentHealth.Value = 45;
         health.SyncedCurrentHealth.Value = 90;
-        Assert.Equal(new[] { "PlayDamageTakenAnimation", "PlayDamageTakenAnimation", "Low:False", "PlayHealedAnimation" }, animations);
-        Assert.Equal(90f, display.bar.value);
+        Assert.Equal(new[] { "Hit", "Hit", "Regen" }, states);
+        Assert.Equal((100f, 90f), (display.bar.maxValue, display.bar.value));
+        Assert.True(display.leftCorner.activeSelf);
+        stateChanged.Invoke(PlayerStatus.Down);
+        Assert.False(display.leftCorner.activeSelf);
     }
 
     [Fact]
@@ -417,8 +452,6 @@ public unsafe class PlayerTests
         var prefab = new GameObject("ReturningPrefab");
         prefab.AddComponent<NetworkObject>();
         prefab.AddComponent<ReturningPlayerGhost>();
-        var targets = new List<IntPtr>();
-        IL2CPP.RegisterMethodBody("ReturningPlayerGhost", "StartReturningToReviver", (obj, args) => { targets.Add((IntPtr)args[0]); return IntPtr.Zero; });
         var ghost = Inactive<PlayerGhost>("Ghost", out var ghostObject);
         ghostObject.AddComponent<Rigidbody>();
         ghostObject.AddComponent<Animator>();
@@ -427,10 +460,13 @@ public unsafe class PlayerTests
         ghost.deactivateDelay = 0.5f;
         ghostObject.SetActive(true);
         Assert.Contains(ghost, PlayerGhost.AllGhosts);
-        var zone = Inactive<PlayerReviveZone>("Zone", out _);
+        var zone = Inactive<PlayerReviveZone>("Zone", out var zoneObject);
+        zone.zoneCenter = zoneObject.AddComponent<ReviveZoneCenter>();
+        zone.zoneCenter.transformFromForTargetPosition = new GameObject("Center").transform;
 
         ghost.SpawnReturningGhostThenDespawnIfServer(zone);
-        Assert.Equal(new[] { zone.Pointer }, targets);
+        var returning = UnityEngine.Object.FindObjectsOfType<ReturningPlayerGhost>().Single(g => g.gameObject != prefab);
+        Assert.Same(zone.zoneCenter.transformFromForTargetPosition, returning.targetTransform);
         Assert.True(ghostObject.activeSelf);
         PlayerLoop.Run(0.6f, 0.1f);
         Assert.False(ghostObject.activeSelf);

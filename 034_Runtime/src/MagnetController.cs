@@ -8,7 +8,7 @@ public class MagnetController : MonoBehaviour
 {
     public void StartMagnet()
     {
-        ExperienceOrbAttractor attractor = GetComponentInParent<ExperienceOrbAttractor>();
+        ExperienceOrbAttractor attractor = GetComponentInParent<GameplayPlayer>().experienceOrbAttractor;
         foreach (ExperienceOrb orb in ExperienceOrb.AllOrbs)
             orb.AttractTowards(attractor);
     }
