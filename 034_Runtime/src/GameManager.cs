@@ -16,4 +16,13 @@ public class GameManager : Singleton<GameManager>
     /// This client's own gameplay player, once it has spawned.
     /// </summary>
     public GameplayPlayer Player => MultiplayerPlayer.localMultiplayerPlayer?.player;
+    /// The network player of a client that is in the game, found through the gameplay player
+    /// manager; false, with null, for any other client.
+    /// </summary>
+    public static bool TryGetPlayerIdByClientId(ulong clientId, out NetworkPlayer player)
+    {
+        IGameplayPlayerManager players = GameplayPlayerManager.Instance?.Cast<IGameplayPlayerManager>();
+        player = players != null && players.IsPlayerInGame(clientId) ? new NetworkPlayer(clientId, players) : null;
+        return player != null;
+    }
 }
