@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Runtime;
 using Runtime.Analytics.Service;
+using Runtime.Gameplay.Enemy;
 using Runtime.Player;
 using Unity.Netcode;
 using UnityEngine;
@@ -661,53 +662,59 @@ public unsafe class PlayerTests
         Assert.False(pairs[1].categoryProgressText.gameObject.activeSelf);
     }
 
-    class Spawner : IEnemySpawner
-    {
-        public readonly List<WaveConfiguration> Waves = new();
-        public void StartSpawning(WaveConfiguration wave) => Waves.Add(wave);
-        public void SpawnEliteEnemy(EliteEnemyConfiguration enemyType) { }
-    }
-
     [Fact]
-    public void J57_RunManagerStartRun_PicksAWorldConfiguration_AndEachWaveStartsAnAllowedEvent()
+    public void J57_RunManagerStartRun_PicksAWorldConfiguration_EachWaveKeepsSpawning_AndEventsWaitForTheDifficulty()
     {
         PlayerLoop.Reset();
         Host();
-        var started = new List<EnemyEvent>();
-        IL2CPP.RegisterMethodBody("IEnemyEventStarterController", "StartEvent", (obj, args) => { started.Add(*(EnemyEvent*)args[0]); return IntPtr.Zero; });
+        var started = new List<(int wave, IntPtr configuration)>();
+        IL2CPP.RegisterMethodBody("IEnemyEventStarterController", "StartEvent", (obj, args) => { started.Add((*(int*)args[0], (IntPtr)args[1])); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("IScreenBoundariesManager", "IsPositionOutOfBounds", (obj, args) => Box(true));
+        var spawns = Inactive<EnemySpawnPointManager>("Spawns", out var spawnsObject);
+        spawnsObject.SetActive(true);
+        spawns.Construct(null, Native<IScreenBoundariesManager>());
+        spawns.spawnableAreas = new List<SpawnableArea>();
+        spawns.allSpawnPoints.Add(new GameObject("Point").AddComponent<EnemySpawnPoint>());
+        spawns.allSpawnPoints[0].transform.position = new Vector3(7, 0, 0);
+        var enemy = new GameObject("Enemy").AddComponent<NetworkObject>();
         var waves = new Il2CppSystem.Collections.Generic.List<WaveConfiguration>();
-        waves.Add(new WaveConfiguration());
-        waves.Add(new WaveConfiguration());
+        foreach (var info in new[] { "First", "Second", "Third" })
+        {
+            var wave = new WaveConfiguration { waveInfo = info };
+            wave.enemySpawnEvents.Add(new EnemySpawnEvent { enemyPrefab = enemy, spawnIntervalInSeconds = 5 });
+            waves.Add(wave);
+        }
         var events = new Il2CppSystem.Collections.Generic.List<EventConfiguration>();
-        var early = new EventConfiguration();
-        early.EnemyEvent = (EnemyEvent)1;
-        var late = new EventConfiguration();
-        late.EnemyEvent = (EnemyEvent)2;
-        late.Wave = 5;
-        events.Add(early);
-        events.Add(late);
+        var hard = new EventConfiguration { recommendedWaveDifficultyMultiplier = 1, title = "Hard", description = "" };
+        events.Add(hard);
         var configuration = Native<RunConfiguration>();
         configuration.Waves = waves;
         configuration.Events = events;
         configuration.RunDurationInSeconds = 100;
+        configuration.timeBetweenWavesInSeconds = 10;
+        configuration.waveDifficultyMultiplierPerWaveBeaten = 0.5f;
         var manager = Inactive<RunManager>("RunManager", out var go);
         go.AddComponent<NetworkObject>().Spawn();
         Set(manager, "verdantMeadowsConfiguration", configuration);
         Set(manager, "frozenAncientsConfiguration", configuration);
-        Set(manager, "waveInfoText", go.AddComponent<TMPro.TextMeshProUGUI>());
-        var spawner = new Spawner();
-        Call(manager, "Construct", Native<IEnemyEventStarterController>(), spawner, Native<IRunData>());
+        var waveInfoText = go.AddComponent<TMPro.TextMeshProUGUI>();
+        Set(manager, "waveInfoText", waveInfoText);
+        Call(manager, "Construct", Native<IEnemyEventStarterController>(), null);
         go.SetActive(true);
+        int Enemies() => UnityEngine.Object.FindObjectsOfType<NetworkObject>().Count(o => o != enemy && o.transform.position == new Vector3(7, 0, 0));
 
         manager.StartRun();
         PlayerLoop.Frame();
         Assert.Same(configuration, manager.Configuration);
-        Assert.Equal(new[] { waves[0] }, spawner.Waves);
         Assert.Equal(1, manager.GetCurrentWave());
-        PlayerLoop.Run(50f, 1f);
-        Assert.Equal(new[] { waves[0], waves[1] }, spawner.Waves);
-        Assert.Equal(new[] { (EnemyEvent)1, (EnemyEvent)1 }, started);
-        Assert.Equal(0.5f, manager.GetCurrentProgress(), 1);
+        Assert.Equal(1, Enemies());
+        PlayerLoop.Run(26f, 1f);
+        // The event needs a multiplier of 1: √(0.5 × 2) once two waves are reached.
+        Assert.Equal(new[] { (2, hard.Pointer) }, started);
+        Assert.Equal(3, manager.GetCurrentWave());
+        Assert.Equal("Wave 2: Third", waveInfoText.text);
+        Assert.True(Enemies() > 3);  // each wave's spawning goes on after the next wave starts
+        Assert.Equal(0.26f, manager.GetCurrentProgress(), 2);
     }
 
     [Fact]

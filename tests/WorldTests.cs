@@ -177,12 +177,11 @@ public unsafe class WorldTests : IDisposable
     public void J50_EnemySpawnPointManager_LaysPointsHalfAUnitApart_AndPicksOffScreenNearest()
     {
         PlayerLoop.Reset();
-        On(typeof(EnemySpawnPoint), "_ctor", (o, a) => { Il2CppObjectPool.Get<EnemySpawnPoint>(o).localSpawnPointPosition = *(Vector3*)a[0]; return IntPtr.Zero; });
-        On(typeof(EnemySpawnPoint), "GetPosition", (o, a) => Box(Il2CppObjectPool.Get<EnemySpawnPoint>(o).localSpawnPointPosition));
         var screen = Native<IScreenBoundariesManager>("IScreenBoundariesManager");
-        var view = new ScreenBoundaries(null, new List<Vector3> { new(-1, -1, 0), new(3, -1, 0), new(3, 1, 0), new(-1, 1, 0) });
-        On(typeof(IScreenBoundariesManager), "GetAllScreenBoundaries", (o, a) => List(view).Pointer);
+        // The screen reaches to x = 3; a point is out of view past it by the margin.
+        On(typeof(IScreenBoundariesManager), "IsPositionOutOfBounds", (o, a) => Box((*(Vector3*)a[0]).x > 3 + *(float*)a[1]));
         At<GameplayPlayer>("player", Vector3.zero);
+        var identity = At<GameplayPlayerIdentity>("identity", Vector3.zero);
         var from = new GameObject("from").transform;
         var to = new GameObject("to").transform;
         to.position = new Vector3(10, 0, 0);
@@ -195,21 +194,29 @@ public unsafe class WorldTests : IDisposable
         manager.spawnPointsPerUnit = 2;
         manager.edgePoints = new List<Transform> { from, to };
         manager.spawnableAreas = new List<SpawnableArea>();
-        Inject(manager, null, screen);
+        manager.Construct(null, screen);
 
-        manager.CreateSpawnPoints(null);
-        var xs = manager.allSpawnPoints.Select(p => p.GetPosition().x).ToList();
+        manager.CreateSpawnPoints(identity);
+        var xs = manager.allSpawnPoints.Select(p => p.transform.position.x).ToList();
         Assert.Equal(40, xs.Count);
         Assert.Equal(Enumerable.Range(0, 20).Select(i => i * 0.5f), xs.Take(20).Select(x => MathF.Round(x, 4)));
+        Assert.All(manager.allSpawnPoints, p => Assert.Same(go.transform, p.transform.parent));
 
-        // Points beyond x = 3 are off screen; the pick is among the nearest fifth of them.
-        var picked = MathF.Round(manager.GetRandomSpawnPoint().GetPosition().x, 4);
-        Assert.InRange(picked, 3f, 4f);
+        // Points beyond x = 4.9 are out of view; the pick is among the nearest fifth of them.
+        var picked = MathF.Round(manager.GetRandomSpawnPoint().transform.position.x, 4);
+        Assert.InRange(picked, 5f, 5.5f);
 
-        On(typeof(EnemyDifficultyParameters), "GetExtraDifficultyMultiplierForCycle", (o, a) => Box(1f));
-        var wave = new WaveConfiguration { numberOfEnemiesPerSpawn = 3 };
-        var pattern = manager.GetRandomSpawnPointPattern(wave, null, new Vector3(10, 0, 0));
-        Assert.Equal(new[] { 10f, 9.5f, 9.5f }, pattern.Select(p => MathF.Round(p.GetPosition().x, 4)));
+        var wave = new WaveConfiguration { targetIdentity = identity, targetLocation = new Vector3(10, 0, 0), enemyCount = 3 };
+        var pattern = manager.GetRandomSpawnPointPattern(wave);
+        Assert.Equal(new[] { 10f, 9.5f, 9.5f }, pattern.Select(p => MathF.Round(p.transform.position.x, 4)));
+
+        manager.RemoveSpawnPoints(identity);
+        PlayerLoop.Frame();
+        Assert.Empty(manager.allSpawnPoints);
+        Assert.Empty(go.GetComponentsInChildren<EnemySpawnPoint>());
+        UnityEngine.Object.Destroy(go);
+        PlayerLoop.Frame();
+        Assert.Null(EnemySpawnPointManager.Instance);
     }
 
     [Fact]

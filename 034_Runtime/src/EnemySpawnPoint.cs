@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-public class EnemySpawnPoint : Il2CppSystem.Object
+public class EnemySpawnPoint : MonoBehaviour
 {
 	static EnemySpawnPoint()
 	{
@@ -75,15 +75,12 @@ public class EnemySpawnPoint : Il2CppSystem.Object
 	{
 	}
 
-	public unsafe EnemySpawnPoint(Vector3 localSpawnPointPosition, GameplayPlayerIdentity playerIdentity, EnemySpawnPointPattern pattern)
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EnemySpawnPoint>.NativeClassPtr))
+	/// <summary>
+	/// Gives the spawn point, made as a component on its own object, the player it belongs to.
+	/// </summary>
+	public void Construct(GameplayPlayerIdentity playerIdentity)
 	{
-		void** args = stackalloc void*[3];
-		args[0] = &localSpawnPointPosition;
-		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(playerIdentity);
-		args[2] = &pattern;
-		IL2CPP.il2cpp_runtime_invoke(EnemySpawnPoint.NativeMethodInfoPtr__ctor_Public_Void_Vector3_GameplayPlayerIdentity_EnemySpawnPointPattern_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
-		Il2CppException.RaiseExceptionIfNecessary(exception);
+		PlayerIdentity = playerIdentity;
 	}
 
 	public unsafe EnemySpawnPointPattern _Pattern_k__BackingField

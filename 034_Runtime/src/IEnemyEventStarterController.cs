@@ -22,6 +22,21 @@ public class IEnemyEventStarterController : Il2CppInterop.Runtime.InteropTypes.I
     }
 
     /// <summary>
+    /// Starts the event at the given wave; the run waits on what it returns until the event has started.
+    /// </summary>
+    public virtual unsafe Il2CppSystem.Collections.IEnumerator StartEvent(int wave, EventConfiguration eventConfiguration)
+    {
+        IntPtr* args = stackalloc IntPtr[2] { (IntPtr)(&wave), IL2CPP.Il2CppObjectBaseToPtr(eventConfiguration) };
+        IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_StartEvent_Public_Abstract_Virtual_New_IEnumerator_Int32_EventConfiguration_0), self, (void**)args, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
+    }
+
+    static readonly IntPtr NativeMethodInfoPtr_StartEvent_Public_Abstract_Virtual_New_IEnumerator_Int32_EventConfiguration_0 =
+        IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "IEnemyEventStarterController"), false, "StartEvent", "System.Collections.IEnumerator", "System.Int32", "EventConfiguration");
+
+    /// <summary>
     /// Resolves the class and the StartEvent handle by token; the token must match Runtime.dll.
     /// </summary>
     static IEnemyEventStarterController()

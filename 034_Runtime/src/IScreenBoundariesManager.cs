@@ -69,4 +69,20 @@ public class IScreenBoundariesManager : Il2CppInterop.Runtime.InteropTypes.Il2Cp
     public IScreenBoundariesManager(System.IntPtr pointer) : base(pointer)
     {
     }
+
+    private static readonly nint NativeMethodInfoPtr_IsPositionOutOfBounds_Public_Abstract_Virtual_New_Boolean_Vector3_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "IScreenBoundariesManager"), false, "IsPositionOutOfBounds", "System.Boolean", "UnityEngine.Vector3", "System.Single", "System.Single");
+
+    /// <summary>
+    /// Whether the point lies beyond the screen bounds by at least the given margins on the two axes.
+    /// </summary>
+    public unsafe virtual bool IsPositionOutOfBounds(UnityEngine.Vector3 position, float marginX, float marginY)
+    {
+        System.IntPtr* ptr = stackalloc System.IntPtr[3];
+        ptr[0] = (System.IntPtr)(&position);
+        ptr[1] = (System.IntPtr)(&marginX);
+        ptr[2] = (System.IntPtr)(&marginY);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsPositionOutOfBounds_Public_Abstract_Virtual_New_Boolean_Vector3_Single_Single_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out System.IntPtr val);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
+        return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+    }
 }

@@ -17,6 +17,36 @@ public class RunConfiguration : UnityEngine.ScriptableObject
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+	private static readonly IntPtr NativeFieldInfoPtr_waveDifficultyMultiplierPerWaveBeaten;
+
+	private static readonly IntPtr NativeFieldInfoPtr_world;
+
+	private static readonly IntPtr NativeFieldInfoPtr_timeBetweenWavesInSeconds;
+
+	/// <summary>
+	/// What each beaten wave adds to the run's wave difficulty (which grows with its square root).
+	/// </summary>
+	public unsafe float waveDifficultyMultiplierPerWaveBeaten
+	{
+		get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_waveDifficultyMultiplierPerWaveBeaten));
+		set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_waveDifficultyMultiplierPerWaveBeaten)) = value;
+	}
+
+	/// <summary>
+	/// The world this configuration is for.
+	/// </summary>
+	public unsafe World world
+	{
+		get => *(World*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_world));
+		set => *(World*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_world)) = value;
+	}
+
+	public unsafe float timeBetweenWavesInSeconds
+	{
+		get => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeBetweenWavesInSeconds));
+		set => *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timeBetweenWavesInSeconds)) = value;
+	}
+
 	public unsafe float RunDurationInSeconds
 	{
 		get
@@ -88,6 +118,9 @@ public class RunConfiguration : UnityEngine.ScriptableObject
 		NativeFieldInfoPtr_Events = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RunConfiguration>.NativeClassPtr, "Events");
 		NativeFieldInfoPtr_EliteEnemies = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RunConfiguration>.NativeClassPtr, "EliteEnemies");
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RunConfiguration>.NativeClassPtr, 100670940);
+		NativeFieldInfoPtr_waveDifficultyMultiplierPerWaveBeaten = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RunConfiguration>.NativeClassPtr, "waveDifficultyMultiplierPerWaveBeaten");
+		NativeFieldInfoPtr_world = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RunConfiguration>.NativeClassPtr, "world");
+		NativeFieldInfoPtr_timeBetweenWavesInSeconds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RunConfiguration>.NativeClassPtr, "timeBetweenWavesInSeconds");
 	}
 
 	/// <summary>

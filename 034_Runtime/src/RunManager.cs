@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Cinemachine;
+using Library.Runtime;
 using Il2CppPhasmophobia.Objectives;
 using TMPro;
 using Unity.Netcode;
@@ -27,14 +28,12 @@ public class RunManager : NetworkSingleton<RunManager>
     public NetworkVariable<int> CurrentWave;
     public NetworkVariable<int> CycleNumber;
     public Action<float> OnRunProgressed;
-    [SerializeField] private float waveDifficultyMultiplierPerWaveBeaten;
 
     [Inject]
-    private void Construct(IEnemyEventStarterController enemyEventStarterController, IEnemySpawner enemySpawner, IRunData runData)
+    private void Construct(IEnemyEventStarterController enemyEventStarterController, IEnemySpawner enemySpawner)
     {
         this.enemyEventStarterController = enemyEventStarterController;
         this.enemySpawner = enemySpawner;
-        this.runData = runData;
     }
 
     public override void Awake()
@@ -64,12 +63,8 @@ public class RunManager : NetworkSingleton<RunManager>
 
     private void OnRunFinished()
     {
-        // In endless mode the defeated boss starts the next cycle; otherwise the run ends here.
+        // The run stops progressing.
         runHasStarted = false;
-        if (runData.IsEndlessModeEnabled)
-        {
-            StartNewCycle();
-        }
     }
 
     public virtual float GetWaveDifficultyMultiplier()
@@ -77,7 +72,7 @@ public class RunManager : NetworkSingleton<RunManager>
         // Grows with the square root of waves reached, so each wave adds less than the one before.
         // Example: a per-wave value of 0.5 at wave 8 gives sqrt(4) = 2.
         return Mathf.Sqrt(
-            +(waveDifficultyMultiplierPerWaveBeaten * CurrentWave.Value)
+            +(Configuration.waveDifficultyMultiplierPerWaveBeaten * CurrentWave.Value)
         );
     }
 
@@ -132,10 +127,8 @@ public class RunManager : NetworkSingleton<RunManager>
         Debug.Log("Run has started!");
         // Only two of the four worlds can be rolled here; the others are reached only through a
         // configuration that already names them.
-        var worlds = new[] { World.VerdantMeadows, World.CrystalFrostlands };
-        var randomWorld = worlds[Random.Range(0, worlds.Length)];
+        var randomWorld = Library.Runtime.Utilities.GetRandomEnumFromList(World.VerdantMeadows, World.CrystalFrostlands);
         var runConfiguration = GetRunConfigurationForWorld(randomWorld);
-        currentWorld = randomWorld;
         Configuration = runConfiguration;
         currentCycleTimeInSeconds = 0;
         StartRunOnServerRpc();
@@ -147,8 +140,7 @@ public class RunManager : NetworkSingleton<RunManager>
         // Network variable writes are only allowed on the server, so this path must run there.
         CycleNumber.Value += 1;
         currentProgress = 0;
-        currentCycleTimeInSeconds = 0;
-        var runConfiguration = GetRunConfigurationForWorld(currentWorld);
+        var runConfiguration = GetRunConfigurationForWorld(Configuration.world);
         Configuration = runConfiguration;
         StartRunOnServerRpc();
     }
@@ -165,8 +157,7 @@ public class RunManager : NetworkSingleton<RunManager>
     private void StartRunOnClientRpc()
     {
         runHasStarted = true;
-        // A new determiner starts the run's objectives afresh.
-        objectiveDeterminer = new ObjectiveDeterminer();
+        objectiveDeterminer.ResetObjectives();
         // Runs on every peer, so each one steps through the waves on its own clock.
         StartCoroutine(StartWaves());
     }
@@ -174,8 +165,7 @@ public class RunManager : NetworkSingleton<RunManager>
     private IEnumerator StartWaves()
     {
         var waves = Configuration.Waves;
-        // The waves are spread evenly over the world's duration.
-        var timeBetweenWavesInSeconds = Configuration.RunDurationInSeconds / waves.Count;
+        var timeBetweenWavesInSeconds = Configuration.timeBetweenWavesInSeconds;
         for (var index = 0; index < waves.Count; index++)
         {
             var wave = waves[index];
@@ -211,7 +201,7 @@ public class RunManager : NetworkSingleton<RunManager>
         // An event qualifies only when both the difficulty threshold and the required wave have
         // been reached. The multiplier is recomputed for each event.
         return Configuration.Events.Where(enemyEvent =>
-            (float)enemyEvent.Difficulty <= GetWaveDifficultyMultiplier() &&
+            enemyEvent.recommendedWaveDifficultyMultiplier <= GetWaveDifficultyMultiplier() &&
             enemyEvent.Wave <= GetCurrentWave());
     }
 
@@ -246,15 +236,15 @@ public class RunManager : NetworkSingleton<RunManager>
         // Shown as the zero-based index but stored one-based, so the first wave is shown as "Wave
         // 0" while CurrentWave is 1.
         CurrentWave.Value = waveIndex + 1;
-        // Each wave starts spawning its enemies, which keep spawning after later waves begin.
-        enemySpawner.StartSpawning(waveConfiguration);
+        // Each wave starts one spawn event chosen at random, and it keeps spawning after later
+        // waves begin.
+        StartCoroutine(waveConfiguration.enemySpawnEvents.Random().StartSpawningContinuously());
     }
 
     private IEnumerator StartEvent(EventConfiguration enemyEvent)
     {
-        Debug.Log("Starting event: " + enemyEvent.EnemyEvent + " at wave " + CurrentWave.Value);
-        enemyEventStarterController.StartEvent(enemyEvent.EnemyEvent);
-        yield return null;
+        Debug.Log("Starting event: " + enemyEvent.title + ": " + enemyEvent.description);
+        yield return enemyEventStarterController.StartEvent(CurrentWave.Value, enemyEvent);
     }
 
     private void SpawnEliteEnemy(EliteEnemyConfiguration eliteEnemy)
@@ -277,11 +267,11 @@ public class RunManager : NetworkSingleton<RunManager>
     }
 
     [SerializeField]
-    private ObjectiveDeterminer objectiveDeterminer;
+    private ObjectiveDeterminer objectiveDeterminer = new ObjectiveDeterminer();
 
     private void DisplayWaveInfo(WaveConfiguration waveConfiguration, int waveIndex, Objective? objective = null)
     {
-        var waveInfo = "Wave " + waveIndex + ": " + waveConfiguration.name;
+        var waveInfo = "Wave " + waveIndex + ": " + waveConfiguration.waveInfo;
         if (objective != null)
         {
             waveInfo += " <color=#00FF00ff> " + "Objective: " + objective + "</color>";
@@ -316,6 +306,4 @@ public class RunManager : NetworkSingleton<RunManager>
 
     private IEnemyEventStarterController enemyEventStarterController;
     private IEnemySpawner enemySpawner;
-    private IRunData runData;
-    private World currentWorld;
 }

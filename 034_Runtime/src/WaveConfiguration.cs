@@ -74,4 +74,16 @@ public class WaveConfiguration : ScriptableObject
     public float GetSpawnIntervalInSecondsForTests() => spawnIntervalInSeconds;
     public int GetNumberOfEnemiesPerSpawn() => numberOfEnemiesPerSpawn;
 
+    /// <summary>
+    /// The ways this wave spawns its enemies; a wave starts one of them, at random.
+    /// </summary>
+    public List<EnemySpawnEvent> enemySpawnEvents = new List<EnemySpawnEvent>();
+    public string waveInfo;
+    /// <summary>
+    /// The player the wave's spawn pattern is laid out for, where that player is, and how many points it takes.
+    /// </summary>
+    public GameplayPlayerIdentity targetIdentity;
+    public Vector3 targetLocation;
+    public int enemyCount;
+
 }

@@ -520,7 +520,11 @@ public enum EnemySpawnPointPattern
     North = 0,
     East = 1,
     South = 2,
-    West = 3
+    West = 3,
+    /// <summary>
+    /// The points laid in a straight line along an edge.
+    /// </summary>
+    Straight = 4
 }
 
 /*

@@ -113,4 +113,15 @@ public unsafe class ObjectiveDeterminer : Il2CppSystem.Object
 		ObjectiveDeterminer.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ObjectiveDeterminer>.NativeClassPtr, 100670142);
 		ObjectiveDeterminer.NativeMethodInfoPtr__GetRandomObjective_b__5_0_Private_Boolean_Objective_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ObjectiveDeterminer>.NativeClassPtr, 100670144);
 	}
+
+	static readonly nint NativeMethodInfoPtr_ResetObjectives = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "ObjectiveDeterminer"), false, "ResetObjectives", "System.Void");
+
+	/// <summary>
+	/// Forgets the objectives determined so far, for a new run.
+	/// </summary>
+	public void ResetObjectives()
+	{
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(ObjectiveDeterminer.NativeMethodInfoPtr_ResetObjectives, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 }

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
-using VContainer;
 using UnityEngine;
 
 namespace Runtime.Gameplay.Enemy
@@ -33,7 +31,6 @@ namespace Runtime.Gameplay.Enemy
         /// Without a screen boundaries manager no point counts as out of view, so both pickers
         /// return null.
         /// </summary>
-        [Inject]
         public void Construct(IMapPositionProvider mapPositionProvider,
             IScreenBoundariesManager screenBoundariesManager)
         {
@@ -51,6 +48,8 @@ namespace Runtime.Gameplay.Enemy
 
         public void OnDestroy()
         {
+            // The spawn points go with this object, their parent; the singleton lets go of it.
+            if (Instance == this) Instance = null;
         }
 
         public virtual EnemySpawnPoint GetRandomSpawnPoint()
@@ -64,9 +63,9 @@ namespace Runtime.Gameplay.Enemy
             // A usable point is outside every safe area, clear of every obstructor and off screen.
             // Points of every player are considered here.
             var availablePoints = allSpawnPoints.FindAll(point =>
-                !IsPointInsideSpawnableArea(point.GetPosition())
-                && !IsObstructedByObstacle(point.GetPosition())
-                && IsAvailableOutOfView(point.GetPosition()));
+                !IsPointInsideSpawnableArea(point.transform.position)
+                && !IsObstructedByObstacle(point.transform.position)
+                && IsAvailableOutOfView(point.transform.position));
 
             if (availablePoints.Count == 0)
             {
@@ -76,9 +75,9 @@ namespace Runtime.Gameplay.Enemy
 
             // Get random avaible points and order it by distance to your pvp target
             availablePoints.Sort((a, b) =>
-                Vector3.Distance(a.GetPosition(), FindObjectOfType<GameplayPlayer>().transform.position)
+                Vector3.Distance(a.transform.position, FindObjectOfType<GameplayPlayer>().transform.position)
                     .CompareTo(
-                        Vector3.Distance(b.GetPosition(),
+                        Vector3.Distance(b.transform.position,
                             FindObjectOfType<GameplayPlayer>().transform.position)));
             // Get a random point from the closest points
 
@@ -136,8 +135,9 @@ namespace Runtime.Gameplay.Enemy
         {
             if (screenBoundariesManager != null)
             {
-                // True only when the point lies outside every player's screen bounds.
-                return !screenBoundariesManager.GetAllScreenBoundaries().ToArray().Any(boundaries => boundaries.IsWithinBounds(point));
+                // True only when the point lies beyond the screen bounds with this margin on both
+                // axes.
+                return screenBoundariesManager.IsPositionOutOfBounds(point, 1.9f, 1.9f);
             }
 
             return false;
@@ -163,7 +163,11 @@ namespace Runtime.Gameplay.Enemy
             var edgeLocations = GetSpawnPointLocations();
             foreach (var location in edgeLocations)
             {
-                var spawnPointComponent = new EnemySpawnPoint(location, playerIdentity, EnemySpawnPointPattern.North);
+                var spawnPoint = new GameObject("SpawnPoint");
+                spawnPoint.transform.position = location;
+                var spawnPointComponent = spawnPoint.AddComponent<EnemySpawnPoint>();
+                spawnPointComponent.Construct(playerIdentity);
+                spawnPoint.transform.SetParent(transform);
                 allSpawnPoints.Add(spawnPointComponent);
             }
         }
@@ -175,6 +179,7 @@ namespace Runtime.Gameplay.Enemy
             foreach (var spawnPoint in allSpawnPoints.FindAll(spawnPoint => spawnPoint.PlayerIdentity.Equals(playerIdentity)))
             {
                 allSpawnPoints.Remove(spawnPoint);
+                Destroy(spawnPoint.gameObject);
             }
         }
 
@@ -189,22 +194,22 @@ namespace Runtime.Gameplay.Enemy
                 var nextEdge = edgePoints[nextEdgeIndex];
                 spawnLocations.AddRange(GetSpawnLocations(
                     GetSpawnPointLocationsBetween(edge.position, nextEdge.position, edge.forward),
-                    EnemySpawnPointPattern.North));
+                    EnemySpawnPointPattern.Straight));
             }
 
             return spawnLocations;
         }
 
-        public List<EnemySpawnPoint> GetRandomSpawnPointPattern(WaveConfiguration waveConfiguration, GameplayPlayerIdentity targetIdentity, Vector3 targetLocation)
+        public List<EnemySpawnPoint> GetRandomSpawnPointPattern(WaveConfiguration waveConfiguration)
         {
             var enemyPattern = new List<EnemySpawnPoint>();
             // Same filters as GetRandomSpawnPoint, limited to the points created for the wave's
             // target player.
             foreach (var spawnPoint in allSpawnPoints.FindAll(point =>
-                !IsPointInsideSpawnableArea(point.GetPosition())
-                && !IsObstructedByObstacle(point.GetPosition())
-                && IsAvailableOutOfView(point.GetPosition())
-                && point.PlayerIdentity == targetIdentity))
+                !IsPointInsideSpawnableArea(point.transform.position)
+                && !IsObstructedByObstacle(point.transform.position)
+                && IsAvailableOutOfView(point.transform.position)
+                && point.PlayerIdentity == waveConfiguration.targetIdentity))
             {
                 enemyPattern.Add(spawnPoint);
             }
@@ -221,13 +226,13 @@ namespace Runtime.Gameplay.Enemy
             // Ascending distance puts the farthest points last, which is what the trimming below
             // relies on.
             enemyPattern.Sort((a, b) =>
-                Vector3.Distance(a.GetPosition(), targetLocation)
+                Vector3.Distance(a.transform.position, waveConfiguration.targetLocation)
                     .CompareTo(
-                        Vector3.Distance(b.GetPosition(),
-                            targetLocation)));
+                        Vector3.Distance(b.transform.position,
+                            waveConfiguration.targetLocation)));
             
             // keep remove the far spawn points until the required amount of spawn points is reached
-            while (enemyPattern.Count > waveConfiguration.NumberOfEnemiesPerSpawnForCycle)
+            while (enemyPattern.Count > waveConfiguration.enemyCount)
             {
                 // Keeps the enemyCount nearest points. An enemyCount of zero or below leaves an
                 // empty list rather than null.
@@ -242,8 +247,8 @@ namespace Runtime.Gameplay.Enemy
             switch (pattern)
             {
                 // return spawn points 
-                case EnemySpawnPointPattern.North:
-                    // North passes the locations through unchanged. Other patterns do the same.
+                case EnemySpawnPointPattern.Straight:
+                    // Straight passes the locations through unchanged. Other patterns do the same.
                     return spawnPoints;
                 default:
                     return spawnPoints;
@@ -274,12 +279,18 @@ namespace Runtime.Gameplay.Enemy
             foreach (var spawnPoint in allSpawnPoints)
             {
                 Gizmos.color = Color.red;
-                Gizmos.DrawWireSphere(spawnPoint.GetPosition(), 0.1f);
+                Gizmos.DrawWireSphere(spawnPoint.transform.position, 0.1f);
+                var spawnObstructor = spawnPoint.GetComponent<EnemySpawnObstructor>();
 
-                bool isObstructed = IsObstructedByObstacle(spawnPoint.GetPosition());
+                bool isObstructed = false;
 
-                // Green marks a point that a registered obstructor reports blocked. Points
-                // that are clear stay red.
+                if (spawnObstructor != null)
+                {
+                    isObstructed = spawnObstructor.IsObstructed(spawnPoint.transform.position);
+                }
+
+                // Green marks a point whose own EnemySpawnObstructor reports it blocked. Points
+                // without one stay red.
                 if (isObstructed)
                 {
                     Gizmos.color = Color.green;
@@ -289,7 +300,7 @@ namespace Runtime.Gameplay.Enemy
                     Gizmos.color = Color.red;
                 }
 
-                Gizmos.DrawWireSphere(spawnPoint.GetPosition(), 0.1f);
+                Gizmos.DrawWireSphere(spawnPoint.transform.position, 0.1f);
             }
         }
 
@@ -303,8 +314,9 @@ namespace Runtime.Gameplay.Enemy
                 var areaRect = area.ToRect();
                 foreach (var point in spawnObstructors)
                 {
-                    // An area turns green when any registered obstructor blocks its center.
-                    if (point.IsObstructing(area.Center))
+                    // An area turns green when any registered obstructor's location falls inside
+                    // its rectangle.
+                    if (areaRect.Contains(point.GetLocation()))
                     {
                         Gizmos.color = Color.green;
                         Gizmos.DrawWireCube(area.Center,
