@@ -750,44 +750,65 @@ public unsafe class PlayerTests
     }
 
     [Fact]
-    public void J57_Portals_OrchestratorOpensPortals_AndATeleportRequestBuildsItsConnection()
+    public void J57_Portals_OrchestratorOpensPortals_ATeleportMovesThePlayerToTheOtherPortal_AndThePilotClosesOne()
     {
         PlayerLoop.Reset();
         Host();
-        var prepared = new List<ulong>();
-        IL2CPP.RegisterMethodBody("TeleportSequencer", "Prepare", (obj, args) => { prepared.Add(*(ulong*)args[0]); return IntPtr.Zero; });
+        var played = new List<PortalSoundState>();
+        IL2CPP.RegisterMethodBody("PortalSoundPlayer", "Play", (obj, args) => { played.Add(*(PortalSoundState*)args[0]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("TeleportSequencer", "ShowUI", (obj, args) => { Il2CppObjectPool.Get<TeleportSequencer>(obj).readyToTeleport = true; return IntPtr.Zero; });
         var orchestrator = Inactive<PortalOrchestrator>("Portals", out var go);
         go.AddComponent<NetworkObject>();
-        orchestrator.maxAmountOfActivePortals = 2;
+        orchestrator.maxAmountOfActivePortals = 1;
+        orchestrator.spawnNewPortalAfterTeleportDelay = 1;
         orchestrator.sequencer = go.AddComponent<TeleportSequencer>();
         orchestrator.portals = new Il2CppSystem.Collections.Generic.List<Portal>();
         for (int i = 0; i < 3; i++)
         {
-            var portal = new GameObject("Portal" + i).AddComponent<Portal>();
-            portal.trigger = portal.gameObject.AddComponent<Collider>();
-            portal.animationPlayer = portal.gameObject.AddComponent<PortalAnimationPlayer>();
-            portal.soundPlayer = portal.gameObject.AddComponent<PortalSoundPlayer>();
+            var portal = Inactive<Portal>("Portal" + i, out var portalObject);
+            portal.transform.position = new Vector3(10 * i, 0, 5);
+            portal.trigger = portalObject.AddComponent<Collider>();
+            portal.animationPlayer = portalObject.AddComponent<PortalAnimationPlayer>();
+            portal.soundPlayer = portalObject.AddComponent<PortalSoundPlayer>();
+            portal.soundPlayer.audioSource = portalObject.AddComponent<AudioSource>();
+            portal.soundPlayer.audioSource.clip = new AudioClip { length = 1 };
+            portal.destination = new GameObject("Destination" + i).transform;
+            portal.destination.position = new Vector3(10 * i, 0, 0);
+            portalObject.SetActive(true);
             orchestrator.portals.Add(portal);
         }
+        foreach (var portal in orchestrator.portals)
+            portal.connectedPortal = orchestrator.portals[(orchestrator.portals.IndexOf(portal) + 1) % 3];
         go.SetActive(true);
         go.GetComponent<NetworkObject>().Spawn();
 
-        Assert.Equal(2, orchestrator.activePortalIndices.Count);
-        var from = orchestrator.portals[orchestrator.activePortalIndices[0]];
+        var from = Assert.Single(orchestrator.portals.ToArray(), p => p.IsActive);
+        var to = orchestrator.portals[from == orchestrator.portals[0] ? 1 : 0];
+        Assert.Equal(new[] { PortalSoundState.Idle, PortalSoundState.Idle, PortalSoundState.Idle, PortalSoundState.Wobble }, played);
         var player = new GameObject("Player");
-        player.AddComponent<NetworkObject>().SpawnWithOwnership(1);
-        player.AddComponent<GameplayPlayer>();
+        player.transform.position = from.destination.position;
+        player.AddComponent<NetworkObject>().SpawnAsPlayerObject(0);
+        player.AddComponent<GamePlayerNetworked>();
         var body = player.AddComponent<Collider>();
-        Call(from, "OnTriggerEnter", body);
-        Assert.Empty(prepared);
+        Call(from, "OnTriggerEnter", body);   // not ready yet: the connected portal's sound plays, and 2 s more
+        PlayerLoop.Frame();
+        Assert.Empty(orchestrator.currentConnections);
 
-        PlayerLoop.Run(3f, 0.5f);
+        PlayerLoop.Run(3.5f, 0.5f);
         Call(from, "OnTriggerEnter", body);
-        Assert.Equal(new ulong[] { 1 }, prepared);
-        var connection = Assert.Single(orchestrator.currentConnections);
-        Assert.Same(from, connection.PortalA);
-        Assert.NotSame(from, connection.PortalB);
-        Assert.Same(connection.PortalB, connection.GetConnected(from));
+        PlayerLoop.Run(0.5f, 0.1f);
+        Assert.Equal(to.destination.position, player.transform.position);
+        Assert.False(GameManager.netController.isTeleporting);
+        PlayerLoop.Run(1.5f, 0.1f);
+        Assert.False(from.IsActive);  // the used portal closes once a new one is open
+        Assert.Contains(orchestrator.portals.ToArray(), p => p.IsActive);
+
+        var open = orchestrator.portals.ToArray().First(p => p.IsActive);
+        var pilot = new GameObject("Pilot").AddComponent<GamePlayerNetworked>();
+        pilot.IsPilot = true;
+        pilot.transform.position = open.transform.position;
+        Call(open, "OnTriggerEnter", pilot.gameObject.AddComponent<Collider>());
+        Assert.False(open.IsActive || open.trigger.enabled);
     }
 
     [Fact]

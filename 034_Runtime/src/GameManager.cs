@@ -11,4 +11,7 @@ public class GameManager
     public bool IsRoomMaster() => NetworkManager.Singleton == null || NetworkManager.Singleton.IsHost;
 
     public bool IsMultiplayer() => NetworkManager.Singleton != null && NetworkManager.Singleton.ConnectedClientsIds.Count > 1;
+
+    /// <summary>The local client's teleports.</summary>
+    public static NetController netController { get; } = new NetController();
 }

@@ -18,6 +18,27 @@ public class Portal : MonoBehaviour
     public PortalOrchestrator Orchestrator;
     public bool isClosing;
     public float readyToTeleportTimestamp;
+    public int portalId;
+    /// <summary>
+    /// Where a player who comes out of this portal is put.
+    /// </summary>
+    public Transform destination;
+
+    private bool isActive;
+
+    /// <summary>
+    /// Open or closed; setting it opens or closes the portal.
+    /// </summary>
+    public bool IsActive
+    {
+        get => isActive;
+        set
+        {
+            isActive = value;
+            if (value) Open();
+            else Close();
+        }
+    }
 
     public Portal()
     {
@@ -27,6 +48,12 @@ public class Portal : MonoBehaviour
     {
     }
 
+    private void Awake()
+    {
+        soundPlayer.Play(PortalSoundState.Idle);
+        animationPlayer.Play(PortalAnimationState.Idle);
+    }
+
     private void OnTriggerEnter(Collider other)
     {
         // Only the server handles portal entries
@@ -34,29 +61,44 @@ public class Portal : MonoBehaviour
             return;
 
         // If not player return
-        var player = other.GetComponent<GameplayPlayer>();
+        var player = other.GetComponent<GamePlayerNetworked>();
         if (player == null)
             return;
 
-        // Check whether we are ready to teleport first
-        if (Time.time > readyToTeleportTimestamp)
+        // If player is pilot tell it to close and teleport players
+        if (player.IsPilot)
         {
-            OnTeleportRequested(player.OwnerClientId);
+            // The pilot never teleports through the trigger; entering only asks the server to
+            // close the portal.
+            player.ClosePortalServerRpc();
+        }
+        else
+        {
+            // Check whether we are ready to teleport first
+            if (Time.time > readyToTeleportTimestamp)
+            {
+                // If player is not the pilot trigger portal for them
+                OnTeleportRequested(player.OwnerClientId);
+            }
         }
     }
 
     public void PlayTeleportAnimation()
     {
-        animationPlayer.PlayPortalTeleportAnimation();
+        animationPlayer.Play(PortalAnimationState.Use);
+        soundPlayer.Play(PortalSoundState.Teleport);
     }
 
     public void Open()
     {
-        // Enable trigger
+        // Play wobble sound and enable trigger
+        soundPlayer.Play(PortalSoundState.Wobble);
         trigger.enabled = true;
+        // Enable visual mesh
+        animationPlayer.Play(PortalAnimationState.Idle);
         isClosing = false;
         // Set timestamp to portal being ready
-        readyToTeleportTimestamp = Time.time + animationPlayer.GetEnterAnimationDuration() + 2;
+        readyToTeleportTimestamp = Time.time + connectedPortal.soundPlayer.audioSource.clip.length + 2;
     }
 
     public void Close()
@@ -64,15 +106,18 @@ public class Portal : MonoBehaviour
         // Start closing coroutine to turn off triggers, wait until the sound
         // finishes playing and then hide mesh
         isClosing = true;
-        StartCoroutine(CloseCoroutine());
+        // Runs on SceneContainerHolder rather than this object, so the wait is not tied to this
+        // portal's own coroutine host.
+        SceneContainerHolder.Instance.StartCoroutine(CloseCoroutine());
     }
 
     private IEnumerator CloseCoroutine()
     {
         // disable trigger as soon as closing starts
         trigger.enabled = false;
-        // wait for the exit animation to finish playing
-        yield return new WaitForSeconds(animationPlayer.GetExitAnimationDuration());
+        soundPlayer.PlayUntilIdle(PortalSoundState.Idle);
+        // wait for the sound to finish playing
+        yield return new WaitUntil(() => soundPlayer.currentState == PortalSoundState.Idle);
         // hide the visual mesh if still closing
         if (isClosing)
             HideVisuals();
@@ -82,7 +127,7 @@ public class Portal : MonoBehaviour
     private void HideVisuals()
     {
         // Hide mesh
-        animationPlayer.ClosePortal();
+        animationPlayer.Play(PortalAnimationState.None);
     }
 
     public void PlayEnterSound()

@@ -194,4 +194,16 @@ public class PortalAnimationPlayer : MonoBehaviour
             var __value = (System.Int32) 0; IL2CPP.il2cpp_field_static_get_value(PortalAnimationPlayer.NativeFieldInfoPtr_Teleport, &__value); return __value;
         }
     }
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Play_Public_Void_PortalAnimationState_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "PortalAnimationPlayer"), false, "Play", "System.Void", "PortalAnimationState");
+
+    /// <summary>
+    /// Plays the animation of the state; None hides the portal.
+    /// </summary>
+    public unsafe void Play(PortalAnimationState state)
+    {
+        System.IntPtr* args = stackalloc System.IntPtr[1] { (System.IntPtr)(&state) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Play_Public_Void_PortalAnimationState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
 }

@@ -48,8 +48,6 @@ public partial class PortalOrchestrator : NetworkBehaviour
     {
         // Ensure the count does not exceed the number of available portals
         count = Mathf.Min(count, portals.Count);
-        // The RPC to everyone marks the chosen portals active, on the server as well.
-        List<int> portalIndices = new List<int>();
 
         for (int i = 0; i < count; i++)
         {
@@ -59,10 +57,10 @@ public partial class PortalOrchestrator : NetworkBehaviour
                 portal = portals[UnityEngine.Random.Range(0, portals.Count)];
             }
 
-            portalIndices.Add(portals.IndexOf(portal));
+            activePortalIndices.Add(portals.IndexOf(portal));
         }
 
-        OpenPortalsRpc(portalIndices.ToArray());
+        OpenPortalsRpc(activePortalIndices.ToArray());
     }
 
 
@@ -80,7 +78,7 @@ public partial class PortalOrchestrator : NetworkBehaviour
         foreach (int index in portalIndices)
         {
             if (index < 0 || index >= portals.Count) continue;
-            portals[index].Open();
+            portals[index].IsActive = true;
             activePortalIndices.Add(index);
         }
         return;
@@ -119,9 +117,9 @@ public partial class PortalOrchestrator : NetworkBehaviour
 
     private void DetermineTeleportConnection(ulong clientId, Portal fromPortal)
     {
-        sequencer.Prepare(clientId, fromPortal);
+        sequencer.ShowUI();
         Portal toPortal = GetPortalToConnectWith(fromPortal);
-        Debug.Log($"{clientId} connects {fromPortal.name} to {toPortal.name}");
+        Debug.Log($"{clientId} connects {fromPortal.portalId} to {toPortal.portalId}");
 
         ExecuteTeleportRpc(clientId, portals.IndexOf(fromPortal), portals.IndexOf(toPortal));
     }
@@ -142,7 +140,12 @@ public partial class PortalOrchestrator : NetworkBehaviour
     IEnumerator ExecuteTeleport(ulong clientId, Portal fromPortal, Portal toPortal)
     {
 
-        yield return sequencer.Execute(clientId, fromPortal, toPortal);
+        //wait for local client to be ready
+        yield return new WaitUntil((System.Func<bool>)(() => sequencer.readyToTeleport));
+        yield return new WaitForSeconds(0.1f);
+
+
+        GameManager.netController.TeleportEvent(fromPortal.destination, toPortal.destination);
 
         CompleteTeleportRpc(clientId, portals.IndexOf(fromPortal));
     }
@@ -151,22 +154,21 @@ public partial class PortalOrchestrator : NetworkBehaviour
     void CompleteTeleportRpc(ulong clientId, int portalIndex)
     {
         if (portalIndex < 0 || portalIndex >= portals.Count) return;
-        ClearTeleportConnection(clientId, portals[portalIndex]);
+        ClearTeleportConnection(clientId);
         var connection = GetOrCreateConnection(portals[portalIndex]);
-        SetConnectionToClose(connection);
+        StartCoroutine(ActivateNewPortalsAfterConnectionClosed(connection));
     }
 
-    void ClearTeleportConnection(ulong clientId, Portal portal)
+    void ClearTeleportConnection(ulong clientId)
     {
-        sequencer.Complete(clientId, portal);
-        currentConnections.ForEach((System.Action<PortalConnection>)(connection => connection.TeleportingPlayers.Remove(clientId)));
+        GameManager.netController.isTeleporting = false;
     }
 
     private IEnumerator ActivateNewPortalsAfterConnectionClosed(PortalConnection connection)
     {
         yield return new WaitForSeconds(spawnNewPortalAfterTeleportDelay);
 
-        while (connection.TeleportingPlayers.Count > 0)
+        while (GameManager.netController.isTeleporting)
         {
             yield return null;
         }
@@ -193,13 +195,14 @@ public partial class PortalOrchestrator : NetworkBehaviour
     {
         var foundConnections = currentConnections.FindAll((System.Predicate<PortalConnection>)(connection =>
                     connection.PortalA == fromPortal));
-        // A connection takes one player at a time.
         var connection = foundConnections.Find((System.Predicate<PortalConnection>)(connection =>
-                    connection.TeleportingPlayers.Count < 1));
+                    connection.TeleportingPlayers.Count < connection.connectionCount));
         if (connection == null)
         {
             Debug.Log($"{fromPortal} created new connection");
-            connection = new PortalConnection(fromPortal, GetPortalToConnectWith(fromPortal));
+            connection = new PortalConnection();
+            connection.PortalA = fromPortal;
+            connection.connectionCount = 1;
             currentConnections.Add(connection);
         }
         return connection;
@@ -229,7 +232,9 @@ public partial class PortalOrchestrator : NetworkBehaviour
 
     private bool PortalIsActive(Portal portal)
     {
-        return activePortalIndices.Contains(portals.IndexOf(portal));
+        // An open portal, as OpenPortalsRpc and ClosePortalRpc set it; a connection is made only
+        // for a teleport through an active portal.
+        return portal.IsActive;
     } 
     #endregion
 
@@ -238,8 +243,7 @@ public partial class PortalOrchestrator : NetworkBehaviour
     private void ClosePortalRpc(int index)
     {
         if (index < 0 || index >= portals.Count) return;
-        portals[index].Close();
-        activePortalIndices.Remove(index);
+        portals[index].IsActive = false;
     }
 
     private void OnValidate()

@@ -102,4 +102,55 @@ public class PortalSoundPlayer : MonoBehaviour
         NativeMethodInfoPtr_PlayPortalExit_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PortalSoundPlayer>.NativeClassPtr, 100669908);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PortalSoundPlayer>.NativeClassPtr, 100669909);
     }
+
+    private static readonly IntPtr NativeFieldInfoPtr_currentState = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Runtime.dll", "", "PortalSoundPlayer"), "currentState");
+
+    private static readonly IntPtr NativeFieldInfoPtr_audioSource = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Runtime.dll", "", "PortalSoundPlayer"), "audioSource");
+
+    private static readonly IntPtr NativeMethodInfoPtr_Play_Public_Void_PortalSoundState_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "PortalSoundPlayer"), false, "Play", "System.Void", "PortalSoundState");
+
+    private static readonly IntPtr NativeMethodInfoPtr_PlayUntilIdle_Public_Void_PortalSoundState_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "PortalSoundPlayer"), false, "PlayUntilIdle", "System.Void", "PortalSoundState");
+
+    /// <summary>
+    /// The sound state now playing.
+    /// </summary>
+    public unsafe PortalSoundState currentState
+    {
+        get => *(PortalSoundState*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentState));
+        set => *(PortalSoundState*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentState)) = value;
+    }
+
+    public unsafe AudioSource audioSource
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioSource));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<AudioSource>(value);
+        }
+        set
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_audioSource), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    /// <summary>
+    /// Plays the sound of the state.
+    /// </summary>
+    public unsafe void Play(PortalSoundState state)
+    {
+        IntPtr* args = stackalloc IntPtr[1] { (IntPtr)(&state) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Play_Public_Void_PortalSoundState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    /// <summary>
+    /// Plays the current sound to its end, then goes to the given state.
+    /// </summary>
+    public unsafe void PlayUntilIdle(PortalSoundState state)
+    {
+        IntPtr* args = stackalloc IntPtr[1] { (IntPtr)(&state) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayUntilIdle_Public_Void_PortalSoundState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
 }

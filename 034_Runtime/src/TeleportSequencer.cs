@@ -488,4 +488,26 @@ public class TeleportSequencer : UnityEngine.MonoBehaviour
             }
         }
     }
+
+    private static readonly IntPtr NativeFieldInfoPtr_readyToTeleport = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "TeleportSequencer"), "readyToTeleport");
+
+    private static readonly IntPtr NativeMethodInfoPtr_ShowUI_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "TeleportSequencer"), false, "ShowUI", "System.Void");
+
+    /// <summary>
+    /// Set once the local client has shown the teleport and may be moved.
+    /// </summary>
+    public unsafe bool readyToTeleport
+    {
+        get => *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_readyToTeleport));
+        set => *(bool*)(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_readyToTeleport)) = value;
+    }
+
+    /// <summary>
+    /// Shows the teleport to the local client.
+    /// </summary>
+    public unsafe void ShowUI()
+    {
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowUI_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
 }

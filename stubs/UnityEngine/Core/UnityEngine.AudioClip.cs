@@ -8,5 +8,8 @@ namespace UnityEngine
         public AudioClip(IntPtr pointer) : base(pointer) { }
 
         public AudioClip() : base() { }
+
+        /// <summary>The clip's length in seconds (nothing is decoded here, so it is set).</summary>
+        public float length { get; set; }
     }
 }

@@ -9,7 +9,7 @@ public class PortalConnection
 		[HideFromIl2Cpp]
 		get;
 		[HideFromIl2Cpp]
-		private set;
+		set;
 	}
 
 	public Portal PortalB
@@ -39,6 +39,15 @@ public class PortalConnection
 		get;
 	} = new List<ulong>();
 
+
+	/// <summary>
+	/// How many players may go through this connection at once.
+	/// </summary>
+	public int connectionCount;
+
+	public PortalConnection()
+	{
+	}
 
 	public PortalConnection(Portal portalA, Portal portalB)
 	{
