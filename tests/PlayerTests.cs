@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Runtime;
 using Runtime.Analytics.Service;
+using Runtime.Gameplay.Enemy;
 using Runtime.Player;
 using Unity.Netcode;
 using UnityEngine;
@@ -731,53 +732,59 @@ public unsafe class PlayerTests
         Assert.False(pairs[1].categoryProgressText.gameObject.activeSelf);
     }
 
-    class Spawner : IEnemySpawner
-    {
-        public readonly List<WaveConfiguration> Waves = new();
-        public void StartSpawning(WaveConfiguration wave) => Waves.Add(wave);
-        public void SpawnEliteEnemy(EliteEnemyConfiguration enemyType) { }
-    }
-
     [Fact]
-    public void J57_RunManagerStartRun_PicksAWorldConfiguration_AndEachWaveStartsAnAllowedEvent()
+    public void J57_RunManagerStartRun_PicksAWorldConfiguration_EachWaveKeepsSpawning_AndEventsWaitForTheDifficulty()
     {
         PlayerLoop.Reset();
         Host();
-        var started = new List<EnemyEvent>();
-        IL2CPP.RegisterMethodBody("IEnemyEventStarterController", "StartEvent", (obj, args) => { started.Add(*(EnemyEvent*)args[0]); return IntPtr.Zero; });
+        var started = new List<(int wave, IntPtr configuration)>();
+        IL2CPP.RegisterMethodBody("IEnemyEventStarterController", "StartEvent", (obj, args) => { started.Add((*(int*)args[0], (IntPtr)args[1])); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("IScreenBoundariesManager", "IsPositionOutOfBounds", (obj, args) => Box(true));
+        var spawns = Inactive<EnemySpawnPointManager>("Spawns", out var spawnsObject);
+        spawnsObject.SetActive(true);
+        spawns.Construct(null, Native<IScreenBoundariesManager>());
+        spawns.spawnableAreas = new List<SpawnableArea>();
+        spawns.allSpawnPoints.Add(new GameObject("Point").AddComponent<EnemySpawnPoint>());
+        spawns.allSpawnPoints[0].transform.position = new Vector3(7, 0, 0);
+        var enemy = new GameObject("Enemy").AddComponent<NetworkObject>();
         var waves = new Il2CppSystem.Collections.Generic.List<WaveConfiguration>();
-        waves.Add(new WaveConfiguration());
-        waves.Add(new WaveConfiguration());
+        foreach (var info in new[] { "First", "Second", "Third" })
+        {
+            var wave = new WaveConfiguration { waveInfo = info };
+            wave.enemySpawnEvents.Add(new EnemySpawnEvent { enemyPrefab = enemy, spawnIntervalInSeconds = 5 });
+            waves.Add(wave);
+        }
         var events = new Il2CppSystem.Collections.Generic.List<EventConfiguration>();
-        var early = new EventConfiguration();
-        early.EnemyEvent = (EnemyEvent)1;
-        var late = new EventConfiguration();
-        late.EnemyEvent = (EnemyEvent)2;
-        late.Wave = 5;
-        events.Add(early);
-        events.Add(late);
+        var hard = new EventConfiguration { recommendedWaveDifficultyMultiplier = 1, title = "Hard", description = "" };
+        events.Add(hard);
         var configuration = Native<RunConfiguration>();
         configuration.Waves = waves;
         configuration.Events = events;
         configuration.RunDurationInSeconds = 100;
+        configuration.timeBetweenWavesInSeconds = 10;
+        configuration.waveDifficultyMultiplierPerWaveBeaten = 0.5f;
         var manager = Inactive<RunManager>("RunManager", out var go);
         go.AddComponent<NetworkObject>().Spawn();
         Set(manager, "verdantMeadowsConfiguration", configuration);
         Set(manager, "frozenAncientsConfiguration", configuration);
-        Set(manager, "waveInfoText", go.AddComponent<TMPro.TextMeshProUGUI>());
-        var spawner = new Spawner();
-        Call(manager, "Construct", Native<IEnemyEventStarterController>(), spawner, Native<IRunData>());
+        var waveInfoText = go.AddComponent<TMPro.TextMeshProUGUI>();
+        Set(manager, "waveInfoText", waveInfoText);
+        Call(manager, "Construct", Native<IEnemyEventStarterController>(), null);
         go.SetActive(true);
+        int Enemies() => UnityEngine.Object.FindObjectsOfType<NetworkObject>().Count(o => o != enemy && o.transform.position == new Vector3(7, 0, 0));
 
         manager.StartRun();
         PlayerLoop.Frame();
         Assert.Same(configuration, manager.Configuration);
-        Assert.Equal(new[] { waves[0] }, spawner.Waves);
         Assert.Equal(1, manager.GetCurrentWave());
-        PlayerLoop.Run(50f, 1f);
-        Assert.Equal(new[] { waves[0], waves[1] }, spawner.Waves);
-        Assert.Equal(new[] { (EnemyEvent)1, (EnemyEvent)1 }, started);
-        Assert.Equal(0.5f, manager.GetCurrentProgress(), 1);
+        Assert.Equal(1, Enemies());
+        PlayerLoop.Run(26f, 1f);
+        // The event needs a multiplier of 1: √(0.5 × 2) once two waves are reached.
+        Assert.Equal(new[] { (2, hard.Pointer) }, started);
+        Assert.Equal(3, manager.GetCurrentWave());
+        Assert.Equal("Wave 2: Third", waveInfoText.text);
+        Assert.True(Enemies() > 3);  // each wave's spawning goes on after the next wave starts
+        Assert.Equal(0.26f, manager.GetCurrentProgress(), 2);
     }
 
     [Fact]
@@ -832,44 +839,65 @@ public unsafe class PlayerTests
     }
 
     [Fact]
-    public void J57_Portals_OrchestratorOpensPortals_AndATeleportRequestBuildsItsConnection()
+    public void J57_Portals_OrchestratorOpensPortals_ATeleportMovesThePlayerToTheOtherPortal_AndThePilotClosesOne()
     {
         PlayerLoop.Reset();
         Host();
-        var prepared = new List<ulong>();
-        IL2CPP.RegisterMethodBody("TeleportSequencer", "Prepare", (obj, args) => { prepared.Add(*(ulong*)args[0]); return IntPtr.Zero; });
+        var played = new List<PortalSoundState>();
+        IL2CPP.RegisterMethodBody("PortalSoundPlayer", "Play", (obj, args) => { played.Add(*(PortalSoundState*)args[0]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("TeleportSequencer", "ShowUI", (obj, args) => { Il2CppObjectPool.Get<TeleportSequencer>(obj).readyToTeleport = true; return IntPtr.Zero; });
         var orchestrator = Inactive<PortalOrchestrator>("Portals", out var go);
         go.AddComponent<NetworkObject>();
-        orchestrator.maxAmountOfActivePortals = 2;
+        orchestrator.maxAmountOfActivePortals = 1;
+        orchestrator.spawnNewPortalAfterTeleportDelay = 1;
         orchestrator.sequencer = go.AddComponent<TeleportSequencer>();
         orchestrator.portals = new Il2CppSystem.Collections.Generic.List<Portal>();
         for (int i = 0; i < 3; i++)
         {
-            var portal = new GameObject("Portal" + i).AddComponent<Portal>();
-            portal.trigger = portal.gameObject.AddComponent<Collider>();
-            portal.animationPlayer = portal.gameObject.AddComponent<PortalAnimationPlayer>();
-            portal.soundPlayer = portal.gameObject.AddComponent<PortalSoundPlayer>();
+            var portal = Inactive<Portal>("Portal" + i, out var portalObject);
+            portal.transform.position = new Vector3(10 * i, 0, 5);
+            portal.trigger = portalObject.AddComponent<Collider>();
+            portal.animationPlayer = portalObject.AddComponent<PortalAnimationPlayer>();
+            portal.soundPlayer = portalObject.AddComponent<PortalSoundPlayer>();
+            portal.soundPlayer.audioSource = portalObject.AddComponent<AudioSource>();
+            portal.soundPlayer.audioSource.clip = new AudioClip { length = 1 };
+            portal.destination = new GameObject("Destination" + i).transform;
+            portal.destination.position = new Vector3(10 * i, 0, 0);
+            portalObject.SetActive(true);
             orchestrator.portals.Add(portal);
         }
+        foreach (var portal in orchestrator.portals)
+            portal.connectedPortal = orchestrator.portals[(orchestrator.portals.IndexOf(portal) + 1) % 3];
         go.SetActive(true);
         go.GetComponent<NetworkObject>().Spawn();
 
-        Assert.Equal(2, orchestrator.activePortalIndices.Count);
-        var from = orchestrator.portals[orchestrator.activePortalIndices[0]];
+        var from = Assert.Single(orchestrator.portals.ToArray(), p => p.IsActive);
+        var to = orchestrator.portals[from == orchestrator.portals[0] ? 1 : 0];
+        Assert.Equal(new[] { PortalSoundState.Idle, PortalSoundState.Idle, PortalSoundState.Idle, PortalSoundState.Wobble }, played);
         var player = new GameObject("Player");
-        player.AddComponent<NetworkObject>().SpawnWithOwnership(1);
-        player.AddComponent<GameplayPlayer>();
+        player.transform.position = from.destination.position;
+        player.AddComponent<NetworkObject>().SpawnAsPlayerObject(0);
+        player.AddComponent<GamePlayerNetworked>();
         var body = player.AddComponent<Collider>();
-        Call(from, "OnTriggerEnter", body);
-        Assert.Empty(prepared);
+        Call(from, "OnTriggerEnter", body);   // not ready yet: the connected portal's sound plays, and 2 s more
+        PlayerLoop.Frame();
+        Assert.Empty(orchestrator.currentConnections);
 
-        PlayerLoop.Run(3f, 0.5f);
+        PlayerLoop.Run(3.5f, 0.5f);
         Call(from, "OnTriggerEnter", body);
-        Assert.Equal(new ulong[] { 1 }, prepared);
-        var connection = Assert.Single(orchestrator.currentConnections);
-        Assert.Same(from, connection.PortalA);
-        Assert.NotSame(from, connection.PortalB);
-        Assert.Same(connection.PortalB, connection.GetConnected(from));
+        PlayerLoop.Run(0.5f, 0.1f);
+        Assert.Equal(to.destination.position, player.transform.position);
+        Assert.False(GameManager.netController.isTeleporting);
+        PlayerLoop.Run(1.5f, 0.1f);
+        Assert.False(from.IsActive);  // the used portal closes once a new one is open
+        Assert.Contains(orchestrator.portals.ToArray(), p => p.IsActive);
+
+        var open = orchestrator.portals.ToArray().First(p => p.IsActive);
+        var pilot = new GameObject("Pilot").AddComponent<GamePlayerNetworked>();
+        pilot.IsPilot = true;
+        pilot.transform.position = open.transform.position;
+        Call(open, "OnTriggerEnter", pilot.gameObject.AddComponent<Collider>());
+        Assert.False(open.IsActive || open.trigger.enabled);
     }
 
     [Fact]

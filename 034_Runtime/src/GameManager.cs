@@ -16,6 +16,8 @@ public class GameManager : Singleton<GameManager>
     /// This client's own gameplay player, once it has spawned.
     /// </summary>
     public GameplayPlayer Player => MultiplayerPlayer.localMultiplayerPlayer?.player;
+
+    /// <summary>
     /// The network player of a client that is in the game, found through the gameplay player
     /// manager; false, with null, for any other client.
     /// </summary>
@@ -25,4 +27,7 @@ public class GameManager : Singleton<GameManager>
         player = players != null && players.IsPlayerInGame(clientId) ? new NetworkPlayer(clientId, players) : null;
         return player != null;
     }
+
+    /// <summary>The local client's teleports.</summary>
+    public static NetController netController { get; } = new NetController();
 }
