@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Runtime;
 using Runtime.Analytics.Service;
+using Runtime.Gameplay.Enemy;
 using Runtime.Player;
 using Unity.Netcode;
 using UnityEngine;
@@ -37,6 +38,7 @@ public unsafe class PlayerTests
         go.AddComponent<Rigidbody>();
         var orb = go.AddComponent<ExperienceOrb>();
         orb.NumberOfExperience = experience;
+        orb.scoreMultiplier = 1;
         return orb;
     }
 
@@ -58,11 +60,10 @@ public unsafe class PlayerTests
     }
 
     [Fact]
-    public void J53_RandomDrop_WaitsForBlockAndCooldown_AsksTheKillersLuck_AndAnnouncesOnce()
+    public void J53_RandomDrop_WaitsForBlockAndCooldown_AsksTheKillersLuck_AndAnnouncesTheSpawn()
     {
         PlayerLoop.Reset();
         Host();
-        var manager = Native<IGameplayPlayerManager>();
         var luckAskedFor = new List<ulong>();
         IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "IsPlayerInGame", (obj, args) => Box(true));
         IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "GetStatFor", (obj, args) =>
@@ -71,8 +72,9 @@ public unsafe class PlayerTests
             luckAskedFor.Add(*(ulong*)args[0]);
             return Box(2f);
         });
+        var instance = typeof(Singleton<GameplayPlayerManager>).GetProperty("Instance");
+        instance.SetValue(null, Native<GameplayPlayerManager>());
         var spawner = new GameObject("Spawner").AddComponent<PickupSpawner>();
-        Call(spawner, "Construct", manager);
         spawner.orbs = new List<ExperienceOrb>();
         var health = new GameObject("Health");
         spawner.healthPickup = health.AddComponent<NetworkObject>();
@@ -85,16 +87,23 @@ public unsafe class PlayerTests
 
         PlayerLoop.Run(6f, 0.5f);
         spawner.SpawnRandomDrop(Vector3.zero, 7);
-        Assert.Equal(1, announced);
+        // The server announces it, and the RPC to everyone announces it again.
+        Assert.Equal(2, announced);
         Assert.Equal(new ulong[] { 7, 7 }, luckAskedFor);
 
         spawner.SpawnRandomDrop(Vector3.zero, 7);
-        Assert.Equal(1, announced);
+        Assert.Equal(2, announced);
+        instance.SetValue(null, null);
     }
 
     [Fact]
     public void J53_RandomWithProbability_PicksByCumulativeWeights()
     {
+        // By default the draw comes from the Unity random provider's native Range over [0, 1).
+        float[] bounds = null;
+        IL2CPP.RegisterMethodBody("UnityRandomProvider", "Range", (obj, args) => { bounds = new[] { *(float*)args[0], *(float*)args[1] }; return Box(0.3f); });
+        Assert.Equal(1, RandomWithProbability.GetItemByProbability(new List<float> { 1, 3 }));
+        Assert.Equal(new[] { 0f, 1f }, bounds);
         RandomWithProbability.SetRandomProvider(new MockRandomProvider(0.3f));
         Assert.Equal(1, RandomWithProbability.GetItemByProbability(new List<float> { 1, 3 }));
         RandomWithProbability.SetRandomProvider(new MockRandomProvider(0.2f));
@@ -103,35 +112,49 @@ public unsafe class PlayerTests
     }
 
     [Fact]
-    public void J53_MagnetPickup_DriftsAndItsServerPickupPullsEveryOrbToThePlayer()
+    public void J53_MagnetPickup_DriftsAndItsServerPickupPullsEveryOrbToThePlayerThenDespawns()
     {
         PlayerLoop.Reset();
         Host();
-        var magnet = Inactive<MagnetPickup>("Magnet", out var magnetObject);
-        var animator = magnetObject.AddComponent<Animator>();
+        var spawner = new GameObject("Spawner").AddComponent<PickupSpawner>();
+        var prefab = new GameObject("Magnet");
+        prefab.AddComponent<NetworkObject>();
+        prefab.AddComponent<MagnetPickup>();
+        spawner.SpawnPickup(Vector3.zero, Quaternion.identity, prefab.GetComponent<NetworkObject>());
+        var magnet = UnityEngine.Object.FindObjectsOfType<MagnetPickup>().Single(m => m.gameObject != prefab);
+        var animator = magnet.gameObject.AddComponent<Animator>();
         Set(magnet, "animator", animator);
-        magnetObject.AddComponent<NetworkObject>().Spawn();
-        magnetObject.SetActive(true);
         magnet.SetRiverVelocity(new Vector3(0, 0, 2));
         PlayerLoop.Frame(0.1f);
         Assert.Equal(0.2f, magnet.transform.position.z, 3);
 
-        var orb = Orb("Orb", 1);
         var orbs = new Il2CppSystem.Collections.Generic.List<ExperienceOrb>();
-        orbs.Add(orb);
+        orbs.Add(Orb("Orb", 1));
         ExperienceOrb.AllOrbs = orbs;
-        var attracted = new List<ulong>();
-        IL2CPP.RegisterMethodBody("ExperienceOrb", "SetAttractedBy", (obj, args) => { attracted.Add(*(ulong*)args[0]); return IntPtr.Zero; });
+        var pulledTo = new List<IntPtr>();
+        IL2CPP.RegisterMethodBody("ExperienceOrb", "AttractTowards", (obj, args) => { pulledTo.Add((IntPtr)args[0]); return IntPtr.Zero; });
+        var core = Native<ProgressionData.RunCore>();
+        var askedKit = new List<int>();
+        IL2CPP.RegisterMethodBody("ProgressionData.RunCore", "get_Instance", (obj, args) => core.Pointer);
+        IL2CPP.RegisterMethodBody("ProgressionData.RunCore", "KitContainsPickup", (obj, args) => { askedKit.Add(*(int*)args[0]); return Box(true); });
         var player = new GameObject("Player").AddComponent<GameplayPlayer>();
-        var collider = new GameObject("Body").AddComponent<Collider>();
-        collider.transform.SetParent(player.transform);
+        player.experienceOrbAttractor = Native<ExperienceOrbAttractor>();
+        var effects = new GameObject("Effects");
+        effects.transform.SetParent(player.transform);
+        effects.AddComponent<MagnetController>();
+        player.gameObject.AddComponent<CharacterConfigHandler>().EffectControllerReference = effects;
+        var body = new GameObject("Body").AddComponent<Collider>();
+        body.transform.SetParent(player.transform);
 
-        Call(magnet, "OnTriggerEnter", collider);
-        Call(magnet, "OnTriggerEnter", collider);
-
+        Call(magnet, "OnTriggerEnter", body);
+        Call(magnet, "OnTriggerEnter", body);
         Assert.True(magnet.hasBeenPickedUp);
-        Assert.Equal(new[] { magnet.NetworkObjectId }, attracted);
+        Assert.Equal(new[] { MagnetPickup.Pickup }, askedKit);
+        Assert.Equal(new[] { player.experienceOrbAttractor.Pointer }, pulledTo);
         Assert.True(animator.GetBool(MagnetPickup.Pickup));
+        // A second later it despawns, telling the spawner that spawned it.
+        PlayerLoop.Run(1.1f, 0.1f);
+        Assert.True(magnet == null);
     }
 
     [Fact]
@@ -158,40 +181,39 @@ public unsafe class PlayerTests
         Assert.Equal("pools does not contain fish", Assert.Throws<Exception>(() => pool.Get("fish", Vector3.zero)).Message);
     }
 
-    class Mover : MonoBehaviour, IBridgePlayerMover
-    {
-        public float lastFactor;
-        public Vector3 Velocity { get; set; } = Vector3.one;
-        public bool IsTeleporting => false;
-        public int AssurePositionIn { get; set; }
-        public Vector3 CachedPosition => Vector3.zero;
-        public float speed => 1;
-        public float terrainSpeedMultiplier { get; set; }
-        public bool isExternalVelocityAvailable => false;
-        public bool isRoadDetected { get; set; }
-        public RiverCheckResult riverCheckResult => default;
-        public void MoveBy(float x, float y, float speedMultiplier) => lastFactor = speedMultiplier;
-        public void SetRiverVelocity(Vector3 velocity) { }
-        public TerrainStack terrainStack { get; } = new();
-        public TerrainTypeLayer GetCurrentTerrain() => default;
-    }
-
     [Fact]
-    public void J54_PlayerMotor_SpeedIsRoadTimesLavaTimesStrongestSlowTimesTerrain()
+    public void J54_PlayerMotor_SpeedIsRoadTimesLavaTimesStrongestSlowTimesTerrain_AndTheAirTimeFoodDashesThenJumps()
     {
         PlayerLoop.Reset();
         Host();
+        var fiveArgumentStack = (IntPtr)typeof(SlowDownStack).GetField("NativeMethodInfoPtr__ctor_Public_Void_NetworkBehaviourWithSlowDown_Object_Single_Action_1_Object_Boolean_0", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+        var onDestroyed = new Dictionary<IntPtr, Il2CppSystem.Action<Il2CppSystem.Object>>();
         IL2CPP.RegisterMethodBody("SlowDownStack", ".ctor", (obj, args) =>
         {
-            var stack = Il2CppObjectPool.Get<SlowDownStack>(obj);
-            stack.Source = Il2CppObjectPool.Get<Il2CppSystem.Object>((IntPtr)args[0]);
-            stack.SlowAmount = *(float*)args[1];
+            Il2CppObjectPool.Get<SlowDownStack>(obj).SlowAmount = *(float*)args[1];
             return IntPtr.Zero;
         });
+        IL2CPP.RegisterMethodBody(fiveArgumentStack, (obj, args) =>
+        {
+            var stack = Il2CppObjectPool.Get<SlowDownStack>(obj);
+            stack.Source = Il2CppObjectPool.Get<Il2CppSystem.Object>((IntPtr)args[1]);
+            stack.SlowAmount = *(float*)args[2];
+            onDestroyed[(IntPtr)args[1]] = Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppSystem.Object>>((IntPtr)args[3]);
+            return IntPtr.Zero;
+        });
+        bool jump = false, foodUsed = false;
+        LabFood food = null;
+        var cooldowns = new List<(int, ELabFoodState)>();
+        IL2CPP.RegisterMethodBody("IInputProvider", "GetMoveInput", (obj, args) => Box(new Vector2(1, 0)));
+        IL2CPP.RegisterMethodBody("IInputProvider", "get_JumpTriggered", (obj, args) => Box(jump));
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_CurrentSelectedFood", (obj, args) => food?.Pointer ?? IntPtr.Zero);
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_CurrentSelectedFoodIndex", (obj, args) => Box(2));
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "StartFoodCardCooldownWithState", (obj, args) => { cooldowns.Add((*(int*)args[0], *(ELabFoodState*)args[1])); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("LabFood", "IsInState", (obj, args) => Box(foodUsed && *(ELabFoodState*)args[0] == ELabFoodState.Used));
         var motor = Inactive<PlayerMotor>("Player", out var go);
         motor.Construct(Native<IGameplayPlayerManager>(), Native<IInputProvider>(), Native<ISettingsManager>());
         go.AddComponent<NetworkObject>().Spawn();
-        var mover = go.AddComponent<Mover>();
+        var mover = go.AddComponent<Runtime.Player.PlayerMover>();
         Set(motor, "physicsbody", go.AddComponent<Rigidbody>());
         go.AddComponent<Animator>();
         go.SetActive(true);
@@ -205,16 +227,39 @@ public unsafe class PlayerTests
         motor.AddSlowDownStack(ice, 0.1f);  // one stack a source
         mover.terrainSpeedMultiplier = 1; // (1 + 1) ^ e^0 = 2
         PlayerLoop.Frame();
-        Assert.Equal(1.5f * 2f * 0.5f * 2f, mover.lastFactor, 4);
+        Assert.Equal(mover.moveSpeed * 1.5f * 2f * 0.5f * 2f, mover.Velocity.x, 4);
         Assert.True(motor.IsSlowedBySlowZone());
 
         mover.isRoadDetected = true;
         motor.HasExitedLavaZone();
         motor.HasExitedLavaZone();        // clamped at no lava
-        motor.RemoveSlowDownStack(ice);
+        onDestroyed[ice.Pointer].Invoke(ice);  // the ice is gone, and its slow-down with it
         mover.terrainSpeedMultiplier = 0;  // 1 ^ (1/e) = 1
         PlayerLoop.Frame();
-        Assert.Equal(0.8f, mover.lastFactor, 4);
+        Assert.Equal(mover.moveSpeed * 0.8f, mover.Velocity.x, 4);
+
+        // The AirTime food dashes once while thrown and starts its cooldown; on the ground again, once used, it jumps.
+        var airTime = Native<FoodAirTime>();
+        airTime.Power = 3;
+        airTime.JumpHeight = 2;
+        food = airTime;
+        jump = true;
+        PlayerLoop.Frame();
+        PlayerLoop.Frame();
+        Assert.Equal(new[] { (2, ELabFoodState.Expelling) }, cooldowns);
+        Assert.True(mover.IsJumping);
+        Assert.Equal(1, mover.denyJumpingTillOnGroundCounter);
+        Assert.Equal(mover.moveSpeed * 0.8f + 3, mover.Velocity.x, 4);
+        jump = false;
+        PlayerLoop.Run(0.6f);
+        Assert.False(mover.IsJumping);
+        Assert.Equal(0, mover.denyJumpingTillOnGroundCounter);
+        foodUsed = jump = true;
+        PlayerLoop.Frame();
+        PlayerLoop.Frame();
+        Assert.Single(cooldowns);
+        Assert.True(mover.IsJumping && mover.transform.position.y > 0.1f);
+        IL2CPP.RegisterMethodBody(fiveArgumentStack, null);
     }
 
     static PlayerDamageInfo Hit(float damage)
@@ -225,22 +270,26 @@ public unsafe class PlayerTests
     }
 
     [Fact]
-    public void J54_HitboxHit_AppliesItemAndWeakspotMultipliersThroughTheHealthContainer()
+    public void J54_HitboxHit_TheHittableTakesItAndTheAIGetsTheDamageWithItemAndWeakspotMultipliers()
     {
         PlayerLoop.Reset();
         Host();
-        var dealt = new List<(float damage, IntPtr info)>();
-        IL2CPP.RegisterMethodBody("HealthContainer", "TryToDamage", (obj, args) => { dealt.Add((*(float*)args[0], (IntPtr)args[1])); return IntPtr.Zero; });
+        var dealt = new List<float>();
+        IL2CPP.RegisterMethodBody("HealthContainer", "TryToDamage", (obj, args) => { dealt.Add(*(float*)args[0]); return IntPtr.Zero; });
         IL2CPP.RegisterMethodBody("HealthContainer", "CanNotTakeDamage", (obj, args) => Box(false));
-        var manager = Native<IGameplayPlayerManager>();
-        var identities = new Il2CppSystem.Collections.Generic.List<GameplayPlayerIdentity>();
-        identities.Add(Native<GameplayPlayerIdentity>());
-        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_Identities", (obj, args) => identities.Pointer);
+        var runData = Native<IRunData>();
+        var players = new Il2CppSystem.Collections.Generic.List<PlayerRecord>();
+        players.Add(Native<PlayerRecord>());
+        IL2CPP.RegisterMethodBody("IRunData", "get_Players", (obj, args) => players.Pointer);
         var go = new GameObject("Enemy");
-        go.AddComponent<HealthContainer>();
+        go.transform.position = new Vector3(1, 2, 3);
+        var health = go.AddComponent<HealthContainer>();
+        go.AddComponent<Hittable>();
+        go.AddComponent<AIStateMachine>();
         var hitbox = go.AddComponent<Hitbox>();
-        Call(hitbox, "Construct", manager, null);
+        Call(hitbox, "Construct", Native<IGameplayPlayerManager>(), runData);
         hitbox.SetDamageMultiplier(1);
+        // The inventory of the run's first player (client 0) counts.
         var inventory = ItemManager.Instance.GetPlayerInventory(0);
         inventory.Items.Clear();
         inventory.Items.Add(ItemEnum.FlashOfInspiration);
@@ -248,30 +297,42 @@ public unsafe class PlayerTests
         inventory.Items.Add(ItemEnum.AlchemistVoid1);
         inventory.BoonOfTheFoolVoidEffectReduceValue = new FormulaConstants { value = 50, secondaryValue = 0 };
 
-        hitbox.hitboxType = HitboxType.Default;
         var info = Hit(100);
         hitbox.Hit(info);
-        // 100 × 0.5 (void); the flash bonus is for weakspots only.
-        Assert.Equal((50f, info.Pointer), dealt.Last());
+        // 100 × 0.5 (void); the flash bonus is for weakspot hits only.
+        Assert.Equal(50f, dealt.Last());
+        Assert.Equal(info.Pointer, health.lastDamageInfo.Pointer);
+        Assert.Equal(new Vector3(1, 2, 3), info.collisionPosition);
 
-        hitbox.hitboxType = HitboxType.Weakspot;
-        hitbox.Hit(Hit(100));
+        var weakspot = Hit(100);
+        weakspot.HitType = HitboxType.Weakspot;
+        hitbox.Hit(weakspot);
         // (100 + 30%) × 0.5, then × (3 - 1) for the weakspot.
-        Assert.Equal(130f, dealt.Last().damage, 3);
+        Assert.Equal(130f, dealt.Last(), 3);
+        weakspot.dealsDOT = true;
+        hitbox.Hit(weakspot);
+        // Damage over time gets no flash bonus.
+        Assert.Equal(100f, dealt.Last(), 3);
+
+        // A hittable that can't take damage ends the hit before the AI.
+        IL2CPP.RegisterMethodBody("HealthContainer", "CanNotTakeDamage", (obj, args) => Box(true));
+        hitbox.Hit(Hit(100));
+        Assert.Equal(3, dealt.Count);
         inventory.Items.Clear();
     }
 
     [Fact]
-    public void J54_HealthBurner_AppliesAnEvenShareEverySecond_NTimes()
+    public void J54_HealthBurner_HurtsWithAnEvenShareEverySecond_NTimes()
     {
         PlayerLoop.Reset();
-        var ticks = new List<float>();
-        var played = new List<ElementType>();
-        IL2CPP.RegisterMethodBody("HealthContainer", "TryToDamage", (obj, args) => { ticks.Add(*(float*)args[0]); return IntPtr.Zero; });
-        IL2CPP.RegisterMethodBody("FireVisualizer", "PlayEffect", (obj, args) => { played.Add(*(ElementType*)args[0]); return IntPtr.Zero; });
+        var hurt = new List<DamageInfo>();
+        int started = 0;
+        IL2CPP.RegisterMethodBody("HealthContainer", "Hurt", (obj, args) => { hurt.Add(Il2CppObjectPool.Get<DamageInfo>((IntPtr)args[0])); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("FireVisualizer", "StartVisualizer", (obj, args) => { started++; return IntPtr.Zero; });
         var burner = new HealthBurner(Native<HealthContainer>(), Native<FireVisualizer>());
         var info = Hit(0);
         info.Element = ElementType.Fire;
+        info.attacker = new GameObject("Attacker");
 
         burner.Burn(30, 10, info);
         for (int frame = 0; frame < 30; frame++)
@@ -280,8 +341,9 @@ public unsafe class PlayerTests
             burner.Update();
         }
 
-        Assert.Equal(Enumerable.Repeat(3f, 10), ticks);
-        Assert.Equal(new[] { ElementType.Fire }, played);
+        Assert.Equal(Enumerable.Repeat(3f, 10), hurt.Select(h => h.Damage));
+        Assert.All(hurt, h => Assert.Equal((ElementType.Fire, info.attacker), (h.Element, h.attacker)));
+        Assert.Equal(1, started);
     }
 
     class Analytics : IAnalyticsService
@@ -292,6 +354,9 @@ public unsafe class PlayerTests
         public string GetSessionId() => "";
         public void StartCollectingData() { }
         public void StopCollectingData() { }
+        public string PickUpItemActionItemPickedUpEventName() => "";
+        public List<string> PickUpItemActionParameterDescriptors() => new();
+        public void LogItemWithSmartFormattedParametersEvent(EventDefinition eventDefinition, int floorNumber, string biomeName, CustomEventParameters parameters, SmartFormatParameterDescriptor parameterDescriptor) { }
     }
 
     [Fact]
@@ -324,7 +389,7 @@ public unsafe class PlayerTests
         zone.reviversInZone.Add(reviver);
         PlayerLoop.Run(0.5f, 0.1f);
         Assert.Null(revived);
-        Assert.True(zone.Progress > 0.4f && zone.Progress < 0.6f);
+        Assert.True(zone.bl_Progress > 0.4f && zone.bl_Progress < 0.6f);
         PlayerLoop.Run(0.6f, 0.1f);
 
         Assert.True(revived);
@@ -347,18 +412,38 @@ public unsafe class PlayerTests
         var player = new GameObject("Player").AddComponent<GameplayPlayer>();
         var health = Native<PlayerHealthContainer>();
         health.SyncedCurrentHealth = new NetworkVariable<float>(100);
-        player.healthContainer = health;
         IL2CPP.RegisterMethodBody("GameplayPlayer", "get_HealthContainer", (obj, args) => health.Pointer);
-        IL2CPP.RegisterMethodBody("HealthContainer", "get_MaxHealth", (obj, args) => Box(100f));
+        var shown = Native<OverrideHealth>();
+        var status = Native<PlayerStatusValue>();
+        Il2CppSystem.Action<float, float> shownChanged = null;
+        Il2CppSystem.Action<PlayerStatus> statusPreviewChanged = null, stateChanged = null;
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "get_OverrideHeatlh", (obj, args) => shown.Pointer);
+        IL2CPP.RegisterMethodBody("OverrideHealth", "add_Update", (obj, args) => { shownChanged = Il2CppObjectPool.Get<Il2CppSystem.Action<float, float>>((IntPtr)args[0]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "get_Status", (obj, args) => status.Pointer);
+        IL2CPP.RegisterMethodBody("PlayerStatusValue", "get_Preview", (obj, args) => status.Pointer);
+        IL2CPP.RegisterMethodBody("PlayerStatusValue", "add_OnValueChanged", (obj, args) => { statusPreviewChanged = Il2CppObjectPool.Get<Il2CppSystem.Action<PlayerStatus>>((IntPtr)args[0]); return IntPtr.Zero; });
 
         var visualizer = Inactive<LowHealthScreenEffectVisualizer>("LowHealth", out var lowHealthObject);
         visualizer.screenEffectController = lowHealthObject.AddComponent<FullScreenPassRendererFeatureController>();
         lowHealthObject.SetActive(true);
+        foreach (var handler in spawnedHandlers)
+            handler.Invoke(player);
+        shownChanged.Invoke(25, 100);
+        shownChanged.Invoke(20, 100);
+        Assert.Equal((80f / 100f) / 0.5f, visualizer.screenEffectController.Intensity, 4);
+        statusPreviewChanged.Invoke(PlayerStatus.Down);
+        Assert.Equal(0f, visualizer.screenEffectController.Intensity);
 
-        var animations = new List<string>();
-        foreach (var name in new[] { "PlayHealedAnimation", "PlayDamageTakenAnimation" })
-            IL2CPP.RegisterMethodBody("HealthStateAnimations", name, (obj, args) => { animations.Add(name); return IntPtr.Zero; });
-        IL2CPP.RegisterMethodBody("HealthStateAnimations", "UpdateLowHealthAnimation", (obj, args) => { animations.Add("Low:" + *(bool*)args[0]); return IntPtr.Zero; });
+        float max = 100;
+        IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Runtime.dll", "", "PlayerHealthContainer"), "PLAYER_HEALTH_MAX"), &max);
+        var identity = Native<GameplayPlayerIdentity>();
+        identity.Player = new PlayerProfile { Unit = player };
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_localPlayerIdentity", (obj, args) => identity.Pointer);
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_localPlayer", (obj, args) => player.Pointer);
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "add_stateChanged", (obj, args) => { stateChanged = Il2CppObjectPool.Get<Il2CppSystem.Action<PlayerStatus>>((IntPtr)args[0]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "get_status", (obj, args) => Box(PlayerStatus.Alive));
+        var states = new List<string>();
+        IL2CPP.RegisterMethodBody("HealthStateAnimations", "SetAnimatorState", (obj, args) => { states.Add((*(HealthStateAnimations.HealthState?*)args[0])?.ToString() ?? "None"); return IntPtr.Zero; });
         var display = Inactive<PlayerHealthDisplay>("Display", out var displayObject);
         display.bar = new GameObject("Bar").AddComponent<UnityEngine.UI.Slider>();
         display.text = displayObject.AddComponent<TMPro.TextMeshProUGUI>();
@@ -368,18 +453,16 @@ public unsafe class PlayerTests
         display.animations = displayObject.AddComponent<HealthStateAnimations>();
         display.Construct(Native<IGameplayPlayerManager>(), Native<IStoreManager>());
         displayObject.SetActive(true);
-        foreach (var handler in spawnedHandlers)
-            handler.Invoke(player);
 
-        health.OnHealthChanged.Invoke(25, 100);
-        health.OnHealthChanged.Invoke(20, 100);
-        Assert.Equal((80f / 100f) / 0.5f, visualizer.screenEffectController.Intensity, 4);
-
+        // Falling health plays the hit state; a rise above half is regeneration.
         health.SyncedCurrentHealth.Value = 40;
         health.SyncedCurrentHealth.Value = 45;
         health.SyncedCurrentHealth.Value = 90;
-        Assert.Equal(new[] { "PlayDamageTakenAnimation", "PlayDamageTakenAnimation", "Low:False", "PlayHealedAnimation" }, animations);
-        Assert.Equal(90f, display.bar.value);
+        Assert.Equal(new[] { "Hit", "Hit", "Regen" }, states);
+        Assert.Equal((100f, 90f), (display.bar.maxValue, display.bar.value));
+        Assert.True(display.leftCorner.activeSelf);
+        stateChanged.Invoke(PlayerStatus.Down);
+        Assert.False(display.leftCorner.activeSelf);
     }
 
     [Fact]
@@ -390,8 +473,6 @@ public unsafe class PlayerTests
         var prefab = new GameObject("ReturningPrefab");
         prefab.AddComponent<NetworkObject>();
         prefab.AddComponent<ReturningPlayerGhost>();
-        var targets = new List<IntPtr>();
-        IL2CPP.RegisterMethodBody("ReturningPlayerGhost", "StartReturningToReviver", (obj, args) => { targets.Add((IntPtr)args[0]); return IntPtr.Zero; });
         var ghost = Inactive<PlayerGhost>("Ghost", out var ghostObject);
         ghostObject.AddComponent<Rigidbody>();
         ghostObject.AddComponent<Animator>();
@@ -400,10 +481,13 @@ public unsafe class PlayerTests
         ghost.deactivateDelay = 0.5f;
         ghostObject.SetActive(true);
         Assert.Contains(ghost, PlayerGhost.AllGhosts);
-        var zone = Inactive<PlayerReviveZone>("Zone", out _);
+        var zone = Inactive<PlayerReviveZone>("Zone", out var zoneObject);
+        zone.zoneCenter = zoneObject.AddComponent<ReviveZoneCenter>();
+        zone.zoneCenter.transformFromForTargetPosition = new GameObject("Center").transform;
 
         ghost.SpawnReturningGhostThenDespawnIfServer(zone);
-        Assert.Equal(new[] { zone.Pointer }, targets);
+        var returning = UnityEngine.Object.FindObjectsOfType<ReturningPlayerGhost>().Single(g => g.gameObject != prefab);
+        Assert.Same(zone.zoneCenter.transformFromForTargetPosition, returning.targetTransform);
         Assert.True(ghostObject.activeSelf);
         PlayerLoop.Run(0.6f, 0.1f);
         Assert.False(ghostObject.activeSelf);
@@ -468,12 +552,20 @@ public unsafe class PlayerTests
             subscribers.Add(Il2CppObjectPool.Get<Il2CppSystem.Action<OnReviveUsedEventData>>((IntPtr)args[0]));
             return IntPtr.Zero;
         });
+        IL2CPP.RegisterMethodBody("GameEvent`1", "Unsubscribe", (obj, args) =>
+        {
+            subscribers.RemoveAll(s => s.Pointer == (IntPtr)args[0]);
+            return IntPtr.Zero;
+        });
         var tracker = new RevivesUsedTracker(3, Native<IGameplayEventBus>());
         tracker.StartTracking();
         subscribers.Single().Invoke(Native<OnReviveUsedEventData>());
         subscribers.Single().Invoke(Native<OnReviveUsedEventData>());
         Assert.Equal(GameplayStatType.RevivesUsed, tracker.GetStatType());
         Assert.Equal(2f, tracker.GetStatValue());
+        // Stopping removes the handler that starting subscribed.
+        tracker.StopTracking();
+        Assert.Empty(subscribers);
     }
 
     [Fact]
@@ -575,11 +667,12 @@ public unsafe class PlayerTests
     {
         Il2CppSystem.Action<GameplayPlayer> onSpawned = null;
         IL2CPP.RegisterMethodBody("GameplayPlayer", "add_OnLocalSpawned", (obj, args) => { onSpawned = Il2CppObjectPool.Get<Il2CppSystem.Action<GameplayPlayer>>((IntPtr)args[0]); return IntPtr.Zero; });
-        var health = Native<PlayerHealthContainer>();
-        IL2CPP.RegisterMethodBody("GameplayPlayer", "get_HealthContainer", (obj, args) => health.Pointer);
         var progressed = new List<IntPtr>();
         IL2CPP.RegisterMethodBody("GameplayChallengeCollector", "OnAddHealFromLowHealthProgress", (obj, args) => { progressed.Add((IntPtr)args[0]); return IntPtr.Zero; });
-        var localPlayer = Native<ILocalPlayer>();
+        // The local player is an object in the scene; the tracker takes the health container on it.
+        var player = new GameObject("Local player");
+        var health = player.AddComponent<PlayerHealthContainer>();
+        var localPlayer = new ILocalPlayer(player.AddComponent<GameplayPlayer>().Pointer);
 
         new HealFromLowHealthChallengeTracker(localPlayer).StartTracking();
         onSpawned.Invoke(Native<GameplayPlayer>());
@@ -683,53 +776,59 @@ public unsafe class PlayerTests
         Assert.False(pairs[1].categoryProgressText.gameObject.activeSelf);
     }
 
-    class Spawner : IEnemySpawner
-    {
-        public readonly List<WaveConfiguration> Waves = new();
-        public void StartSpawning(WaveConfiguration wave) => Waves.Add(wave);
-        public void SpawnEliteEnemy(EliteEnemyConfiguration enemyType) { }
-    }
-
     [Fact]
-    public void J57_RunManagerStartRun_PicksAWorldConfiguration_AndEachWaveStartsAnAllowedEvent()
+    public void J57_RunManagerStartRun_PicksAWorldConfiguration_EachWaveKeepsSpawning_AndEventsWaitForTheDifficulty()
     {
         PlayerLoop.Reset();
         Host();
-        var started = new List<EnemyEvent>();
-        IL2CPP.RegisterMethodBody("IEnemyEventStarterController", "StartEvent", (obj, args) => { started.Add(*(EnemyEvent*)args[0]); return IntPtr.Zero; });
+        var started = new List<(int wave, IntPtr configuration)>();
+        IL2CPP.RegisterMethodBody("IEnemyEventStarterController", "StartEvent", (obj, args) => { started.Add((*(int*)args[0], (IntPtr)args[1])); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("IScreenBoundariesManager", "IsPositionOutOfBounds", (obj, args) => Box(true));
+        var spawns = Inactive<EnemySpawnPointManager>("Spawns", out var spawnsObject);
+        spawnsObject.SetActive(true);
+        spawns.Construct(null, Native<IScreenBoundariesManager>());
+        spawns.spawnableAreas = new List<SpawnableArea>();
+        spawns.allSpawnPoints.Add(new GameObject("Point").AddComponent<EnemySpawnPoint>());
+        spawns.allSpawnPoints[0].transform.position = new Vector3(7, 0, 0);
+        var enemy = new GameObject("Enemy").AddComponent<NetworkObject>();
         var waves = new Il2CppSystem.Collections.Generic.List<WaveConfiguration>();
-        waves.Add(new WaveConfiguration());
-        waves.Add(new WaveConfiguration());
+        foreach (var info in new[] { "First", "Second", "Third" })
+        {
+            var wave = new WaveConfiguration { waveInfo = info };
+            wave.enemySpawnEvents.Add(new EnemySpawnEvent { enemyPrefab = enemy, spawnIntervalInSeconds = 5 });
+            waves.Add(wave);
+        }
         var events = new Il2CppSystem.Collections.Generic.List<EventConfiguration>();
-        var early = new EventConfiguration();
-        early.EnemyEvent = (EnemyEvent)1;
-        var late = new EventConfiguration();
-        late.EnemyEvent = (EnemyEvent)2;
-        late.Wave = 5;
-        events.Add(early);
-        events.Add(late);
+        var hard = new EventConfiguration { recommendedWaveDifficultyMultiplier = 1, title = "Hard", description = "" };
+        events.Add(hard);
         var configuration = Native<RunConfiguration>();
         configuration.Waves = waves;
         configuration.Events = events;
         configuration.RunDurationInSeconds = 100;
+        configuration.timeBetweenWavesInSeconds = 10;
+        configuration.waveDifficultyMultiplierPerWaveBeaten = 0.5f;
         var manager = Inactive<RunManager>("RunManager", out var go);
         go.AddComponent<NetworkObject>().Spawn();
         Set(manager, "verdantMeadowsConfiguration", configuration);
         Set(manager, "frozenAncientsConfiguration", configuration);
-        Set(manager, "waveInfoText", go.AddComponent<TMPro.TextMeshProUGUI>());
-        var spawner = new Spawner();
-        Call(manager, "Construct", Native<IEnemyEventStarterController>(), spawner, Native<IRunData>());
+        var waveInfoText = go.AddComponent<TMPro.TextMeshProUGUI>();
+        Set(manager, "waveInfoText", waveInfoText);
+        Call(manager, "Construct", Native<IEnemyEventStarterController>(), null);
         go.SetActive(true);
+        int Enemies() => UnityEngine.Object.FindObjectsOfType<NetworkObject>().Count(o => o != enemy && o.transform.position == new Vector3(7, 0, 0));
 
         manager.StartRun();
         PlayerLoop.Frame();
         Assert.Same(configuration, manager.Configuration);
-        Assert.Equal(new[] { waves[0] }, spawner.Waves);
         Assert.Equal(1, manager.GetCurrentWave());
-        PlayerLoop.Run(50f, 1f);
-        Assert.Equal(new[] { waves[0], waves[1] }, spawner.Waves);
-        Assert.Equal(new[] { (EnemyEvent)1, (EnemyEvent)1 }, started);
-        Assert.Equal(0.5f, manager.GetCurrentProgress(), 1);
+        Assert.Equal(1, Enemies());
+        PlayerLoop.Run(26f, 1f);
+        // The event needs a multiplier of 1: √(0.5 × 2) once two waves are reached.
+        Assert.Equal(new[] { (2, hard.Pointer) }, started);
+        Assert.Equal(3, manager.GetCurrentWave());
+        Assert.Equal("Wave 2: Third", waveInfoText.text);
+        Assert.True(Enemies() > 3);  // each wave's spawning goes on after the next wave starts
+        Assert.Equal(0.26f, manager.GetCurrentProgress(), 2);
     }
 
     [Fact]
@@ -752,44 +851,97 @@ public unsafe class PlayerTests
     }
 
     [Fact]
-    public void J57_Portals_OrchestratorOpensPortals_AndATeleportRequestBuildsItsConnection()
+    public void J57_GameplayEndManager_TheLastClientLeavingEndsTheRunAndRecordsItForTheHost()
+    {
+        PlayerLoop.Reset();
+        var network = Host();
+        var end = Inactive<GameplayEndManager>("End", out var go);
+        var record = Native<RunRecord>();
+        record.GameplayConfiguration = Native<GameplayConfiguration>();
+        record.GameplayConfiguration.HasBeatenFinalTiers = true;
+        IL2CPP.RegisterMethodBody("IRunRecordFactory", "Create", (obj, args) => record.Pointer);
+        var saveData = Native<PlayerSaveData>();
+        IL2CPP.RegisterMethodBody("ILocalPlayer", "get_SaveData", (obj, args) => saveData.Pointer);
+        var container = Native<RunDataContainer>();
+        IL2CPP.RegisterMethodBody("IRunData", "get_DataContainer", (obj, args) => container.Pointer);
+        var stored = new List<IntPtr>();
+        IL2CPP.RegisterMethodBody("RunDataContainer", "set_MostRecentRunRecord", (obj, args) => { stored.Add((IntPtr)args[0]); return IntPtr.Zero; });
+        int bonuses = 0;
+        IL2CPP.RegisterMethodBody("EquipmentBonuser", "TryActivateNewUnusedCharacterBonus", (obj, args) => Box(++bonuses > 0));
+        Call(end, "Construct", Native<ILocalPlayer>(), null, null, null, null, null, Native<IRunData>(), Native<IRunRecordFactory>());
+        go.AddComponent<NetworkObject>().Spawn();
+        go.SetActive(true);
+        Assert.True(network.ClientConnecting(1, new byte[0]));
+
+        network.DisconnectClient(1);
+        Assert.True(end.IsEndingRun);
+        Assert.Contains(record.Pointer, stored);
+        Assert.True(saveData.HasCompletedRun);
+        Assert.Equal(1, bonuses);
+        PlayerLoop.Run(4f, 0.5f);
+        Assert.Equal("Main Menu", SceneManager.GetActiveScene().name);
+    }
+
+    [Fact]
+    public void J57_Portals_OrchestratorOpensPortals_ATeleportMovesThePlayerToTheOtherPortal_AndThePilotClosesOne()
     {
         PlayerLoop.Reset();
         Host();
-        var prepared = new List<ulong>();
-        IL2CPP.RegisterMethodBody("TeleportSequencer", "Prepare", (obj, args) => { prepared.Add(*(ulong*)args[0]); return IntPtr.Zero; });
+        var played = new List<PortalSoundState>();
+        IL2CPP.RegisterMethodBody("PortalSoundPlayer", "Play", (obj, args) => { played.Add(*(PortalSoundState*)args[0]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("TeleportSequencer", "ShowUI", (obj, args) => { Il2CppObjectPool.Get<TeleportSequencer>(obj).readyToTeleport = true; return IntPtr.Zero; });
         var orchestrator = Inactive<PortalOrchestrator>("Portals", out var go);
         go.AddComponent<NetworkObject>();
-        orchestrator.maxAmountOfActivePortals = 2;
+        orchestrator.maxAmountOfActivePortals = 1;
+        orchestrator.spawnNewPortalAfterTeleportDelay = 1;
         orchestrator.sequencer = go.AddComponent<TeleportSequencer>();
         orchestrator.portals = new Il2CppSystem.Collections.Generic.List<Portal>();
         for (int i = 0; i < 3; i++)
         {
-            var portal = new GameObject("Portal" + i).AddComponent<Portal>();
-            portal.trigger = portal.gameObject.AddComponent<Collider>();
-            portal.animationPlayer = portal.gameObject.AddComponent<PortalAnimationPlayer>();
-            portal.soundPlayer = portal.gameObject.AddComponent<PortalSoundPlayer>();
+            var portal = Inactive<Portal>("Portal" + i, out var portalObject);
+            portal.transform.position = new Vector3(10 * i, 0, 5);
+            portal.trigger = portalObject.AddComponent<Collider>();
+            portal.animationPlayer = portalObject.AddComponent<PortalAnimationPlayer>();
+            portal.soundPlayer = portalObject.AddComponent<PortalSoundPlayer>();
+            portal.soundPlayer.audioSource = portalObject.AddComponent<AudioSource>();
+            portal.soundPlayer.audioSource.clip = new AudioClip { length = 1 };
+            portal.destination = new GameObject("Destination" + i).transform;
+            portal.destination.position = new Vector3(10 * i, 0, 0);
+            portalObject.SetActive(true);
             orchestrator.portals.Add(portal);
         }
+        foreach (var portal in orchestrator.portals)
+            portal.connectedPortal = orchestrator.portals[(orchestrator.portals.IndexOf(portal) + 1) % 3];
         go.SetActive(true);
         go.GetComponent<NetworkObject>().Spawn();
 
-        Assert.Equal(2, orchestrator.activePortalIndices.Count);
-        var from = orchestrator.portals[orchestrator.activePortalIndices[0]];
+        var from = Assert.Single(orchestrator.portals.ToArray(), p => p.IsActive);
+        var to = orchestrator.portals[from == orchestrator.portals[0] ? 1 : 0];
+        Assert.Equal(new[] { PortalSoundState.Idle, PortalSoundState.Idle, PortalSoundState.Idle, PortalSoundState.Wobble }, played);
         var player = new GameObject("Player");
-        player.AddComponent<NetworkObject>().SpawnWithOwnership(1);
-        player.AddComponent<GameplayPlayer>();
+        player.transform.position = from.destination.position;
+        player.AddComponent<NetworkObject>().SpawnAsPlayerObject(0);
+        player.AddComponent<GamePlayerNetworked>();
         var body = player.AddComponent<Collider>();
-        Call(from, "OnTriggerEnter", body);
-        Assert.Empty(prepared);
+        Call(from, "OnTriggerEnter", body);   // not ready yet: the connected portal's sound plays, and 2 s more
+        PlayerLoop.Frame();
+        Assert.Empty(orchestrator.currentConnections);
 
-        PlayerLoop.Run(3f, 0.5f);
+        PlayerLoop.Run(3.5f, 0.5f);
         Call(from, "OnTriggerEnter", body);
-        Assert.Equal(new ulong[] { 1 }, prepared);
-        var connection = Assert.Single(orchestrator.currentConnections);
-        Assert.Same(from, connection.PortalA);
-        Assert.NotSame(from, connection.PortalB);
-        Assert.Same(connection.PortalB, connection.GetConnected(from));
+        PlayerLoop.Run(0.5f, 0.1f);
+        Assert.Equal(to.destination.position, player.transform.position);
+        Assert.False(GameManager.netController.isTeleporting);
+        PlayerLoop.Run(1.5f, 0.1f);
+        Assert.False(from.IsActive);  // the used portal closes once a new one is open
+        Assert.Contains(orchestrator.portals.ToArray(), p => p.IsActive);
+
+        var open = orchestrator.portals.ToArray().First(p => p.IsActive);
+        var pilot = new GameObject("Pilot").AddComponent<GamePlayerNetworked>();
+        pilot.IsPilot = true;
+        pilot.transform.position = open.transform.position;
+        Call(open, "OnTriggerEnter", pilot.gameObject.AddComponent<Collider>());
+        Assert.False(open.IsActive || open.trigger.enabled);
     }
 
     [Fact]

@@ -20,6 +20,9 @@ public class CountDownTimer : Il2CppSystem.Object
     {
         currentTimeInSeconds += deltaTime;
         OnUpdated?.Invoke();
+        OnChange?.Invoke(GetTimeLeftInSeconds());
+        if (repeat && IsTimeLimitReached())
+            currentTimeInSeconds = 0;
     }
 
     public bool IsTimeLimitReached()
@@ -40,6 +43,21 @@ public class CountDownTimer : Il2CppSystem.Object
         return timeLimitInSeconds - currentTimeInSeconds;
     }
 
+    /// <summary>
+    /// Raised on every update with the time left, which is zero or below once the limit passes.
+    /// </summary>
+    public event Action<float> OnChange;
+
+    /// <summary>
+    /// When set, the countdown starts over each time it runs out.
+    /// </summary>
+    public bool repeat;
+
+    public CountDownTimer(float timeLimitInSeconds, bool repeat)
+    {
+        this.timeLimitInSeconds = timeLimitInSeconds;
+        this.repeat = repeat;
+    }
     public event Action OnTimerEnded;
 
     /// <summary>

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Unity.Netcode;
 using Runtime.Player;
 
-public class GameplayPlayer : NetworkBehaviour
+public class GameplayPlayer : NetworkBehaviour, IPlayer
 {
     /// <summary>
     /// These field and method handles are resolved once in the static constructor and then reused
@@ -102,6 +102,14 @@ public class GameplayPlayer : NetworkBehaviour
         NativeMethodInfoPtr_HandleTeleportStart_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666811);
         NativeMethodInfoPtr_PreventPlayerFromCollidingWithOtherObjects_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666812);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666813);
+        NativeMethodInfoPtr_IsInRange_Public_Boolean_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsInRange", "System.Boolean", "UnityEngine.Vector3", "System.Single");
+        NativeMethodInfoPtr_IncreaseContributionPoints_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IncreaseContributionPoints", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_get_OverrideHeatlh = IL2CPP.GetIl2CppMethod(classPtr, false, "get_OverrideHeatlh", "OverrideHealth");
+        NativeMethodInfoPtr_get_Status = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Status", "PlayerStatusValue");
+        NativeMethodInfoPtr_add_stateChanged = IL2CPP.GetIl2CppMethod(classPtr, false, "add_stateChanged", "System.Void", "System.Action<PlayerStatus>");
+        NativeMethodInfoPtr_remove_stateChanged = IL2CPP.GetIl2CppMethod(classPtr, false, "remove_stateChanged", "System.Void", "System.Action<PlayerStatus>");
+        NativeMethodInfoPtr_get_status = IL2CPP.GetIl2CppMethod(classPtr, false, "get_status", "PlayerStatus");
+
         NativeMethodInfoPtr_get_Position_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Position", "UnityEngine.Vector3");
         NativeFieldInfoPtr_playerStatus = IL2CPP.GetIl2CppField(classPtr, "playerStatus");
     }
@@ -414,6 +422,53 @@ public class GameplayPlayer : NetworkBehaviour
         IL2CPP.il2cpp_field_static_set_value(field, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 
+    // Resolved by name: whether the player is within a radius of a point, and the points a player
+    // earns by contributing to an objective.
+    static readonly nint NativeMethodInfoPtr_IsInRange_Public_Boolean_Vector3_Single_0;
+    static readonly nint NativeMethodInfoPtr_IncreaseContributionPoints_Public_Void_Int32_0;
+
+    public unsafe bool IsInRange(UnityEngine.Vector3 position, float radius)
+    {
+        void** args = stackalloc void*[2];
+        args[0] = &position;
+        args[1] = &radius;
+        return *(bool*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_IsInRange_Public_Boolean_Vector3_Single_0, args));
+    }
+
+    public unsafe void IncreaseContributionPoints(int points)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &points;
+        Invoke(NativeMethodInfoPtr_IncreaseContributionPoints_Public_Void_Int32_0, args);
+    }
+    // Called by the first-commit LowHealthScreenEffectVisualizer and PlayerHealthDisplay; each
+    // forwards to the native member of its name.
+    static readonly nint NativeMethodInfoPtr_get_OverrideHeatlh;
+    static readonly nint NativeMethodInfoPtr_get_Status;
+    static readonly nint NativeMethodInfoPtr_add_stateChanged;
+    static readonly nint NativeMethodInfoPtr_remove_stateChanged;
+    static readonly nint NativeMethodInfoPtr_get_status;
+
+    /// <summary>The player's health as shown, with its current and maximum value.</summary>
+    public unsafe OverrideHealth OverrideHeatlh => ToObject<OverrideHealth>(Invoke(NativeMethodInfoPtr_get_OverrideHeatlh, null));
+
+    /// <summary>The player's status, synced over the network.</summary>
+    public unsafe PlayerStatusValue Status => ToObject<PlayerStatusValue>(Invoke(NativeMethodInfoPtr_get_Status, null));
+
+    public unsafe event System.Action<PlayerStatus> stateChanged
+    {
+        add { nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Action<PlayerStatus>)value) }; Invoke(NativeMethodInfoPtr_add_stateChanged, (void**)args); }
+        remove { nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Action<PlayerStatus>)value) }; Invoke(NativeMethodInfoPtr_remove_stateChanged, (void**)args); }
+    }
+
+    public unsafe PlayerStatus status => *(PlayerStatus*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_get_status, null));
+
+    /// <summary>The player's health: its health container.</summary>
+    public PlayerHealthContainer Health => HealthContainer;
+
+    /// <summary>As a player that pickups touch, the gameplay player is itself.</summary>
+    GameplayPlayer IPlayer.Value => this;
+
     static readonly nint NativeMethodInfoPtr_get_Position_Public_get_Vector3_0;
 
     /// <summary>
@@ -431,4 +486,32 @@ public class GameplayPlayer : NetworkBehaviour
         get => GetField<PlayerStatusTracker>(NativeFieldInfoPtr_playerStatus);
         set => SetField(NativeFieldInfoPtr_playerStatus, value);
     }
+    // Members that EnemyHideWhenLookedAt, EnemyTrackingAudioSource and HomingProjectile call,
+    // resolved by name on the same class handle as above.
+
+    static readonly nint NativeFieldInfoPtr_eyesTransform = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Runtime.dll", "", "GameplayPlayer"), "eyesTransform");
+    static readonly nint NativeMethodInfoPtr_get_Model_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "GameplayPlayer"), false, "get_Model", "UnityEngine.GameObject");
+    static readonly nint NativeMethodInfoPtr_GetPower_Public_Single_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "GameplayPlayer"), false, "GetPower", "System.Single");
+    static readonly nint NativeMethodInfoPtr_GetStatModifierController_Public_StatModifierController_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "GameplayPlayer"), false, "GetStatModifierController", "StatModifierController");
+
+    /// <summary>
+    /// Where the player looks from, and the way it looks.
+    /// </summary>
+    public UnityEngine.Transform eyesTransform
+    {
+        get => GetField<UnityEngine.Transform>(NativeFieldInfoPtr_eyesTransform);
+        set => SetField(NativeFieldInfoPtr_eyesTransform, value);
+    }
+
+    /// <summary>
+    /// The player's visible body.
+    /// </summary>
+    public unsafe UnityEngine.GameObject Model => ToObject<UnityEngine.GameObject>(Invoke(NativeMethodInfoPtr_get_Model_Public_get_GameObject_0, null));
+
+    public unsafe float GetPower() => *(float*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_GetPower_Public_Single_0, null));
+
+    /// <summary>
+    /// The controller of the player's stat modifiers and status effects.
+    /// </summary>
+    public unsafe StatModifierController GetStatModifierController() => ToObject<StatModifierController>(Invoke(NativeMethodInfoPtr_GetStatModifierController_Public_StatModifierController_0, null));
 }

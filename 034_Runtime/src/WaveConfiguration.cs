@@ -59,19 +59,31 @@ public class WaveConfiguration : ScriptableObject
         => Mathf.CeilToInt(numberOfEnemiesPerSpawn * GetCycleFactor());
 
     private float GetMinNumberOfConcurrentEnemiesForDifficultyMultiplier()
-        => EnemyDifficultyParameters.GetMultiplierForDifficulty();
+        => SessionObjectManager.SessionDifficulties.MinNumberOfConcurrentEnemiesForDifficultyMultiplierPerDifficulty[Session.GameDifficulty.Index];
 
     private float GetSpawnIntervalDifficultyMultiplier()
-        => EnemyDifficultyParameters.GetMultiplierForDifficulty();
+        => SessionObjectManager.SessionDifficulties.SpawnIntervalForDifficultyMultiplierPerDifficulty[Session.GameDifficulty.Index];
 
     /// <summary>
-    /// The factor of the current cycle, from the run's enemy difficulty parameters.
+    /// Indexed by wave number directly, so CycleFactors needs an entry for every wave reached.
     /// </summary>
     private float GetCycleFactor()
-        => EnemyDifficultyParameters.GetExtraDifficultyMultiplierForCycle();
+        => SessionObjectManager.SessionDifficulties.CycleFactors[Waves.CurrentWaveNumber];
 
     public int GetMinNumberOfConcurrentEnemiesForTests() => minNumberOfConcurrentEnemies;
     public float GetSpawnIntervalInSecondsForTests() => spawnIntervalInSeconds;
     public int GetNumberOfEnemiesPerSpawn() => numberOfEnemiesPerSpawn;
+
+    /// <summary>
+    /// The ways this wave spawns its enemies; a wave starts one of them, at random.
+    /// </summary>
+    public List<EnemySpawnEvent> enemySpawnEvents = new List<EnemySpawnEvent>();
+    public string waveInfo;
+    /// <summary>
+    /// The player the wave's spawn pattern is laid out for, where that player is, and how many points it takes.
+    /// </summary>
+    public GameplayPlayerIdentity targetIdentity;
+    public Vector3 targetLocation;
+    public int enemyCount;
 
 }

@@ -345,6 +345,10 @@ public enum CharacterId
     FluteMage = 12,
     VampireMage = 13,
     /// <summary>
+    /// No one character: a bonus for AnyOrNone applies to whichever character is asked about.
+    /// </summary>
+    AnyOrNone = -1,
+    /// <summary>
     /// This value sits far above the rest, so the highest value is not a character count. Sizing an
     /// array from it would give 100000 slots for 15 characters.
     /// </summary>
@@ -520,7 +524,11 @@ public enum EnemySpawnPointPattern
     North = 0,
     East = 1,
     South = 2,
-    West = 3
+    West = 3,
+    /// <summary>
+    /// The points laid in a straight line along an edge.
+    /// </summary>
+    Straight = 4
 }
 
 /*
