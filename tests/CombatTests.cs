@@ -316,9 +316,8 @@ public unsafe class CombatTests
     static PlayerStats NewPlayerStats(IGameplayEventBus events = null)
     {
         var stats = new GameObject("Player").AddComponent<PlayerStats>();
-        Inject(stats, events, null);
+        Inject(stats, events, Native<IStatModifierFactory>("StatModifierFactory"));
         PlayerLoop.Frame();
-        stats.characterStats = new List<Stat>();
         return stats;
     }
 
@@ -328,14 +327,28 @@ public unsafe class CombatTests
         Assert.Equal("Damage: 5", new StaticStatModifier { StatType = StatType.Damage, Value = 5 }.ToString());
 
         PlayerLoop.Reset();
+        // The factory's max-health modifiers for the character improvements: 50 flat, then 20 percent.
+        IL2CPP.RegisterMethodBody("IStatModifierFactory", "MaxHealthModifier", (obj, args) =>
+        {
+            float value = *(float*)args[0];
+            return new StaticStatModifier { StatType = StatType.Health, Value = value, modifierValueType = value == 50 ? StatModifiersType.FlatDamage : StatModifiersType.BasePercentageDamage }.Pointer;
+        });
+        // The character stats data gives the character's stats: one flat damage stat of 4.
+        var damage = new Stat(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Stat>.NativeClassPtr)) { _StatType_k__BackingField = StatType.Damage, baseValue = 4, statCalculationType = (StatCalculationType)StatModifiersType.FlatDamage };
+        IL2CPP.RegisterMethodBody("Stat", "get_StatType", (obj, args) => Box(Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Stat>(obj)._StatType_k__BackingField));
+        var characterStats = new Il2CppSystem.Collections.Generic.List<Stat>();
+        characterStats.Add(damage);
+        IL2CPP.RegisterMethodBody("CharacterStatsData", "GetCharacterStats", (obj, args) => characterStats.Pointer);
         var stats = NewPlayerStats();
         stats.AddCharacterImprovement(StatType.Health, 50, StatModifiersType.FlatDamage);
         stats.AddCharacterImprovement(StatType.Health, 20, StatModifiersType.BasePercentageDamage);
         Assert.Equal(60f, stats.GetCharacterValue(StatType.Health), 4);
+        Assert.Equal(4f, stats.GetCharacterValue(StatType.Damage));
         // A stat nothing mentions is 0, and a percentage without a flat amount gives 0 too.
-        Assert.Equal(0f, stats.GetCharacterValue(StatType.Damage));
-        stats.AddCharacterStatModifier(new StaticStatModifier { StatType = StatType.Damage, Value = 20, modifierValueType = StatModifiersType.BasePercentageDamage });
-        Assert.Equal(0f, stats.GetCharacterValue(StatType.Damage));
+        Assert.Equal(0f, stats.GetCharacterValue(StatType.Element));
+        stats.AddCharacterStatModifier(new StaticStatModifier { StatType = StatType.Element, Value = 20, modifierValueType = StatModifiersType.BasePercentageDamage });
+        Assert.Equal(0f, stats.GetCharacterValue(StatType.Element));
+        IL2CPP.RegisterMethodBody("CharacterStatsData", "GetCharacterStats", null);
     }
 
     [Fact]
@@ -343,12 +356,10 @@ public unsafe class CombatTests
     {
         PlayerLoop.Reset();
         var events = Native<IGameplayEventBus>("GameplayEventBus");
-        var improved = Native<GameEvent<OnSpellImprovedEventData>>("GameEvent`1");
-        var infused = Native<GameEvent<OnSpellInfusedEventData>>("GameEvent`1");
-        IL2CPP.RegisterMethodBody("IGameplayEventBus", "get_OnSpellImproved", (obj, args) => improved.Pointer);
-        IL2CPP.RegisterMethodBody("IGameplayEventBus", "get_OnSpellInfused", (obj, args) => infused.Pointer);
-        var triggered = new List<IntPtr>();
-        IL2CPP.RegisterMethodBody("GameEvent`1", "Trigger", (obj, args) => { triggered.Add(obj); return IntPtr.Zero; });
+        var raised = new List<string>();
+        IL2CPP.RegisterMethodBody("IGameplayEventBus", "OnSpellAdded", (obj, args) => { raised.Add("added " + *(SpellType*)args[0]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("IGameplayEventBus", "RaiseOnBeforeInfusionAdded", (obj, args) => { raised.Add("infusing " + *(SpellType*)args[0]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("IStatModifierFactory", "ElementModifier", (obj, args) => new StaticStatModifier { Value = *(float*)args[0], StatType = *(StatType*)args[1] }.Pointer);
 
         var configuration = new SpellConfiguration { SpellType = SpellType.Meteor };
         configuration.Stats = new Il2CppSystem.Collections.Generic.List<BaseStat>();
@@ -356,21 +367,26 @@ public unsafe class CombatTests
         var repository = new Il2CppSystem.Collections.Generic.List<SpellConfiguration>();
         repository.Add(configuration);
         IL2CPP.RegisterMethodBody("SpellConfigurationRepository", "Get", (obj, args) => repository.Pointer);
-        IntPtr madeFrom = IntPtr.Zero;
-        IL2CPP.RegisterMethodBody("SpellAttributes", ".ctor", (obj, args) => { madeFrom = (IntPtr)args[0]; return IntPtr.Zero; });
+        var madeFrom = new List<BaseStat>();
+        IL2CPP.RegisterMethodBody("SpellAttributes", ".ctor", (obj, args) =>
+        {
+            madeFrom.AddRange(Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<BaseStat>>((IntPtr)args[0]));
+            return IntPtr.Zero;
+        });
 
         var stats = NewPlayerStats(events);
+        // A character upgrade made before the spell is learned is replayed onto the spell's stat.
+        stats.AddCharacterImprovement(StatType.Damage, 2, StatModifiersType.FlatDamage);
         stats.AddSpell(SpellType.Meteor);
         stats.AddSpell(SpellType.Meteor);
         Assert.Equal(new[] { SpellType.Meteor }, stats.GetEquippedSpells());
-        Assert.Equal(configuration.Stats.Pointer, madeFrom);
-        Assert.Equal(new[] { improved.Pointer }, triggered);
+        Assert.Same(configuration.Stats[0], Assert.Single(madeFrom));
+        Assert.Equal(12f, stats.GetSpellValue(SpellType.Meteor, StatType.Damage));
 
-        stats.AddSpellModifier(SpellType.Meteor, new StaticStatModifier { StatType = StatType.Damage, Value = 10 });
         stats.AddSpellImprovement(SpellType.Meteor, StatType.Damage, 5);
-        Assert.Equal(15f, stats.GetSpellValue(SpellType.Meteor, StatType.Damage));
+        Assert.Equal(17f, stats.GetSpellValue(SpellType.Meteor, StatType.Damage));
         stats.AddPerformedDamage(SpellType.Meteor, 3);
-        Assert.Equal(18f, stats.GetSpellValue(SpellType.Meteor, StatType.Damage));
+        Assert.Equal(20f, stats.GetSpellValue(SpellType.Meteor, StatType.Damage));
 
         int beforeInfusion = 0;
         stats.OnBeforeInfusionAdded += () => beforeInfusion++;
@@ -378,9 +394,10 @@ public unsafe class CombatTests
         stats.AddInfusion(SpellType.Meteor, ElementType.Ice);
         stats.AddInfusion(SpellType.Laser, ElementType.Ice);
         Assert.Equal((float)ElementType.Ice, stats.GetSpellValue(SpellType.Meteor, StatType.Element));
+        Assert.Equal((ElementType.Ice, ElementType.None), (stats.GetElement(SpellType.Meteor), stats.GetElement(SpellType.Laser)));
         Assert.Equal(1, stats.GetAmountOfInfusions());
         Assert.Equal(1, beforeInfusion);
-        Assert.Equal(new[] { improved.Pointer, infused.Pointer }, triggered);
+        Assert.Equal(new[] { "added Meteor", "infusing Meteor" }, raised);
     }
 
     [Fact]
@@ -414,15 +431,26 @@ public unsafe class CombatTests
         panel.rerollInformationProvider = Child<RerollInformationProvider>(panel, "Reroll");
         panel.configurations = new Il2CppSystem.Collections.Generic.List<StorePanel.StorePanelConfiguration>();
         panel.cardParent = new GameObject("Cards").transform;
-        Child<StoreCard>(panel.cardParent, "Card A");
+        var cardA = Child<StoreCard>(panel.cardParent, "Card A");
         Child<StoreCard>(panel.cardParent, "Card B");
+        var animator = Child<StandardStoreCardAnimator>(cardA, "Animator");
+        animator.animator = animator.gameObject.AddComponent<Animator>();
         PlayerLoop.Frame();
         Assert.Same(panel, StorePanel.Instance);
 
-        panel.StartCountdown(5f);
+        // Nothing in the project starts the countdown (the native store manager would): its time is
+        // set here, and Unpause lets a countdown with time left run.
+        Set(panel, "countdownTimer", 5f);
+        panel.Unpause();
         PlayerLoop.Run(0.4f);
         Assert.Equal("Waiting in  5s", panel.countdownText.text);
         Assert.True(panel.countdownPanel.activeSelf);
+        // Pause stops it and shows the cards as decided; Unpause lets it go on from where it stood.
+        panel.Pause();
+        PlayerLoop.Run(1f);
+        Assert.False(panel.countdownPanel.activeSelf);
+        Assert.True(animator.animator.GetBool(StoreCard.NotSelected));
+        panel.Unpause();
 
         var ids = new Il2CppSystem.Collections.Generic.List<ulong>();
         ids.Add(1);
@@ -438,19 +466,28 @@ public unsafe class CombatTests
         PlayerLoop.Run(0.3f);
         Assert.True(panel.HasChosenCard);
         Assert.False(panel.countdownPanel.activeSelf);
-        // The forced pick is no card the local player highlighted: it is removed, and the store waits.
+        // The forced pick is no card of the local player's: it is removed, and the store waits.
         PlayerLoop.Frame();
         Assert.Equal(1, panel.cardParent.childCount);
         Assert.False(panel.cardParent.gameObject.activeSelf);
+
+        // The local player's pick is ignited and announced instead.
+        int ignited = 0;
+        IL2CPP.RegisterMethodBody("StoreCard", "get_IsLocal", (obj, args) => Box(true));
+        IL2CPP.RegisterMethodBody("StoreCard", "IgniteCardAndAnnounce", (obj, args) => { ignited++; return IntPtr.Zero; });
+        panel.ChooseCard(panel.cardParent.GetChild(0).GetComponent<StoreCard>());
+        PlayerLoop.Frame();
+        Assert.Equal((1, 1), (ignited, panel.cardParent.childCount));
+        IL2CPP.RegisterMethodBody("StoreCard", "get_IsLocal", null);
     }
 
     sealed class SpellInformation : Il2CppSystem.Object, IProvideSpellInformation
     {
-        public readonly List<SpellType> Equipped = new();
-        public List<SpellType> GetEquippedSpells() => Equipped;
+        public List<SpellType> GetEquippedSpells() => new();
         public List<SpellVariant> GetSpellVariants(SpellType spell) => new();
         public int GetLevel(SpellType spell) => 0;
         public ElementType GetElement(SpellType spell) => ElementType.None;
+        public SpellDescriptor SpellDescriptor { get; } = new SpellDescriptor();
     }
 
     [Fact]
@@ -463,18 +500,28 @@ public unsafe class CombatTests
         card.panelHighlight = Child<Image>(card, "Highlight");
         card.panelBottomHighlight = Child<Image>(card, "BottomHighlight");
         card.spellFrameVisualizer = Child<SpellFrameVisualizer>(card, "Frame");
+        card.iconContainer = new SpellIconContainer { spellIconFrame = Child<Image>(card, "IconFrame") };
         card.theme = new DalroNia.Runtime.GameData.ThemeResource(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DalroNia.Runtime.GameData.ThemeResource>.NativeClassPtr));
-        var configuration = new SpellConfiguration { SpellType = SpellType.Meteor, IconContainer = new SpellIconContainer() };
-        IL2CPP.RegisterMethodBody("SpellItem", "get_Configuration", (obj, args) => configuration.Pointer);
-        var item = new SpellItem("Spells.Meteor.Title", "Spells.Meteor.Description", configuration);
+        var frames = new List<IntPtr>();
+        IL2CPP.RegisterMethodBody("SpellFrameVisualizer", "UpdateContent", (obj, args) => { frames.Add((IntPtr)args[0]); return IntPtr.Zero; });
+        var item = new StoreItem("Spells.Meteor.Title", "Spells.Meteor.Description") { grantedSpell = new SpellDescriptor { powerLevel = 2 } };
+        // What the native Show stores.
+        card.storeItem = item;
         var spells = new SpellInformation();
+        spells.SpellDescriptor.powerLevel = 3;
 
         card.Show(item, spells);
         Assert.Equal(("Spells.Meteor.Title", "Spells.Meteor.Description"), (card.localizedTitle.StringReference.TableEntryReference.Key, card.localizedDescription.StringReference.TableEntryReference.Key));
+        Assert.Equal("UI", card.localizedTitle.StringReference.TableReference);
 
-        spells.Equipped.Add(SpellType.Meteor);
+        spells.SpellDescriptor.powerLevel = 2;
         card.Show(item, spells);
         Assert.Equal(("HUD.Spells.MaxedOut.Title", "HUD.Spells.MaxedOut.Description"), (card.localizedTitle.StringReference.TableEntryReference.Key, card.localizedDescription.StringReference.TableEntryReference.Key));
+        Assert.Equal(2, frames.Count);
+
+        // An item that grants no spell keeps only what the base Show set up.
+        card.Show(new StoreItem("Other", "Other"), spells);
+        Assert.Equal("HUD.Spells.MaxedOut.Title", card.localizedTitle.StringReference.TableEntryReference.Key);
     }
 
     [Fact]
@@ -519,12 +566,11 @@ public unsafe class CombatTests
         data.Add(infusionData);
         IL2CPP.RegisterMethodBody("StoreItemDataRepository", "Get", (obj, args) => data.Pointer);
 
+        // Each catalogue holds an item made from each loaded data of its kind, with the data's keys.
         var database = new StoreItemDatabase();
-        var spell = Assert.IsType<SpellItem>(Assert.Single(database.GetSpellItems()));
-        Assert.Equal("Spells.Meteor.Title", spell.TitleEntry);
-        var infusion = Assert.IsType<SpellInfusionItem>(Assert.Single(database.GetSpellInfusionItems()));
-        Assert.Equal((ElementType.Fire, "Infusion.Fire"), (infusion.Element, infusion.TitleEntry));
-        Assert.Same(spellConfiguration, infusion.Configuration);
+        var spell = Assert.Single(database.GetSpellItems());
+        Assert.Equal(("Spells.Meteor.Title", "Spells.Meteor.Description"), (spell.TitleEntry, spell.DescriptionEntry));
+        Assert.Equal("Infusion.Fire", Assert.Single(database.GetSpellInfusionItems()).TitleEntry);
         Assert.Empty(database.GetArtifactItems());
 
         var generator = new Assets.Scripts.Inventory__Items.Scripts.SpellInventoryGenerator(null, null, null);
@@ -554,10 +600,14 @@ public unsafe class CombatTests
         IL2CPP.RegisterMethodBody("Controls", "get_asset", (obj, args) => asset.Pointer);
         IL2CPP.RegisterMethodBody("Controls", "get_Gameplay", (obj, args) => gameplay.Pointer);
         IL2CPP.RegisterMethodBody("Controls.GameplayActions", "get_ShowStats", (obj, args) => showStats.Pointer);
-        var identity = Native<IGameplayPlayerIdentity>("GameplayPlayerIdentity");
+        // The local player object's identity, whose entity controller holds the stats.
+        Host();
+        var player = new GameObject("Player");
+        var identity = player.AddComponent<GameplayPlayerIdentity>();
+        identity.GameplayEntityController = player.AddComponent<GameplayEntityController>();
+        player.AddComponent<NetworkObject>().SpawnAsPlayerObject(NetworkManager.ServerClientId);
         var stats = Native<IPlayerStats>("PlayerStats");
-        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_LocalIdentity", (obj, args) => identity.Pointer);
-        IL2CPP.RegisterMethodBody("IGameplayPlayerIdentity", "get_Stats", (obj, args) => stats.Pointer);
+        IL2CPP.RegisterMethodBody("GameplayEntityController", "get_Stats", (obj, args) => stats.Pointer);
         int refreshes = 0;
         IL2CPP.RegisterMethodBody("StatPanel_Spells", "Refresh", (obj, args) => { refreshes++; return IntPtr.Zero; });
 
@@ -567,7 +617,6 @@ public unsafe class CombatTests
         shower.canvasGroup = shower.gameObject.AddComponent<CanvasGroup>();
         shower.controls = new Controls();
         shower.spellStatsPanel = new GameObject("Spells").AddComponent<StatPanel_Spells>();
-        Inject(shower, Native<IGameplayPlayerManager>("GameplayPlayerManager"));
         go.SetActive(true);
         Assert.True(asset.enabled && showStats.enabled);
         Assert.Same(stats, shower.playerStats);

@@ -35,6 +35,7 @@ public class SteamManager : MonoBehaviour
 		GetRetryPolicyWithFallbackMethod = IL2CPP.GetIl2CppMethodByToken(classPointer, 100663373);
 		GetRetryPolicyMethod = IL2CPP.GetIl2CppMethodByToken(classPointer, 100663374);
 		ConstructorMethod = IL2CPP.GetIl2CppMethodByToken(classPointer, 100663375);
+		GetInitializedMethod = IL2CPP.GetIl2CppMethod(classPointer, false, "get_Initialized", "System.Boolean");
 	}
 
 	public SteamManager()
@@ -220,4 +221,9 @@ public class SteamManager : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		}
 	}
+
+	private static readonly IntPtr GetInitializedMethod;
+
+	/// <summary>Whether Steam has been initialized.</summary>
+	public static unsafe bool Initialized => *(bool*)IL2CPP.il2cpp_object_unbox(Invoke(GetInitializedMethod, IntPtr.Zero));
 }

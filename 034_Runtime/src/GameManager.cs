@@ -11,4 +11,12 @@ public class GameManager
     public bool IsRoomMaster() => NetworkManager.Singleton == null || NetworkManager.Singleton.IsHost;
 
     public bool IsMultiplayer() => NetworkManager.Singleton != null && NetworkManager.Singleton.ConnectedClientsIds.Count > 1;
+
+    /// <summary>This game's client side of the session.</summary>
+    public GameClient Client { get; } = new GameClient();
+
+    /// <summary>The game's assets, and its analytics.</summary>
+    public static GameAssets GameAssets { get; } = new GameAssets();
+
+    public static GameAnalytics Analytics { get; } = new GameAnalytics();
 }

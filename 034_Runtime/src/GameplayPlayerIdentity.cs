@@ -40,4 +40,11 @@ public class GameplayPlayerIdentity : NetworkBehaviour
     /// The player's status (the native field of that name), read by GameplayEndManager.
     /// </summary>
     public unsafe PlayerStatus PlayerState => *(PlayerStatus*)Field(nameof(PlayerState));
+
+    /// <summary>The controller of the player's entity (the native field of that name), which holds its stats.</summary>
+    public unsafe GameplayEntityController GameplayEntityController
+    {
+        get => Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameplayEntityController>(*(IntPtr*)Field(nameof(GameplayEntityController)));
+        set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), Field(nameof(GameplayEntityController)), IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
 }

@@ -62,6 +62,8 @@ public class IGameplayEventBus : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
 		NativeMethodInfoPtr_get_OnEnemySacrificed_Public_Abstract_Virtual_New_get_GameEvent_1_OnEnemySacrificedEventData_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, 100666993);
 		NativeMethodInfoPtr_get_OnEnemyKilledFromBush_Public_Abstract_Virtual_New_get_GameEvent_1_OnEnemyKilledFromBushEventData_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, 100666994);
 		NativeMethodInfoPtr_get_OnHealingDone_Public_Abstract_Virtual_New_get_GameEvent_1_OnHealingDone_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, 100666995);
+		NativeMethodInfoPtr_RaiseOnBeforeInfusionAdded = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, false, "RaiseOnBeforeInfusionAdded", "System.Void", "SpellType");
+		NativeMethodInfoPtr_OnSpellAdded = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, false, "OnSpellAdded", "System.Void", "SpellType");
 	}
 	/// <summary>
 	/// Native event channel for damage taken. A native null comes back as null, so callers must
@@ -515,4 +517,21 @@ public class IGameplayEventBus : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
 	public IGameplayEventBus(IntPtr pointer) : base(pointer)
 	{
 	}
+
+	private static readonly nint NativeMethodInfoPtr_RaiseOnBeforeInfusionAdded;
+	private static readonly nint NativeMethodInfoPtr_OnSpellAdded;
+
+	private unsafe void InvokeWithSpellType(nint method, SpellType spellType)
+	{
+		System.IntPtr* args = stackalloc System.IntPtr[1];
+		args[0] = (System.IntPtr)(&spellType);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), method), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	/// <summary>Tells the bus a spell is about to be infused for the first time.</summary>
+	public virtual void RaiseOnBeforeInfusionAdded(SpellType spellType) => InvokeWithSpellType(NativeMethodInfoPtr_RaiseOnBeforeInfusionAdded, spellType);
+
+	/// <summary>Tells the bus a spell was added to the player's spells.</summary>
+	public virtual void OnSpellAdded(SpellType spellType) => InvokeWithSpellType(NativeMethodInfoPtr_OnSpellAdded, spellType);
 }

@@ -25,6 +25,7 @@ public class IReroller : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase{
     IReroller.NativeMethodInfoPtr_UseReroll_Public_Abstract_Virtual_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore < IReroller>.NativeClassPtr, 100673102);
     IReroller.NativeMethodInfoPtr_ResetAfterStore_Public_Abstract_Virtual_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore < IReroller>.NativeClassPtr, 100673103);
     IReroller.NativeMethodInfoPtr_GetInfoTerm_Public_Abstract_Virtual_New_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore < IReroller>.NativeClassPtr, 100673104);
+    IReroller.NativeMethodInfoPtr_get_RerolledByWho = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore < IReroller>.NativeClassPtr, false, "get_RerolledByWho", "System.Nullable<RerollPlayerData>");
   }
   [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
   public virtual unsafe bool CanReroll(){
@@ -78,4 +79,13 @@ public class IReroller : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase{
     return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr2);
   }
   public unsafe IReroller(IntPtr pointer): base(pointer){}
+  private static readonly nint NativeMethodInfoPtr_get_RerolledByWho;
+  /// <summary>Who re-rolled last, if anyone has; read from the implementing reroller's override.</summary>
+  public virtual unsafe Il2CppSystem.Nullable<RerollPlayerData> RerolledByWho {
+    get {
+      IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IReroller.NativeMethodInfoPtr_get_RerolledByWho), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out var exception);
+      global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+      return result == IntPtr.Zero ? new Il2CppSystem.Nullable<RerollPlayerData>() : new Il2CppSystem.Nullable<RerollPlayerData>(result);
+    }
+  }
 }

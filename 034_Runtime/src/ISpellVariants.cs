@@ -66,4 +66,14 @@ public class ISpellVariants : Il2CppObjectBase
     private static readonly IntPtr NativeMethodInfoPtr_Get_Public_Abstract_Virtual_New_List_1_SpellVariant_SpellType_0;
     private static readonly IntPtr NativeMethodInfoPtr_Reset_Public_Abstract_Virtual_New_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr_TriggerLocalSpellAugmentationEvent_Public_Abstract_Virtual_New_Void_SpellType_0;
+
+    /// <summary>The variants chosen for a spell, from the implementing object's native method.</summary>
+    public unsafe virtual Il2CppSystem.Collections.Generic.List<SpellVariant> Get(SpellType spellType)
+    {
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = (IntPtr)(&spellType);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISpellVariants.NativeMethodInfoPtr_Get_Public_Abstract_Virtual_New_List_1_SpellVariant_SpellType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SpellVariant>>(result);
+    }
 }

@@ -98,5 +98,59 @@ public class IStatModifierFactory : Il2CppObjectBase
         IStatModifierFactory.NativeMethodInfoPtr_CreateArtifactStatModifier_Public_Abstract_Virtual_New_StatModifier_GameplayPlayerIdentity_ArtifactData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStatModifierFactory>.NativeClassPtr, 100667560);
         IStatModifierFactory.NativeMethodInfoPtr_CreateExtraArtifactStatModifier_Public_Abstract_Virtual_New_StatModifier_GameplayPlayerIdentity_ArtifactData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStatModifierFactory>.NativeClassPtr, 100667561);
         IStatModifierFactory.NativeMethodInfoPtr_CreateSpellVariantStatModifier_Public_Abstract_Virtual_New_List_1_DynamicStatModifier_IGameplayPlayerIdentity_SpellVariantData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStatModifierFactory>.NativeClassPtr, 100667562);
+        IStatModifierFactory.NativeMethodInfoPtr_MaxHealthModifier = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IStatModifierFactory>.NativeClassPtr, false, "MaxHealthModifier", "StatModifier", "System.Single");
+        IStatModifierFactory.NativeMethodInfoPtr_AttunementModifier = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IStatModifierFactory>.NativeClassPtr, false, "AttunementModifier", "StatModifier", "System.Single");
+        IStatModifierFactory.NativeMethodInfoPtr_ElementModifier = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IStatModifierFactory>.NativeClassPtr, false, "ElementModifier", "StatModifier", "System.Single", "StatType");
+        IStatModifierFactory.NativeMethodInfoPtr_StatModifierManager = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IStatModifierFactory>.NativeClassPtr, false, "StatModifierManager", "System.Object", "System.Single", "System.Int32", "System.Int32");
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_MaxHealthModifier;
+    private static readonly IntPtr NativeMethodInfoPtr_AttunementModifier;
+    private static readonly IntPtr NativeMethodInfoPtr_ElementModifier;
+    private static readonly IntPtr NativeMethodInfoPtr_StatModifierManager;
+
+    private unsafe IntPtr Invoke(IntPtr method, IntPtr* args)
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result;
+    }
+
+    private static StatModifier ToModifier(IntPtr pointer) => pointer != IntPtr.Zero ? Il2CppObjectPool.Get<StatModifier>(pointer) : null;
+
+    /// <summary>A modifier raising the character's maximum health by the value.</summary>
+    public unsafe virtual StatModifier MaxHealthModifier(float value)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&value);
+        return ToModifier(Invoke(NativeMethodInfoPtr_MaxHealthModifier, args));
+    }
+
+    /// <summary>A modifier raising the character's attunement by the value.</summary>
+    public unsafe virtual StatModifier AttunementModifier(float value)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&value);
+        return ToModifier(Invoke(NativeMethodInfoPtr_AttunementModifier, args));
+    }
+
+    /// <summary>A modifier giving a spell's stat the element, as a number.</summary>
+    public unsafe virtual StatModifier ElementModifier(float element, StatType statType)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&element);
+        args[1] = (IntPtr)(&statType);
+        return ToModifier(Invoke(NativeMethodInfoPtr_ElementModifier, args));
+    }
+
+    /// <summary>The manager of a modifier with the value, the value kind and the stat (both as numbers).</summary>
+    public unsafe virtual Il2CppSystem.Object StatModifierManager(float value, int modifierValueType, int statType)
+    {
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&value);
+        args[1] = (IntPtr)(&modifierValueType);
+        args[2] = (IntPtr)(&statType);
+        IntPtr result = Invoke(NativeMethodInfoPtr_StatModifierManager, args);
+        return result != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Object>(result) : null;
     }
 }

@@ -116,6 +116,18 @@ public class RerollInformationProvider : MonoBehaviour
         NativeMethodInfoPtr_get_Parameter_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RerollInformationProvider>.NativeClassPtr, 100673106);
         NativeMethodInfoPtr_set_Parameter_Private_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RerollInformationProvider>.NativeClassPtr, 100673107);
         NativeMethodInfoPtr_SetInfo_Public_Void_IReroller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RerollInformationProvider>.NativeClassPtr, 100673108);
+        NativeMethodInfoPtr_Initialize_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RerollInformationProvider>.NativeClassPtr, false, "Initialize", "System.Void", "System.String");
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RerollInformationProvider>.NativeClassPtr, 100673109);
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Void_String_0;
+
+    /// <summary>Shows the reroll information text; null shows none.</summary>
+    public unsafe void Initialize(string information)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(information);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

@@ -18,6 +18,11 @@ public interface IProvideSpellInformation
     public int GetLevel(SpellType spell);
 
     public ElementType GetElement(SpellType spell);
+
+    /// <summary>
+    /// The provider's spell descriptor, whose power level a spell card compares with the one it offers.
+    /// </summary>
+    public SpellDescriptor SpellDescriptor { get; }
 }
 
 /// <summary>

@@ -226,6 +226,16 @@ public class SpellAttributes : Il2CppSystem.Object
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
+  /// <summary>
+  /// The attributes of a spell type for one of its configured stats: made natively from that stat,
+  /// and holding it as the spell's modifier.
+  /// </summary>
+  public SpellAttributes(SpellType spellType, BaseStat config)
+    : this(new Il2CppSystem.Collections.Generic.List<BaseStat> { config }, spellType)
+  {
+    SpellDetails.Add(new StaticStatModifier { StatType = config.Stat, Value = config.Value });
+  }
+
   /// <summary>The spell's modifiers as PlayerStats keeps them, on the managed side.</summary>
   public readonly List<StatModifier> SpellDetails = new();
 

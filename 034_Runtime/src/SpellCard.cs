@@ -18,15 +18,17 @@ public class SpellCard : StoreCard
     public Image panelHighlight;
     public TMP_Text newSpellText;
     public SpellFrameVisualizer spellFrameVisualizer;
+    public SpellIconContainer iconContainer;
 
     public override void Show(StoreItem item, IProvideSpellInformation spellInformationProvider)
     {
         base.Show(item, spellInformationProvider);
         // Cards without a granted spell keep only what the base Show set up; colours and frame are
         // skipped too.
-        if (item is not SpellItem grantedSpell) return;
-        // Maxed out when the player already has the spell the card offers.
-        if (spellInformationProvider.GetEquippedSpells().Contains(grantedSpell.Configuration.SpellType))
+        if (item.grantedSpell == null) return;
+        // Maxed out when the player's current power level already equals or exceeds the offered
+        // one, e.g. owned 3, offered 3.
+        if (spellInformationProvider.SpellDescriptor.powerLevel <= item.grantedSpell.powerLevel)
         {
             SetTitle("HUD.Spells.MaxedOut.Title");
             SetDescription("HUD.Spells.MaxedOut.Description");
@@ -38,31 +40,37 @@ public class SpellCard : StoreCard
         }
 
         SetColors();
-        // Runs after the base Show and uses the spell's icon container.
-        SetFrame(grantedSpell.Configuration.IconContainer);
+        // Runs after the base Show so the frame reads the storeItem it stored and uses the icon
+        // container's frame sprite.
+        SetFrame(iconContainer);
     }
 
     private void SetTitle(string localizedTitleEntry)
     {
-        localizedTitle.StringReference = new LocalizedString("UI",
+        localizedTitle.StringReference = new LocalizedString(LocalizationManager.TablesReferences.UI,
             localizedTitleEntry);
     }
 
     private void SetDescription(string descriptionEntry)
     {
-        localizedDescription.StringReference = new LocalizedString("UI",
+        localizedDescription.StringReference = new LocalizedString(LocalizationManager.TablesReferences.UI,
             descriptionEntry);
     }
 
 
     private void SetColors()
     {
-        panelBottomHighlight.color = theme.SpellColor;
-        panelHighlight.color = theme.SpellColor;
+        panelBottomHighlight.color = theme.panelBottomHighlight;
+        panelHighlight.color = theme.panelHighlight;
     }
 
     private void SetFrame(SpellIconContainer iconContainer)
     {
-        spellFrameVisualizer.Visualize(ElementType.None, iconContainer.DefaultIcon);
+        var spellFrameData = new SpellFrameData(
+            iconContainer.spellIconFrame.sprite,
+            storeItem.grantedSpell.powerLevel,
+            storeItem.grantedSpell.anchor
+        );
+        spellFrameVisualizer.UpdateContent(spellFrameData);
     }
 }

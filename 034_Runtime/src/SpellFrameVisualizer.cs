@@ -689,5 +689,16 @@ public class SpellFrameVisualizer : MonoBehaviour
         NativeMethodInfoPtr_Visualize_Public_Void_ElementType_Sprite_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpellFrameVisualizer>.NativeClassPtr, 100673136);
         NativeMethodInfoPtr_GetCurrent_Public_SpellFrame_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpellFrameVisualizer>.NativeClassPtr, 100673137);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpellFrameVisualizer>.NativeClassPtr, 100673138);
+        NativeMethodInfoPtr_UpdateContent_Public_Void_SpellFrameData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpellFrameVisualizer>.NativeClassPtr, false, "UpdateContent", "System.Void", "SpellFrameData");
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateContent_Public_Void_SpellFrameData_0;
+
+    /// <summary>Shows the frame the data describes.</summary>
+    public unsafe void UpdateContent(SpellFrameData spellFrameData)
+    {
+        void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(spellFrameData) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateContent_Public_Void_SpellFrameData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

@@ -8,6 +8,8 @@ using UnityEngine;
 [Serializable]
 public class SpellIconContainer : Il2CppSystem.Object
 {
+    // The frame drawn around the spell's icon.
+    public UnityEngine.UI.Image spellIconFrame;
     public Sprite DefaultIcon;
     public Sprite FireIcon;
     public Sprite FireDoubleIcon;

@@ -7,7 +7,7 @@ public class SpellInfusionItem : StoreItem
 	public SpellConfiguration Configuration { get; }
 
 	public SpellInfusionItem(string id, string displayName, string description, ElementType element, SpellConfiguration configuration)
-		: base(displayName, description)
+		: base(id, displayName, description)
 	{
 		this.Element = element;
 		this.Configuration = configuration;
@@ -15,13 +15,14 @@ public class SpellInfusionItem : StoreItem
 
 	public override bool IsEquivalentIgnoringRarity(StoreItem itemToCompare)
 	{
-		// The cast requires itemToCompare to be a SpellInfusionItem and throws otherwise.
-		return this.Element == ((SpellInfusionItem)itemToCompare).Element;
+		// Element is compared only after the base check passes, which makes itemToCompare a
+		// SpellInfusionItem too.
+		return base.IsEquivalentIgnoringRarity(itemToCompare) && this.Element == ((SpellInfusionItem)itemToCompare).Element;
 	}
 
 	public Il2CppSystem.Collections.Generic.List<ElementType> GetElementsForTooltips(IProvideSpellInformation spellInformationProvider)
 	{
-		// The tooltip elements are the core elements this element is combined from.
-		return ElementCombiner.GetCoreElements(this.Element);
+		// The tooltip elements are the collisions the spell type reports for this element.
+		return this.Configuration.SpellType.GetCollisionEvents(this.Element, spellInformationProvider).Collisions;
 	}
 }

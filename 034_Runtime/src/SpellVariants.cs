@@ -29,6 +29,7 @@ public class SpellVariants : Il2CppSystem.Object
         SpellVariants.NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpellVariants>.NativeClassPtr, 100669737);
         SpellVariants.NativeMethodInfoPtr_TriggerLocalSpellAugmentationEvent_Public_Virtual_Final_New_Void_SpellType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpellVariants>.NativeClassPtr, 100669738);
         SpellVariants.NativeMethodInfoPtr_AddVariantModifiers_Private_Void_IGameplayPlayerIdentity_SpellVariantData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SpellVariants>.NativeClassPtr, 100669739);
+        SpellVariants.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SpellVariants>.NativeClassPtr, false, ".ctor", "System.Void");
     }
 
     /// <summary>
@@ -154,6 +155,18 @@ public class SpellVariants : Il2CppSystem.Object
     public SpellVariants(IntPtr pointer) : base(pointer)
     {
     }
+
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    /// <summary>A new native store of spell variants, made by its parameterless native constructor.</summary>
+    public unsafe SpellVariants() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpellVariants>.NativeClassPtr))
+    {
+        IL2CPP.il2cpp_runtime_invoke(SpellVariants.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    /// <summary>The native object seen through the interface it implements.</summary>
+    public static implicit operator ISpellVariants(SpellVariants spellVariants) => spellVariants == null ? null : new ISpellVariants(spellVariants.Pointer);
 
     private static readonly IntPtr NativeFieldInfoPtr_spellVariants;
     private static readonly IntPtr NativeFieldInfoPtr_stats;

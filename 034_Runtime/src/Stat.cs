@@ -446,4 +446,8 @@ public class Stat : Il2CppSystem.Object
         {
         }
     }
+
+    // The character stats that character improvements raise.
+    public const StatType Health = StatType.Health;
+    public const StatType Intelligence = StatType.Intelligence;
 }

@@ -24,6 +24,9 @@ public abstract class StatModifier : Il2CppSystem.Object
     /// <summary>Raises the value by an improvement.</summary>
     public void UpdateValue(float improvement) => SetValue(GetValue() + improvement);
 
+    /// <summary>The manager the stat modifier factory made for this modifier's value, kind and stat.</summary>
+    public Il2CppSystem.Object Manager;
+
     /// <summary>
     /// Formats as type and value, e.g. "Health: 5".
     /// </summary>

@@ -1,13 +1,12 @@
 using DG.Tweening;
 using UnityEngine;
 using UnityEngine.InputSystem;
-using VContainer;
 
 public class StatPanelShower : MonoBehaviour
 {
 	public CanvasGroup canvasGroup;
 
-	public StatPanel playerStatsPanel;
+	public PlayerStatsPanel playerStatsPanel;
 
 	public StatPanel_Spells spellStatsPanel;
 
@@ -21,19 +20,11 @@ public class StatPanelShower : MonoBehaviour
 
 	public IPlayerStats playerStats;
 
-	private IGameplayPlayerManager gameplayPlayerManager;
-
 	private Il2CppSystem.Action<ImprovementType> onImprovementAdded;
-
-	[Inject]
-	private void Construct(IGameplayPlayerManager gameplayPlayerManager)
-	{
-		this.gameplayPlayerManager = gameplayPlayerManager;
-	}
 
 	private void Awake()
 	{
-		SetLocalPlayerStats(gameplayPlayerManager.LocalIdentity);
+		SetLocalPlayerStats(GameManagers.Instance.InputManager.localPlayerId);
 		canvasGroup.alpha = 0f;
 		if (!controls.asset.enabled)
 		{
@@ -86,9 +77,9 @@ public class StatPanelShower : MonoBehaviour
 		controls.asset.Disable();
 	}
 
-	private void SetLocalPlayerStats(IGameplayPlayerIdentity playerIdentity)
+	private void SetLocalPlayerStats(GameplayPlayerIdentity playerIdentity)
 	{
-		playerStats = playerIdentity.Stats;
+		playerStats = (IPlayerStats)playerIdentity.GameplayEntityController.Stats;
 	}
 
 	private bool ShouldStatsBeShown()
@@ -144,7 +135,7 @@ public class StatPanelShower : MonoBehaviour
 
 	private void RefreshPlayerStats(ImprovementType _)
 	{
-		playerStatsPanel.OnOpen();
+		playerStatsPanel.RefreshDisplayedStats();
 	}
 
 	private void RefreshSpellStats()

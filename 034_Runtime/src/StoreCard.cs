@@ -86,6 +86,10 @@ public class StoreCard : MonoBehaviour {
         NativeMethodInfoPtr_HideTooltips_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673287);
         NativeMethodInfoPtr_HasTooltips_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673288);
         NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673289);
+        NativeFieldInfoPtr_storeItem = IL2CPP.GetIl2CppField(classPtr, "storeItem");
+        NativeMethodInfoPtr_ShowReveal = IL2CPP.GetIl2CppMethod(classPtr, false, "ShowReveal", "System.Void");
+        NativeMethodInfoPtr_get_IsLocal = IL2CPP.GetIl2CppMethod(classPtr, false, "get_IsLocal", "System.Boolean");
+        NativeMethodInfoPtr_IgniteCardAndAnnounce = IL2CPP.GetIl2CppMethod(classPtr, false, "IgniteCardAndAnnounce", "System.Void");
     }
 
     /// <summary>
@@ -192,13 +196,6 @@ public class StoreCard : MonoBehaviour {
     public void PlayRevealSound() {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         InvokeWithoutArguments(NativeMethodInfoPtr_PlayRevealSound_Public_Void_0);
-    }
-
-    public unsafe void SetSelected(bool selected) {
-        nint* args = stackalloc nint[1];
-        args[0] = (nint)(&selected);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSelected_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -376,5 +373,31 @@ public class StoreCard : MonoBehaviour {
         {
             *(bool*)GetFieldAddress(NativeFieldInfoPtr_isHighlighted) = value;
         }
+    }
+
+    private static readonly nint NativeFieldInfoPtr_storeItem;
+    private static readonly nint NativeMethodInfoPtr_ShowReveal;
+    private static readonly nint NativeMethodInfoPtr_get_IsLocal;
+    private static readonly nint NativeMethodInfoPtr_IgniteCardAndAnnounce;
+
+    /// <summary>The item the card shows, as Show stored it.</summary>
+    public StoreItem storeItem {
+        get => GetObjectField<StoreItem>(NativeFieldInfoPtr_storeItem);
+        set => SetObjectField(NativeFieldInfoPtr_storeItem, value);
+    }
+
+    /// <summary>Reveals the card.</summary>
+    public void ShowReveal() {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        InvokeWithoutArguments(NativeMethodInfoPtr_ShowReveal);
+    }
+
+    /// <summary>Whether the card is the local player's.</summary>
+    public unsafe bool IsLocal => *(bool*)IL2CPP.il2cpp_object_unbox(InvokeWithoutArguments(NativeMethodInfoPtr_get_IsLocal));
+
+    /// <summary>Ignites the chosen card and announces the choice.</summary>
+    public void IgniteCardAndAnnounce() {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        InvokeWithoutArguments(NativeMethodInfoPtr_IgniteCardAndAnnounce);
     }
 }

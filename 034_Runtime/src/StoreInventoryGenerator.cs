@@ -249,6 +249,8 @@ public class StoreInventoryGenerator : Il2CppSystem.Object
 		NativeMethodInfoPtr_FilterAlreadyInStore_Protected_List_1_StoreItem_List_1_StoreItem_List_1_StoreItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreInventoryGenerator>.NativeClassPtr, 100673311);
 		NativeMethodInfoPtr_IsAlreadyInStore_Private_Boolean_StoreItem_List_1_StoreItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreInventoryGenerator>.NativeClassPtr, 100673312);
 		NativeMethodInfoPtr_GetInterestingnessForItem_Protected_Virtual_New_Int32_StoreItem_List_1_StoreItem_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<StoreInventoryGenerator>.NativeClassPtr, 100673313);
+		NativeMethodInfoPtr__ctor_WithPlayerStatus = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoreInventoryGenerator>.NativeClassPtr, false, ".ctor", "System.Void", "IGetStoreItems", "IProvideSpellInformation", "IProvideCharacterStats", "IProvidePlayerStatus", "IIsStatApplicableChecker");
+		NativeMethodInfoPtr_GetPlayerStatus = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StoreInventoryGenerator>.NativeClassPtr, false, "GetPlayerStatus", "IPlayerStats");
 	}
 
 	[CallerCount(10)]
@@ -379,5 +381,31 @@ public class StoreInventoryGenerator : Il2CppSystem.Object
 	public StoreInventoryGenerator(IntPtr pointer)
 		: base(pointer)
 	{
+	}
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_WithPlayerStatus;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetPlayerStatus;
+
+	/// <summary>A generator that also knows the player's status and which stats apply to the player.</summary>
+	public unsafe StoreInventoryGenerator(IGetStoreItems storeItemDatabase, IProvideSpellInformation spellEquipper, IProvideCharacterStats characterStatsProvider, IProvidePlayerStatus playerStatus, IIsStatApplicableChecker statApplicableChecker)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StoreInventoryGenerator>.NativeClassPtr))
+	{
+		void** ptr = stackalloc void*[5];
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)storeItemDatabase);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)spellEquipper);
+		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)characterStatsProvider);
+		ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(playerStatus);
+		ptr[4] = (void*)IL2CPP.Il2CppObjectBaseToPtr(statApplicableChecker);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_WithPlayerStatus, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>The player whose status the store is generated for, with the spells it has equipped.</summary>
+	public unsafe IPlayerStats GetPlayerStatus()
+	{
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPlayerStatus, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IPlayerStats>(value);
 	}
 }

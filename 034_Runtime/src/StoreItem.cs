@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public abstract class StoreItem : Il2CppSystem.Object
+public class StoreItem : Il2CppSystem.Object
 {
     /// <summary>
     /// Get-only, so both localization keys stay fixed after construction.
@@ -13,6 +13,22 @@ public abstract class StoreItem : Il2CppSystem.Object
         DescriptionEntry = descriptionEntry;
     }
 
+    // An item made from its data's keys; an item with an id; an item whose fields are set as it is made.
+    public StoreItem(StoreItemData data) : this(data.TitleEntry, data.DescriptionEntry)
+    {
+    }
+
+    public StoreItem(string id, string titleEntry, string descriptionEntry) : this(titleEntry, descriptionEntry)
+    {
+        Id = id;
+    }
+
+    public StoreItem()
+    {
+    }
+
+    public string Id { get; }
+
     protected StoreItem(System.IntPtr pointer) : base(pointer)
     {
     }
@@ -24,7 +40,8 @@ public abstract class StoreItem : Il2CppSystem.Object
         DescriptionEntry = descriptionEntry;
     }
 
-    public abstract bool IsEquivalentIgnoringRarity(StoreItem itemToCompare);
+    /// <summary>Items of the same kind are equivalent here; each kind narrows this down.</summary>
+    public virtual bool IsEquivalentIgnoringRarity(StoreItem itemToCompare) => GetType() == itemToCompare.GetType();
 
     // What VariantInventoryGenerator reads and writes of an item: its kind, its spell, the variants and
     // improvement it offers, and the recommendation shown with it. Plain data, kept on the live proxy.
@@ -35,4 +52,7 @@ public abstract class StoreItem : Il2CppSystem.Object
     public ImprovementItem improvementItem;
     public bool isNonCommon;
     public VariantRecommendationInfo variantRecommendationInfo;
+
+    // The spell the item grants, if it grants one.
+    public SpellDescriptor grantedSpell;
 }

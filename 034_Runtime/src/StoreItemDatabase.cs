@@ -11,18 +11,18 @@ public class StoreItemDatabase : Il2CppSystem.Object
     }
 
     /// <summary>
-    /// Every catalogue is built here, once, so the StoreItemDataRepository must already be loaded
-    /// before this object is created. Later changes to that data are not picked
+    /// Every catalogue is built here, once, so DataModel.gameData and all six data lists must
+    /// already be loaded before this object is created. Later changes to that data are not picked
     /// up.
     /// </summary>
     public StoreItemDatabase()
     {
-        spellItems = CreateSpellItems(StoreItemDataRepository.Get().OfType<SpellData>());
-        spellImprovementItems = CreateSpellImprovementItems(StoreItemDataRepository.Get().OfType<SpellImprovementData>());
-        spellInfusionItems = CreateSpellInfusionItems(StoreItemDataRepository.Get().OfType<SpellInfusionData>());
-        spellVariantItems = CreateSpellVariantItems(StoreItemDataRepository.Get().OfType<SpellVariantData>());
-        characterImprovementItems = CreateCharacterImprovementItems(StoreItemDataRepository.Get().OfType<CharacterImprovementData>());
-        artifactItems = CreateArtifactItems(StoreItemDataRepository.Get().OfType<ArtifactData>());
+        spellItems = CreateSpellItems(DataModel.gameData.spellsData.list);
+        spellImprovementItems = CreateSpellImprovementItems(DataModel.gameData.spellImprovementsData.list);
+        spellInfusionItems = CreateSpellInfusionItems(DataModel.gameData.spellInfusionsData.list);
+        spellVariantItems = CreateSpellVariantItems(DataModel.gameData.spellVariantsData.list);
+        characterImprovementItems = CreateCharacterImprovementItems(DataModel.gameData.characterImprovementsData.list);
+        artifactItems = CreateArtifactItems(DataModel.gameData.artifactsData.list);
     }
 
     /// <summary>
@@ -49,10 +49,10 @@ public class StoreItemDatabase : Il2CppSystem.Object
     /// ToList runs the projection immediately, giving one StoreItem per entry in source order. An
     /// empty source gives an empty list, and duplicate entries give duplicate items.
     /// </summary>
-    List<StoreItem> CreateSpellItems(IEnumerable<SpellData> data) => data.Select(spellData => (StoreItem)new SpellItem(spellData.TitleEntry, spellData.DescriptionEntry, spellData.Configuration)).ToList();
-    List<StoreItem> CreateSpellImprovementItems(IEnumerable<SpellImprovementData> data) => data.Select(improvementData => (StoreItem)new SpellImprovementItem(improvementData.TitleEntry, improvementData.DescriptionEntry, improvementData.Stat, 0f, RarityType.Common, improvementData.Configuration)).ToList();
-    List<StoreItem> CreateSpellInfusionItems(IEnumerable<SpellInfusionData> data) => data.Select(infusionData => (StoreItem)new SpellInfusionItem(infusionData.name, infusionData.TitleEntry, infusionData.DescriptionEntry, infusionData.Element, infusionData.Configuration)).ToList();
-    List<StoreItem> CreateSpellVariantItems(IEnumerable<SpellVariantData> data) => data.Select(variantData => (StoreItem)new SpellVariantItem(variantData.TitleEntry, variantData.DescriptionEntry, variantData)).ToList();
-    List<StoreItem> CreateCharacterImprovementItems(IEnumerable<CharacterImprovementData> data) => data.Select(improvementData => (StoreItem)new CharacterImprovementItem(improvementData.TitleEntry, improvementData.DescriptionEntry, improvementData.Stat, 0f, RarityType.Common, improvementData.Icon, improvementData.statLimitForOffer)).ToList();
-    List<StoreItem> CreateArtifactItems(IEnumerable<ArtifactData> data) => data.Select(artifactData => (StoreItem)new ArtifactItem(artifactData.TitleEntry, artifactData.DescriptionEntry, artifactData, artifactData.Icon)).ToList();
+    List<StoreItem> CreateSpellItems(IEnumerable<SpellData> data) => data.Select(spellData => new StoreItem(spellData)).ToList();
+    List<StoreItem> CreateSpellImprovementItems(IEnumerable<SpellImprovementData> data) => data.Select(improvementData => new StoreItem(improvementData)).ToList();
+    List<StoreItem> CreateSpellInfusionItems(IEnumerable<SpellInfusionData> data) => data.Select(infusionData => new StoreItem(infusionData)).ToList();
+    List<StoreItem> CreateSpellVariantItems(IEnumerable<SpellVariantData> data) => data.Select(variantData => new StoreItem(variantData)).ToList();
+    List<StoreItem> CreateCharacterImprovementItems(IEnumerable<CharacterImprovementData> data) => data.Select(improvementData => new StoreItem(improvementData)).ToList();
+    List<StoreItem> CreateArtifactItems(IEnumerable<ArtifactData> data) => data.Select(artifactData => new StoreItem(artifactData)).ToList();
 }

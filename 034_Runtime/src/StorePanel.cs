@@ -156,7 +156,7 @@ public partial class StorePanel : Singleton<StorePanel>
 	{
 		foreach (var card in this.activeImprovementCards)
 		{
-			card.PlayRevealSound();
+			card.ShowReveal();
 			// Real-time waits keep the reveal stagger running when timeScale is zero. Each card is
 			// shown 0.15s after the one before it.
 			yield return new WaitForSecondsRealtime(.15f);
@@ -178,7 +178,8 @@ public partial class StorePanel : Singleton<StorePanel>
 	}
 
 	/// <summary>
-	/// Shows the item on a new card of its kind, or on a debug card.
+	/// Shows the item on a new card of its kind, or on a debug card, with the local player's spells
+	/// as the spell information.
 	/// </summary>
 	private StoreCard SpawnCard(StoreItem item, bool isDebug)
 	{
@@ -193,7 +194,7 @@ public partial class StorePanel : Singleton<StorePanel>
 			_ => reviveCard
 		};
 		var card = Object.Instantiate(prefab, isDebug ? debugCardParent : cardParent).GetComponentInChildren<StoreCard>();
-		card.Show(item, null);
+		card.Show(item, Unity.Netcode.NetworkManager.Singleton.SpawnManager.GetLocalPlayerObject().GetComponent<Runtime.PlayerStats>());
 		return card;
 	}
 
@@ -203,7 +204,7 @@ public partial class StorePanel : Singleton<StorePanel>
 
 		this.TriggerSelectedCardAnimation(card);
 
-		StartCoroutine(ChooseCardSequence());
+		Plugin.Instance.StartCoroutine(ChooseCardSequence());
 	}
 
 	public IEnumerator ChooseCardSequence()
@@ -222,9 +223,10 @@ public partial class StorePanel : Singleton<StorePanel>
 
 		// Only the local player's pick plays the ignite sound and animation. Picks from other
 		// players just remove the card.
-		if (card.isHighlighted)
+		if (card.IsLocal)
 		{
-			card.SetSelected(true);
+			AudioManager.Play2D(SoundSlot.Env_Ignite, false, 1f);
+			card.IgniteCardAndAnnounce();
 		}
 		else
 		{
@@ -251,13 +253,13 @@ public partial class StorePanel : Singleton<StorePanel>
 
 	public void Reroll()
 	{
-		if (StoreManager.Instance == null)
+		if (GameManager.Instance == null)
 		{
-			Debug.LogError("Store manager not initialized. This is a bug");
+			Plugin.Logger.LogError("Game manager not initialized. This is a bug");
 			return;
 		}
 
-		StoreManager.Instance.Reroll(shopItems);
+		GameManager.Instance.Client.OptionsReroller.RequestReroll();
 	}
 
 	void SetRerollState(IReroller reroller)
@@ -268,10 +270,29 @@ public partial class StorePanel : Singleton<StorePanel>
 		}
 
 		this.rerollButton.gameObject.SetActive(true);
-		this.rerollButton.Button.interactable = reroller.CanReroll();
+		this.rerollButton.Locked = !reroller.CanReroll();
 
-		// The reroll label tells who re-rolled last.
-		this.rerollInformationProvider.SetInfo(reroller);
+		// The reroll label is filled only while Steam is initialized, because the persona name
+		// lookup goes through SteamFriends.
+		if (SteamManager.Initialized)
+		{
+			var rerollPlayerData = reroller.RerolledByWho;
+
+			if (rerollPlayerData.HasValue)
+			{
+				var name = SteamFriends.GetFriendPersonaName(new SteamId() { Value = rerollPlayerData.Value.Player.PlayerSteamID });
+
+				this.rerollInformationProvider.Initialize($"last re-rolled by {name}");
+			}
+			else
+			{
+				this.rerollInformationProvider.Initialize(null);
+			}
+		}
+		else
+		{
+			Debug.LogError("[WIP-LOG][ERROR] REROLL Player data not found");
+		}
 	}
 
 	public void ForceChoice()
@@ -294,17 +315,6 @@ public partial class StorePanel : Singleton<StorePanel>
 		this.moreInfoButtonPrompt.SetActive(active);
 	}
 
-	/// <summary>
-	/// Counts down from countdownDuration seconds; at zero, a card is chosen for a player who has
-	/// not chosen one.
-	/// </summary>
-	public void StartCountdown(float countdownDuration)
-	{
-		countdownTimer = countdownDuration;
-		isCountdownTimerActive = true;
-		this.countdownPanel.SetActive(true);
-	}
-
 	public void StopCountdown()
 	{
 		isCountdownTimerActive = false;
@@ -324,9 +334,9 @@ public partial class StorePanel : Singleton<StorePanel>
 			return;
 		}
 
-		foreach (StoreCard storeCard in this.cardParent.GetComponentsInChildren<StoreCard>(true))
+		foreach (StandardStoreCardAnimator storeCard in this.cardParent.GetComponentsInChildren<StandardStoreCardAnimator>(true))
 		{
-			storeCard.animator.SetTrigger(StoreCard.NotSelected);
+			storeCard.ShowDecisionAdvancedCard();
 		}
 
 		this.countdownPanel.SetActive(false);
@@ -349,19 +359,24 @@ public partial class StorePanel : Singleton<StorePanel>
 
 	public void Pause()
 	{
-		// Pausing ends the countdown for good, and Unpause does not restart it.
+		// Pausing stops the countdown; Unpause lets it go on with the time it had left.
 		if (this.isCountdownTimerActive)
 		{
 			StopCountdown();
 
-			foreach (StoreCard storeCard in this.cardParent.GetComponentsInChildren<StoreCard>(true))
+			foreach (StandardStoreCardAnimator storeCard in this.cardParent.GetComponentsInChildren<StandardStoreCardAnimator>(true))
 			{
-				storeCard.animator.SetTrigger(StoreCard.NotSelected);
+				storeCard.ShowDecisionAdvancedCard();
 			}
 		}
 	}
 
 	public void Unpause()
 	{
+		if (countdownTimer > 0f)
+		{
+			isCountdownTimerActive = true;
+			this.countdownPanel.SetActive(true);
+		}
 	}
 }

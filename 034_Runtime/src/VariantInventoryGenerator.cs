@@ -11,7 +11,7 @@ public class VariantInventoryGenerator : StoreInventoryGenerator
     bool isSinglePlayer;
 
     public VariantInventoryGenerator(IGetStoreItems getStoreItems, IProvideSpellInformation spellInformation, IProvideCharacterStats characterStats, IProvidePlayerStatus playerStatus, bool isSinglePlayer, IIsStatApplicableChecker statApplicableChecker)
-        : base(getStoreItems, spellInformation, characterStats) {
+        : base(getStoreItems, spellInformation, characterStats, playerStatus, statApplicableChecker) {
         this.isSinglePlayer = isSinglePlayer;
         improvementInventoryGenerator = new ImprovementInventoryGenerator(getStoreItems, spellInformation, characterStats, playerStatus, statApplicableChecker);
     }
@@ -58,7 +58,7 @@ public class VariantInventoryGenerator : StoreInventoryGenerator
 
     public List<SpellVariantItem> GetAllPossibleVariantsForEquippedSpells() {
         var itemsAlreadyInStore = new List<StoreItem>();
-        foreach(var spell in SpellEquipper.GetEquippedSpells()){
+        foreach(var spell in GetPlayerStatus().GetEquippedSpells()){
             var spellItem = CreateStoreItemForSpell(spell);
             itemsAlreadyInStore.Add(spellItem);
         }
@@ -109,7 +109,7 @@ public class VariantInventoryGenerator : StoreInventoryGenerator
         itemsToAddToStore.AddRange(spellVariant.variants.Select(variant => {
             var list = new List<SpellVariantItem>();
             list.Add(variant);
-            return new SpellVariantItem(variant.TitleEntry, variant.DescriptionEntry, variant.Data) {
+            return new StoreItem {
                 variantItems = list,
                 variantRecommendationInfo = new VariantRecommendationInfo(spellVariant.spellReference, null, variant)
             };
@@ -139,11 +139,8 @@ public class VariantInventoryGenerator : StoreInventoryGenerator
         return possibleVariants;
     }
 
-    // A store item for an equipped spell: a new spell item made from the database's item of that spell.
-    StoreItem CreateStoreItemForSpell(SpellType spell) {
-        var data = StoreItemDatabase.GetSpellItems().ToArray().OfType<SpellItem>().First(x => x.Configuration.SpellType == spell);
-        return new SpellItem(data.TitleEntry, data.DescriptionEntry, data.Configuration) { storeType = StoreType.Spell, spellTypeItem = spell };
-    }
+    // A store item standing for an equipped spell, as the variant choice reads it.
+    StoreItem CreateStoreItemForSpell(SpellType spell) => new StoreItem { storeType = StoreType.Spell, spellTypeItem = spell };
 
     // The database's spell variants not already in the store.
     List<SpellVariantItem> GetAvailableVariants(List<StoreItem> itemsAlreadyInStore) =>

@@ -267,7 +267,7 @@ public class CharacterStatsData : ScriptableObject
     /// CharacterStatsData instance.
     /// </summary>
     /// <summary>The character upgrades by stat, and the character's stat modifiers, kept on the managed side for PlayerStats.</summary>
-    public readonly System.Collections.Generic.Dictionary<StatType, System.Collections.Generic.List<StaticStatModifier>> UpgradesAdded = new();
+    public readonly System.Collections.Generic.Dictionary<StatType, System.Collections.Generic.List<StatUpgradeData>> UpgradesAdded = new();
 
     public readonly System.Collections.Generic.List<StatModifier> StatModifiers = new();
 

@@ -8,7 +8,7 @@ using Data.Items.Spells;
 
 namespace Runtime
 {
-    public class PlayerStats : NetworkBehaviour
+    public class PlayerStats : NetworkBehaviour, IProvideSpellInformation
     {
         public event Action OnBeforeInfusionAdded;
 
@@ -35,16 +35,16 @@ namespace Runtime
 
         /// <summary>
         /// Collections are created here, so calls made before Awake will hit null references.
-        /// characterStats is not created here and has to be assigned elsewhere before
-        /// GetCharacterValue runs.
+        /// characterStats are the character stats data's stats (none when it gives none).
         /// </summary>
         void Awake()
         {
             characterStatsData = new CharacterStatsData();
             attributeForSpells = new Dictionary<SpellType, SpellAttributes>();
             equippedSpells = new List<SpellType>();
+            characterStats = characterStatsData.GetCharacterStats()?.ToList() ?? new List<Stat>();
 
-            SpellVariants = new ISpellVariants(new SpellVariants(this, statModifierFactory).Pointer);
+            SpellVariants = new SpellVariants();
         }
 
         public virtual void AddCharacterImprovement(StatType statType, float value, StatModifiersType statModifiersType)
@@ -55,15 +55,15 @@ namespace Runtime
             if (characterStatsData.UpgradesAdded.ContainsKey(convertedStatType) == false)
                 characterStatsData.UpgradesAdded.Add(convertedStatType, new());
 
-            characterStatsData.UpgradesAdded[convertedStatType].Add(new StaticStatModifier { StatType = convertedStatType, Value = value });
+            characterStatsData.UpgradesAdded[convertedStatType].Add(new StatUpgradeData(value));
 
             switch (convertedStatType)
             {
-                case StatType.Health:
-                    AddCharacterStatModifier(new StaticStatModifier { StatType = StatType.Health, Value = value, modifierValueType = statModifiersType });
+                case Stat.Health:
+                    AddCharacterStatModifier(statModifierFactory.MaxHealthModifier(value));
                     break;
-                case StatType.Intelligence:
-                    AddCharacterStatModifier(new StaticStatModifier { StatType = StatType.Intelligence, Value = value, modifierValueType = statModifiersType });
+                case Stat.Intelligence:
+                    AddCharacterStatModifier(statModifierFactory.AttunementModifier(value));
                     break;
                 // The upgrade stays recorded in UpgradesAdded even though no character modifier is
                 // created for it.
@@ -114,13 +114,13 @@ namespace Runtime
 
             // Both the bus event and the local event fire before the modifier is added, so
             // listeners still see the spell without an element.
-            gameplayEvents.OnSpellInfused.Trigger(new OnSpellInfusedEventData(OwnerClientId));
+            gameplayEvents.RaiseOnBeforeInfusionAdded(spellType);
             OnBeforeInfusionAdded?.Invoke();
             
             // Default spell stats have no element modifier. Add the element modifier once you first infuse the spell with an element.
             if (statType == StatType.Element)
             {
-                var elementModifier = new StaticStatModifier { Value = (float)elementType, StatType = StatTypeExtensions.FromStatTypeToGameplayStatType(statType) };
+                var elementModifier = statModifierFactory.ElementModifier((float)elementType, StatTypeExtensions.FromStatTypeToGameplayStatType(statType));
                 attributeForSpells[spellType].SpellDetails.Add(elementModifier);
             }
         }
@@ -135,11 +135,11 @@ namespace Runtime
                 return;
             }
 
-            var configuration = SpellConfigurationRepository.Get().First(spellConfiguration => spellConfiguration.SpellType == spellType);
+            var configuration = GameManager.GameAssets.GetSpellConfigurationsFor(spellType);
             
             foreach (var config in configuration.Stats)
             {
-                var spellAttributes = new SpellAttributes(configuration.Stats, spellType);
+                var spellAttributes = new SpellAttributes(spellType, config);
                 
                 // Character upgrades recorded before the spell was learned are replayed onto the
                 // new attributes, so upgrade order does not depend on when the spell was picked
@@ -147,14 +147,14 @@ namespace Runtime
                 if (UpgradeExists(StatTypeExtensions.FromGameplayStatTypeToStatType(config.Stat)))
                 {
                     foreach (var upgrade in characterStatsData.UpgradesAdded[StatTypeExtensions.FromGameplayStatTypeToStatType(config.Stat)])
-                        spellAttributes.SpellDetails.Add(upgrade);
+                        upgrade.ApplyTo(spellAttributes);
                 }
                 
                 // Every detail gets its manager after upgrades are applied, so the manager is
                 // seeded with the upgraded value.
                 spellAttributes.SpellDetails.ForEach(statModifier =>
                 {
-                    spellAttributes.AddImprovement(statModifier);
+                    statModifier.Manager = statModifierFactory.StatModifierManager(statModifier.GetValue(), (int)statModifier.modifierValueType, (int)statModifier.GetStatType());
                 });
                 
                 // Only the first configuration's attributes are stored; later configurations are
@@ -164,7 +164,7 @@ namespace Runtime
             }
             
             equippedSpells.Add(spellType);
-            gameplayEvents.OnSpellImproved.Trigger(new OnSpellImprovedEventData(OwnerClientId));
+            gameplayEvents.OnSpellAdded(spellType);
         }
 
         public virtual float GetCharacterValue(StatType statType)
@@ -284,11 +284,23 @@ namespace Runtime
         
         private bool UpgradeExists(StatType statType) => characterStatsData.UpgradesAdded.ContainsKey(statType);
 
+        // The spell information the store reads: the variants, level and element of an equipped
+        // spell, and as the player's spell descriptor the power level of the strongest one.
+        public List<SpellVariant> GetSpellVariants(SpellType spell) => SpellVariants.Get(spell).ToList();
+
+        public int GetLevel(SpellType spell) => attributeForSpells.TryGetValue(spell, out var attributes) ? attributes.Level : 0;
+
+        public ElementType GetElement(SpellType spell) => attributeForSpells.TryGetValue(spell, out var attributes) && attributes.TryGetModifier(StatType.Element, out var element) ? (ElementType)element.GetValue() : ElementType.None;
+
+        public SpellDescriptor SpellDescriptor => new SpellDescriptor { powerLevel = equippedSpells.Select(GetLevel).DefaultIfEmpty().Max() };
+
         private void TriggerLocalSpellAugmentationEvent(SpellType spellType)
         {
             // Analytics is sent only from the local player's own instance.
             if (IsLocalPlayer == false) return;
-            OnImprovementAdded?.Invoke(ImprovementType.SpellVariant);
+            var identity = NetworkManager.SpawnManager.GetLocalPlayerObject().GetComponent<IMainIdentityRegistry>()
+                .GetIdentityByType<IGameplayPlayerIdentity>();
+            GameManager.Analytics.TrackSpellAugmentationSelected(GameManager.GameAssets.MetaData.Data, identity, spellType);
         }
     }
 }

@@ -15,6 +15,8 @@ namespace UnityEngine
 
         public float pitch { get; set; } = 1f;
 
+        public bool loop { get; set; }
+
         /// <summary>True from Play until Stop; nothing is heard here.</summary>
         public bool isPlaying { get; private set; }
 

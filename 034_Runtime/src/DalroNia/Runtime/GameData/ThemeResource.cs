@@ -1323,6 +1323,8 @@ public unsafe class ThemeResource : global::UnityEngine.ScriptableObject
         // is harmless, but the string must keep matching the native field.
         NativeFieldInfoPtr_HealColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThemeResource>.NativeClassPtr, "HealColor");
         NativeFieldInfoPtr_SpellColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThemeResource>.NativeClassPtr, "SpellColor");
+        NativeFieldInfoPtr_panelBottomHighlight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThemeResource>.NativeClassPtr, "panelBottomHighlight");
+        NativeFieldInfoPtr_panelHighlight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThemeResource>.NativeClassPtr, "panelHighlight");
         NativeFieldInfoPtr_ReviveColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThemeResource>.NativeClassPtr, "ReviveColor");
         NativeFieldInfoPtr_CommonColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThemeResource>.NativeClassPtr, "CommonColor");
         NativeFieldInfoPtr_RareColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ThemeResource>.NativeClassPtr, "RareColor");
@@ -1422,5 +1424,22 @@ public unsafe class ThemeResource : global::UnityEngine.ScriptableObject
         // A native exception from the constructor is rethrown here as a managed Il2CppException.
         // In that case the native object has already been allocated but is not fully initialised.
         Il2CppException.RaiseExceptionIfNecessary(___exception_ptr);
+    }
+
+    // The colours of a card panel's highlight and of its bottom highlight.
+    private static readonly nint NativeFieldInfoPtr_panelBottomHighlight;
+
+    private static readonly nint NativeFieldInfoPtr_panelHighlight;
+
+    public global::UnityEngine.Color panelBottomHighlight
+    {
+        get => *(global::UnityEngine.Color*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_panelBottomHighlight));
+        set => *(global::UnityEngine.Color*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_panelBottomHighlight)) = value;
+    }
+
+    public global::UnityEngine.Color panelHighlight
+    {
+        get => *(global::UnityEngine.Color*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_panelHighlight));
+        set => *(global::UnityEngine.Color*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_panelHighlight)) = value;
     }
 }

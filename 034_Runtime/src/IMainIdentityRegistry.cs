@@ -1,0 +1,7 @@
+/// <summary>
+/// The identities a player object holds, found by their type.
+/// </summary>
+public interface IMainIdentityRegistry
+{
+    T GetIdentityByType<T>();
+}
