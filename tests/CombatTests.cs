@@ -483,7 +483,8 @@ public unsafe class CombatTests
 
     sealed class SpellInformation : Il2CppSystem.Object, IProvideSpellInformation
     {
-        public List<SpellType> GetEquippedSpells() => new();
+        public readonly List<SpellType> Equipped = new();
+        public List<SpellType> GetEquippedSpells() => Equipped;
         public List<SpellVariant> GetSpellVariants(SpellType spell) => new();
         public int GetLevel(SpellType spell) => 0;
         public ElementType GetElement(SpellType spell) => ElementType.None;
@@ -696,6 +697,25 @@ public unsafe class CombatTests
         Assert.Equal(5 + 1000, Score(true, SpellInStore(SpellType.Meteor, Variant(SpellType.Meteor, StatType.Damage))));
         Assert.Equal(5 - 10, Score(false, SpellInStore(SpellType.Meteor, Variant(SpellType.Meteor, StatType.Damage))));
         Assert.Equal(5 - 10, Score(true, SpellInStore(SpellType.Meteor, Variant(SpellType.Meteor, StatType.Health))));
+
+        // The variants possible for the player's equipped spells: every variant of an equipped spell,
+        // and the first variant of another.
+        var equipped = new Il2CppSystem.Collections.Generic.List<SpellType>();
+        equipped.Add(SpellType.Meteor);
+        var player = Native<IPlayerStats>("PlayerStats");
+        IL2CPP.RegisterMethodBody("StoreInventoryGenerator", "GetPlayerStatus", (obj, args) => player.Pointer);
+        IL2CPP.RegisterMethodBody("IPlayerStats", "GetEquippedSpells", (obj, args) => equipped.Pointer);
+        var meteor = Variant(SpellType.Meteor, StatType.Damage);
+        var laser = Variant(SpellType.Laser, StatType.Damage);
+        var offers = new[] { Variant(SpellType.Meteor, StatType.Damage), Variant(SpellType.Meteor, StatType.Damage), Variant(SpellType.Laser, StatType.Damage), Variant(SpellType.Laser, StatType.Damage) };
+        meteor.variants.AddRange(offers.Take(2));
+        laser.variants.AddRange(offers.Skip(2));
+        var variantItems = new Il2List();
+        variantItems.Add(meteor);
+        variantItems.Add(laser);
+        IL2CPP.RegisterMethodBody("IGetStoreItems", "GetSpellVariantItems", (obj, args) => variantItems.Pointer);
+        var generator = new VariantInventoryGenerator(null, null, null, null, true, null) { StoreItemDatabase = Native<IGetStoreItems>("IGetStoreItems") };
+        Assert.Equal(offers.Take(3), generator.GetAllPossibleVariantsForEquippedSpells());
     }
 
     [Fact]

@@ -553,4 +553,44 @@ public unsafe class MenusTests
         Assert.Equal((4, 2), (chunk._Start_k__BackingField, chunk._Count_k__BackingField));
         Assert.Same(items, chunk._Collection_k__BackingField);
     }
+
+    [Fact]
+    public void J44_SettingsPanelsBackButtonClosesTheOpenSubPanelThenTheSettings()
+    {
+        PlayerLoop.Reset();
+        IL2CPP.RegisterMethodBody("ButtonInteractionHook", "get_Button", (obj, args) => Il2CppObjectPool.Get<SelectableButton>(obj).GetComponent<Button>().Pointer);
+        SettingsPanel.SubPanel Page(string name)
+        {
+            var button = new GameObject(name + " button").AddComponent<SelectableButton>();
+            button.gameObject.AddComponent<Button>();
+            return new SettingsPanel.SubPanel { Button = button, Panel = new GameObject(name).AddComponent<NavigateablePanel>() };
+        }
+        var go = new GameObject("Settings");
+        go.SetActive(false);
+        var settings = go.AddComponent<SettingsPanel>();
+        settings.backButton = new GameObject("Back").AddComponent<Button>();
+        settings.selectOnHide = new GameObject("Menu");
+        settings.navigationAction = new InputAction();
+        settings.navigationAction.Enable();
+        var general = Page("General");
+        var audio = Page("Audio");
+        settings.subPanels = new List<SettingsPanel.SubPanel> { general, audio };
+        settings.panel = general.Panel;
+        go.SetActive(true);
+        // The settings' own page starts as the open one.
+        Assert.Same(general, settings.currentSubPanel);
+
+        settings.backButton.onClick.Invoke();
+        Assert.Null(settings.currentSubPanel);
+        Assert.Same(settings.backButton.gameObject, EventSystem.current.currentSelectedGameObject);
+        audio.Button.Button.onClick.Invoke();
+        Assert.Same(audio, settings.currentSubPanel);
+        Assert.False(settings.navigationAction.enabled);
+        settings.backButton.onClick.Invoke();
+        Assert.Null(settings.currentSubPanel);
+        Assert.True(settings.navigationAction.enabled);
+        settings.backButton.onClick.Invoke();
+        Assert.Same(settings.selectOnHide, EventSystem.current.currentSelectedGameObject);
+        IL2CPP.RegisterMethodBody("ButtonInteractionHook", "get_Button", null);
+    }
 }
