@@ -30,4 +30,12 @@ public class GameManager : Singleton<GameManager>
 
     /// <summary>The local client's teleports.</summary>
     public static NetController netController { get; } = new NetController();
+
+    /// <summary>This game's client side of the session.</summary>
+    public GameClient Client { get; } = new GameClient();
+
+    /// <summary>The game's assets, and its analytics.</summary>
+    public static GameAssets GameAssets { get; } = new GameAssets();
+
+    public static GameAnalytics Analytics { get; } = new GameAnalytics();
 }
