@@ -473,7 +473,7 @@ public unsafe class PlayerTests
             data._TargetCharacterId_k__BackingField = Il2CppObjectPool.Get<UnusedCharacterExtraGoldBonus>(obj)._TargetCharacterId_k__BackingField;
             return data.Pointer;
         });
-        IL2CPP.RegisterMethodBody("CharacterBonusSaveData", "get_TargetCharacterId", (obj, args) => Box(Il2CppObjectPool.Get<CharacterBonusSaveData>(obj)._TargetCharacterId_k__BackingField));
+        IL2CPP.RegisterMethodBody("CharacterBonusSaveData", "CreateBonus", (obj, args) => new UnusedCharacterExtraGoldBonus(Il2CppObjectPool.Get<CharacterBonusSaveData>(obj)._TargetCharacterId_k__BackingField).Pointer);
 
         var bonuses = new CharacterBonuses();
         bonuses.Add(new UnusedCharacterExtraGoldBonus(CharacterId.Hatty).Cast<ICharacterBonus>());
@@ -485,6 +485,10 @@ public unsafe class PlayerTests
         Assert.NotNull(loaded.GetUnusedCharacterExtraGoldBonus(CharacterId.Hatty));
         loaded.LoadFromSaveData(null);
         Assert.Single(loaded.activeBonuses);
+
+        // A bonus for AnyOrNone is found for every character.
+        loaded.Add(new UnusedCharacterExtraGoldBonus(CharacterId.AnyOrNone).Cast<ICharacterBonus>());
+        Assert.Equal(CharacterId.AnyOrNone, loaded.GetUnusedCharacterExtraGoldBonus(CharacterId.Ludwig)._TargetCharacterId_k__BackingField);
     }
 
     [Fact]
@@ -536,32 +540,57 @@ public unsafe class PlayerTests
     }
 
     [Fact]
-    public void J55_CharacterSelection_SelectsTheSavedCharacter_AndTheHighlightWraps()
+    public void J61_CharacterSelection_OrdersTheCharacters_SelectsAndSavesTheSavedOne_AndTheInputMovesTheHighlightWithItsMusic()
     {
         PlayerLoop.Reset();
-        var controller = Inactive<CharacterSelectionController>("Characters", out _);
-        controller.characterButtons = new[] { CharacterId.Reginald, CharacterId.MoonMage, CharacterId.SunMage }.Select(id =>
+        var resources = new Il2CppSystem.Collections.Generic.List<CharacterResource>();
+        foreach (var (id, order) in new[] { (CharacterId.SunMage, 2), (CharacterId.Reginald, 0), (CharacterId.MoonMage, 1) })
         {
-            var button = new GameObject(id.ToString()).AddComponent<CharacterButton>();
-            button.animator = button.gameObject.AddComponent<Animator>();
             var resource = Native<CharacterResource>();
-            resource.Id = id;
-            Set(button, "<Config>k__BackingField", resource);
-            return button;
-        }).ToList();
-        var saved = new List<CharacterId>();
-        IL2CPP.RegisterMethodBody("ILocalPlayer", "set_SelectedCharacterId", (obj, args) => { saved.Add(*(CharacterId*)args[0]); return IntPtr.Zero; });
-        Call(controller, "Construct", Native<ILocalPlayer>());
+            (resource.Id, resource.characterName, resource.order) = (id, id.ToString(), order);
+            Resources.Add("Characters/" + id, resource);
+            resources.Add(resource);
+        }
+        IL2CPP.RegisterMethodBody("CharacterResourceRepository", "Get", (obj, args) => resources.Pointer);
+        var prefab = Inactive<CharacterButton>("CharacterButton", out var prefabObject);
+        prefabObject.AddComponent<RectTransform>().sizeDelta = new Vector2(200, 100);
+        prefab.animator = prefabObject.AddComponent<Animator>();
+        prefab.iconImage = prefab.iconLockedImage = prefabObject.AddComponent<UnityEngine.UI.Image>();
+        var controller = Inactive<CharacterSelectionController>("Characters", out var go);
+        controller.characterGroup = new GameObject("Group").AddComponent<RectTransform>();
+        controller.characterButtonPrefab = prefabObject;
+        controller.previousPageButton = new GameObject("Previous").AddComponent<ClickableButton>();
+        controller.nextPageButton = new GameObject("Next").AddComponent<ClickableButton>();
+        var (left, right) = (new UnityEngine.InputSystem.InputAction(), new UnityEngine.InputSystem.InputAction());
+        IL2CPP.RegisterMethodBody("Controls.CharacterSelectActions", "get_LeftInput", (obj, args) => left.Pointer);
+        IL2CPP.RegisterMethodBody("Controls.CharacterSelectActions", "get_RightInput", (obj, args) => right.Pointer);
+        var music = new GameObject("Music").AddComponent<MusicPlayer>();
+        music.mainMenuMusicSource = music.gameObject.AddComponent<SeamlessAudioSource>();
+        var played = new List<IntPtr>();
+        IL2CPP.RegisterMethodBody("SeamlessAudioSource", "PlayAfterDelay", (obj, args) => { played.Add((IntPtr)args[0]); return IntPtr.Zero; });
+        PlayerData.CharacterId = CharacterId.MoonMage;
+
+        go.SetActive(true);
+        foreach (var button in controller.characterButtons)
+            button.characterMusic = Native<MusicSequence>();
+        PlayerLoop.Frame();
+        Assert.Equal(new[] { CharacterId.Reginald, CharacterId.MoonMage, CharacterId.SunMage }, CharacterSelectionController.CharacterOrder);
+        Assert.Equal(CharacterSelectionController.CharacterOrder, controller.characterButtons.Select(button => button.Config.Id));
+        Assert.Equal(CharacterId.MoonMage, controller.selectedCharacterButton.characterId);
+        Assert.Equal((int)CharacterId.MoonMage, PlayerPrefs.GetInt(PlayerDataManager.CharacterIdKey));
+        controller.SetInitialSelection(CharacterId.Hatty);
+        Assert.Equal(CharacterId.Reginald, PlayerData.CharacterId);
+
         var highlighted = new List<CharacterId>();
         controller.OnCharacterHighlighted += highlighted.Add;
-
-        controller.SetInitialSelection(CharacterId.SunMage);
-        controller.SetInitialSelection(CharacterId.Hatty);
-        Assert.Equal(new[] { CharacterId.SunMage, CharacterId.Reginald }, saved);
-        Call(controller, "MoveHighlight", -1);
-        Call(controller, "MoveHighlight", 1);
-        Call(controller, "MoveHighlight", 1);
-        Assert.Equal(new[] { CharacterId.SunMage, CharacterId.Reginald, CharacterId.MoonMage }, highlighted);
+        void Perform(UnityEngine.InputSystem.InputAction action) =>
+            ((Action<UnityEngine.InputSystem.InputAction.CallbackContext>)typeof(UnityEngine.InputSystem.InputAction).GetField("performed", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(action))(null);
+        Perform(right);
+        Perform(right);
+        Perform(left);
+        Perform(left);
+        Assert.Equal(new[] { CharacterId.Reginald, CharacterId.MoonMage, CharacterId.Reginald, CharacterId.SunMage }, highlighted);
+        Assert.Equal(new[] { 0, 1, 0, 2 }.Select(i => controller.characterButtons[i].characterMusic.Pointer), played);
     }
 
     [Fact]

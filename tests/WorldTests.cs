@@ -163,6 +163,9 @@ public unsafe class WorldTests : IDisposable
         go.SetActive(true);
         catchup.playerCatchupTime = 1f;
         catchup.speedMultiplier = 1f;
+        var target = At<SpellTarget>("target", new Vector3(5, 0, 0));
+        On(typeof(ISpellTargeter), "get_TargetedEntities", (o, a) => List(target).Pointer);
+        catchup.spellTargeter = Native<ISpellTargeter>("ISpellTargeter");
 
         catchup.Execute();
         PlayerLoop.Run(0.5f);
@@ -170,6 +173,8 @@ public unsafe class WorldTests : IDisposable
         PlayerLoop.Run(1f);
         Assert.Equal(300f, catchup.speedMultiplier);
         Assert.True(catchup.IsExecuting);
+        // Standing still, the enemy faces its targeter's first target.
+        Assert.True(Vector3.Distance(Vector3.right, go.transform.forward) < 0.01f);
 
         outOfRange = false;
         PlayerLoop.Frame();
@@ -248,14 +253,27 @@ public unsafe class WorldTests : IDisposable
     }
 
     [Fact]
-    public void J50_BounceEventStarter_RunsSqrtOfTheDifficultyPlusThreeRounds()
+    public void J50_BounceEventStarter_RunsSqrtOfTheDifficultyPlusThreeRounds_AndSpawnsABouncerOnEachTarget()
     {
         var runData = Native<IRunData>("IRunData");
-        On(typeof(IRunData), "get_SelectedDifficulty", (o, a) => Box(Difficulty.Nightmare));
-        int rounds = 0;
-        On(typeof(ISpellTargeter), "GetTargets", (o, a) => { rounds++; return List<SpellTarget>().Pointer; });
+        On(typeof(IRunData), "get_Difficulty", (o, a) => Box(10));
+        var config = Native<Runtime.BounceEventStarterConfiguration>("BounceEventStarterConfiguration");
+        config.targeterConfiguration = Native<SpellTargeterConfig>("SpellTargeterConfig");
+        config.globalPrefabName = "Bouncer";
+        Resources.Add(BounceEventStarter.ConfigPath, config);
+        var prefab = new GameObject("Bouncer");
+        prefab.SetActive(false);
+        prefab.AddComponent<BounceEventEnemyController>();
+        prefab.AddComponent<BounceUp>();
+        Resources.Add("Bouncer", prefab);
+        var target = At<SpellTarget>("target", Vector3.zero);
+        var asked = new List<IntPtr>();
+        On(typeof(ISpellTargeter), "GetTargets", (o, a) => { asked.Add((IntPtr)a[0]); return (asked.Count == 1 ? List(target) : List<SpellTarget>()).Pointer; });
+
         new BounceEventStarter(runData, Native<ISpellTargeter>("ISpellTargeter")).StartEvent().Wait();
-        Assert.Equal(4, rounds);
+        Assert.Equal(Enumerable.Repeat(config.targeterConfiguration.Pointer, 6), asked);
+        var bouncer = UnityEngine.Object.FindObjectsOfType<BounceEventEnemyController>(true).Single(b => b.gameObject != prefab);
+        Assert.Same(target, bouncer.GetCurrentTarget());
     }
 
     class TestBossDespawn : BossDespawnTransition
@@ -265,23 +283,27 @@ public unsafe class WorldTests : IDisposable
     }
 
     [Fact]
-    public void J50_BossDespawnTransition_StopsTheBossPlaysTheDeathSoundAndDespawns()
+    public void J50_BossDespawnTransition_StopsTheBossPlaysItsDeathClipWhereItIsAndDespawns()
     {
         PlayerLoop.Reset();
-        int deathSounds = 0, despawns = 0;
-        On(typeof(EnemyDeathSoundPlayer), "PlayBossEnemyDeath", (o, a) => { deathSounds++; return IntPtr.Zero; });
+        int despawns = 0;
         On(typeof(EnemyDespawner), "Despawn", (o, a) => { despawns++; return IntPtr.Zero; });
         PlayerPrefs.SetInt("Sound FX", 1);
-        new GameObject("sounds").AddComponent<EnemyDeathSoundPlayer>();
+        PlayerPrefs.SetFloat("SFX_Volume", 0.5f);
         var boss = new GameObject("boss");
-        boss.AddComponent<Enemy>();
+        boss.transform.position = new Vector3(3, 0, 0);
+        var enemy = boss.AddComponent<Enemy>();
+        enemy.deathSound = new AudioClip();
         var despawn = boss.AddComponent<TestBossDespawn>();
 
         despawn.Execute();
-        Assert.True(despawn.IsExecuting);
-        Assert.Equal(0, despawn.stops);
         PlayerLoop.Frame();
-        Assert.Equal((1, 1, 1), (despawn.stops, deathSounds, despawns));
+        Assert.Equal(0, despawn.stops);
+        typeof(BossDespawnTransition).GetMethod("StartDespawnRpc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(despawn, null);
+        PlayerLoop.Frame();
+        var sound = UnityEngine.Object.FindObjectsOfType<AudioSource>().Single(s => s.name == "One shot audio");
+        Assert.Equal((enemy.deathSound, new Vector3(3, 0, 0), 0.5f), (sound.clip, sound.transform.position, sound.volume));
+        Assert.Equal((1, 1), (despawn.stops, despawns));
     }
 
     [Fact]
@@ -472,27 +494,39 @@ public unsafe class WorldTests : IDisposable
     }
 
     [Fact]
-    public void J52_CapturePoint_RisesWithPlayersInside_DecaysOtherwise_AndRewardsAndEndsAtOne()
+    public void J52_CapturePoint_KeepsItsRadiusWithNoPlayerInRange_RisesWithPlayersInside_DecaysOtherwise_AndRewardsAndEndsAtOne()
     {
         PlayerLoop.Reset();
         Host();
         var events = new List<(string, bool)>();
-        var contributions = new List<(ulong, float)>();
-        var player = At<GameplayPlayer>("player", Vector3.zero);
+        var rewards = new List<(long currency, int points)>();
+        On(typeof(IGameplayEventBus), "BroadcastObjectiveStarted", (o, a) => { events.Add(("started", true)); return IntPtr.Zero; });
+        On(typeof(IGameplayEventBus), "BroadcastObjectiveEnded", (o, a) => { events.Add(("ended", *(bool*)a[1])); return IntPtr.Zero; });
+        On(typeof(GameplayPlayer), "IsInRange", (o, a) => Box(Vector3.Distance(Il2CppObjectPool.Get<GameplayPlayer>(o).transform.position, *(Vector3*)a[0]) <= *(float*)a[1]));
+        On(typeof(IStoreManager), "EarnCurrencyFromObjective", (o, a) => { rewards.Add((*(long*)a[1], 0)); return IntPtr.Zero; });
+        On(typeof(GameplayPlayer), "IncreaseContributionPoints", (o, a) => { rewards.Add((0, *(int*)a[0])); return IntPtr.Zero; });
+        var player = At<GameplayPlayer>("player", new Vector3(20, 0, 0));
+        On(typeof(IGameplayPlayerManager), "GetGameplayPlayersInMission", (o, a) => List(player).Pointer);
+        new GameObject("capture points").AddComponent<CapturePointManager>();
         var go = new GameObject("capture point");
         go.SetActive(false);
         var net = go.AddComponent<NetworkObject>();
-        go.AddComponent<CylinderRenderer>();
+        var cylinder = go.AddComponent<CylinderRenderer>();
         var point = go.AddComponent<CapturePoint>();
         point.progressVisual = go.AddComponent<Image>();
         point.requiredCaptureTimeInSeconds = 2f;
-        point.configuration = new ObjectiveConfiguration();
-        Inject(point, Bus(contributions), Director(events), Native<IDirectionPointerManager>("IDirectionPointerManager"),
-            Native<IStoreManager>("IStoreManager"), Players(player));
+        point.configuration = new ObjectiveConfiguration { reward = 200 };
+        Inject(point, Native<IGameplayEventBus>("IGameplayEventBus"), Native<IObjectiveDirector>("IObjectiveDirector"),
+            Native<IDirectionPointerManager>("IDirectionPointerManager"), Native<IStoreManager>("IStoreManager"), Native<IGameplayPlayerManager>("IGameplayPlayerManager"));
         go.SetActive(true);
         net.Spawn();
         Assert.Equal(("started", true), events.Single());
+        // No player in range at the start: the radius stays the original 5 (it was 5 - 31.25).
+        Assert.Equal(5f, cylinder.Radius);
 
+        PlayerLoop.Run(0.2f);
+        Assert.Equal(0f, point.progress.Value);
+        player.transform.position = Vector3.zero;
         PlayerLoop.Run(0.2f);
         float inside = point.progress.Value;
         Assert.InRange(inside, 0.3f, 0.9f);
@@ -503,7 +537,7 @@ public unsafe class WorldTests : IDisposable
         player.transform.position = Vector3.zero;
         PlayerLoop.Run(1f);
         Assert.Equal(1f, point.progress.Value);
-        Assert.Equal((0ul, 100f), contributions.Single());
+        Assert.Equal(new[] { (20L, 0), (0L, 100) }, rewards);
         Assert.Equal(("ended", true), events.Last());
         PlayerLoop.Run(3f);
         Assert.False(net.IsSpawned);

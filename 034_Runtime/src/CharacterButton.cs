@@ -82,4 +82,11 @@ public partial class CharacterButton : ButtonInteractionHook
     {
         areSoundsEnabled = enabled;
     }
+
+    // What the character select knows the button by: its character, the music played while it is
+    // highlighted, and what happens as it is highlighted or no longer highlighted.
+    public CharacterId characterId;
+    public MusicSequence characterMusic;
+    public System.Action onHighlight => Highlight;
+    public System.Action onUnhighlight => Unhighlight;
 }

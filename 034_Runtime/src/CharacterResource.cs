@@ -59,6 +59,7 @@ public class CharacterResource : ScriptableObject {
         NativeFieldInfoPtr_IsComingSoon = IL2CPP.GetIl2CppField(classPointer, "IsComingSoon");
         NativeFieldInfoPtr_Disabled = IL2CPP.GetIl2CppField(classPointer, "Disabled");
         NativeFieldInfoPtr_CharacterToChallengeMap = IL2CPP.GetIl2CppField(classPointer, "CharacterToChallengeMap");
+        NativeMethodInfoPtr_IsDeluxeEdition_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "IsDeluxeEdition", "System.Boolean");
         // Methods are found by metadata token rather than by name, so these numbers must match the
         // loaded native assembly exactly. A mismatch resolves the wrong method or none at all.
         NativeMethodInfoPtr_GetIsIncludedInDemo_Public_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100667742);
@@ -316,4 +317,12 @@ public class CharacterResource : ScriptableObject {
     }
     public string CharacterName => characterName;
     public unsafe int order { get { return *(int*)GetFieldAddress(nameof(order)); } set { *(int*)GetFieldAddress(nameof(order)) = value; } }
+    public string Name => characterName;
+    private static readonly nint NativeMethodInfoPtr_IsDeluxeEdition_Public_Boolean_0;
+    /// <summary>Whether the character comes with the deluxe edition, whose skins are never locked.</summary>
+    public unsafe bool IsDeluxeEdition() {
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsDeluxeEdition_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
 }

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.InputSystem;
-using VContainer;
 
 public class CharacterSelectionController : MonoBehaviour {
     public event Action<CharacterId> OnCharacterSelected;
@@ -34,13 +33,6 @@ public class CharacterSelectionController : MonoBehaviour {
     public CharacterButton highlightedCharacterButton;
     public CharacterButton selectedCharacterButton;
 
-    private ILocalPlayer localPlayer;
-
-    [Inject]
-    private void Construct(ILocalPlayer localPlayer) {
-        this.localPlayer = localPlayer;
-    }
-
     private void Awake() {
        currentPage = 0;
        controls = new Controls();
@@ -54,15 +46,15 @@ public class CharacterSelectionController : MonoBehaviour {
         InitializeControls();
         
         // Set initial selection
-        SetInitialSelection(localPlayer.SelectedCharacterId);
+        SetInitialSelection(PlayerData.CharacterId);
     }
 
     private void OnEnable() {
-        controls.UI.Enable();
+        controls.characterSelect.Enable();
     }
     
     private void OnDisable() {
-        controls.UI.Disable();
+        controls.characterSelect.Disable();
     }
 
     private void OnDestroy() {
@@ -71,10 +63,11 @@ public class CharacterSelectionController : MonoBehaviour {
     }
 
     private void InitializeCharacterButtons() {
-        // Rebuilt on every Awake from the character resources, in the repository's order. Button
-        // indices follow this order.
-        var characterResources = CharacterResourceRepository.GetWithoutTestCharacter().ToList();
-        CharacterOrder = characterResources.Select(config => config.Id).ToList();
+        // Rebuilt on every Awake from the loaded CharacterResource assets, sorted by their order
+        // field. Button indices follow this order.
+        CharacterOrder = Resources.FindObjectsOfTypeAll<CharacterResource>()
+            .OrderBy(config => config.order)
+            .Select(config => CharacterIdHelpers.GetCharacterId(config.characterName)).ToList();
 
         characterButtons = new List<CharacterButton>();
         // Rounds up so a partial last page still counts. For example, 9 characters give 3 pages.
@@ -94,7 +87,9 @@ public class CharacterSelectionController : MonoBehaviour {
                 characterButtonSpacing = 20;
             }
             
-            buttonInstance.Configure(characterResources[character]);
+            buttonInstance.characterId = CharacterOrder[character];
+            // Configure gives the button its character's resource, which its click reads.
+            buttonInstance.Configure(CharacterDataSource.Instance.Get(CharacterOrder[character]));
             buttonInstance.add_OnClicked((Action)(() => Select(buttonInstance)));
             characterButtons.Add(buttonInstance);
         }
@@ -112,12 +107,12 @@ public class CharacterSelectionController : MonoBehaviour {
     }
 
     private void InitializeControls() {
-        controls.UI.Left.performed += OnLeftInput;
-        controls.UI.Right.performed += OnRightInput;
+        controls.characterSelect.LeftInput.performed += OnLeftInput;
+        controls.characterSelect.RightInput.performed += OnRightInput;
     }
     
     public void SetInitialSelection(CharacterId characterId) {
-        var buttonInstance = characterButtons.FirstOrDefault(button => button.Config.Id == characterId);
+        var buttonInstance = characterButtons.FirstOrDefault(button => button.characterId == characterId);
         if (buttonInstance == null) {
             // Falls back to the first character when the saved id has no button. This needs at
             // least one button, because FirstCharacterButton indexes element 0.
@@ -137,13 +132,14 @@ public class CharacterSelectionController : MonoBehaviour {
     private void Select(CharacterButton characterButton) {
         selectedCharacterButton = characterButton;
         
-        // Every selection is written to the local player at once, including the initial one made in Start.
-        SetPlayerData(characterButton.Config.Id);
-        OnCharacterSelected?.Invoke(characterButton.Config.Id);
+        // Every selection is written and saved at once, including the initial one made in Start.
+        SetPlayerData(characterButton.characterId);
+        OnCharacterSelected?.Invoke(characterButton.characterId);
     }
     
     private void SetPlayerData(CharacterId characterId) {
-        localPlayer.SelectedCharacterId = characterId;
+        PlayerData.CharacterId = characterId;
+        PlayerDataManager.SaveData();
     }
     
     private void OnLeftInput(InputAction.CallbackContext context) {
@@ -173,15 +169,16 @@ public class CharacterSelectionController : MonoBehaviour {
     
     private void Highlight(CharacterButton characterButtonInstance) {
         if (highlightedCharacterButton != null) {
-            highlightedCharacterButton.Unhighlight();
-            OnCharacterUnhighlighted?.Invoke(highlightedCharacterButton.Config.Id);
+            highlightedCharacterButton.onUnhighlight.Invoke();
+            OnCharacterUnhighlighted?.Invoke(highlightedCharacterButton.characterId);
         }
         
         highlightedCharacterButton = characterButtonInstance;
 
         if (highlightedCharacterButton != null) {
-            highlightedCharacterButton.Highlight();
-            OnCharacterHighlighted?.Invoke(highlightedCharacterButton.Config.Id);
+            highlightedCharacterButton.onHighlight.Invoke();
+            MusicPlayer.Instance.Play(characterButtonInstance.characterMusic, isForce: true);
+            OnCharacterHighlighted?.Invoke(highlightedCharacterButton.characterId);
         }
     }
     
@@ -223,6 +220,12 @@ public class CharacterSelectionController : MonoBehaviour {
         var startPosition = characterGroup.anchoredPosition;
         var distance = Vector2.Distance(startPosition, targetPosition);
         var time = 0.0f;
+
+        // Plays the sound only when the strip actually travels, so a slide to the page it is
+        // already on stays silent.
+        if (distance > 1.0f) {
+            LoopPopup.PlaySingleSFX();
+        }
 
         while (time < duration) {
             time += Time.deltaTime;

@@ -2,6 +2,8 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using ProjectV.Challenges;
+using ProjectV.Interaction;
 using Il2CppSystem.Collections.Generic;
 
 public class CharacterSkinResource : UnityEngine.ScriptableObject
@@ -29,10 +31,27 @@ public class CharacterSkinResource : UnityEngine.ScriptableObject
     // Returns if skin is still locked by challenge or treasure progression
     public virtual bool IsLockedByProgression()
     {
+        var character = VRule.Instance.PlayerSkins.GetCharacterResourceById(SkinId);
+
+        // Deluxe edition skins are always unlocked
+        if (character.IsDeluxeEdition())
+        {
+            return false;
+        }
+
         // Throws if SkinId has no entry in SkinToChallengeMap, and the map must already be
         // assigned, so every skin that reaches this point needs a mapped challenge.
         var challenge = SkinToChallengeMap[SkinId];
-        var isChallengeLocked = !ChallengeManager.Instance.IsChallengeCompleted(challenge);
+        var isChallengeLocked = !VRule.Instance.Challenges.IsChallengeCompleted(challenge);
+
+        var treasureKey = TreasureResource.GetTreasureIdFromSkinInfo(character.Name, SkinId);
+        // A null treasure key means only the challenge gates this skin; with a key, the skin stays
+        // locked until both the challenge is completed and the treasure is collected.
+        if (treasureKey != null!)
+        {
+            var isTreasureLocked = !VRule.Instance.Treasures.IsTreasureCollected(treasureKey);
+            return isTreasureLocked || isChallengeLocked;
+        }
 
         return isChallengeLocked;
     }

@@ -83,4 +83,19 @@ public class MusicPlayer : SingletonPersistent<MusicPlayer>
 	{
 		return null;
 	}
+
+	/// <summary>
+	/// Plays this music in the main menu, as the character select does for the highlighted
+	/// character; unless forced, music that is already playing goes on.
+	/// </summary>
+	[HideFromIl2Cpp]
+	public void Play(MusicSequence music, bool isForce)
+	{
+		if (!isForce && currentlyPlayingMusic == music)
+		{
+			return;
+		}
+		mainMenuMusicSource.PlayAfterDelay(music, 0);
+		currentlyPlayingMusic = music;
+	}
 }
