@@ -111,4 +111,13 @@ public class SpellTarget : MonoBehaviour {
 
 	/// <summary>The target's transform, which an enemy turns to face.</summary>
 	public Transform CachedTransform => transform;
+	/// <summary>
+	/// A target standing for the networked entity at root, hit at position: its hitbox and health
+	/// container are the entity's.
+	/// </summary>
+	public SpellTarget(NetworkRoot root, Vector3 position) {
+		hitbox = root.GetComponentInChildren<Hitbox>();
+		HealthContainer = root.GetComponentInChildren<HealthContainer>();
+		hitLocation = position;
+	}
 }
