@@ -120,6 +120,8 @@ public class IStoreManager : Il2CppObjectBase
         IStoreManager.NativeMethodInfoPtr_EarnCurrencyFromObjective_Public_Abstract_Virtual_New_Void_GameplayPlayer_Int64_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, false, "EarnCurrencyFromObjective", "System.Void", "GameplayPlayer", "System.Int64", "System.Boolean");
         IStoreManager.NativeMethodInfoPtr_AddToStore_Public_Abstract_Virtual_New_Void_StoreId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, false, "AddToStore", "System.Void", "StoreId");
         IStoreManager.NativeMethodInfoPtr_GetValue_Public_Abstract_Virtual_New_Int32_StoreId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, false, "GetValue", "System.Int32", "StoreId");
+        IStoreManager.NativeMethodInfoPtr_get_isInStore = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, false, "get_isInStore", "System.Boolean");
+        IStoreManager.NativeMethodInfoPtr_SetActiveObjectiveCompletion = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, false, "SetActiveObjectiveCompletion", "System.Void", "System.Int32");
     }
 
     private static readonly nint NativeMethodInfoPtr_add_OnEnterStore_Public_Abstract_Virtual_New_add_Void_Action_0;
@@ -176,5 +178,104 @@ public class IStoreManager : Il2CppObjectBase
         nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IStoreManager.NativeMethodInfoPtr_GetValue_Public_Abstract_Virtual_New_Int32_StoreId_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
+    // Members that EndBossIntroSequence calls, resolved by name on the same class handle as above.
+
+    private static readonly nint NativeMethodInfoPtr_DoTargetGroupedSpellDamage_Public_Abstract_Virtual_New_Void_IEnumerable_1_SpellTarget_Single_ISpellTargeter_HealthModificationType_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "IStoreManager"), false, "DoTargetGroupedSpellDamage", "System.Void", "System.Collections.Generic.IEnumerable<SpellTarget>", "System.Single", "ISpellTargeter", "HealthModificationType");
+    private static readonly nint NativeMethodInfoPtr_DoAreaOfEffectSpellImpactEffect_Public_Abstract_Virtual_New_Void_IEnumerable_1_SpellTarget_Vector3_Single_Vector3_Single_ISpellTargeter_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "IStoreManager"), false, "DoAreaOfEffectSpellImpactEffect", "System.Void", "System.Collections.Generic.IEnumerable<SpellTarget>", "UnityEngine.Vector3", "System.Single", "UnityEngine.Vector3", "System.Single", "ISpellTargeter");
+    private static readonly nint NativeMethodInfoPtr_DoAreaOfEffectSpellPushForce_Public_Abstract_Virtual_New_Void_IEnumerable_1_SpellTarget_Vector3_HealthModificationType_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "IStoreManager"), false, "DoAreaOfEffectSpellPushForce", "System.Void", "System.Collections.Generic.IEnumerable<SpellTarget>", "UnityEngine.Vector3", "HealthModificationType");
+    private static readonly nint NativeMethodInfoPtr_GetTargetableMask_Public_Abstract_Virtual_New_LayerMask_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "IStoreManager"), false, "GetTargetableMask", "UnityEngine.LayerMask");
+
+    /// <summary>
+    /// Damages the targets as one group hit by the targeter's spell.
+    /// </summary>
+    public virtual unsafe void DoTargetGroupedSpellDamage(System.Collections.Generic.IEnumerable<SpellTarget> targets, float damage, ISpellTargeter targeter, HealthModificationType healthModificationType)
+    {
+        void** args = stackalloc void*[4];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ToNativeList(targets));
+        args[1] = &damage;
+        args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(targeter);
+        args[3] = &healthModificationType;
+        InvokeVirtual(NativeMethodInfoPtr_DoTargetGroupedSpellDamage_Public_Abstract_Virtual_New_Void_IEnumerable_1_SpellTarget_Single_ISpellTargeter_HealthModificationType_0, args);
+    }
+
+    /// <summary>
+    /// Plays the spell's impact on the targets within radius of position.
+    /// </summary>
+    public virtual unsafe void DoAreaOfEffectSpellImpactEffect(System.Collections.Generic.IEnumerable<SpellTarget> targets, UnityEngine.Vector3 position, float radius, UnityEngine.Vector3 direction, float force, ISpellTargeter targeter)
+    {
+        void** args = stackalloc void*[6];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ToNativeList(targets));
+        args[1] = &position;
+        args[2] = &radius;
+        args[3] = &direction;
+        args[4] = &force;
+        args[5] = (void*)IL2CPP.Il2CppObjectBaseToPtr(targeter);
+        InvokeVirtual(NativeMethodInfoPtr_DoAreaOfEffectSpellImpactEffect_Public_Abstract_Virtual_New_Void_IEnumerable_1_SpellTarget_Vector3_Single_Vector3_Single_ISpellTargeter_0, args);
+    }
+
+    /// <summary>
+    /// Pushes the targets away from position.
+    /// </summary>
+    public virtual unsafe void DoAreaOfEffectSpellPushForce(System.Collections.Generic.IEnumerable<SpellTarget> targets, UnityEngine.Vector3 position, HealthModificationType healthModificationType)
+    {
+        void** args = stackalloc void*[3];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ToNativeList(targets));
+        args[1] = &position;
+        args[2] = &healthModificationType;
+        InvokeVirtual(NativeMethodInfoPtr_DoAreaOfEffectSpellPushForce_Public_Abstract_Virtual_New_Void_IEnumerable_1_SpellTarget_Vector3_HealthModificationType_0, args);
+    }
+
+    /// <summary>
+    /// The layers that spells can target.
+    /// </summary>
+    public virtual unsafe UnityEngine.LayerMask GetTargetableMask()
+    {
+        return *(UnityEngine.LayerMask*)IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_GetTargetableMask_Public_Abstract_Virtual_New_LayerMask_0, null));
+    }
+
+    private unsafe nint InvokeVirtual(nint method, void** args)
+    {
+        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out nint exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result;
+    }
+
+    /// <summary>
+    /// The targets as a native list, which the runtime takes for its IEnumerable parameter.
+    /// </summary>
+    private static Il2CppSystem.Collections.Generic.List<SpellTarget> ToNativeList(System.Collections.Generic.IEnumerable<SpellTarget> targets)
+    {
+        var list = new Il2CppSystem.Collections.Generic.List<SpellTarget>();
+        foreach (SpellTarget target in targets)
+        {
+            list.Add(target);
+        }
+        return list;
+    }
+    // Called by the first-commit PlayerHealthDisplay and OrderObjective; each forwards to the native
+    // interface method of its name.
+    private static readonly nint NativeMethodInfoPtr_get_isInStore;
+
+    private static readonly nint NativeMethodInfoPtr_SetActiveObjectiveCompletion;
+
+    /// <summary>Whether the local player is in a store.</summary>
+    public virtual unsafe bool isInStore
+    {
+        get
+        {
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_isInStore), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
+
+    /// <summary>Shows the active objective's completion in the store.</summary>
+    public virtual unsafe void SetActiveObjectiveCompletion(int completion)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &completion;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetActiveObjectiveCompletion), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out nint exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }
