@@ -163,6 +163,9 @@ public unsafe class WorldTests : IDisposable
         go.SetActive(true);
         catchup.playerCatchupTime = 1f;
         catchup.speedMultiplier = 1f;
+        var target = At<SpellTarget>("target", new Vector3(5, 0, 0));
+        On(typeof(ISpellTargeter), "get_TargetedEntities", (o, a) => List(target).Pointer);
+        catchup.spellTargeter = Native<ISpellTargeter>("ISpellTargeter");
 
         catchup.Execute();
         PlayerLoop.Run(0.5f);
@@ -170,6 +173,8 @@ public unsafe class WorldTests : IDisposable
         PlayerLoop.Run(1f);
         Assert.Equal(300f, catchup.speedMultiplier);
         Assert.True(catchup.IsExecuting);
+        // Standing still, the enemy faces its targeter's first target.
+        Assert.True(Vector3.Distance(Vector3.right, go.transform.forward) < 0.01f);
 
         outOfRange = false;
         PlayerLoop.Frame();
@@ -254,14 +259,27 @@ public unsafe class WorldTests : IDisposable
     }
 
     [Fact]
-    public void J50_BounceEventStarter_RunsSqrtOfTheDifficultyPlusThreeRounds()
+    public void J50_BounceEventStarter_RunsSqrtOfTheDifficultyPlusThreeRounds_AndSpawnsABouncerOnEachTarget()
     {
         var runData = Native<IRunData>("IRunData");
-        On(typeof(IRunData), "get_SelectedDifficulty", (o, a) => Box(Difficulty.Nightmare));
-        int rounds = 0;
-        On(typeof(ISpellTargeter), "GetTargets", (o, a) => { rounds++; return List<SpellTarget>().Pointer; });
+        On(typeof(IRunData), "get_Difficulty", (o, a) => Box(10));
+        var config = Native<Runtime.BounceEventStarterConfiguration>("BounceEventStarterConfiguration");
+        config.targeterConfiguration = Native<SpellTargeterConfig>("SpellTargeterConfig");
+        config.globalPrefabName = "Bouncer";
+        Resources.Add(BounceEventStarter.ConfigPath, config);
+        var prefab = new GameObject("Bouncer");
+        prefab.SetActive(false);
+        prefab.AddComponent<BounceEventEnemyController>();
+        prefab.AddComponent<BounceUp>();
+        Resources.Add("Bouncer", prefab);
+        var target = At<SpellTarget>("target", Vector3.zero);
+        var asked = new List<IntPtr>();
+        On(typeof(ISpellTargeter), "GetTargets", (o, a) => { asked.Add((IntPtr)a[0]); return (asked.Count == 1 ? List(target) : List<SpellTarget>()).Pointer; });
+
         new BounceEventStarter(runData, Native<ISpellTargeter>("ISpellTargeter")).StartEvent().Wait();
-        Assert.Equal(4, rounds);
+        Assert.Equal(Enumerable.Repeat(config.targeterConfiguration.Pointer, 6), asked);
+        var bouncer = UnityEngine.Object.FindObjectsOfType<BounceEventEnemyController>(true).Single(b => b.gameObject != prefab);
+        Assert.Same(target, bouncer.GetCurrentTarget());
     }
 
     class TestBossDespawn : BossDespawnTransition
@@ -271,23 +289,27 @@ public unsafe class WorldTests : IDisposable
     }
 
     [Fact]
-    public void J50_BossDespawnTransition_StopsTheBossPlaysTheDeathSoundAndDespawns()
+    public void J50_BossDespawnTransition_StopsTheBossPlaysItsDeathClipWhereItIsAndDespawns()
     {
         PlayerLoop.Reset();
-        int deathSounds = 0, despawns = 0;
-        On(typeof(EnemyDeathSoundPlayer), "PlayBossEnemyDeath", (o, a) => { deathSounds++; return IntPtr.Zero; });
+        int despawns = 0;
         On(typeof(EnemyDespawner), "Despawn", (o, a) => { despawns++; return IntPtr.Zero; });
         PlayerPrefs.SetInt("Sound FX", 1);
-        new GameObject("sounds").AddComponent<EnemyDeathSoundPlayer>();
+        PlayerPrefs.SetFloat("SFX_Volume", 0.5f);
         var boss = new GameObject("boss");
-        boss.AddComponent<Enemy>();
+        boss.transform.position = new Vector3(3, 0, 0);
+        var enemy = boss.AddComponent<Enemy>();
+        enemy.deathSound = new AudioClip();
         var despawn = boss.AddComponent<TestBossDespawn>();
 
         despawn.Execute();
-        Assert.True(despawn.IsExecuting);
-        Assert.Equal(0, despawn.stops);
         PlayerLoop.Frame();
-        Assert.Equal((1, 1, 1), (despawn.stops, deathSounds, despawns));
+        Assert.Equal(0, despawn.stops);
+        typeof(BossDespawnTransition).GetMethod("StartDespawnRpc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(despawn, null);
+        PlayerLoop.Frame();
+        var sound = UnityEngine.Object.FindObjectsOfType<AudioSource>().Single(s => s.name == "One shot audio");
+        Assert.Equal((enemy.deathSound, new Vector3(3, 0, 0), 0.5f), (sound.clip, sound.transform.position, sound.volume));
+        Assert.Equal((1, 1), (despawn.stops, despawns));
     }
 
     /// <summary>Runs coroutines for others, as the objective that starts the intro does.</summary>
@@ -507,27 +529,39 @@ public unsafe class WorldTests : IDisposable
     }
 
     [Fact]
-    public void J52_CapturePoint_RisesWithPlayersInside_DecaysOtherwise_AndRewardsAndEndsAtOne()
+    public void J52_CapturePoint_KeepsItsRadiusWithNoPlayerInRange_RisesWithPlayersInside_DecaysOtherwise_AndRewardsAndEndsAtOne()
     {
         PlayerLoop.Reset();
         Host();
         var events = new List<(string, bool)>();
-        var contributions = new List<(ulong, float)>();
-        var player = At<GameplayPlayer>("player", Vector3.zero);
+        var rewards = new List<(long currency, int points)>();
+        On(typeof(IGameplayEventBus), "BroadcastObjectiveStarted", (o, a) => { events.Add(("started", true)); return IntPtr.Zero; });
+        On(typeof(IGameplayEventBus), "BroadcastObjectiveEnded", (o, a) => { events.Add(("ended", *(bool*)a[1])); return IntPtr.Zero; });
+        On(typeof(GameplayPlayer), "IsInRange", (o, a) => Box(Vector3.Distance(Il2CppObjectPool.Get<GameplayPlayer>(o).transform.position, *(Vector3*)a[0]) <= *(float*)a[1]));
+        On(typeof(IStoreManager), "EarnCurrencyFromObjective", (o, a) => { rewards.Add((*(long*)a[1], 0)); return IntPtr.Zero; });
+        On(typeof(GameplayPlayer), "IncreaseContributionPoints", (o, a) => { rewards.Add((0, *(int*)a[0])); return IntPtr.Zero; });
+        var player = At<GameplayPlayer>("player", new Vector3(20, 0, 0));
+        On(typeof(IGameplayPlayerManager), "GetGameplayPlayersInMission", (o, a) => List(player).Pointer);
+        new GameObject("capture points").AddComponent<CapturePointManager>();
         var go = new GameObject("capture point");
         go.SetActive(false);
         var net = go.AddComponent<NetworkObject>();
-        go.AddComponent<CylinderRenderer>();
+        var cylinder = go.AddComponent<CylinderRenderer>();
         var point = go.AddComponent<CapturePoint>();
         point.progressVisual = go.AddComponent<Image>();
         point.requiredCaptureTimeInSeconds = 2f;
-        point.configuration = new ObjectiveConfiguration();
-        Inject(point, Bus(contributions), Director(events), Native<IDirectionPointerManager>("IDirectionPointerManager"),
-            Native<IStoreManager>("IStoreManager"), Players(player));
+        point.configuration = new ObjectiveConfiguration { reward = 200 };
+        Inject(point, Native<IGameplayEventBus>("IGameplayEventBus"), Native<IObjectiveDirector>("IObjectiveDirector"),
+            Native<IDirectionPointerManager>("IDirectionPointerManager"), Native<IStoreManager>("IStoreManager"), Native<IGameplayPlayerManager>("IGameplayPlayerManager"));
         go.SetActive(true);
         net.Spawn();
         Assert.Equal(("started", true), events.Single());
+        // No player in range at the start: the radius stays the original 5 (it was 5 - 31.25).
+        Assert.Equal(5f, cylinder.Radius);
 
+        PlayerLoop.Run(0.2f);
+        Assert.Equal(0f, point.progress.Value);
+        player.transform.position = Vector3.zero;
         PlayerLoop.Run(0.2f);
         float inside = point.progress.Value;
         Assert.InRange(inside, 0.3f, 0.9f);
@@ -538,10 +572,58 @@ public unsafe class WorldTests : IDisposable
         player.transform.position = Vector3.zero;
         PlayerLoop.Run(1f);
         Assert.Equal(1f, point.progress.Value);
-        Assert.Equal((0ul, 100f), contributions.Single());
+        Assert.Equal(new[] { (20L, 0), (0L, 100) }, rewards);
         Assert.Equal(("ended", true), events.Last());
         PlayerLoop.Run(3f);
         Assert.False(net.IsSpawned);
+    }
+
+    [Fact]
+    public void J52_SacrificePoint_CountsKillsInsideOnceRisen_TheLastWinsIt_AndTheTimeLimitFailsIt()
+    {
+        PlayerLoop.Reset();
+        Host();
+        var events = new List<(string, bool)>();
+        var contributions = new List<(ulong, float)>();
+        On(typeof(Runtime.PlayerDamageInfo), "get_OwnerClientId", (o, a) => Box(3ul));
+        SacrificePoint Altar(float timeLimit)
+        {
+            var go = new GameObject("altar");
+            go.SetActive(false);
+            var point = go.AddComponent<SacrificePoint>();
+            (point.animator, point.progressVisual, point.configuration) = (go.AddComponent<Animator>(), go.AddComponent<Image>(), new ObjectiveConfiguration());
+            (point.requiredKills, point.timeLimitInSeconds) = (2, timeLimit);
+            Inject(point, Bus(contributions), Director(events), Native<IDirectionPointerManager>("IDirectionPointerManager"),
+                Native<IStoreManager>("IStoreManager"), Players());
+            go.SetActive(true);
+            go.AddComponent<NetworkObject>().Spawn();
+            return point;
+        }
+        SacrificePoint.EntryAnimationDuration = 1f;
+        var altar = Altar(60f);
+        Assert.Equal(("started", true), events.Single());
+        void Die(Vector3 position)
+        {
+            HealthContainer.OnAnyHealthDepleted?.Invoke(position);
+            HealthContainer.OnAnyHealthDepletedOnOwner?.Invoke(position, new PlayerSpellDamageInfo(3, SpellType.Meteor));
+        }
+
+        // Kills while it rises, or out of its radius of 5, do not count.
+        Die(Vector3.zero);
+        PlayerLoop.Run(1.1f);
+        Die(new Vector3(6, 0, 0));
+        Assert.Equal((0f, 0), (altar.progress.Value, contributions.Count));
+        Die(new Vector3(4, 0, 0));
+        Assert.Equal((0.5f, 0.5f), (altar.progress.Value, altar.progressVisual.fillAmount));
+        Die(Vector3.zero);
+        Assert.Equal(1f, altar.progress.Value);
+        Assert.Equal(new[] { (3ul, 50f), (3ul, 50f) }, contributions);
+        Assert.Equal(("ended", true), events.Last());
+
+        Altar(2f);
+        PlayerLoop.Run(2.1f);
+        Assert.Equal(("ended", false), events.Last());
+        SacrificePoint.EntryAnimationDuration = 0f;
     }
 
     [Fact]
@@ -632,7 +714,7 @@ public unsafe class WorldTests : IDisposable
 
         var prefab = new GameObject("collectable");
         prefab.AddComponent<NetworkObject>();
-        prefab.AddComponent<Collectable>();
+        prefab.AddComponent<Collectable>().collectEffect = prefab.AddComponent<ParticleSystem>();
         var go = new GameObject("collect");
         go.SetActive(false);
         go.AddComponent<NetworkObject>();
@@ -648,17 +730,22 @@ public unsafe class WorldTests : IDisposable
         Assert.Equal(new[] { 7.5f, 8.5f, 9.5f, 10.5f }, manager.currentCollectables.Select(c => c.transform.position.x));
         Assert.All(manager.currentCollectables, c => Assert.Equal(7f, c.transform.position.z));
 
-        void Collect(Collectable collectable) =>
-            ((Action<Collectable, ulong>)typeof(Collectable).GetField("OnCollected", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(collectable)).Invoke(collectable, 0);
-        Collect(manager.currentCollectables[0]);
+        // The player's first touch collects one; touching it again does nothing.
+        var touch = player.gameObject.AddComponent<SphereCollider>();
+        Call(manager.currentCollectables[0], "OnTriggerEnter", touch);
+        Call(manager.currentCollectables[0], "OnTriggerEnter", touch);
         Assert.Empty(ended);
-        Collect(manager.currentCollectables[3]);
+        Call(manager.currentCollectables[3], "OnTriggerEnter", touch);
         Assert.Equal(new[] { (0ul, 1), (0ul, 1) }, scored);
         Assert.Equal(2, winning[0]);
         Assert.Equal(6, tokens[(0, ResourceType.DENOMINATION)]);
         Assert.Equal(2, ui.transform.childCount);
         Assert.Equal(new[] { true }, ended);
         Assert.Equal(new[] { StoreId.COLLECT_OBJECTIVE_WIN }, stored);
+        // A collected one goes once its collect effect has played.
+        PlayerLoop.Frame();
+        Assert.True(manager.currentCollectables[0] == null);
+        Assert.True(manager.currentCollectables[1].IsSpawned);
     }
 
     [Fact]
@@ -711,15 +798,32 @@ public unsafe class WorldTests : IDisposable
         var night = new GameObject("night").AddComponent<ParticleSystem>();
         toggle.defaultParticleSystems = new List<ParticleSystem> { day };
         toggle.nightModeParticleSystems = new List<ParticleSystem> { night };
+        RenderSettings.skybox = new Material(IntPtr.Zero);
+        RenderSettings.skybox.SetColor(SkyboxTintEffect.Tint, Color.white);
+        var sky = new GameObject("sky").AddComponent<SkyboxTintEffect>();
+        (sky.targetSkyboxColor, sky.lerpDuration) = (Color.blue, 1f);
+        sky.transform.SetParent(go.transform);
+        var volume = new GameObject("volume").AddComponent<VolumeWeightEffect>();
+        (volume.volume, volume.lerpDuration) = (volume.gameObject.AddComponent<UnityEngine.Rendering.Volume>(), 1f);
+        volume.volume.weight = 0f;
+        volume.transform.SetParent(go.transform);
         Inject(controller, Native<IObjectiveDirector>("IObjectiveDirector"));
         go.SetActive(true);
         // Awake leaves the list empty; effects join after it.
-        controller.effects.Add(toggle);
+        controller.effects.AddRange(new INightModeEffect[] { toggle, sky, volume });
 
         started.Invoke(null);
         Assert.Equal((false, true), (day.gameObject.activeSelf, night.gameObject.activeSelf));
+        // The sky and the volume blend into the night over their lerp duration.
+        PlayerLoop.Run(0.5f, 0.1f);
+        Assert.InRange(volume.volume.weight, 0.3f, 0.7f);
+        Assert.InRange(RenderSettings.skybox.GetColor(SkyboxTintEffect.Tint).r, 0.3f, 0.7f);
+        PlayerLoop.Run(0.6f, 0.1f);
+        Assert.Equal((1f, Color.blue), (volume.volume.weight, RenderSettings.skybox.GetColor(SkyboxTintEffect.Tint)));
         ended.Invoke(null, false);
         Assert.Equal((true, false), (day.gameObject.activeSelf, night.gameObject.activeSelf));
+        PlayerLoop.Run(1.1f, 0.1f);
+        Assert.Equal((0f, Color.white), (volume.volume.weight, RenderSettings.skybox.GetColor(SkyboxTintEffect.Tint)));
     }
 
     [Fact]

@@ -82,4 +82,11 @@ public class GameplayPlayerIdentity : NetworkBehaviour
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return result;
     }
+
+    /// <summary>The controller of the player's entity (the native field of that name), which holds its stats.</summary>
+    public unsafe GameplayEntityController GameplayEntityController
+    {
+        get => Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameplayEntityController>(*(IntPtr*)Field(nameof(GameplayEntityController)));
+        set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), Field(nameof(GameplayEntityController)), IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
 }

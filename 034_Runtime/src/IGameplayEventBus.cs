@@ -62,6 +62,8 @@ public class IGameplayEventBus : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
 		NativeMethodInfoPtr_get_OnEnemySacrificed_Public_Abstract_Virtual_New_get_GameEvent_1_OnEnemySacrificedEventData_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, 100666993);
 		NativeMethodInfoPtr_get_OnEnemyKilledFromBush_Public_Abstract_Virtual_New_get_GameEvent_1_OnEnemyKilledFromBushEventData_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, 100666994);
 		NativeMethodInfoPtr_get_OnHealingDone_Public_Abstract_Virtual_New_get_GameEvent_1_OnHealingDone_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, 100666995);
+		NativeMethodInfoPtr_RaiseOnBeforeInfusionAdded = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, false, "RaiseOnBeforeInfusionAdded", "System.Void", "SpellType");
+		NativeMethodInfoPtr_OnSpellAdded = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, false, "OnSpellAdded", "System.Void", "SpellType");
 		NativeMethodInfoPtr_BroadcastObjectiveStarted_Public_Abstract_Virtual_New_Void_CapturePoint_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, false, "BroadcastObjectiveStarted", "System.Void", "CapturePoint");
 		NativeMethodInfoPtr_BroadcastObjectiveEnded_Public_Abstract_Virtual_New_Void_CapturePoint_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, false, "BroadcastObjectiveEnded", "System.Void", "CapturePoint", "System.Boolean");
 		NativeMethodInfoPtr_RequestObjectiveEnd_Public_Abstract_Virtual_New_Void_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, false, "RequestObjectiveEnd", "System.Void", "System.Boolean");
@@ -520,6 +522,22 @@ public class IGameplayEventBus : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
 	{
 	}
 
+	private static readonly nint NativeMethodInfoPtr_RaiseOnBeforeInfusionAdded;
+	private static readonly nint NativeMethodInfoPtr_OnSpellAdded;
+
+	private unsafe void InvokeWithSpellType(nint method, SpellType spellType)
+	{
+		System.IntPtr* args = stackalloc System.IntPtr[1];
+		args[0] = (System.IntPtr)(&spellType);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), method), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	/// <summary>Tells the bus a spell is about to be infused for the first time.</summary>
+	public virtual void RaiseOnBeforeInfusionAdded(SpellType spellType) => InvokeWithSpellType(NativeMethodInfoPtr_RaiseOnBeforeInfusionAdded, spellType);
+
+	/// <summary>Tells the bus a spell was added to the player's spells.</summary>
+	public virtual void OnSpellAdded(SpellType spellType) => InvokeWithSpellType(NativeMethodInfoPtr_OnSpellAdded, spellType);
 	// The objective broadcasts, resolved by name: the bus tells every listener that a capture
 	// point's objective started, or ended and whether it succeeded.
 	private static readonly nint NativeMethodInfoPtr_BroadcastObjectiveStarted_Public_Abstract_Virtual_New_Void_CapturePoint_0;
