@@ -11,6 +11,7 @@ public class ClickableButton : ButtonInteractionHook
     {
         Il2CppClassPointerStore<ClickableButton>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "", "ClickableButton");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ClickableButton>.NativeClassPtr);
+        NativeMethodInfoPtr_IsValid = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ClickableButton>.NativeClassPtr, false, "IsValid", "System.Boolean");
     }
 
     public ClickableButton()
@@ -26,4 +27,15 @@ public class ClickableButton : ButtonInteractionHook
     public UnityEvent OnRight { get; } = new UnityEvent();
 
     public UnityEvent OnDown { get; } = new UnityEvent();
+
+    // Called by the first-commit MatchmakingToggle.
+    private static readonly IntPtr NativeMethodInfoPtr_IsValid;
+
+    /// <summary>Whether the button can be used now.</summary>
+    public unsafe bool IsValid()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValid, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+    }
 }

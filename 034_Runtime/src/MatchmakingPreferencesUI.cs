@@ -1,12 +1,11 @@
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using UnityEngine.InputSystem;
 
 public partial class MatchmakingPreferencesUI : Singleton<MatchmakingPreferencesUI>
 {
-    public MatchmakingPreferencesManager Preferences => MatchmakingPreferencesManager.Instance;
+    public MatchmakingPreferencesManager Preferences => MatchmakingServiceFacade.Instance.PreferencesManager;
     
     public override void Awake()
     {
@@ -35,6 +34,8 @@ public partial class MatchmakingPreferencesUI : Singleton<MatchmakingPreferences
 
     private void OnDisable()
     {
+        // The prompt that enabling showed goes with the panel.
+        HidePrompt();
     }
 
     private void DisableModifiersToggleIfNoneAreUnlocked()
@@ -101,7 +102,7 @@ public partial class MatchmakingPreferencesUI : Singleton<MatchmakingPreferences
         // element; with no target set, selection is left unchanged.
         panel.Close();
         if (selectOnHide != null)
-            EventSystem.current.SetSelectedGameObject(selectOnHide);
+            controls.SetSelected(selectOnHide);
         isShown = false;
     }
 
@@ -147,7 +148,7 @@ public partial class MatchmakingPreferencesUI : Singleton<MatchmakingPreferences
     private void SetNavigationStartPointOnPanelClose()
     { 
         if (runSetupPanel.IsOpen())
-            EventSystem.current.SetSelectedGameObject(isMatchmakingEnabledToggle.gameObject);
+            controls.SetSelected(isMatchmakingEnabledToggle.gameObject);
     }
 
     public MatchmakingToggle isMatchmakingEnabledToggle;

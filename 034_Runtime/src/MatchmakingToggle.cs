@@ -22,10 +22,10 @@ public class MatchmakingToggle : MonoBehaviour
 	{
 		if (this.button != null)
 		{
-			MatchmakingPreferencesManager instance = MatchmakingPreferencesManager.Instance;
+			EOSMatchmakingManager instance = EOSMatchmakingManager.Instance;
 			// With no matchmaking manager the toggle starts on; otherwise it mirrors the service's
 			// current beta choice.
-			this.IsOn = (instance == null || instance.IsMatchmakingEnabled);
+			this.IsOn = (instance == null || instance.ShouldUseBeta);
 			this.RefreshUI();
 			this.button.Button.onClick.AddListener(new UnityAction(this.Toggle));
 			this.button.OnLeft.AddListener(new UnityAction(this.Toggle));
@@ -67,7 +67,7 @@ public class MatchmakingToggle : MonoBehaviour
 	private void RefreshUI()
 	{
 		// Only interactable state is refreshed here; the icons and text panels are left unchanged.
-		if (!this.button.IsLocked())
+		if (this.button.IsValid())
 		{
 			this.button.Button.interactable = true;
 			return;
