@@ -127,6 +127,8 @@ public class Enemy : UnityEngine.MonoBehaviour
         Enemy.NativeMethodInfoPtr_ApplyDamage = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, false, "ApplyDamage", "System.Void", "PlayerSpellDamageInfo");
         Enemy.NativeMethodInfoPtr_ApplyDamageOverNetwork = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, false, "ApplyDamageOverNetwork", "System.Void", "PlayerSpellDamageInfo");
 
+
+        Enemy.NativeFieldInfoPtr_deathSound = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, "deathSound");
         Enemy.NativeMethodInfoPtr_IsCorrupted_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, false, "IsCorrupted", "System.Boolean");
         Enemy.NativeMethodInfoPtr_get_CorruptionPosition_Public_get_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, false, "get_CorruptionPosition", "UnityEngine.Vector3");
     }
@@ -852,6 +854,25 @@ public class Enemy : UnityEngine.MonoBehaviour
         *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(damageInfo);
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+
+    // The death clip: BossDespawnTransition plays it at the boss's position when no death
+    // AudioSource is assigned. The field is resolved by name.
+    private static readonly System.IntPtr NativeFieldInfoPtr_deathSound;
+
+    public unsafe UnityEngine.AudioClip deathSound
+    {
+        get
+        {
+            System.IntPtr intPtr = *(System.IntPtr*)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Enemy.NativeFieldInfoPtr_deathSound));
+            return intPtr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.AudioClip>(intPtr);
+        }
+        set
+        {
+            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (System.IntPtr)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Enemy.NativeFieldInfoPtr_deathSound)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
     }
 
     private static readonly System.IntPtr NativeMethodInfoPtr_IsCorrupted_Public_Boolean_0;

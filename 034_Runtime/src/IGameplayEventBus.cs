@@ -62,6 +62,10 @@ public class IGameplayEventBus : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
 		NativeMethodInfoPtr_get_OnEnemySacrificed_Public_Abstract_Virtual_New_get_GameEvent_1_OnEnemySacrificedEventData_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, 100666993);
 		NativeMethodInfoPtr_get_OnEnemyKilledFromBush_Public_Abstract_Virtual_New_get_GameEvent_1_OnEnemyKilledFromBushEventData_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, 100666994);
 		NativeMethodInfoPtr_get_OnHealingDone_Public_Abstract_Virtual_New_get_GameEvent_1_OnHealingDone_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, 100666995);
+		NativeMethodInfoPtr_BroadcastObjectiveStarted_Public_Abstract_Virtual_New_Void_CapturePoint_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, false, "BroadcastObjectiveStarted", "System.Void", "CapturePoint");
+		NativeMethodInfoPtr_BroadcastObjectiveEnded_Public_Abstract_Virtual_New_Void_CapturePoint_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, false, "BroadcastObjectiveEnded", "System.Void", "CapturePoint", "System.Boolean");
+		NativeMethodInfoPtr_RequestObjectiveEnd_Public_Abstract_Virtual_New_Void_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, false, "RequestObjectiveEnd", "System.Void", "System.Boolean");
+		NativeMethodInfoPtr_PlayerLocalScoreChanged_Public_Abstract_Virtual_New_Void_UInt64_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IGameplayEventBus>.NativeClassPtr, false, "PlayerLocalScoreChanged", "System.Void", "System.UInt64", "System.Int32");
 	}
 	/// <summary>
 	/// Native event channel for damage taken. A native null comes back as null, so callers must
@@ -514,5 +518,58 @@ public class IGameplayEventBus : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
 	/// </summary>
 	public IGameplayEventBus(IntPtr pointer) : base(pointer)
 	{
+	}
+
+	// The objective broadcasts, resolved by name: the bus tells every listener that a capture
+	// point's objective started, or ended and whether it succeeded.
+	private static readonly nint NativeMethodInfoPtr_BroadcastObjectiveStarted_Public_Abstract_Virtual_New_Void_CapturePoint_0;
+	private static readonly nint NativeMethodInfoPtr_BroadcastObjectiveEnded_Public_Abstract_Virtual_New_Void_CapturePoint_Boolean_0;
+
+	private unsafe void InvokeVirtual(nint method, void** args)
+	{
+		nint self = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(self, method), self, args, out nint exception);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public virtual unsafe void BroadcastObjectiveStarted(CapturePoint capturePoint)
+	{
+		void** args = stackalloc void*[1];
+		args[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(capturePoint);
+		InvokeVirtual(NativeMethodInfoPtr_BroadcastObjectiveStarted_Public_Abstract_Virtual_New_Void_CapturePoint_0, args);
+	}
+
+	public virtual unsafe void BroadcastObjectiveEnded(CapturePoint capturePoint, bool isSuccessful)
+	{
+		void** args = stackalloc void*[2];
+		args[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(capturePoint);
+		args[1] = &isSuccessful;
+		InvokeVirtual(NativeMethodInfoPtr_BroadcastObjectiveEnded_Public_Abstract_Virtual_New_Void_CapturePoint_Boolean_0, args);
+	}
+	private static readonly nint NativeMethodInfoPtr_RequestObjectiveEnd_Public_Abstract_Virtual_New_Void_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_PlayerLocalScoreChanged_Public_Abstract_Virtual_New_Void_UInt64_Int32_0;
+
+	/// <summary>
+	/// Asks the bus to end the running objective, as won or lost.
+	/// </summary>
+	public virtual unsafe void RequestObjectiveEnd(bool success)
+	{
+		System.IntPtr* args = stackalloc System.IntPtr[1];
+		args[0] = (System.IntPtr)(&success);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RequestObjectiveEnd_Public_Abstract_Virtual_New_Void_Boolean_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exception);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	/// <summary>
+	/// Tells the bus that a player's local score changed by the given amount.
+	/// </summary>
+	public virtual unsafe void PlayerLocalScoreChanged(ulong clientId, int amount)
+	{
+		System.IntPtr* args = stackalloc System.IntPtr[2];
+		args[0] = (System.IntPtr)(&clientId);
+		args[1] = (System.IntPtr)(&amount);
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayerLocalScoreChanged_Public_Abstract_Virtual_New_Void_UInt64_Int32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exception);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }
