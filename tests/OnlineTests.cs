@@ -76,8 +76,18 @@ public unsafe class OnlineTests
             return Il2CppObjectPool.Get<ILobby>(native.Pointer);
         }
         IL2CPP.RegisterMethodBody("ILobby", "GetPlayers", (obj, args) => Box(lobbies[obj].players));
-        IL2CPP.RegisterMethodBody("ILobby", "GetBuildVersion", (obj, args) => IL2CPP.ManagedStringToIl2Cpp(lobbies[obj].version));
-        IL2CPP.RegisterMethodBody("ILobby", "GetIsGameOngoing", (obj, args) => Box(lobbies[obj].ongoing));
+        IL2CPP.RegisterMethodBody("ILobby", "GetData", (obj, args) => IL2CPP.ManagedStringToIl2Cpp(IL2CPP.Il2CppStringToManaged((IntPtr)args[0]) switch
+        {
+            "G_VERSION_NAME" => lobbies[obj].version,
+            "G_MATCHMAKING_STATUS" => lobbies[obj].ongoing ? "MatchmakingComplete" : "WaitingForPlayersToJoin",
+            _ => null,
+        }));
+        IL2CPP.RegisterMethodBody("ILobby", "CanJoin", (obj, args) =>
+        {
+            var source = new Il2CppSystem.Threading.Tasks.TaskCompletionSource<bool>();
+            source.TrySetResult(lobbies[obj].players < 4);
+            return source.Task.Pointer;
+        });
         IL2CPP.RegisterMethodBody("ILobby", "GetIsEndlessModeEnabled", (obj, args) => Box(lobbies[obj].endless));
         IL2CPP.RegisterMethodBody("ILobby", "GetCreationDate", (obj, args) => Box(new Il2CppSystem.DateTime { _dateData = lobbies[obj].created }));
         IL2CPP.RegisterMethodBody("ILobby", "GetId", (obj, args) => IL2CPP.ManagedStringToIl2Cpp(lobbies[obj].id));
@@ -100,6 +110,7 @@ public unsafe class OnlineTests
         var joined = new List<IntPtr>();
         IL2CPP.RegisterMethodBody("ILobbyService", "ConnectWithLobby", (obj, args) => { joined.Add((IntPtr)args[0]); return IntPtr.Zero; });
         new GameObject("RunPreparation").AddComponent<RunPreparationManager>();
+        new GameObject("UI").AddComponent<UIManager>();
         var machine = new GameObject("Network").AddComponent<NetworkStateMachine>();
         PlayerLoop.Frame();
 
@@ -358,6 +369,17 @@ public unsafe class OnlineTests
         Assert.True(prefs["CanSearchAnyDifficulty"]);
         runSetupOpened.Invoke();
         Assert.False(ui.canvasGroup.interactable);
+
+        // Hiding hands the selection to selectOnHide through the controls; disabling hides the prompt.
+        var selected = new List<IntPtr>();
+        IL2CPP.RegisterMethodBody("Controls", "SetSelected", (obj, args) => { selected.Add((IntPtr)args[0]); return IntPtr.Zero; });
+        ui.controls = new Controls(IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(Controls))));
+        ui.panel = new GameObject("Panel").AddComponent<NavigateablePanel>();
+        ui.selectOnHide = new GameObject("Back");
+        ui.Hide();
+        Assert.Equal(new[] { ui.selectOnHide.Pointer }, selected);
+        go.SetActive(false);
+        Assert.False(ui.matchmakingPrompt.activeSelf);
     }
 
     [Fact]
@@ -433,5 +455,30 @@ public unsafe class OnlineTests
         }
         var report = logs.Single(l => l.StartsWith("Network profile")).Split('\n');
         Assert.Equal(new[] { "4.0, 1000, 40", "2.0, 20, 10" }, report.Skip(1));
+    }
+
+    [Fact]
+    public void J56_PlayGameButtonPlaysOnClickThenJoinsAsAClientWhenTheHubLoads()
+    {
+        var nm = NewNetworkManager();
+        new GameObject("Game").AddComponent<GameNetworkManager>();
+        var menu = new GameObject("Menu");
+        var go = new GameObject("Play");
+        go.SetActive(false);
+        go.transform.SetParent(menu.transform);
+        go.AddComponent<Button>();
+        var play = go.AddComponent<PlayGameButton>();
+        play.panelAnimator = new GameObject("Panel").AddComponent<Animator>();
+        play.panelAnimator.transform.SetParent(menu.transform);
+        play.cameraAnimation = go.AddComponent<Animation>();
+        play.sceneTransitionDelay = 1;
+        PlayGameButton.TargetSceneName = "Hub";
+        go.SetActive(true);
+
+        go.GetComponent<Button>().onClick.Invoke();
+        Assert.False(nm.IsClient);
+        PlayerLoop.Run(1.1f, 0.1f);
+        Assert.Equal("Hub", SceneManager.GetActiveScene().name);
+        Assert.True(nm.IsClient && play.cameraAnimation.isPlaying);
     }
 }

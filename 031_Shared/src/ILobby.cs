@@ -37,6 +37,8 @@ public class ILobby : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
         // namespace and name must match the loaded native image, or every lookup below has no
         // class to search.
         Il2CppInterop.Runtime.Il2CppClassPointerStore<ILobby>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Networking.Shared.dll", "", "ILobby");
+        ILobby.NativeMethodInfoPtr_CanJoin = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ILobby>.NativeClassPtr, false, "CanJoin", "System.Threading.Tasks.Task<System.Boolean>");
+        ILobby.NativeMethodInfoPtr_GetData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ILobby>.NativeClassPtr, false, "GetData", "System.String", "System.String");
         // Tokens run one per method, in the order the methods are declared here. A token that no
         // longer matches the native metadata binds a wrapper to a different method without any
         // error at this point.
@@ -346,5 +348,30 @@ public class ILobby : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
     /// pointer is only handed to the base class.
     /// </summary>
     public ILobby (nint pointer) : base(pointer) {
+    }
+
+    // Called by the first-commit LobbyFiller; each forwards to the native interface method of its name.
+    private static readonly nint NativeMethodInfoPtr_CanJoin;
+    private static readonly nint NativeMethodInfoPtr_GetData;
+
+    private unsafe nint CallVirtual(nint method, void** args) {
+        var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), method), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result;
+    }
+
+    /// <summary>
+    /// Whether the lobby can still be joined, as the native lobby checks it; the task the runtime
+    /// hands back, awaitable here.
+    /// </summary>
+    public virtual unsafe System.Threading.Tasks.Task<bool> CanJoin () {
+        var task = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<bool>>(CallVirtual(ILobby.NativeMethodInfoPtr_CanJoin, null));
+        return (System.Threading.Tasks.Task<bool>)task.ManagedTask;
+    }
+
+    /// <summary>The lobby's data under this key; null when it has none.</summary>
+    public virtual unsafe string GetData (string key) {
+        var args = stackalloc nint[1] { Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(key) };
+        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(CallVirtual(ILobby.NativeMethodInfoPtr_GetData, (void**)args));
     }
 }

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
-using Networking.Shared;
 using Unity.Netcode.Transports.EOS;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 
 public class LobbyFiller
 {
@@ -120,7 +118,7 @@ public class LobbyFiller
 
         // Listed lobbies may have filled or closed since the fetch, so they are checked once more
         // before connecting.
-        var canJoin = lobbyToJoin.GetPlayers() < NetworkingConstants.MaxConnectedPlayers;
+        var canJoin = await lobbyToJoin.CanJoin();
         if (!canJoin)
             return;
 
@@ -151,8 +149,8 @@ public class LobbyFiller
 
     private bool ShouldIJoinThisLobby(ILobby lobby)
     {
-        bool isSameVersionName = lobby.GetBuildVersion() == Application.version;
-        bool isLobbyInWaitingForPlayersState = !lobby.GetIsGameOngoing();
+        bool isSameVersionName = lobby.GetData("G_VERSION_NAME") == Application.version;
+        bool isLobbyInWaitingForPlayersState = lobby.GetData("G_MATCHMAKING_STATUS") == MatchmakingStatus.WaitingForPlayersToJoin.ToString();
         bool lobbyHasPlacesLeft = this.LobbyHasPlacesLeft();
         bool doIHaveBeaconJoinPriority = this.DoIHaveJoinPriority(lobby);
 
@@ -182,14 +180,14 @@ public class LobbyFiller
 
     static async Task<IEnumerable<ILobby>> GetLobbiesForMatchmaking()
     {
-        return await (Task<Il2CppSystem.Collections.Generic.IEnumerable<ILobby>>)LobbyService.Instance.GetLobbies(new LobbyQuery()).ManagedTask;
+        return await NetworkPlatformFactory.Singleton.GetLobbiesForMatchmaking();
     }
 
     private void SetRunConfigOnLobby()
     {
         // Pending invites are cancelled before the run config is published.
         SquadLobbyManager.Singleton.CancelPendingInvites();
-        SquadLobbyManager.Singleton.LobbyData["RUN_CONFIG_ID"] = RunManager.Instance.Configuration.name;
+        SquadLobbyManager.Singleton.LobbyData["RUN_CONFIG_ID"] = RunConfigManager.Singleton.GetRunConfigId().ToString();
         SquadLobbyManager.Singleton.SyncLobbyData();
     }
 
@@ -220,12 +218,12 @@ public class LobbyFiller
 
     private bool ShouldTryToJoinOtherLobby()
     {
-        return !SquadLobbyManager.Singleton.IsInSquad && SceneManager.GetActiveScene().name == "Main Menu" && this.LobbyHasPlacesLeft() && GameState.Instance.IsQuickplayLobby();
+        return !SquadLobbyManager.Singleton.IsInSquad && GameMemory.Current.IsInMenus && this.LobbyHasPlacesLeft() && GameState.Instance.IsQuickplayLobby();
     }
 
     private void SetStatusUI(MatchmakingStatus status)
     {
-        RunPreparationManager.Instance.matchmakingStatus.Value = status;
+        UIManager.Instance.SetMatchmakingStatus(status);
     }
 
     bool ShouldNotTryToJoinOtherLobby()

@@ -11,4 +11,9 @@ public class UIManager : Singleton<UIManager>
     /// Shows the bonus effect on the UI.
     /// </summary>
     public void CreateEffectBonus() => Instantiate(effectBonusPrefab, transform);
+
+    /// <summary>
+    /// Shows the matchmaking status: the run preparation's status, which its UI displays.
+    /// </summary>
+    public void SetMatchmakingStatus(MatchmakingStatus status) => RunPreparationManager.Instance.matchmakingStatus.Value = status;
 }
