@@ -7,6 +7,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Runtime;
 using Runtime.Analytics.Service;
+using Runtime.Gameplay.Enemy;
 using Runtime.Player;
 using Unity.Netcode;
 using UnityEngine;
@@ -37,6 +38,7 @@ public unsafe class PlayerTests
         go.AddComponent<Rigidbody>();
         var orb = go.AddComponent<ExperienceOrb>();
         orb.NumberOfExperience = experience;
+        orb.scoreMultiplier = 1;
         return orb;
     }
 
@@ -58,11 +60,10 @@ public unsafe class PlayerTests
     }
 
     [Fact]
-    public void J53_RandomDrop_WaitsForBlockAndCooldown_AsksTheKillersLuck_AndAnnouncesOnce()
+    public void J53_RandomDrop_WaitsForBlockAndCooldown_AsksTheKillersLuck_AndAnnouncesTheSpawn()
     {
         PlayerLoop.Reset();
         Host();
-        var manager = Native<IGameplayPlayerManager>();
         var luckAskedFor = new List<ulong>();
         IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "IsPlayerInGame", (obj, args) => Box(true));
         IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "GetStatFor", (obj, args) =>
@@ -71,8 +72,9 @@ public unsafe class PlayerTests
             luckAskedFor.Add(*(ulong*)args[0]);
             return Box(2f);
         });
+        var instance = typeof(Singleton<GameplayPlayerManager>).GetProperty("Instance");
+        instance.SetValue(null, Native<GameplayPlayerManager>());
         var spawner = new GameObject("Spawner").AddComponent<PickupSpawner>();
-        Call(spawner, "Construct", manager);
         spawner.orbs = new List<ExperienceOrb>();
         var health = new GameObject("Health");
         spawner.healthPickup = health.AddComponent<NetworkObject>();
@@ -85,11 +87,13 @@ public unsafe class PlayerTests
 
         PlayerLoop.Run(6f, 0.5f);
         spawner.SpawnRandomDrop(Vector3.zero, 7);
-        Assert.Equal(1, announced);
+        // The server announces it, and the RPC to everyone announces it again.
+        Assert.Equal(2, announced);
         Assert.Equal(new ulong[] { 7, 7 }, luckAskedFor);
 
         spawner.SpawnRandomDrop(Vector3.zero, 7);
-        Assert.Equal(1, announced);
+        Assert.Equal(2, announced);
+        instance.SetValue(null, null);
     }
 
     [Fact]
@@ -108,35 +112,49 @@ public unsafe class PlayerTests
     }
 
     [Fact]
-    public void J53_MagnetPickup_DriftsAndItsServerPickupPullsEveryOrbToThePlayer()
+    public void J53_MagnetPickup_DriftsAndItsServerPickupPullsEveryOrbToThePlayerThenDespawns()
     {
         PlayerLoop.Reset();
         Host();
-        var magnet = Inactive<MagnetPickup>("Magnet", out var magnetObject);
-        var animator = magnetObject.AddComponent<Animator>();
+        var spawner = new GameObject("Spawner").AddComponent<PickupSpawner>();
+        var prefab = new GameObject("Magnet");
+        prefab.AddComponent<NetworkObject>();
+        prefab.AddComponent<MagnetPickup>();
+        spawner.SpawnPickup(Vector3.zero, Quaternion.identity, prefab.GetComponent<NetworkObject>());
+        var magnet = UnityEngine.Object.FindObjectsOfType<MagnetPickup>().Single(m => m.gameObject != prefab);
+        var animator = magnet.gameObject.AddComponent<Animator>();
         Set(magnet, "animator", animator);
-        magnetObject.AddComponent<NetworkObject>().Spawn();
-        magnetObject.SetActive(true);
         magnet.SetRiverVelocity(new Vector3(0, 0, 2));
         PlayerLoop.Frame(0.1f);
         Assert.Equal(0.2f, magnet.transform.position.z, 3);
 
-        var orb = Orb("Orb", 1);
         var orbs = new Il2CppSystem.Collections.Generic.List<ExperienceOrb>();
-        orbs.Add(orb);
+        orbs.Add(Orb("Orb", 1));
         ExperienceOrb.AllOrbs = orbs;
-        var attracted = new List<ulong>();
-        IL2CPP.RegisterMethodBody("ExperienceOrb", "SetAttractedBy", (obj, args) => { attracted.Add(*(ulong*)args[0]); return IntPtr.Zero; });
+        var pulledTo = new List<IntPtr>();
+        IL2CPP.RegisterMethodBody("ExperienceOrb", "AttractTowards", (obj, args) => { pulledTo.Add((IntPtr)args[0]); return IntPtr.Zero; });
+        var core = Native<ProgressionData.RunCore>();
+        var askedKit = new List<int>();
+        IL2CPP.RegisterMethodBody("ProgressionData.RunCore", "get_Instance", (obj, args) => core.Pointer);
+        IL2CPP.RegisterMethodBody("ProgressionData.RunCore", "KitContainsPickup", (obj, args) => { askedKit.Add(*(int*)args[0]); return Box(true); });
         var player = new GameObject("Player").AddComponent<GameplayPlayer>();
-        var collider = new GameObject("Body").AddComponent<Collider>();
-        collider.transform.SetParent(player.transform);
+        player.experienceOrbAttractor = Native<ExperienceOrbAttractor>();
+        var effects = new GameObject("Effects");
+        effects.transform.SetParent(player.transform);
+        effects.AddComponent<MagnetController>();
+        player.gameObject.AddComponent<CharacterConfigHandler>().EffectControllerReference = effects;
+        var body = new GameObject("Body").AddComponent<Collider>();
+        body.transform.SetParent(player.transform);
 
-        Call(magnet, "OnTriggerEnter", collider);
-        Call(magnet, "OnTriggerEnter", collider);
-
+        Call(magnet, "OnTriggerEnter", body);
+        Call(magnet, "OnTriggerEnter", body);
         Assert.True(magnet.hasBeenPickedUp);
-        Assert.Equal(new[] { magnet.NetworkObjectId }, attracted);
+        Assert.Equal(new[] { MagnetPickup.Pickup }, askedKit);
+        Assert.Equal(new[] { player.experienceOrbAttractor.Pointer }, pulledTo);
         Assert.True(animator.GetBool(MagnetPickup.Pickup));
+        // A second later it despawns, telling the spawner that spawned it.
+        PlayerLoop.Run(1.1f, 0.1f);
+        Assert.True(magnet == null);
     }
 
     [Fact]
@@ -371,7 +389,7 @@ public unsafe class PlayerTests
         zone.reviversInZone.Add(reviver);
         PlayerLoop.Run(0.5f, 0.1f);
         Assert.Null(revived);
-        Assert.True(zone.Progress > 0.4f && zone.Progress < 0.6f);
+        Assert.True(zone.bl_Progress > 0.4f && zone.bl_Progress < 0.6f);
         PlayerLoop.Run(0.6f, 0.1f);
 
         Assert.True(revived);
@@ -394,18 +412,38 @@ public unsafe class PlayerTests
         var player = new GameObject("Player").AddComponent<GameplayPlayer>();
         var health = Native<PlayerHealthContainer>();
         health.SyncedCurrentHealth = new NetworkVariable<float>(100);
-        player.healthContainer = health;
         IL2CPP.RegisterMethodBody("GameplayPlayer", "get_HealthContainer", (obj, args) => health.Pointer);
-        IL2CPP.RegisterMethodBody("HealthContainer", "get_MaxHealth", (obj, args) => Box(100f));
+        var shown = Native<OverrideHealth>();
+        var status = Native<PlayerStatusValue>();
+        Il2CppSystem.Action<float, float> shownChanged = null;
+        Il2CppSystem.Action<PlayerStatus> statusPreviewChanged = null, stateChanged = null;
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "get_OverrideHeatlh", (obj, args) => shown.Pointer);
+        IL2CPP.RegisterMethodBody("OverrideHealth", "add_Update", (obj, args) => { shownChanged = Il2CppObjectPool.Get<Il2CppSystem.Action<float, float>>((IntPtr)args[0]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "get_Status", (obj, args) => status.Pointer);
+        IL2CPP.RegisterMethodBody("PlayerStatusValue", "get_Preview", (obj, args) => status.Pointer);
+        IL2CPP.RegisterMethodBody("PlayerStatusValue", "add_OnValueChanged", (obj, args) => { statusPreviewChanged = Il2CppObjectPool.Get<Il2CppSystem.Action<PlayerStatus>>((IntPtr)args[0]); return IntPtr.Zero; });
 
         var visualizer = Inactive<LowHealthScreenEffectVisualizer>("LowHealth", out var lowHealthObject);
         visualizer.screenEffectController = lowHealthObject.AddComponent<FullScreenPassRendererFeatureController>();
         lowHealthObject.SetActive(true);
+        foreach (var handler in spawnedHandlers)
+            handler.Invoke(player);
+        shownChanged.Invoke(25, 100);
+        shownChanged.Invoke(20, 100);
+        Assert.Equal((80f / 100f) / 0.5f, visualizer.screenEffectController.Intensity, 4);
+        statusPreviewChanged.Invoke(PlayerStatus.Down);
+        Assert.Equal(0f, visualizer.screenEffectController.Intensity);
 
-        var animations = new List<string>();
-        foreach (var name in new[] { "PlayHealedAnimation", "PlayDamageTakenAnimation" })
-            IL2CPP.RegisterMethodBody("HealthStateAnimations", name, (obj, args) => { animations.Add(name); return IntPtr.Zero; });
-        IL2CPP.RegisterMethodBody("HealthStateAnimations", "UpdateLowHealthAnimation", (obj, args) => { animations.Add("Low:" + *(bool*)args[0]); return IntPtr.Zero; });
+        float max = 100;
+        IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Runtime.dll", "", "PlayerHealthContainer"), "PLAYER_HEALTH_MAX"), &max);
+        var identity = Native<GameplayPlayerIdentity>();
+        identity.Player = new PlayerProfile { Unit = player };
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_localPlayerIdentity", (obj, args) => identity.Pointer);
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_localPlayer", (obj, args) => player.Pointer);
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "add_stateChanged", (obj, args) => { stateChanged = Il2CppObjectPool.Get<Il2CppSystem.Action<PlayerStatus>>((IntPtr)args[0]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "get_status", (obj, args) => Box(PlayerStatus.Alive));
+        var states = new List<string>();
+        IL2CPP.RegisterMethodBody("HealthStateAnimations", "SetAnimatorState", (obj, args) => { states.Add((*(HealthStateAnimations.HealthState?*)args[0])?.ToString() ?? "None"); return IntPtr.Zero; });
         var display = Inactive<PlayerHealthDisplay>("Display", out var displayObject);
         display.bar = new GameObject("Bar").AddComponent<UnityEngine.UI.Slider>();
         display.text = displayObject.AddComponent<TMPro.TextMeshProUGUI>();
@@ -415,18 +453,16 @@ public unsafe class PlayerTests
         display.animations = displayObject.AddComponent<HealthStateAnimations>();
         display.Construct(Native<IGameplayPlayerManager>(), Native<IStoreManager>());
         displayObject.SetActive(true);
-        foreach (var handler in spawnedHandlers)
-            handler.Invoke(player);
 
-        health.OnHealthChanged.Invoke(25, 100);
-        health.OnHealthChanged.Invoke(20, 100);
-        Assert.Equal((80f / 100f) / 0.5f, visualizer.screenEffectController.Intensity, 4);
-
+        // Falling health plays the hit state; a rise above half is regeneration.
         health.SyncedCurrentHealth.Value = 40;
         health.SyncedCurrentHealth.Value = 45;
         health.SyncedCurrentHealth.Value = 90;
-        Assert.Equal(new[] { "PlayDamageTakenAnimation", "PlayDamageTakenAnimation", "Low:False", "PlayHealedAnimation" }, animations);
-        Assert.Equal(90f, display.bar.value);
+        Assert.Equal(new[] { "Hit", "Hit", "Regen" }, states);
+        Assert.Equal((100f, 90f), (display.bar.maxValue, display.bar.value));
+        Assert.True(display.leftCorner.activeSelf);
+        stateChanged.Invoke(PlayerStatus.Down);
+        Assert.False(display.leftCorner.activeSelf);
     }
 
     [Fact]
@@ -437,8 +473,6 @@ public unsafe class PlayerTests
         var prefab = new GameObject("ReturningPrefab");
         prefab.AddComponent<NetworkObject>();
         prefab.AddComponent<ReturningPlayerGhost>();
-        var targets = new List<IntPtr>();
-        IL2CPP.RegisterMethodBody("ReturningPlayerGhost", "StartReturningToReviver", (obj, args) => { targets.Add((IntPtr)args[0]); return IntPtr.Zero; });
         var ghost = Inactive<PlayerGhost>("Ghost", out var ghostObject);
         ghostObject.AddComponent<Rigidbody>();
         ghostObject.AddComponent<Animator>();
@@ -447,10 +481,13 @@ public unsafe class PlayerTests
         ghost.deactivateDelay = 0.5f;
         ghostObject.SetActive(true);
         Assert.Contains(ghost, PlayerGhost.AllGhosts);
-        var zone = Inactive<PlayerReviveZone>("Zone", out _);
+        var zone = Inactive<PlayerReviveZone>("Zone", out var zoneObject);
+        zone.zoneCenter = zoneObject.AddComponent<ReviveZoneCenter>();
+        zone.zoneCenter.transformFromForTargetPosition = new GameObject("Center").transform;
 
         ghost.SpawnReturningGhostThenDespawnIfServer(zone);
-        Assert.Equal(new[] { zone.Pointer }, targets);
+        var returning = UnityEngine.Object.FindObjectsOfType<ReturningPlayerGhost>().Single(g => g.gameObject != prefab);
+        Assert.Same(zone.zoneCenter.transformFromForTargetPosition, returning.targetTransform);
         Assert.True(ghostObject.activeSelf);
         PlayerLoop.Run(0.6f, 0.1f);
         Assert.False(ghostObject.activeSelf);
@@ -490,7 +527,7 @@ public unsafe class PlayerTests
             data._TargetCharacterId_k__BackingField = Il2CppObjectPool.Get<UnusedCharacterExtraGoldBonus>(obj)._TargetCharacterId_k__BackingField;
             return data.Pointer;
         });
-        IL2CPP.RegisterMethodBody("CharacterBonusSaveData", "get_TargetCharacterId", (obj, args) => Box(Il2CppObjectPool.Get<CharacterBonusSaveData>(obj)._TargetCharacterId_k__BackingField));
+        IL2CPP.RegisterMethodBody("CharacterBonusSaveData", "CreateBonus", (obj, args) => new UnusedCharacterExtraGoldBonus(Il2CppObjectPool.Get<CharacterBonusSaveData>(obj)._TargetCharacterId_k__BackingField).Pointer);
 
         var bonuses = new CharacterBonuses();
         bonuses.Add(new UnusedCharacterExtraGoldBonus(CharacterId.Hatty).Cast<ICharacterBonus>());
@@ -502,6 +539,10 @@ public unsafe class PlayerTests
         Assert.NotNull(loaded.GetUnusedCharacterExtraGoldBonus(CharacterId.Hatty));
         loaded.LoadFromSaveData(null);
         Assert.Single(loaded.activeBonuses);
+
+        // A bonus for AnyOrNone is found for every character.
+        loaded.Add(new UnusedCharacterExtraGoldBonus(CharacterId.AnyOrNone).Cast<ICharacterBonus>());
+        Assert.Equal(CharacterId.AnyOrNone, loaded.GetUnusedCharacterExtraGoldBonus(CharacterId.Ludwig)._TargetCharacterId_k__BackingField);
     }
 
     [Fact]
@@ -532,53 +573,122 @@ public unsafe class PlayerTests
     }
 
     [Fact]
-    public void J55_DifficultySelection_NavigatesRightToTheNextAndLeftToThePrevious()
+    public void J61_DifficultySelection_SpawnsTheLibrarysDifficulties_LinksThem_AndStepsRightToThePreviousAndLeftToTheNext()
     {
         PlayerLoop.Reset();
-        var controller = Inactive<DifficultySelectionController>("Difficulty", out _);
-        controller.difficultySelectionButtonPrefab = new GameObject("Prefab");
-        controller.difficultyButtons = Enumerable.Range(0, 3).Select(i => new GameObject("Button" + i, typeof(UnityEngine.UI.Button)).AddComponent<DifficultySelectionButton>()).ToList();
+        var library = new DifficultyConfigurationsLibrary();
+        foreach (var difficulty in new[] { Difficulty.Normal, Difficulty.Hard, Difficulty.Nightmare })
+        {
+            var configuration = Native<DifficultyConfiguration>();
+            configuration.Difficulty = difficulty;
+            configuration.difficultyNameLocalizedString = new UnityEngine.Localization.LocalizedString("Difficulties", difficulty + ".Name");
+            configuration.difficultyExplanationLocalizedString = new UnityEngine.Localization.LocalizedString("Difficulties", difficulty + ".Explanation");
+            library.difficultyConfigurations.Add(configuration);
+        }
+        new GameObject("Resources").AddComponent<ResourceLibraryManager>().difficultyConfigurationsLibrary = library;
+        var menu = new GameObject("Menu").AddComponent<MainMenuManager>();
+        menu.CurrentDifficulty = new NetworkVariable<Difficulty>();
         IL2CPP.RegisterMethodBody("ButtonInteractionHook", "get_Button", (obj, args) => Il2CppObjectPool.Get<DifficultySelectionButton>(obj).GetComponent<UnityEngine.UI.Button>().Pointer);
-        controller.currentNavigatedButton = controller.difficultyButtons[1];
+        var actions = new[] { "get_CloseShops", "get_NavigateToLeftButton", "get_NavigateToRightButton" }.ToDictionary(name => name, name => new UnityEngine.InputSystem.InputAction());
+        foreach (var (name, action) in actions)
+            IL2CPP.RegisterMethodBody("Controls.WorldActions", name, (obj, args) => action.Pointer);
+        IL2CPP.RegisterMethodBody("Controls", "get_World", (obj, args) => IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(Controls.WorldActions))));
+        int disabled = 0;
+        IL2CPP.RegisterMethodBody("Controls.WorldActions", "Disable", (obj, args) => { disabled++; return IntPtr.Zero; });
+        void Perform(string action) =>
+            ((Action<UnityEngine.InputSystem.InputAction.CallbackContext>)typeof(UnityEngine.InputSystem.InputAction).GetField("performed", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(actions[action]))?.Invoke(null);
 
-        Call(controller, "NavigateToRightButton", default(UnityEngine.InputSystem.InputAction.CallbackContext));
-        Assert.Same(controller.difficultyButtons[2], controller.currentNavigatedButton);
-        Call(controller, "NavigateToRightButton", default(UnityEngine.InputSystem.InputAction.CallbackContext));
-        Assert.Same(controller.difficultyButtons[2], controller.currentNavigatedButton);
-        Call(controller, "NavigateToLeftButton", default(UnityEngine.InputSystem.InputAction.CallbackContext));
-        Call(controller, "NavigateToLeftButton", default(UnityEngine.InputSystem.InputAction.CallbackContext));
-        Call(controller, "NavigateToLeftButton", default(UnityEngine.InputSystem.InputAction.CallbackContext));
-        Assert.Same(controller.difficultyButtons[0], controller.currentNavigatedButton);
-        Assert.Same(controller.difficultyButtons[0].gameObject, UnityEngine.EventSystems.EventSystem.current.currentSelectedGameObject);
+        var prefab = new GameObject("Prefab", typeof(UnityEngine.UI.Button));
+        var prefabButton = prefab.AddComponent<DifficultySelectionButton>();
+        prefabButton.difficultyNameText = prefab.AddComponent<TMPro.TextMeshProUGUI>();
+        prefabButton.difficultyDescriptionLocalizer = prefab.AddComponent<UnityEngine.Localization.Components.LocalizeStringEvent>();
+        var controller = Inactive<DifficultySelectionController>("Difficulty", out var go);
+        controller.difficultySelectionButtonPrefab = prefab;
+        controller.contentParent = new GameObject("Content").transform;
+        controller.leaderPermissionRequiredPanel = new GameObject("Leader only");
+        controller.backgroundButton = new GameObject("Background").AddComponent<UnityEngine.UI.Button>();
+        controller.selectOnRightBackup = new GameObject("Next").AddComponent<UnityEngine.UI.Button>();
+        go.SetActive(true);
+        PlayerLoop.Frame();
+
+        var buttons = controller.difficultyButtons;
+        Assert.Equal(new[] { "Normal", "Hard", "Nightmare" }, buttons.Select(b => b.gameObject.name));
+        Assert.Equal(Difficulty.Normal, controller.selectedDifficulty);
+        Assert.Equal("Nightmare.Name", buttons[2].difficultyNameText.text);
+        Assert.Same(buttons[2].Button, controller.backgroundButton.navigation.selectOnLeft);
+        Assert.Same(controller.selectOnRightBackup, controller.backgroundButton.navigation.selectOnRight);
+        Assert.Same(buttons[2].Button, buttons[1].Button.navigation.selectOnLeft);
+        Assert.Same(buttons[0].Button, buttons[1].Button.navigation.selectOnRight);
+        Assert.False(controller.leaderPermissionRequiredPanel.activeSelf);
+        Assert.True(controller.selectOnRightBackup.interactable);
+
+        controller.currentNavigatedButton = buttons[1];
+        Perform("get_NavigateToRightButton");
+        Perform("get_NavigateToRightButton");
+        Assert.Same(buttons[0], controller.currentNavigatedButton);
+        foreach (var _ in buttons)
+            Perform("get_NavigateToLeftButton");
+        Assert.Same(buttons[2], controller.currentNavigatedButton);
+        Assert.Same(buttons[2].gameObject, UnityEngine.EventSystems.EventSystem.current.currentSelectedGameObject);
+        buttons[1].Button.onClick.Invoke();
+        Assert.Equal(Difficulty.Hard, menu.CurrentDifficulty.Value);
+
+        Perform("get_CloseShops");
+        Assert.Equal((1, Time.frameCount), (disabled, menu.absoluteMainMenuNavigation.menuClosedOnFrame));
     }
 
     [Fact]
-    public void J55_CharacterSelection_SelectsTheSavedCharacter_AndTheHighlightWraps()
+    public void J61_CharacterSelection_OrdersTheCharacters_SelectsAndSavesTheSavedOne_AndTheInputMovesTheHighlightWithItsMusic()
     {
         PlayerLoop.Reset();
-        var controller = Inactive<CharacterSelectionController>("Characters", out _);
-        controller.characterButtons = new[] { CharacterId.Reginald, CharacterId.MoonMage, CharacterId.SunMage }.Select(id =>
+        var resources = new Il2CppSystem.Collections.Generic.List<CharacterResource>();
+        foreach (var (id, order) in new[] { (CharacterId.SunMage, 2), (CharacterId.Reginald, 0), (CharacterId.MoonMage, 1) })
         {
-            var button = new GameObject(id.ToString()).AddComponent<CharacterButton>();
-            button.animator = button.gameObject.AddComponent<Animator>();
             var resource = Native<CharacterResource>();
-            resource.Id = id;
-            Set(button, "<Config>k__BackingField", resource);
-            return button;
-        }).ToList();
-        var saved = new List<CharacterId>();
-        IL2CPP.RegisterMethodBody("ILocalPlayer", "set_SelectedCharacterId", (obj, args) => { saved.Add(*(CharacterId*)args[0]); return IntPtr.Zero; });
-        Call(controller, "Construct", Native<ILocalPlayer>());
+            (resource.Id, resource.characterName, resource.order) = (id, id.ToString(), order);
+            Resources.Add("Characters/" + id, resource);
+            resources.Add(resource);
+        }
+        IL2CPP.RegisterMethodBody("CharacterResourceRepository", "Get", (obj, args) => resources.Pointer);
+        var prefab = Inactive<CharacterButton>("CharacterButton", out var prefabObject);
+        prefabObject.AddComponent<RectTransform>().sizeDelta = new Vector2(200, 100);
+        prefab.animator = prefabObject.AddComponent<Animator>();
+        prefab.iconImage = prefab.iconLockedImage = prefabObject.AddComponent<UnityEngine.UI.Image>();
+        var controller = Inactive<CharacterSelectionController>("Characters", out var go);
+        controller.characterGroup = new GameObject("Group").AddComponent<RectTransform>();
+        controller.characterButtonPrefab = prefabObject;
+        controller.previousPageButton = new GameObject("Previous").AddComponent<ClickableButton>();
+        controller.nextPageButton = new GameObject("Next").AddComponent<ClickableButton>();
+        var (left, right) = (new UnityEngine.InputSystem.InputAction(), new UnityEngine.InputSystem.InputAction());
+        IL2CPP.RegisterMethodBody("Controls.CharacterSelectActions", "get_LeftInput", (obj, args) => left.Pointer);
+        IL2CPP.RegisterMethodBody("Controls.CharacterSelectActions", "get_RightInput", (obj, args) => right.Pointer);
+        var music = new GameObject("Music").AddComponent<MusicPlayer>();
+        music.mainMenuMusicSource = music.gameObject.AddComponent<SeamlessAudioSource>();
+        var played = new List<IntPtr>();
+        IL2CPP.RegisterMethodBody("SeamlessAudioSource", "PlayAfterDelay", (obj, args) => { played.Add((IntPtr)args[0]); return IntPtr.Zero; });
+        PlayerData.CharacterId = CharacterId.MoonMage;
+
+        go.SetActive(true);
+        foreach (var button in controller.characterButtons)
+            button.characterMusic = Native<MusicSequence>();
+        PlayerLoop.Frame();
+        Assert.Equal(new[] { CharacterId.Reginald, CharacterId.MoonMage, CharacterId.SunMage }, CharacterSelectionController.CharacterOrder);
+        Assert.Equal(CharacterSelectionController.CharacterOrder, controller.characterButtons.Select(button => button.Config.Id));
+        Assert.Equal(CharacterId.MoonMage, controller.selectedCharacterButton.characterId);
+        Assert.Equal((int)CharacterId.MoonMage, PlayerPrefs.GetInt(PlayerDataManager.CharacterIdKey));
+        controller.SetInitialSelection(CharacterId.Hatty);
+        Assert.Equal(CharacterId.Reginald, PlayerData.CharacterId);
+
         var highlighted = new List<CharacterId>();
         controller.OnCharacterHighlighted += highlighted.Add;
-
-        controller.SetInitialSelection(CharacterId.SunMage);
-        controller.SetInitialSelection(CharacterId.Hatty);
-        Assert.Equal(new[] { CharacterId.SunMage, CharacterId.Reginald }, saved);
-        Call(controller, "MoveHighlight", -1);
-        Call(controller, "MoveHighlight", 1);
-        Call(controller, "MoveHighlight", 1);
-        Assert.Equal(new[] { CharacterId.SunMage, CharacterId.Reginald, CharacterId.MoonMage }, highlighted);
+        void Perform(UnityEngine.InputSystem.InputAction action) =>
+            ((Action<UnityEngine.InputSystem.InputAction.CallbackContext>)typeof(UnityEngine.InputSystem.InputAction).GetField("performed", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(action))(null);
+        Perform(right);
+        Perform(right);
+        Perform(left);
+        Perform(left);
+        Assert.Equal(new[] { CharacterId.Reginald, CharacterId.MoonMage, CharacterId.Reginald, CharacterId.SunMage }, highlighted);
+        Assert.Equal(new[] { 0, 1, 0, 2 }.Select(i => controller.characterButtons[i].characterMusic.Pointer), played);
     }
 
     [Fact]
@@ -695,53 +805,59 @@ public unsafe class PlayerTests
         Assert.False(pairs[1].categoryProgressText.gameObject.activeSelf);
     }
 
-    class Spawner : IEnemySpawner
-    {
-        public readonly List<WaveConfiguration> Waves = new();
-        public void StartSpawning(WaveConfiguration wave) => Waves.Add(wave);
-        public void SpawnEliteEnemy(EliteEnemyConfiguration enemyType) { }
-    }
-
     [Fact]
-    public void J57_RunManagerStartRun_PicksAWorldConfiguration_AndEachWaveStartsAnAllowedEvent()
+    public void J57_RunManagerStartRun_PicksAWorldConfiguration_EachWaveKeepsSpawning_AndEventsWaitForTheDifficulty()
     {
         PlayerLoop.Reset();
         Host();
-        var started = new List<EnemyEvent>();
-        IL2CPP.RegisterMethodBody("IEnemyEventStarterController", "StartEvent", (obj, args) => { started.Add(*(EnemyEvent*)args[0]); return IntPtr.Zero; });
+        var started = new List<(int wave, IntPtr configuration)>();
+        IL2CPP.RegisterMethodBody("IEnemyEventStarterController", "StartEvent", (obj, args) => { started.Add((*(int*)args[0], (IntPtr)args[1])); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("IScreenBoundariesManager", "IsPositionOutOfBounds", (obj, args) => Box(true));
+        var spawns = Inactive<EnemySpawnPointManager>("Spawns", out var spawnsObject);
+        spawnsObject.SetActive(true);
+        spawns.Construct(null, Native<IScreenBoundariesManager>());
+        spawns.spawnableAreas = new List<SpawnableArea>();
+        spawns.allSpawnPoints.Add(new GameObject("Point").AddComponent<EnemySpawnPoint>());
+        spawns.allSpawnPoints[0].transform.position = new Vector3(7, 0, 0);
+        var enemy = new GameObject("Enemy").AddComponent<NetworkObject>();
         var waves = new Il2CppSystem.Collections.Generic.List<WaveConfiguration>();
-        waves.Add(new WaveConfiguration());
-        waves.Add(new WaveConfiguration());
+        foreach (var info in new[] { "First", "Second", "Third" })
+        {
+            var wave = new WaveConfiguration { waveInfo = info };
+            wave.enemySpawnEvents.Add(new EnemySpawnEvent { enemyPrefab = enemy, spawnIntervalInSeconds = 5 });
+            waves.Add(wave);
+        }
         var events = new Il2CppSystem.Collections.Generic.List<EventConfiguration>();
-        var early = new EventConfiguration();
-        early.EnemyEvent = (EnemyEvent)1;
-        var late = new EventConfiguration();
-        late.EnemyEvent = (EnemyEvent)2;
-        late.Wave = 5;
-        events.Add(early);
-        events.Add(late);
+        var hard = new EventConfiguration { recommendedWaveDifficultyMultiplier = 1, title = "Hard", description = "" };
+        events.Add(hard);
         var configuration = Native<RunConfiguration>();
         configuration.Waves = waves;
         configuration.Events = events;
         configuration.RunDurationInSeconds = 100;
+        configuration.timeBetweenWavesInSeconds = 10;
+        configuration.waveDifficultyMultiplierPerWaveBeaten = 0.5f;
         var manager = Inactive<RunManager>("RunManager", out var go);
         go.AddComponent<NetworkObject>().Spawn();
         Set(manager, "verdantMeadowsConfiguration", configuration);
         Set(manager, "frozenAncientsConfiguration", configuration);
-        Set(manager, "waveInfoText", go.AddComponent<TMPro.TextMeshProUGUI>());
-        var spawner = new Spawner();
-        Call(manager, "Construct", Native<IEnemyEventStarterController>(), spawner, Native<IRunData>());
+        var waveInfoText = go.AddComponent<TMPro.TextMeshProUGUI>();
+        Set(manager, "waveInfoText", waveInfoText);
+        Call(manager, "Construct", Native<IEnemyEventStarterController>(), null);
         go.SetActive(true);
+        int Enemies() => UnityEngine.Object.FindObjectsOfType<NetworkObject>().Count(o => o != enemy && o.transform.position == new Vector3(7, 0, 0));
 
         manager.StartRun();
         PlayerLoop.Frame();
         Assert.Same(configuration, manager.Configuration);
-        Assert.Equal(new[] { waves[0] }, spawner.Waves);
         Assert.Equal(1, manager.GetCurrentWave());
-        PlayerLoop.Run(50f, 1f);
-        Assert.Equal(new[] { waves[0], waves[1] }, spawner.Waves);
-        Assert.Equal(new[] { (EnemyEvent)1, (EnemyEvent)1 }, started);
-        Assert.Equal(0.5f, manager.GetCurrentProgress(), 1);
+        Assert.Equal(1, Enemies());
+        PlayerLoop.Run(26f, 1f);
+        // The event needs a multiplier of 1: √(0.5 × 2) once two waves are reached.
+        Assert.Equal(new[] { (2, hard.Pointer) }, started);
+        Assert.Equal(3, manager.GetCurrentWave());
+        Assert.Equal("Wave 2: Third", waveInfoText.text);
+        Assert.True(Enemies() > 3);  // each wave's spawning goes on after the next wave starts
+        Assert.Equal(0.26f, manager.GetCurrentProgress(), 2);
     }
 
     [Fact]
@@ -796,44 +912,65 @@ public unsafe class PlayerTests
     }
 
     [Fact]
-    public void J57_Portals_OrchestratorOpensPortals_AndATeleportRequestBuildsItsConnection()
+    public void J57_Portals_OrchestratorOpensPortals_ATeleportMovesThePlayerToTheOtherPortal_AndThePilotClosesOne()
     {
         PlayerLoop.Reset();
         Host();
-        var prepared = new List<ulong>();
-        IL2CPP.RegisterMethodBody("TeleportSequencer", "Prepare", (obj, args) => { prepared.Add(*(ulong*)args[0]); return IntPtr.Zero; });
+        var played = new List<PortalSoundState>();
+        IL2CPP.RegisterMethodBody("PortalSoundPlayer", "Play", (obj, args) => { played.Add(*(PortalSoundState*)args[0]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("TeleportSequencer", "ShowUI", (obj, args) => { Il2CppObjectPool.Get<TeleportSequencer>(obj).readyToTeleport = true; return IntPtr.Zero; });
         var orchestrator = Inactive<PortalOrchestrator>("Portals", out var go);
         go.AddComponent<NetworkObject>();
-        orchestrator.maxAmountOfActivePortals = 2;
+        orchestrator.maxAmountOfActivePortals = 1;
+        orchestrator.spawnNewPortalAfterTeleportDelay = 1;
         orchestrator.sequencer = go.AddComponent<TeleportSequencer>();
         orchestrator.portals = new Il2CppSystem.Collections.Generic.List<Portal>();
         for (int i = 0; i < 3; i++)
         {
-            var portal = new GameObject("Portal" + i).AddComponent<Portal>();
-            portal.trigger = portal.gameObject.AddComponent<Collider>();
-            portal.animationPlayer = portal.gameObject.AddComponent<PortalAnimationPlayer>();
-            portal.soundPlayer = portal.gameObject.AddComponent<PortalSoundPlayer>();
+            var portal = Inactive<Portal>("Portal" + i, out var portalObject);
+            portal.transform.position = new Vector3(10 * i, 0, 5);
+            portal.trigger = portalObject.AddComponent<Collider>();
+            portal.animationPlayer = portalObject.AddComponent<PortalAnimationPlayer>();
+            portal.soundPlayer = portalObject.AddComponent<PortalSoundPlayer>();
+            portal.soundPlayer.audioSource = portalObject.AddComponent<AudioSource>();
+            portal.soundPlayer.audioSource.clip = new AudioClip { length = 1 };
+            portal.destination = new GameObject("Destination" + i).transform;
+            portal.destination.position = new Vector3(10 * i, 0, 0);
+            portalObject.SetActive(true);
             orchestrator.portals.Add(portal);
         }
+        foreach (var portal in orchestrator.portals)
+            portal.connectedPortal = orchestrator.portals[(orchestrator.portals.IndexOf(portal) + 1) % 3];
         go.SetActive(true);
         go.GetComponent<NetworkObject>().Spawn();
 
-        Assert.Equal(2, orchestrator.activePortalIndices.Count);
-        var from = orchestrator.portals[orchestrator.activePortalIndices[0]];
+        var from = Assert.Single(orchestrator.portals.ToArray(), p => p.IsActive);
+        var to = orchestrator.portals[from == orchestrator.portals[0] ? 1 : 0];
+        Assert.Equal(new[] { PortalSoundState.Idle, PortalSoundState.Idle, PortalSoundState.Idle, PortalSoundState.Wobble }, played);
         var player = new GameObject("Player");
-        player.AddComponent<NetworkObject>().SpawnWithOwnership(1);
-        player.AddComponent<GameplayPlayer>();
+        player.transform.position = from.destination.position;
+        player.AddComponent<NetworkObject>().SpawnAsPlayerObject(0);
+        player.AddComponent<GamePlayerNetworked>();
         var body = player.AddComponent<Collider>();
-        Call(from, "OnTriggerEnter", body);
-        Assert.Empty(prepared);
+        Call(from, "OnTriggerEnter", body);   // not ready yet: the connected portal's sound plays, and 2 s more
+        PlayerLoop.Frame();
+        Assert.Empty(orchestrator.currentConnections);
 
-        PlayerLoop.Run(3f, 0.5f);
+        PlayerLoop.Run(3.5f, 0.5f);
         Call(from, "OnTriggerEnter", body);
-        Assert.Equal(new ulong[] { 1 }, prepared);
-        var connection = Assert.Single(orchestrator.currentConnections);
-        Assert.Same(from, connection.PortalA);
-        Assert.NotSame(from, connection.PortalB);
-        Assert.Same(connection.PortalB, connection.GetConnected(from));
+        PlayerLoop.Run(0.5f, 0.1f);
+        Assert.Equal(to.destination.position, player.transform.position);
+        Assert.False(GameManager.netController.isTeleporting);
+        PlayerLoop.Run(1.5f, 0.1f);
+        Assert.False(from.IsActive);  // the used portal closes once a new one is open
+        Assert.Contains(orchestrator.portals.ToArray(), p => p.IsActive);
+
+        var open = orchestrator.portals.ToArray().First(p => p.IsActive);
+        var pilot = new GameObject("Pilot").AddComponent<GamePlayerNetworked>();
+        pilot.IsPilot = true;
+        pilot.transform.position = open.transform.position;
+        Call(open, "OnTriggerEnter", pilot.gameObject.AddComponent<Collider>());
+        Assert.False(open.IsActive || open.trigger.enabled);
     }
 
     [Fact]
@@ -855,5 +992,36 @@ public unsafe class PlayerTests
         Assert.True(panel.IsOpen);
         Assert.True(panel.missionAbandonedPanel.activeSelf);
         Assert.False(panel.missionCompletedPanel.activeSelf || panel.missionFailedPanel.activeSelf);
+    }
+
+    [Fact]
+    public void J61_DeadScreenEffect_FollowsTheLocalIdentitysStatusEvents_AndLetsGoOfThemWhenDestroyed()
+    {
+        PlayerLoop.Reset();
+        var identity = new GameObject("Identity").AddComponent<GameplayPlayerIdentity>();
+        new GameObject("Players").AddComponent<GameplayPlayerManager>();
+        IL2CPP.RegisterMethodBody("GameplayPlayerManager", "get_LocalIdentity", (obj, args) => identity.Pointer);
+        var holder = Native<PlayerStatusHolder>();
+        holder.playerStatus = Native<PlayerStatusTracker>();
+        identity.playerStatus = holder;
+        var handlers = new Dictionary<string, List<IntPtr>>();
+        foreach (var name in new[] { "add_onStatusChanged", "add_OnPlayerStatusChanged", "remove_onStatusChanged", "remove_OnPlayerStatusChanged" })
+        {
+            handlers[name] = new List<IntPtr>();
+            IL2CPP.RegisterMethodBody("PlayerStatusTracker", name, (obj, args) => { handlers[name].Add((IntPtr)args[0]); return IntPtr.Zero; });
+        }
+        void Raise(string added, PlayerStatus status) => Il2CppObjectPool.Get<Il2CppSystem.Action<PlayerStatus>>(handlers[added].Single()).Invoke(status);
+
+        var visualizer = Inactive<DeadScreenEffectVisualizer>("Dead", out var go);
+        visualizer.screenEffectController = go.AddComponent<FullScreenPassRendererFeatureController>();
+        go.SetActive(true);
+        Raise("add_onStatusChanged", PlayerStatus.Down);
+        Assert.Equal(1f, visualizer.screenEffectController.Intensity);
+        Raise("add_OnPlayerStatusChanged", PlayerStatus.Alive);
+        Assert.Equal(0f, visualizer.screenEffectController.Intensity);
+
+        UnityEngine.Object.DestroyImmediate(go);
+        Assert.Equal(handlers["add_onStatusChanged"], handlers["remove_onStatusChanged"]);
+        Assert.Equal(handlers["add_OnPlayerStatusChanged"], handlers["remove_OnPlayerStatusChanged"]);
     }
 }

@@ -163,6 +163,9 @@ public unsafe class WorldTests : IDisposable
         go.SetActive(true);
         catchup.playerCatchupTime = 1f;
         catchup.speedMultiplier = 1f;
+        var target = At<SpellTarget>("target", new Vector3(5, 0, 0));
+        On(typeof(ISpellTargeter), "get_TargetedEntities", (o, a) => List(target).Pointer);
+        catchup.spellTargeter = Native<ISpellTargeter>("ISpellTargeter");
 
         catchup.Execute();
         PlayerLoop.Run(0.5f);
@@ -170,6 +173,8 @@ public unsafe class WorldTests : IDisposable
         PlayerLoop.Run(1f);
         Assert.Equal(300f, catchup.speedMultiplier);
         Assert.True(catchup.IsExecuting);
+        // Standing still, the enemy faces its targeter's first target.
+        Assert.True(Vector3.Distance(Vector3.right, go.transform.forward) < 0.01f);
 
         outOfRange = false;
         PlayerLoop.Frame();
@@ -180,12 +185,11 @@ public unsafe class WorldTests : IDisposable
     public void J50_EnemySpawnPointManager_LaysPointsHalfAUnitApart_AndPicksOffScreenNearest()
     {
         PlayerLoop.Reset();
-        On(typeof(EnemySpawnPoint), "_ctor", (o, a) => { Il2CppObjectPool.Get<EnemySpawnPoint>(o).localSpawnPointPosition = *(Vector3*)a[0]; return IntPtr.Zero; });
-        On(typeof(EnemySpawnPoint), "GetPosition", (o, a) => Box(Il2CppObjectPool.Get<EnemySpawnPoint>(o).localSpawnPointPosition));
         var screen = Native<IScreenBoundariesManager>("IScreenBoundariesManager");
-        var view = new ScreenBoundaries(null, new List<Vector3> { new(-1, -1, 0), new(3, -1, 0), new(3, 1, 0), new(-1, 1, 0) });
-        On(typeof(IScreenBoundariesManager), "GetAllScreenBoundaries", (o, a) => List(view).Pointer);
+        // The screen reaches to x = 3; a point is out of view past it by the margin.
+        On(typeof(IScreenBoundariesManager), "IsPositionOutOfBounds", (o, a) => Box((*(Vector3*)a[0]).x > 3 + *(float*)a[1]));
         At<GameplayPlayer>("player", Vector3.zero);
+        var identity = At<GameplayPlayerIdentity>("identity", Vector3.zero);
         var from = new GameObject("from").transform;
         var to = new GameObject("to").transform;
         to.position = new Vector3(10, 0, 0);
@@ -198,22 +202,29 @@ public unsafe class WorldTests : IDisposable
         manager.spawnPointsPerUnit = 2;
         manager.edgePoints = new List<Transform> { from, to };
         manager.spawnableAreas = new List<SpawnableArea>();
-        Inject(manager, null, screen);
+        manager.Construct(null, screen);
 
-        manager.CreateSpawnPoints(null);
-        var xs = manager.allSpawnPoints.Select(p => p.GetPosition().x).ToList();
+        manager.CreateSpawnPoints(identity);
+        var xs = manager.allSpawnPoints.Select(p => p.transform.position.x).ToList();
         Assert.Equal(40, xs.Count);
         Assert.Equal(Enumerable.Range(0, 20).Select(i => i * 0.5f), xs.Take(20).Select(x => MathF.Round(x, 4)));
+        Assert.All(manager.allSpawnPoints, p => Assert.Same(go.transform, p.transform.parent));
 
-        // Points beyond x = 3 are off screen; the pick is among the nearest fifth of them.
-        var picked = MathF.Round(manager.GetRandomSpawnPoint().GetPosition().x, 4);
-        Assert.InRange(picked, 3f, 4f);
+        // Points beyond x = 4.9 are out of view; the pick is among the nearest fifth of them.
+        var picked = MathF.Round(manager.GetRandomSpawnPoint().transform.position.x, 4);
+        Assert.InRange(picked, 5f, 5.5f);
 
-        SessionObjectManager.SessionDifficulties = new SessionDifficulties { CycleFactors = new[] { 1f } };
-        Waves.CurrentWaveNumber = 0;
-        var wave = new WaveConfiguration { numberOfEnemiesPerSpawn = 3 };
-        var pattern = manager.GetRandomSpawnPointPattern(wave, null, new Vector3(10, 0, 0));
-        Assert.Equal(new[] { 10f, 9.5f, 9.5f }, pattern.Select(p => MathF.Round(p.GetPosition().x, 4)));
+        var wave = new WaveConfiguration { targetIdentity = identity, targetLocation = new Vector3(10, 0, 0), enemyCount = 3 };
+        var pattern = manager.GetRandomSpawnPointPattern(wave);
+        Assert.Equal(new[] { 10f, 9.5f, 9.5f }, pattern.Select(p => MathF.Round(p.transform.position.x, 4)));
+
+        manager.RemoveSpawnPoints(identity);
+        PlayerLoop.Frame();
+        Assert.Empty(manager.allSpawnPoints);
+        Assert.Empty(go.GetComponentsInChildren<EnemySpawnPoint>());
+        UnityEngine.Object.Destroy(go);
+        PlayerLoop.Frame();
+        Assert.Null(EnemySpawnPointManager.Instance);
     }
 
     [Fact]
@@ -248,14 +259,27 @@ public unsafe class WorldTests : IDisposable
     }
 
     [Fact]
-    public void J50_BounceEventStarter_RunsSqrtOfTheDifficultyPlusThreeRounds()
+    public void J50_BounceEventStarter_RunsSqrtOfTheDifficultyPlusThreeRounds_AndSpawnsABouncerOnEachTarget()
     {
         var runData = Native<IRunData>("IRunData");
-        On(typeof(IRunData), "get_SelectedDifficulty", (o, a) => Box(Difficulty.Nightmare));
-        int rounds = 0;
-        On(typeof(ISpellTargeter), "GetTargets", (o, a) => { rounds++; return List<SpellTarget>().Pointer; });
+        On(typeof(IRunData), "get_Difficulty", (o, a) => Box(10));
+        var config = Native<Runtime.BounceEventStarterConfiguration>("BounceEventStarterConfiguration");
+        config.targeterConfiguration = Native<SpellTargeterConfig>("SpellTargeterConfig");
+        config.globalPrefabName = "Bouncer";
+        Resources.Add(BounceEventStarter.ConfigPath, config);
+        var prefab = new GameObject("Bouncer");
+        prefab.SetActive(false);
+        prefab.AddComponent<BounceEventEnemyController>();
+        prefab.AddComponent<BounceUp>();
+        Resources.Add("Bouncer", prefab);
+        var target = At<SpellTarget>("target", Vector3.zero);
+        var asked = new List<IntPtr>();
+        On(typeof(ISpellTargeter), "GetTargets", (o, a) => { asked.Add((IntPtr)a[0]); return (asked.Count == 1 ? List(target) : List<SpellTarget>()).Pointer; });
+
         new BounceEventStarter(runData, Native<ISpellTargeter>("ISpellTargeter")).StartEvent().Wait();
-        Assert.Equal(4, rounds);
+        Assert.Equal(Enumerable.Repeat(config.targeterConfiguration.Pointer, 6), asked);
+        var bouncer = UnityEngine.Object.FindObjectsOfType<BounceEventEnemyController>(true).Single(b => b.gameObject != prefab);
+        Assert.Same(target, bouncer.GetCurrentTarget());
     }
 
     class TestBossDespawn : BossDespawnTransition
@@ -265,23 +289,27 @@ public unsafe class WorldTests : IDisposable
     }
 
     [Fact]
-    public void J50_BossDespawnTransition_StopsTheBossPlaysTheDeathSoundAndDespawns()
+    public void J50_BossDespawnTransition_StopsTheBossPlaysItsDeathClipWhereItIsAndDespawns()
     {
         PlayerLoop.Reset();
-        int deathSounds = 0, despawns = 0;
-        On(typeof(EnemyDeathSoundPlayer), "PlayBossEnemyDeath", (o, a) => { deathSounds++; return IntPtr.Zero; });
+        int despawns = 0;
         On(typeof(EnemyDespawner), "Despawn", (o, a) => { despawns++; return IntPtr.Zero; });
         PlayerPrefs.SetInt("Sound FX", 1);
-        new GameObject("sounds").AddComponent<EnemyDeathSoundPlayer>();
+        PlayerPrefs.SetFloat("SFX_Volume", 0.5f);
         var boss = new GameObject("boss");
-        boss.AddComponent<Enemy>();
+        boss.transform.position = new Vector3(3, 0, 0);
+        var enemy = boss.AddComponent<Enemy>();
+        enemy.deathSound = new AudioClip();
         var despawn = boss.AddComponent<TestBossDespawn>();
 
         despawn.Execute();
-        Assert.True(despawn.IsExecuting);
-        Assert.Equal(0, despawn.stops);
         PlayerLoop.Frame();
-        Assert.Equal((1, 1, 1), (despawn.stops, deathSounds, despawns));
+        Assert.Equal(0, despawn.stops);
+        typeof(BossDespawnTransition).GetMethod("StartDespawnRpc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(despawn, null);
+        PlayerLoop.Frame();
+        var sound = UnityEngine.Object.FindObjectsOfType<AudioSource>().Single(s => s.name == "One shot audio");
+        Assert.Equal((enemy.deathSound, new Vector3(3, 0, 0), 0.5f), (sound.clip, sound.transform.position, sound.volume));
+        Assert.Equal((1, 1), (despawn.stops, despawns));
     }
 
     /// <summary>Runs coroutines for others, as the objective that starts the intro does.</summary>
@@ -501,27 +529,39 @@ public unsafe class WorldTests : IDisposable
     }
 
     [Fact]
-    public void J52_CapturePoint_RisesWithPlayersInside_DecaysOtherwise_AndRewardsAndEndsAtOne()
+    public void J52_CapturePoint_KeepsItsRadiusWithNoPlayerInRange_RisesWithPlayersInside_DecaysOtherwise_AndRewardsAndEndsAtOne()
     {
         PlayerLoop.Reset();
         Host();
         var events = new List<(string, bool)>();
-        var contributions = new List<(ulong, float)>();
-        var player = At<GameplayPlayer>("player", Vector3.zero);
+        var rewards = new List<(long currency, int points)>();
+        On(typeof(IGameplayEventBus), "BroadcastObjectiveStarted", (o, a) => { events.Add(("started", true)); return IntPtr.Zero; });
+        On(typeof(IGameplayEventBus), "BroadcastObjectiveEnded", (o, a) => { events.Add(("ended", *(bool*)a[1])); return IntPtr.Zero; });
+        On(typeof(GameplayPlayer), "IsInRange", (o, a) => Box(Vector3.Distance(Il2CppObjectPool.Get<GameplayPlayer>(o).transform.position, *(Vector3*)a[0]) <= *(float*)a[1]));
+        On(typeof(IStoreManager), "EarnCurrencyFromObjective", (o, a) => { rewards.Add((*(long*)a[1], 0)); return IntPtr.Zero; });
+        On(typeof(GameplayPlayer), "IncreaseContributionPoints", (o, a) => { rewards.Add((0, *(int*)a[0])); return IntPtr.Zero; });
+        var player = At<GameplayPlayer>("player", new Vector3(20, 0, 0));
+        On(typeof(IGameplayPlayerManager), "GetGameplayPlayersInMission", (o, a) => List(player).Pointer);
+        new GameObject("capture points").AddComponent<CapturePointManager>();
         var go = new GameObject("capture point");
         go.SetActive(false);
         var net = go.AddComponent<NetworkObject>();
-        go.AddComponent<CylinderRenderer>();
+        var cylinder = go.AddComponent<CylinderRenderer>();
         var point = go.AddComponent<CapturePoint>();
         point.progressVisual = go.AddComponent<Image>();
         point.requiredCaptureTimeInSeconds = 2f;
-        point.configuration = new ObjectiveConfiguration();
-        Inject(point, Bus(contributions), Director(events), Native<IDirectionPointerManager>("IDirectionPointerManager"),
-            Native<IStoreManager>("IStoreManager"), Players(player));
+        point.configuration = new ObjectiveConfiguration { reward = 200 };
+        Inject(point, Native<IGameplayEventBus>("IGameplayEventBus"), Native<IObjectiveDirector>("IObjectiveDirector"),
+            Native<IDirectionPointerManager>("IDirectionPointerManager"), Native<IStoreManager>("IStoreManager"), Native<IGameplayPlayerManager>("IGameplayPlayerManager"));
         go.SetActive(true);
         net.Spawn();
         Assert.Equal(("started", true), events.Single());
+        // No player in range at the start: the radius stays the original 5 (it was 5 - 31.25).
+        Assert.Equal(5f, cylinder.Radius);
 
+        PlayerLoop.Run(0.2f);
+        Assert.Equal(0f, point.progress.Value);
+        player.transform.position = Vector3.zero;
         PlayerLoop.Run(0.2f);
         float inside = point.progress.Value;
         Assert.InRange(inside, 0.3f, 0.9f);
@@ -532,7 +572,7 @@ public unsafe class WorldTests : IDisposable
         player.transform.position = Vector3.zero;
         PlayerLoop.Run(1f);
         Assert.Equal(1f, point.progress.Value);
-        Assert.Equal((0ul, 100f), contributions.Single());
+        Assert.Equal(new[] { (20L, 0), (0L, 100) }, rewards);
         Assert.Equal(("ended", true), events.Last());
         PlayerLoop.Run(3f);
         Assert.False(net.IsSpawned);
@@ -850,6 +890,116 @@ public unsafe class WorldTests : IDisposable
         var targeter = Native<ISpellTargeter>("ISpellTargeter");
         new EnemyEventStarterController(players, runData, targeter);
         Assert.Equal(new[] { players.Pointer, runData.Pointer, targeter.Pointer }, arguments);
+    }
+
+    [Fact]
+    public void J61_CorruptionScreenEffect_ShowsWhileTheLocalPlayerIsCorrupted_AndHidesWhenItIsDownOrTheEffectGoes()
+    {
+        PlayerLoop.Reset();
+        var identity = new GameObject("Identity").AddComponent<GameplayPlayerIdentity>();
+        new GameObject("Players").AddComponent<GameplayPlayerManager>();
+        On(typeof(GameplayPlayerManager), "get_LocalIdentity", (o, a) => identity.Pointer);
+        var holder = Native<PlayerStatusHolder>("PlayerStatusHolder");
+        holder.playerStatus = Native<PlayerStatusTracker>("PlayerStatusTracker");
+        holder.playerStatus.corruptionState = new NetworkVariable<CorruptionState>();
+        identity.playerStatus = holder;
+        GameplayPlayer Player(string name)
+        {
+            var player = new GameObject(name).AddComponent<GameplayPlayer>();
+            player.playerStatus = Native<PlayerStatusTracker>("PlayerStatusTracker");
+            return player;
+        }
+        var first = Player("first");
+        var next = Player("next");
+        IL2CPP.RegisterMethodBody("GameplayPlayerIdentity", "get_CurrentPlayer", (o, a) => first.Pointer);
+        Il2CppSystem.Action<GameplayPlayer> playerChanged = null;
+        IL2CPP.RegisterMethodBody("GameplayPlayerIdentity", "add_playerStatusChanged", (o, a) => { playerChanged = Il2CppObjectPool.Get<Il2CppSystem.Action<GameplayPlayer>>((IntPtr)a[0]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("GameplayPlayerIdentity", "remove_playerStatusChanged", (o, a) => { if (a[0] == (void*)playerChanged.Pointer) playerChanged = null; return IntPtr.Zero; });
+        var statusHandlers = new Dictionary<IntPtr, Il2CppSystem.Action<PlayerStatus>>();
+        On(typeof(PlayerStatusTracker), "add_onStatusChanged", (o, a) => { statusHandlers[o] = Il2CppObjectPool.Get<Il2CppSystem.Action<PlayerStatus>>((IntPtr)a[0]); return IntPtr.Zero; });
+        On(typeof(PlayerStatusTracker), "remove_onStatusChanged", (o, a) => { statusHandlers.Remove(o); return IntPtr.Zero; });
+
+        var go = new GameObject("Corruption");
+        go.SetActive(false);
+        var visualiser = go.AddComponent<CorruptionScreenEffectVisualiser>();
+        visualiser.screenEffectController = go.AddComponent<FullScreenPassRendererFeatureController>();
+        go.SetActive(true);
+        holder.playerStatus.corruptionState.Value = CorruptionState.AttackOtherEnemies;
+        Assert.Equal(1f, visualiser.screenEffectController.Intensity);
+        statusHandlers[first.playerStatus.Pointer].Invoke(PlayerStatus.Down);
+        Assert.Equal(0f, visualiser.screenEffectController.Intensity);
+
+        // A new player of the identity is followed too; on teardown the effect is hidden and the handlers go.
+        playerChanged.Invoke(next);
+        holder.playerStatus.corruptionState.Value = CorruptionState.None;
+        holder.playerStatus.corruptionState.Value = CorruptionState.AttackOtherEnemies;
+        statusHandlers[next.playerStatus.Pointer].Invoke(PlayerStatus.Alive);
+        Assert.Equal(1f, visualiser.screenEffectController.Intensity);
+        UnityEngine.Object.DestroyImmediate(go);
+        Assert.Equal(0f, visualiser.screenEffectController.Intensity);
+        Assert.Null(playerChanged);
+        Assert.Null(holder.playerStatus.corruptionState.OnValueChanged);
+        Assert.False(statusHandlers.ContainsKey(first.playerStatus.Pointer));
+    }
+
+    [Fact]
+    public void J52_CleanObjectiveZone_MeasuresTheMask_RisesAsThePlayersTrailCleansIt_AndTurnsToTheSuccessColours()
+    {
+        PlayerLoop.Reset();
+        var go = new GameObject("zone");
+        go.SetActive(false);
+        var zone = go.AddComponent<CleanObjectiveZone>();
+        zone.maskCamera = go.AddComponent<Camera>();
+        zone.zoneRenderer = go.AddComponent<MeshRenderer>();
+        zone.zoneRenderer.sharedMaterial = new Material(IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(Material))));
+        zone.zoneRenderer.bounds = new Bounds(Vector3.zero, new Vector3(4, 1, 6));
+        var emitter = new GameObject("emitter").AddComponent<CleanObjectiveParticleEmitter>();
+        emitter.surfaceMaterial = new Material(IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(Material))));
+        zone.particleEmitters = new[] { emitter };
+        (zone.initialColor, zone.targetColorSuccess) = (Color.black, Color.green);
+        (zone.initialColor1, zone.targetColor1Success) = (Color.black, Color.blue);
+        (zone.initialColor2, zone.targetColor2Success) = (Color.black, Color.white);
+        go.SetActive(true);
+        Assert.Same(zone.sourceTexture, zone.maskCamera.targetTexture);
+        Assert.Same(zone.sourceTexture, emitter.surfaceMaterial.GetTexture(CleanObjectiveZone.MaskTextureReference));
+        Assert.Equal(new Vector3(4, 0, 6), emitter.surfaceSize);
+
+        // What the mask camera draws: the zone all dirty (black) at first, then the trail's clean (white) part.
+        void Draw(int cleanRows)
+        {
+            var drawn = new Texture2D(CleanObjectiveZone.MaskTextureSize, CleanObjectiveZone.MaskTextureSize, TextureFormat.ARGB32, false, false);
+            drawn.SetPixels(Enumerable.Range(0, drawn.width * drawn.height).Select(i => i / drawn.width < cleanRows ? Color.white : Color.black).ToArray());
+            Graphics.Blit(drawn, zone.sourceTexture);
+        }
+        Draw(0);
+        PlayerLoop.Frame();
+        PlayerLoop.Frame();
+        Assert.Equal(CleanObjectiveZone.MaskTextureSize * CleanObjectiveZone.MaskTextureSize, zone.initialBlackPixelCount);
+
+        var player = new GameObject("player");
+        var cleaner = player.AddComponent<CleanObjectiveCleaner>();
+        cleaner.pulseEffectObject = new GameObject("pulse");
+        var body = player.AddComponent<SphereCollider>();
+        Call(zone, "OnTriggerEnter", body);
+        Assert.True(cleaner.pulseEffectObject.activeSelf);
+        Draw(CleanObjectiveZone.MaskTextureSize / 2);
+        PlayerLoop.Run(0.5f);
+        Assert.Equal(0.5f, zone.CleaningProgress);
+        Draw(CleanObjectiveZone.MaskTextureSize);
+        PlayerLoop.Run(0.5f);
+        Call(zone, "OnTriggerExit", body);
+        Assert.False(cleaner.pulseEffectObject.activeSelf);
+        Assert.Equal(1f, zone.CleaningProgress);
+
+        // The objective's manager ends it as won: the zone turns to the success colours.
+        zone.AnimateSuccess();
+        PlayerLoop.Run(1.2f);
+        var material = zone.zoneRenderer.sharedMaterial;
+        Assert.Equal((Color.green, Color.blue, Color.white), (material.GetColor("_Color"), material.GetColor("_Color1"), material.GetColor("_Color2")));
+        var textures = new Texture[] { zone.sourceTexture, zone.downsampledTexture, zone.readableTexture };
+        UnityEngine.Object.DestroyImmediate(go);
+        PlayerLoop.Frame();
+        Assert.All(textures, texture => Assert.True(texture == null));
     }
 
     [Fact]

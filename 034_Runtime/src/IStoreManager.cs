@@ -120,6 +120,8 @@ public class IStoreManager : Il2CppObjectBase
         IStoreManager.NativeMethodInfoPtr_EarnCurrencyFromObjective_Public_Abstract_Virtual_New_Void_GameplayPlayer_Int64_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, false, "EarnCurrencyFromObjective", "System.Void", "GameplayPlayer", "System.Int64", "System.Boolean");
         IStoreManager.NativeMethodInfoPtr_AddToStore_Public_Abstract_Virtual_New_Void_StoreId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, false, "AddToStore", "System.Void", "StoreId");
         IStoreManager.NativeMethodInfoPtr_GetValue_Public_Abstract_Virtual_New_Int32_StoreId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, false, "GetValue", "System.Int32", "StoreId");
+        IStoreManager.NativeMethodInfoPtr_get_isInStore = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, false, "get_isInStore", "System.Boolean");
+        IStoreManager.NativeMethodInfoPtr_SetActiveObjectiveCompletion = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, false, "SetActiveObjectiveCompletion", "System.Void", "System.Int32");
     }
 
     private static readonly nint NativeMethodInfoPtr_add_OnEnterStore_Public_Abstract_Virtual_New_add_Void_Action_0;
@@ -250,5 +252,30 @@ public class IStoreManager : Il2CppObjectBase
             list.Add(target);
         }
         return list;
+    }
+    // Called by the first-commit PlayerHealthDisplay and OrderObjective; each forwards to the native
+    // interface method of its name.
+    private static readonly nint NativeMethodInfoPtr_get_isInStore;
+
+    private static readonly nint NativeMethodInfoPtr_SetActiveObjectiveCompletion;
+
+    /// <summary>Whether the local player is in a store.</summary>
+    public virtual unsafe bool isInStore
+    {
+        get
+        {
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_isInStore), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+    }
+
+    /// <summary>Shows the active objective's completion in the store.</summary>
+    public virtual unsafe void SetActiveObjectiveCompletion(int completion)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &completion;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetActiveObjectiveCompletion), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out nint exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }
