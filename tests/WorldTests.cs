@@ -979,9 +979,16 @@ public unsafe class WorldTests : IDisposable
         var player = new GameObject("player");
         var cleaner = player.AddComponent<CleanObjectiveCleaner>();
         cleaner.pulseEffectObject = new GameObject("pulse");
+        cleaner.pulseEffectObject.AddComponent<MeshRenderer>().material = new Material(IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(Material))));
+        // The player's identity, as the player manager gives it, has the player's colour.
+        var identity = Native<IGameplayPlayerIdentity>("GameplayPlayerIdentity");
+        On(typeof(IGameplayPlayerManager), "GetClientIdentity", (o, a) => identity.Pointer);
+        On(typeof(IGameplayPlayerIdentity), "get_PlayerColor", (o, a) => Box(Color.magenta));
+        cleaner.Construct(Native<IGameplayPlayerManager>("IGameplayPlayerManager"));
         var body = player.AddComponent<SphereCollider>();
         Call(zone, "OnTriggerEnter", body);
         Assert.True(cleaner.pulseEffectObject.activeSelf);
+        Assert.Equal(Color.magenta, cleaner.pulseEffectObject.GetComponent<MeshRenderer>().material.color);
         Draw(CleanObjectiveZone.MaskTextureSize / 2);
         PlayerLoop.Run(0.5f);
         Assert.Equal(0.5f, zone.CleaningProgress);
