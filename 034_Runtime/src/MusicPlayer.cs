@@ -71,18 +71,26 @@ public class MusicPlayer : SingletonPersistent<MusicPlayer>
 		musicAudioSources.Add(gameOverMusicSource);
 		musicAudioSources.Add(gameplayToGameoverTransitionMusicSource);
 		isFirstTimePlayingMainMenuMusic = true;
-		SceneManager.sceneLoaded += (scene, mode) =>
+		SceneManager.sceneLoaded += OnSceneLoaded;
+	}
+
+	public void OnDisable()
+	{
+		SceneManager.sceneLoaded -= OnSceneLoaded;
+	}
+
+	[HideFromIl2Cpp]
+	private void OnSceneLoaded(Scene scene, LoadSceneMode mode)
+	{
+		if (scene.name == GameplayEndManager.MainMenu)
 		{
-			if (scene.name == GameplayEndManager.MainMenu)
-			{
-				PlayMainMenuMusic();
-			}
-			else if (GameplayEndManager.Instance != null)
-			{
-				PlayGameplayMusic();
-				GameplayEndManager.Instance.OnRunHasEnded += PlayGameplayToGameOverTransitionMusic;
-			}
-		};
+			PlayMainMenuMusic();
+		}
+		else if (GameplayEndManager.Instance != null)
+		{
+			PlayGameplayMusic();
+			GameplayEndManager.Instance.OnRunHasEnded += PlayGameplayToGameOverTransitionMusic;
+		}
 	}
 
 	/// <summary>
