@@ -102,6 +102,8 @@ public class GameplayPlayer : NetworkBehaviour
         NativeMethodInfoPtr_HandleTeleportStart_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666811);
         NativeMethodInfoPtr_PreventPlayerFromCollidingWithOtherObjects_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666812);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666813);
+        NativeMethodInfoPtr_IsInRange_Public_Boolean_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsInRange", "System.Boolean", "UnityEngine.Vector3", "System.Single");
+        NativeMethodInfoPtr_IncreaseContributionPoints_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IncreaseContributionPoints", "System.Void", "System.Int32");
         NativeMethodInfoPtr_get_Position_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Position", "UnityEngine.Vector3");
     }
 
@@ -413,10 +415,57 @@ public class GameplayPlayer : NetworkBehaviour
         IL2CPP.il2cpp_field_static_set_value(field, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 
+    // Resolved by name: whether the player is within a radius of a point, and the points a player
+    // earns by contributing to an objective.
+    static readonly nint NativeMethodInfoPtr_IsInRange_Public_Boolean_Vector3_Single_0;
+    static readonly nint NativeMethodInfoPtr_IncreaseContributionPoints_Public_Void_Int32_0;
+
+    public unsafe bool IsInRange(UnityEngine.Vector3 position, float radius)
+    {
+        void** args = stackalloc void*[2];
+        args[0] = &position;
+        args[1] = &radius;
+        return *(bool*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_IsInRange_Public_Boolean_Vector3_Single_0, args));
+    }
+
+    public unsafe void IncreaseContributionPoints(int points)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &points;
+        Invoke(NativeMethodInfoPtr_IncreaseContributionPoints_Public_Void_Int32_0, args);
+    }
     static readonly nint NativeMethodInfoPtr_get_Position_Public_get_Vector3_0;
 
     /// <summary>
     /// The player's position, as the native player reports it.
     /// </summary>
     public unsafe UnityEngine.Vector3 Position => *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_get_Position_Public_get_Vector3_0, null));
+    // Members that EnemyHideWhenLookedAt, EnemyTrackingAudioSource and HomingProjectile call,
+    // resolved by name on the same class handle as above.
+
+    static readonly nint NativeFieldInfoPtr_eyesTransform = IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Runtime.dll", "", "GameplayPlayer"), "eyesTransform");
+    static readonly nint NativeMethodInfoPtr_get_Model_Public_get_GameObject_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "GameplayPlayer"), false, "get_Model", "UnityEngine.GameObject");
+    static readonly nint NativeMethodInfoPtr_GetPower_Public_Single_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "GameplayPlayer"), false, "GetPower", "System.Single");
+    static readonly nint NativeMethodInfoPtr_GetStatModifierController_Public_StatModifierController_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "GameplayPlayer"), false, "GetStatModifierController", "StatModifierController");
+
+    /// <summary>
+    /// Where the player looks from, and the way it looks.
+    /// </summary>
+    public UnityEngine.Transform eyesTransform
+    {
+        get => GetField<UnityEngine.Transform>(NativeFieldInfoPtr_eyesTransform);
+        set => SetField(NativeFieldInfoPtr_eyesTransform, value);
+    }
+
+    /// <summary>
+    /// The player's visible body.
+    /// </summary>
+    public unsafe UnityEngine.GameObject Model => ToObject<UnityEngine.GameObject>(Invoke(NativeMethodInfoPtr_get_Model_Public_get_GameObject_0, null));
+
+    public unsafe float GetPower() => *(float*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_GetPower_Public_Single_0, null));
+
+    /// <summary>
+    /// The controller of the player's stat modifiers and status effects.
+    /// </summary>
+    public unsafe StatModifierController GetStatModifierController() => ToObject<StatModifierController>(Invoke(NativeMethodInfoPtr_GetStatModifierController_Public_StatModifierController_0, null));
 }

@@ -21,6 +21,8 @@ public class Singleton<T> : MonoBehaviour where T : MonoBehaviour
 		Instance = this as T;
 	}
 
-	/// <summary>The same instance, under the lower-case name some callers use.</summary>
+	/// <summary>
+	/// The live instance, under the name its readers use.
+	/// </summary>
 	public static T instance => Instance;
 }
