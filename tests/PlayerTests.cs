@@ -331,55 +331,67 @@ public unsafe class PlayerTests
 
     class Analytics : IAnalyticsService
     {
-        public readonly List<AnalyticsEvent> Logged = new();
         public void Initialize() { }
-        public void LogEvent(AnalyticsEvent analyticsEvent) => Logged.Add(analyticsEvent);
+        public void LogEvent(AnalyticsEvent analyticsEvent) { }
         public string GetSessionId() => "";
         public void StartCollectingData() { }
         public void StopCollectingData() { }
         public string PickUpItemActionItemPickedUpEventName() => "";
         public List<string> PickUpItemActionParameterDescriptors() => new();
         public void LogItemWithSmartFormattedParametersEvent(EventDefinition eventDefinition, int floorNumber, string biomeName, CustomEventParameters parameters, SmartFormatParameterDescriptor parameterDescriptor) { }
+        public void RecordReviveEvent(Vector3 revivePosition, Vector3 alivePlayerPosition, List<string> reviverNames, bool fromGhost) { }
+        public void RecordPowerupUsed(Vector3 position, bool roomIsCleared, bool usingReviveItem, ulong networkObjectId) { }
     }
 
     [Fact]
-    public void J54_PlayerReviveZone_ReviversRaiseTheProgressAndTheReviveHappens()
+    public void J54_PlayerReviveZone_ReviversRaiseTheProgress_TheReviveHappens_AndTheScreenEffectFollows()
     {
         PlayerLoop.Reset();
         Host();
         var manager = Native<IGameplayPlayerManager>();
-        var identities = new Il2CppSystem.Collections.Generic.List<GameplayPlayerIdentity>();
-        identities.Add(Native<GameplayPlayerIdentity>());
-        identities.Add(Native<GameplayPlayerIdentity>());
-        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_Identities", (obj, args) => identities.Pointer);
-        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "IsPlayerInGame", (obj, args) => Box(true));
-        var sources = new List<ReviveSource>();
-        IL2CPP.RegisterMethodBody("ReviveEvent", "set_ReviveSource", (obj, args) => { sources.Add(*(ReviveSource*)args[0]); return IntPtr.Zero; });
-        var analytics = new Analytics();
+        var areaCalls = new List<string>();
+        foreach (var call in new[] { "StartAutoRevive", "RegisterRevive", "UnregisterRevive" })
+            IL2CPP.RegisterMethodBody("AreaData", call, (obj, args) => { areaCalls.Add(call); return IntPtr.Zero; });
+        var area = Native<AreaData>();
+        var mpc = new MPCData();
+        var dialogues = new List<string>();
+        mpc.MPCDialogueEvent = (key, lookAt) => dialogues.Add(key);
+        IL2CPP.RegisterMethodBody("IGameplayEventBus", "get_areaData", (obj, args) => area.Pointer);
+        IL2CPP.RegisterMethodBody("IGameplayEventBus", "get_MPCData", (obj, args) => mpc.Pointer);
+        var revivesLeft = new ObservableInt { Value = 2 };
+        IL2CPP.RegisterMethodBody("IRunData", "get_CurrentRevives", (obj, args) => revivesLeft.Pointer);
+        new GameObject("Local").AddComponent<NetworkObject>().SpawnAsPlayerObject(0);
+        var effect = Inactive<ReviveScreenEffectVisualizer>("Effect", out var effectObject);
+        effect.screenEffectController = effectObject.AddComponent<FullScreenPassRendererFeatureController>();
+        effectObject.SetActive(true);
         var zone = Inactive<PlayerReviveZone>("Zone", out var zoneObject);
-        Call(zone, "Construct", manager, null, null, analytics);
+        zone.transform.position = new Vector3(3, 0, 4);
+        Call(zone, "Construct", manager, Native<IGameplayEventBus>(), Native<IRunData>(), new Analytics());
         zoneObject.AddComponent<NetworkObject>().Spawn();
         zoneObject.SetActive(true);
+        Assert.Equal(PlayerStatus.KnockDown, zone.Status.Preview.Value);
         var teammate = new GameObject("Teammate");
         teammate.AddComponent<NetworkObject>().SpawnWithOwnership(1);
         teammate.AddComponent<GameplayPlayer>();
         var reviver = teammate.AddComponent<PlayerReviver>();
-        var progress = new List<float>();
         bool? revived = null;
-        zone.OnProgressUpdated += progress.Add;
         zone.OnStateChanged += complete => revived = complete;
 
         zone.reviversInZone.Add(reviver);
         PlayerLoop.Run(0.5f, 0.1f);
         Assert.Null(revived);
-        Assert.True(zone.Progress > 0.4f && zone.Progress < 0.6f);
+        Assert.InRange(zone.Progress.Value, 0.4f, 0.6f);
+        Assert.Equal(zone.Progress.Value, effect.screenEffectController.Intensity);
+        Assert.Contains(zone.transform, PlayerLabelsManager.Targets);
         PlayerLoop.Run(0.6f, 0.1f);
 
         Assert.True(revived);
-        Assert.True(progress.Zip(progress.Skip(1), (a, b) => b >= a).All(x => x));
         Assert.Empty(zone.reviversInZone);
-        Assert.Equal(new[] { ReviveSource.PlayerRevive }, sources);
-        Assert.IsType<ReviveEvent>(Assert.Single(analytics.Logged));
+        Assert.Equal(PlayerStatus.Alive, zone.Status.Preview.Value);
+        Assert.Equal(new[] { "Revive" }, dialogues);
+        Assert.Equal(new[] { "StartAutoRevive", "RegisterRevive", "UnregisterRevive" }, areaCalls);
+        Assert.False(zone.IsSpawned);
+        Assert.Equal(5f, GameData.Instance.ActionDistanceFromLastRevive.Value, 4);  // from the local player
     }
 
     [Fact]

@@ -806,4 +806,52 @@ public unsafe class WorldTests : IDisposable
         Assert.False(despawner.visuals.activeSelf);
         Assert.Contains(UnityEngine.Object.FindObjectsOfType<Transform>(), t => t.name == "burst" && t.position == new Vector3(4, 0, 2));
     }
+
+    [Fact]
+    public void J57_PushObjectivePushable_ThePushersPushFollowerSetsTheDirection_AndThePushLandsAfterTheDelay()
+    {
+        PlayerLoop.Reset();
+        Host();
+        var pushable = At<PushObjectivePushable>("Pushable", new Vector3(0, 0, 3));
+        pushable.gameObject.SetActive(false);
+        var body = pushable.gameObject.AddComponent<Rigidbody>();
+        var explosionIndicator = new GameObject("Explosion").transform;
+        Set(pushable, "rigidBody", body);
+        Set(pushable, "pushForce", 10f);
+        Set(pushable, "pushDelay", 0.5f);
+        Set(pushable, "explosionIndicator", explosionIndicator);
+        Set(pushable, "successIndicator", new GameObject("Success").transform);
+        Set(pushable, "pushPreparationParticles", new GameObject("Preparation").AddComponent<ParticleSystem>());
+        Set(pushable, "pushPerformedParticles", new GameObject("Performed").AddComponent<ParticleSystem>());
+        var pushSound = pushable.gameObject.AddComponent<AudioSourceWithRandomClip>();
+        pushSound.audioSource = pushable.gameObject.AddComponent<AudioSource>();
+        pushSound.clips = new[] { new AudioClip() };
+        Set(pushable, "pushAudioSource", pushSound);
+        pushable.gameObject.AddComponent<NetworkObject>().Spawn();
+        pushable.gameObject.SetActive(true);
+        Assert.True(body.isKinematic);
+        Assert.Equal(Quaternion.Euler(90, 90, 0), explosionIndicator.localRotation);
+
+        var player = new GameObject("Player");
+        player.AddComponent<GameplayPlayer>();
+        player.AddComponent<EOSDK.Networking.PlayerBrainInputs>();
+        var registry = player.AddComponent<EOSDK.Networking.PlayerEntityRegistry>();
+        registry.Player = new GameObject("Entity").AddComponent<EOSDK.Networking.PlayerEntity>();
+        registry.Player.Visuals = registry.Player.gameObject.AddComponent<EOSDK.Networking.PlayerVisuals>();
+        registry.Player.Visuals.PlayerPushFollower = new GameObject("Follower").transform;  // at the origin, behind the pushable
+        player.AddComponent<NetworkObject>().Spawn();
+        var collider = player.AddComponent<Collider>();
+        PlayerLoop.Run(1.5f, 0.5f);
+
+        Call(pushable, "OnTriggerStay", collider);
+        Call(pushable, "OnTriggerStay", collider);  // within the cooldown: one push
+        PlayerLoop.Run(0.3f, 0.1f);
+        Assert.False(body.isKinematic);
+        Assert.Equal(Vector3.zero, body.velocity);
+        PlayerLoop.Run(0.5f, 0.1f);
+        Assert.Equal(new Vector3(0, 0, 10), body.velocity);
+        Assert.Equal(0UL, pushable.LastPusherId);
+        Assert.False(explosionIndicator.gameObject.activeSelf);
+        Assert.True(pushSound.audioSource.isPlaying);
+    }
 }

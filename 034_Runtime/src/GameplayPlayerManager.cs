@@ -278,4 +278,45 @@ public partial class GameplayPlayerManager : Singleton<GameplayPlayerManager>
       return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GameplayPlayer>>(result);
     }
   }
+
+  private static readonly IntPtr NativeMethodInfoPtr_get_NUmberofPlayers_Public_Static_get_Int32_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "GameplayPlayerManager"), false, "get_NUmberofPlayers", "System.Int32");
+
+  private static readonly IntPtr NativeMethodInfoPtr_IsPlayerAlive_Public_Static_Boolean_UInt64_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "GameplayPlayerManager"), false, "IsPlayerAlive", "System.Boolean", "System.UInt64");
+
+  private static readonly IntPtr NativeMethodInfoPtr_GetAnyAlivePlayerPosition_Public_Static_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "GameplayPlayerManager"), false, "GetAnyAlivePlayerPosition", "UnityEngine.Vector3", "UnityEngine.Vector3");
+
+  /// <summary>
+  /// How many players the game has.
+  /// </summary>
+  public static unsafe int NUmberofPlayers
+  {
+    get
+    {
+      var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NUmberofPlayers_Public_Static_get_Int32_0, IntPtr.Zero, null, out var exception);
+      Il2CppException.RaiseExceptionIfNecessary(exception);
+      return *(int*)IL2CPP.il2cpp_object_unbox(result);
+    }
+  }
+
+  /// <summary>
+  /// Whether the player of that network object is alive.
+  /// </summary>
+  public static unsafe bool IsPlayerAlive(ulong networkObjectId)
+  {
+    IntPtr* args = stackalloc IntPtr[1] { (IntPtr)(&networkObjectId) };
+    var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsPlayerAlive_Public_Static_Boolean_UInt64_0, IntPtr.Zero, (void**)args, out var exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
+    return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+  }
+
+  /// <summary>
+  /// The position of an alive player; the previous position when there is none.
+  /// </summary>
+  public static unsafe UnityEngine.Vector3 GetAnyAlivePlayerPosition(UnityEngine.Vector3 previousPosition)
+  {
+    IntPtr* args = stackalloc IntPtr[1] { (IntPtr)(&previousPosition) };
+    var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnyAlivePlayerPosition_Public_Static_Vector3_Vector3_0, IntPtr.Zero, (void**)args, out var exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
+    return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(result);
+  }
 }

@@ -572,4 +572,64 @@ public class IGameplayEventBus : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
 		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlayerLocalScoreChanged_Public_Abstract_Virtual_New_Void_UInt64_Int32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_areaData_Public_Abstract_Virtual_New_get_AreaData_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "IGameplayEventBus"), false, "get_areaData", "AreaData");
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_MPCData_Public_Abstract_Virtual_New_get_MPCData_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "IGameplayEventBus"), false, "get_MPCData", "MPCData");
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_IsTutorial_Public_Abstract_Virtual_New_get_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "IGameplayEventBus"), false, "get_IsTutorial", "System.Boolean");
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnRevivePerformed_Public_Abstract_Virtual_New_Void_List_1_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "IGameplayEventBus"), false, "OnRevivePerformed", "System.Void", "System.Collections.Generic.List<System.String>");
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_RoomIsCleared_Public_Abstract_Virtual_New_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "IGameplayEventBus"), false, "RoomIsCleared", "System.Boolean");
+
+	/// <summary>
+	/// The area played in, which keeps its revive zones.
+	/// </summary>
+	public virtual unsafe AreaData areaData
+	{
+		get
+		{
+			System.IntPtr result = InvokeOnBus(NativeMethodInfoPtr_get_areaData_Public_Abstract_Virtual_New_get_AreaData_0, null);
+			return result == System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AreaData>(result);
+		}
+	}
+
+	public virtual unsafe MPCData MPCData
+	{
+		get
+		{
+			System.IntPtr result = InvokeOnBus(NativeMethodInfoPtr_get_MPCData_Public_Abstract_Virtual_New_get_MPCData_0, null);
+			return result == System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<MPCData>(result);
+		}
+	}
+
+	/// <summary>
+	/// Whether the run is the tutorial.
+	/// </summary>
+	public virtual unsafe bool IsTutorial => *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(InvokeOnBus(NativeMethodInfoPtr_get_IsTutorial_Public_Abstract_Virtual_New_get_Boolean_0, null));
+
+	/// <summary>
+	/// Tells the bus that the players of these lobby ids performed a revive.
+	/// </summary>
+	public virtual unsafe void OnRevivePerformed(System.Collections.Generic.List<string> reviverIds)
+	{
+		var ids = new Il2CppSystem.Collections.Generic.List<string>();
+		foreach (var id in reviverIds) ids.Add(id);
+		System.IntPtr* args = stackalloc System.IntPtr[1] { global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ids) };
+		InvokeOnBus(NativeMethodInfoPtr_OnRevivePerformed_Public_Abstract_Virtual_New_Void_List_1_String_0, (void**)args);
+	}
+
+	/// <summary>
+	/// Whether the room played in has been cleared of enemies.
+	/// </summary>
+	public virtual unsafe bool RoomIsCleared() => *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(InvokeOnBus(NativeMethodInfoPtr_RoomIsCleared_Public_Abstract_Virtual_New_Boolean_0, null));
+
+	private unsafe System.IntPtr InvokeOnBus(System.IntPtr method, void** args)
+	{
+		System.IntPtr self = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(self, method), self, args, out System.IntPtr exception);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result;
+	}
 }

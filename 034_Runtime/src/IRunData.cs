@@ -225,4 +225,65 @@ public class IRunData : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
             return ptr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<RunDataContainer>(ptr);
         }
     }
+
+    private static readonly nint NativeMethodInfoPtr_get_CurrentRevives_Public_Abstract_Virtual_New_get_ObservableInt_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "IRunData"), false, "get_CurrentRevives", "ObservableInt");
+
+    private static readonly nint NativeMethodInfoPtr_get_LocalStat_Public_Abstract_Virtual_New_get_ObservableInt_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "IRunData"), false, "get_LocalStat", "ObservableInt");
+
+    private static readonly nint NativeMethodInfoPtr_get_LocalRevives_Public_Abstract_Virtual_New_get_RevivesByPlayer_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "IRunData"), false, "get_LocalRevives", "RevivesByPlayer");
+
+    private static readonly nint NativeMethodInfoPtr_get_NumberOfRevives_Public_Abstract_Virtual_New_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "IRunData"), false, "get_NumberOfRevives", "System.Int32");
+
+    private static readonly nint NativeMethodInfoPtr_SetRevives_Public_Abstract_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "IRunData"), false, "SetRevives", "System.Void");
+
+    private static readonly nint NativeMethodInfoPtr_IncreaseRevives_Public_Abstract_Virtual_New_Void_Int32_List_1_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "IRunData"), false, "IncreaseRevives", "System.Void", "System.Int32", "System.Collections.Generic.List<System.String>", "System.String");
+
+    private static readonly nint NativeMethodInfoPtr_RegisterRevive_Public_Abstract_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "IRunData"), false, "RegisterRevive", "System.Void");
+
+    /// <summary>
+    /// The revives the party has left.
+    /// </summary>
+    public virtual unsafe ObservableInt CurrentRevives => GetObject<ObservableInt>(NativeMethodInfoPtr_get_CurrentRevives_Public_Abstract_Virtual_New_get_ObservableInt_0);
+
+    /// <summary>
+    /// The local player's revive stat for the run.
+    /// </summary>
+    public virtual unsafe ObservableInt LocalStat => GetObject<ObservableInt>(NativeMethodInfoPtr_get_LocalStat_Public_Abstract_Virtual_New_get_ObservableInt_0);
+
+    /// <summary>
+    /// The revives each player made, as the local player counts them.
+    /// </summary>
+    public virtual unsafe RevivesByPlayer LocalRevives => GetObject<RevivesByPlayer>(NativeMethodInfoPtr_get_LocalRevives_Public_Abstract_Virtual_New_get_RevivesByPlayer_0);
+
+    /// <summary>
+    /// How many revives have been registered this run.
+    /// </summary>
+    public virtual unsafe int NumberOfRevives => *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_get_NumberOfRevives_Public_Abstract_Virtual_New_get_Int32_0, null));
+
+    /// <summary>
+    /// Sets the revives left to the run's allowance.
+    /// </summary>
+    public virtual unsafe void SetRevives() => InvokeVirtual(NativeMethodInfoPtr_SetRevives_Public_Abstract_Virtual_New_Void_0, null);
+
+    /// <summary>
+    /// Changes the revives left by the amount, naming the players it is for.
+    /// </summary>
+    public virtual unsafe void IncreaseRevives(int amount, System.Collections.Generic.List<string> usernames, string context)
+    {
+        var names = new Il2CppSystem.Collections.Generic.List<string>();
+        foreach (var username in usernames) names.Add(username);
+        System.IntPtr* args = stackalloc System.IntPtr[3];
+        args[0] = (System.IntPtr)(&amount);
+        args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(names);
+        args[2] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(context);
+        InvokeVirtual(NativeMethodInfoPtr_IncreaseRevives_Public_Abstract_Virtual_New_Void_Int32_List_1_String_String_0, (void**)args);
+    }
+
+    public virtual unsafe void RegisterRevive() => InvokeVirtual(NativeMethodInfoPtr_RegisterRevive_Public_Abstract_Virtual_New_Void_0, null);
+
+    private unsafe T GetObject<T>(System.IntPtr method) where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+    {
+        var ptr = InvokeVirtual(method, null);
+        return ptr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<T>(ptr);
+    }
 }

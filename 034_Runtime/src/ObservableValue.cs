@@ -18,6 +18,12 @@ public class ObservableValue<T>
 				return;
 			this.value = value;
 			onValueChanged.Invoke(value);
+			OnValueChanged?.Invoke(value);
 		}
 	}
+
+	/// <summary>
+	/// The same change, for listeners that subscribe with +=.
+	/// </summary>
+	public event System.Action<T> OnValueChanged;
 }

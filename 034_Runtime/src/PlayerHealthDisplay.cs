@@ -97,7 +97,7 @@ public class PlayerHealthDisplay : MonoBehaviour
             reviveZone.OnStateChanged += OnReviveZoneStateChanged;
             reviveZone.OnProgressUpdated += OnReviveProgressUpdated;
             OnReviveZoneStateChanged(reviveZone.IsPlayerInZone);
-            OnReviveProgressUpdated(reviveZone.Progress);
+            OnReviveProgressUpdated(reviveZone.bl_Progress);
         }
         else
         {

@@ -42,17 +42,21 @@ public class PlayerReviveZone : NetworkBehaviour
   public PlayerGhost playerGhost;
   private bool wasBeingRevived;
 
-  /// <summary>
-  /// The revives the party has left; the host lowers it when a teammate revives this player.
-  /// </summary>
-  public static NetworkVariable<int> CurrentRevives = new NetworkVariable<int>(0);
-  private int numberOfRevives;
-
-  private bool GhostModeActive => shouldBeRevivedAsLastManStanding && playerManager.Identities.Count > 1;
+  private bool GhostModeActive => shouldBeRevivedAsLastManStanding && GameplayPlayerManager.NUmberofPlayers > 1;
 
   public bool IsPlayerInZone => reviversInZone.Count > 0;
 
-  public float Progress => currentReviveTime / ReviveDuration;
+  public float bl_Progress => currentReviveTime / ReviveDuration;
+
+  /// <summary>
+  /// The downed player's status while the zone is up: knocked down, until the revive completes.
+  /// </summary>
+  public PlayerStatusState Status = new PlayerStatusState();
+
+  /// <summary>
+  /// The revive progress from 0 to 1, as UpdateProgress reports it.
+  /// </summary>
+  public ObservableValue<float> Progress = new ObservableValue<float>();
 
   public PlayerReviveZone()
   {
@@ -75,14 +79,19 @@ public class PlayerReviveZone : NetworkBehaviour
   {
     if (IsHost)
     {
-      CurrentRevives.OnValueChanged += OnCurrentRevivesChanged;
+      runData.CurrentRevives.AddChangeListener(OnCurrentRevivesChanged);
     }
   }
 
   private void Start()
   {
     usingReviveItem = false;
-    AssurePosition();
+    Vector3 revivePosition = transform.position;
+    revivePosition = GraphUtility.GetClosestPointOnGraph(revivePosition);
+    if (revivePosition != transform.position)
+    {
+      transform.position = revivePosition;
+    }
   }
 
   private void Update()
@@ -90,7 +99,7 @@ public class PlayerReviveZone : NetworkBehaviour
     if (reviversInZone.Count > 0)
     {
       wasBeingRevived = true;
-      if (!playerGhost && shouldBeRevivedAsLastManStanding && playerManager.IsPlayerInGame(NetworkManager.LocalClientId)) SpawnPlayerGhost();
+      if (!playerGhost && shouldBeRevivedAsLastManStanding && GameplayPlayerManager.IsPlayerAlive(GameData.Instance.LocalPlayer.NetworkObjectId)) SpawnPlayerGhost();
     }
   }
 
@@ -100,7 +109,7 @@ public class PlayerReviveZone : NetworkBehaviour
     UpdateProgress();
 
 
-    if (reviversInZone.Count > 0 && !reviversInZone.Exists(reviver => reviver.ClientId == NetworkManager.LocalClientId))
+    if (reviversInZone.Count > 0 && !reviversInZone.Exists(reviver => reviver.ClientId == GameData.Instance.LocalPlayer.OwnerClientId))
     {
       ShowPlayerIndicator();
     }
@@ -109,19 +118,19 @@ public class PlayerReviveZone : NetworkBehaviour
       HidePlayerIndicator();
     }
 
-    if (!IsServer) return;
-
-    if (IsBeingRevived())
+    if (IsServer && IsBeingRevived())
     {
-      // The revivers raise the progress by their revive speed; a full bar revives the player.
+      // The revivers raise the progress by their revive speed, a tick's increment each tick; a
+      // full bar revives the player.
       currentReviveTime += GetReviveIncrement(false) * NetworkManager.NetworkTickSystem.TickRate * ReviveDuration * Time.deltaTime;
       if (currentReviveTime >= ReviveDuration)
       {
         StartReviveSequenceRpc();
         HandleRevive();
       }
-      return;
     }
+
+    if (!IsServer || IsBeingRevived()) return;
 
     currentReviveTime = Mathf.Max(0, currentReviveTime - Time.deltaTime);
   }
@@ -136,7 +145,7 @@ public class PlayerReviveZone : NetworkBehaviour
 
     if (IsHost)
     {
-      CurrentRevives.OnValueChanged -= OnCurrentRevivesChanged;
+      runData.CurrentRevives.RemoveChangeListener(OnCurrentRevivesChanged);
     }
   }
 
@@ -144,7 +153,7 @@ public class PlayerReviveZone : NetworkBehaviour
   {
     if (other.TryGetComponent(out PlayerReviver reviver) && reviver.IsOwner)
     {
-      TryReviveOnOwner(reviver);
+      TryReviveOnOwner();
     }
   }
 
@@ -158,27 +167,40 @@ public class PlayerReviveZone : NetworkBehaviour
 
   public override void OnNetworkSpawn()
   {
+    if (IsHost)
+    {
+      gameplayEvents.areaData.StartAutoRevive(this);
+      gameplayEvents.areaData.RegisterRevive(this);
+    }
+
     OnSpawned?.Invoke(this);
 
     if (IsOwner)
     {
       OnLocalSpawned?.Invoke(this);
     }
+
+    Status.Preview.Value = PlayerStatus.KnockDown;
   }
 
   public override void OnNetworkDespawn()
   {
     base.OnNetworkDespawn();
+
+    if (IsHost)
+    {
+      gameplayEvents.areaData.UnregisterRevive(this);
+    }
   }
 
   private void ShowPlayerIndicator()
   {
-    reviveVisualiser?.gameObject.SetActive(true);
+    PlayerLabelsManager.SubscribeToTarget(transform);
   }
 
   private void SpawnPlayerGhost()
   {
-    playerGhost = PlayerGhost.AllGhosts.FirstOrDefault(ghost => !ghost.isActiveAndEnabled);
+    playerGhost = PlayerGhostManager.Instance.CreatePlayerGhost(transform.position);
   }
 
   [Rpc(SendTo.Server, RequireOwnership = false)]
@@ -188,9 +210,9 @@ public class PlayerReviveZone : NetworkBehaviour
 
     foreach (var player in reviversInZone)
     {
-      if (player.TryGetComponent(out PlayerGhost ghost))
+      if (player.TryGetComponent(out PlayerIdentity playerIdentity))
       {
-        ghost.Activate();
+        playerIdentity.SetPlayerGhost(playerRef);
         ghostSetCount++;
       }
     }
@@ -203,17 +225,17 @@ public class PlayerReviveZone : NetworkBehaviour
 
   private void HidePlayerIndicator()
   {
-    reviveVisualiser?.gameObject.SetActive(false);
+    PlayerLabelsManager.CutOffFromTarget(transform);
   }
 
   private void AssurePosition()
   {
-    // The zone sits on the navigation mesh, at the closest point to where the player went down.
-    var closestPoint = UnityEngine.AI.NavMesh.SamplePosition(transform.position, out var hit, ReviveRange, UnityEngine.AI.NavMesh.AllAreas) ? hit.position : Vector3.zero;
+    var closestPoint = GraphUtility.GetPlayerPositionForClosestPoint(transform.position, playerManager.AlivePlayers.Select(p => p.transform.position).ToList());
     if (closestPoint != Vector3.zero)
     {
       Debug.Log("Assuring position, revive found position " + closestPoint);
       transform.position = closestPoint;
+      gameplayEvents.MPCData.MPCDialogueEvent?.Invoke("DangerRevive", playerLookAt: transform);
     }
   }
 
@@ -222,49 +244,72 @@ public class PlayerReviveZone : NetworkBehaviour
     if (!wasBeingRevived) return;
 
     wasBeingRevived = false;
-
-    ReviveIfOwner();
+    reviversInZone.Clear();
 
     if (ReviveIsComplete()
-        && playerManager.Identities.Count > 1
+        && GameplayPlayerManager.NUmberofPlayers > 1
         && (IsHost || IsOwner))
     {
       RecordRevivePerformed();
     }
 
+    GameData.Instance.ActionDistanceFromLastRevive.Value = Vector3.Distance(GameData.Instance.LocalPlayer.transform.position, transform.position);
+    GameData.Instance.ActionTimestampFromLastRevive.Value = DateTime.UtcNow;
+
     if (playerGhost)
     {
-      NetworkObjectReference playerRef = playerGhost.GetComponent<NetworkObject>();
-      SetGhostReferenceRpc(playerRef);
+      var playerIdentity = playerGhost.transform.parent.GetComponent<PlayerIdentity>();
+
+      if (!playerIdentity.collectedByNetworkObject)
+      {
+        NetworkObjectReference playerRef = playerGhost.GetComponent<NetworkObject>();
+        playerIdentity.SetCollectedByNonGhostPlayer();
+        SetGhostReferenceRpc(playerRef);
+      }
+
       playerGhost.Activate();
     }
 
-    reviversInZone.Clear();
+    ReviveIfOwner();
   }
 
   private void RecordRevivePerformed()
   {
-    List<PlayerReviver> actualPlayers = playerManager.IsPlayerInGame(NetworkManager.LocalClientId)
+    List<PlayerReviver> actualPlayers = GameplayPlayerManager.IsPlayerAlive(GameData.Instance.LocalPlayer.NetworkObjectId)
       ? reviversInZone.Where(reviver => reviver.IsPlayerActuallyAlive).ToList()
       : reviversInZone.Where(reviver => !reviver.IsPlayerActuallyAlive).ToList();
     List<ulong> revivers = actualPlayers.Select(player => player.ClientId).ToList();
 
     ulong localClientId = NetworkObject.OwnerClientId;
-    bool isGhost = CurrentRevives.Value > 0 && revivers.Any(reviver => reviver != localClientId);
+    bool isGhost = runData.CurrentRevives.Value > 0 && revivers.Any(reviver => reviver != localClientId);
+
+    List<Player> cachedPlayerList = Player.LastCachedLobbyList.metadata.ToList();
+
+    List<string> username = revivers.Select(r => cachedPlayerList.First(player => player.name.Contains(r.ToString(), StringComparison.OrdinalIgnoreCase)).displayName).ToList();
+    gameplayEvents.OnRevivePerformed(revivers.Select(r => cachedPlayerList.First(player => player.name.Contains(r.ToString(), StringComparison.OrdinalIgnoreCase)).id).ToList());
+
+    analyticsService.RecordReviveEvent(transform.position, GameplayPlayerManager.GetAnyAlivePlayerPosition(previousPosition: transform.position), username, fromGhost: isGhost);
 
     LogReviveEvent(revivers,
       isGhost ? ReviveSource.LastManStanding :
       usingReviveItem ? ReviveSource.ArchmagesBlessing : ReviveSource.PlayerRevive);
-    if (CurrentRevives.Value > 0 && revivers.Any(reviver => reviver != localClientId))
+    if (gameplayEvents.IsTutorial)
     {
-      CurrentRevives.Value -= 1;
+      runData.SetRevives();
     }
-    numberOfRevives++;
+    else
+    {
+      if (runData.CurrentRevives.Value > 0 && revivers.Any(reviver => reviver != localClientId))
+      {
+        runData.IncreaseRevives(-1, username, context: isGhost ? "Ghost\n" : "");
+      }
+    }
   }
 
   private void LogReviveEvent(List<ulong> revivers, ReviveSource source)
   {
-    string reviverNames = string.Join(", ", revivers);
+    List<Player> cachedPlayerList = Player.LastCachedLobbyList.metadata.ToList();
+    string reviverNames = string.Join(", ", revivers.Select(r => cachedPlayerList.First(player => player.name.Contains(r.ToString(), StringComparison.OrdinalIgnoreCase)).displayName));
 
     if (source == ReviveSource.LastManStanding)
     {
@@ -275,20 +320,31 @@ public class PlayerReviveZone : NetworkBehaviour
       : source == ReviveSource.ArchmagesBlessing ? $"Revive in {transform.position}, from item"
       : $"Revive in {transform.position}, from {reviverNames} ghost");
 
-    var reviveEvent = new ReviveEvent();
-    reviveEvent.DeadPlayerId = NetworkObject.OwnerClientId.ToString();
-    reviveEvent.RevivingPlayer1Id = revivers.Count > 0 ? revivers[0].ToString() : null;
-    reviveEvent.RevivingPlayer2Id = revivers.Count > 1 ? revivers[1].ToString() : null;
-    reviveEvent.RevivingPlayer3Id = revivers.Count > 2 ? revivers[2].ToString() : null;
-    reviveEvent.ReviveSource = source;
-    analyticsService.LogEvent(reviveEvent);
+    if (NetworkObject.IsLocalPlayer)
+    {
+      var myAnalyticsId = Player.GetLocalPlayerAnalyticUserId();
+      foreach (var reviver in revivers)
+      {
+        var reviverAnalyticsId = cachedPlayerList.First(player => player.name.Equals(reviver.ToString())).userAnalyticsId;
+        if (reviverAnalyticsId.Equals(myAnalyticsId))
+        {
+          runData.LocalStat.Value += !usingReviveItem ? 1 : 0;
+          runData.LocalRevives.IncreaseByValue(reviver);
+        }
+        else
+        {
+          var rl = runData.LocalRevives.GetOrDefault(reviver);
+          if (rl != null) runData.LocalRevives.DecreaseByValue(reviver);
+        }
+      }
+    }
   }
 
   private bool IsRevivePerfomedAsGhost(ulong playerId)
   {
     var localClientId = NetworkObject.OwnerClientId;
 
-    return playerManager.IsPlayerInGame(localClientId) ? reviversInZone.Any(reviver => reviver.ClientId == localClientId && !reviver.IsPlayerActuallyAlive)
+    return GameplayPlayerManager.IsPlayerAlive(localClientId) ? reviversInZone.Any(reviver => reviver.ClientId == localClientId && !reviver.IsPlayerActuallyAlive)
       : reviversInZone.Any(reviver => reviver.ClientId != localClientId && reviver.IsPlayerActuallyAlive);
   }
 
@@ -300,6 +356,7 @@ public class PlayerReviveZone : NetworkBehaviour
   private void UpdateProgress()
   {
     OnProgressUpdated?.Invoke(currentReviveTime / ReviveDuration);
+    Progress.Value = currentReviveTime / ReviveDuration;
   }
 
   private bool IsBeingRevived()
@@ -310,22 +367,31 @@ public class PlayerReviveZone : NetworkBehaviour
 
   private float GetReviveIncrement(bool self = true)
   {
+    runData.RegisterRevive();
+
     var reviveSpeedModifier = self
       ? 1f
       : reviversInZone.Max(reviver => reviver.ReviveSpeed);
 
-    var revivedMultiplier = Mathf.Lerp(2, 1, numberOfRevives / 2f);
+    var revivedMultiplier = Mathf.Lerp(2, 1, runData.NumberOfRevives / 2f);
 
     var revSpeed = reviveSpeedModifier / (ReviveDuration / revivedMultiplier);
 
     return revSpeed / NetworkManager.NetworkTickSystem.TickRate;
   }
 
-  private void TryReviveOnOwner(PlayerReviver reviver)
+  private void TryReviveOnOwner()
   {
     if (usingReviveItem) return;
 
-    RevivePlayer(reviver);
+    RevivePlayer();
+    if (IsBeingRevived())
+    {
+      PlayerStateManager state = GameData.Instance.LocalPlayer.GetComponent<PlayerStateManager>();
+      Color color;
+      ColorUtility.TryParseHtmlString(state.healthyColor, out color);
+      state.ModelOutline(color);
+    }
   }
 
   public void EnableUsingReviveItem()
@@ -339,8 +405,9 @@ public class PlayerReviveZone : NetworkBehaviour
     usingReviveItem = true;
   }
 
-  private void RevivePlayer(PlayerReviver reviver)
+  private void RevivePlayer()
   {
+    var reviver = GameData.Instance.LocalPlayer.GetComponent<PlayerReviver>();
     if (reviver && !reviversInZone.Contains(reviver))
     {
       reviversInZone.Add(reviver);
@@ -350,6 +417,11 @@ public class PlayerReviveZone : NetworkBehaviour
   [Rpc(SendTo.Server, RequireOwnership = false)]
   private void StartReviveSequenceRpc()
   {
+    if (!enableDebugDraw)
+    {
+      gameplayEvents.MPCData.MPCDialogueEvent?.Invoke("Revive", playerLookAt: transform);
+    }
+
     AddHealthToRevivingPlayers();
   }
 
@@ -381,6 +453,7 @@ public class PlayerReviveZone : NetworkBehaviour
       usingReviveItem = false;
 
       isReviveComplete = true;
+      Status.Preview.Value = PlayerStatus.Alive;
       OnStateChanged?.Invoke(isReviveComplete);
       NotifyReviveUsedOnServerRpc();
     }
@@ -397,14 +470,16 @@ public class PlayerReviveZone : NetworkBehaviour
   {
     shouldBeRevivedAsLastManStanding = true;
     isReviveComplete = true;
+    Status.Preview.Value = PlayerStatus.Alive;
     OnStateChanged?.Invoke(isReviveComplete);
 
-    if (!playerGhost && playerManager.IsPlayerInGame(NetworkManager.LocalClientId) && playerManager.Identities.Count > 1) SpawnPlayerGhost();
+    if (!playerGhost && GameplayPlayerManager.IsPlayerAlive(GameData.Instance.LocalPlayer.NetworkObjectId) && GameplayPlayerManager.NUmberofPlayers > 1) SpawnPlayerGhost();
   }
 
   [Rpc(SendTo.Server, RequireOwnership = false)]
   public void DespawnRpc()
   {
+    analyticsService.RecordPowerupUsed(transform.position, gameplayEvents.RoomIsCleared(), usingReviveItem, NetworkObject.NetworkObjectId);
     Destroy(gameObject);
   }
 
@@ -412,8 +487,7 @@ public class PlayerReviveZone : NetworkBehaviour
   {
     if (oldValue > newValue && reviveVisualiser)
     {
-      // The zone's visual stays while revives are left.
-      reviveVisualiser.Active = newValue > 0;
+      reviveVisualiser.Active = reviveVisualiser.Active;
 
       if (reviveVisualiser.Active)
       {

@@ -1,4 +1,5 @@
 using System.Collections;
+using EOSDK.Networking;
 using Networking.Shared;
 using Unity.Netcode;
 using UnityEngine;
@@ -52,6 +53,10 @@ public class PushObjectivePushable : NetworkBehaviour
 
     public override void OnNetworkSpawn()
     {
+        // The pushable rests until a push unfreezes it, and its indicators lie flat.
+        FreezeRigidbody(true);
+        SetFixedValueOnExplosionIndicatorRotation();
+        SetFixedValueOnSuccessIndicatorRotation();
     }
 
 	public void SetInsideZoneForAnimation(bool inside)
@@ -83,9 +88,9 @@ public class PushObjectivePushable : NetworkBehaviour
         var originPosition = visual.transform.position;
         var floatPosition = new Vector3(originPosition.x, originPosition.y + 1f, originPosition.z);
         var elapsedTime = 0f;
-        while (elapsedTime < TimeToKeepFloatingAway)
+        while (elapsedTime < TimeToReachFloatPosition)
         {
-            visual.transform.position = Vector3.Lerp(originPosition, floatPosition, elapsedTime / TimeToKeepFloatingAway);
+            visual.transform.position = Vector3.Lerp(originPosition, floatPosition, elapsedTime / TimeToReachFloatPosition);
 
             elapsedTime += Time.deltaTime;
             yield return null;
@@ -104,8 +109,8 @@ public class PushObjectivePushable : NetworkBehaviour
     {
         lastLocalPushTime = Time.time;
         var networkObjectReference = new NetworkObjectReference(pusher.NetworkObject);
-        // No round-trip time is measured here, so the push is sent without a latency.
-        double roundTripTime = 0;
+        var roundTripTime = pusher.NetworkObject.GetComponentOrThrow<PlayerBrainInputs>().OwnerRoundTripTimeInSeconds;
+        PlayerPushInputs.SetActionUpForPushGamepadInput();
         SendPushRequestToServerRpc(networkObjectReference, roundTripTime);
     }
     
@@ -116,7 +121,8 @@ public class PushObjectivePushable : NetworkBehaviour
         if (pusherReference.TryGet(out var pusherNetworkObject))
         {
             var pusherId = pusherNetworkObject.OwnerClientId;
-            var direction = CalculatePushDirection(pusherNetworkObject.transform);
+            var pusher = ((PlayerEntityRegistry)InternalBehavioursRegistry.GetOnOwner(pusherId,"PlayerEntityRegistry")).Player;
+            var direction = CalculatePushDirection(pusher.Visuals.PlayerPushFollower);
             LastPusherId = pusherId;
             StartCoroutine(AddForceOnServer(direction, (float)latency));
         }

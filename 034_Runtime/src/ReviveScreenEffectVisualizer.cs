@@ -21,16 +21,14 @@ public class ReviveScreenEffectVisualizer : MonoBehaviour
 
     private void RegisterReviveZone(PlayerReviveZone reviveZone)
     {
-        // The local player's zone exists while the player is down; it ends with the revive.
-        reviveZone.OnStateChanged += isReviveComplete => UpdateEffect(isReviveComplete ? PlayerStatus.Alive : PlayerStatus.Down);
-        reviveZone.OnProgressUpdated += UpdateProgress;
-        UpdateEffect(PlayerStatus.Down);
+        reviveZone.Status.Preview.OnValueChanged += UpdateEffect;
+        reviveZone.Progress.OnValueChanged += UpdateProgress;
     }
 
     private void UpdateEffect(PlayerStatus status)
     {
-        // Only a downed player gets the revive overlay.
-        var weight = status == PlayerStatus.Down ? 1 : 0;
+        // A knocked-down player who is also dead gets no revive overlay.
+        var weight = status.HasFlag(PlayerStatus.KnockDown) && !status.HasFlag(PlayerStatus.Death) ? 1 : 0;
         screenEffectController.FadeInto(1, weight, 0.6f, null);
     }
     

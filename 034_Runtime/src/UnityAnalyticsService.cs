@@ -190,4 +190,32 @@ public class UnityAnalyticsService : SingletonPersistent<UnityAnalyticsService>,
             AnalyticsService.Instance.CustomData(eventDefinition.Name, eventParameters);
         }
     }
+
+    public virtual void RecordReviveEvent(Vector3 revivePosition, Vector3 alivePlayerPosition, List<string> reviverNames, bool fromGhost)
+    {
+        if (isCollectingData)
+        {
+            AnalyticsService.Instance.CustomData("revive", new Dictionary<string, object>
+            {
+                ["revivePosition"] = revivePosition.ToString(),
+                ["alivePlayerPosition"] = alivePlayerPosition.ToString(),
+                ["revivers"] = string.Join(", ", reviverNames),
+                ["fromGhost"] = fromGhost
+            });
+        }
+    }
+
+    public virtual void RecordPowerupUsed(Vector3 position, bool roomIsCleared, bool usingReviveItem, ulong networkObjectId)
+    {
+        if (isCollectingData)
+        {
+            AnalyticsService.Instance.CustomData("powerupUsed", new Dictionary<string, object>
+            {
+                ["position"] = position.ToString(),
+                ["roomIsCleared"] = roomIsCleared,
+                ["usingReviveItem"] = usingReviveItem,
+                ["networkObjectId"] = networkObjectId
+            });
+        }
+    }
 }

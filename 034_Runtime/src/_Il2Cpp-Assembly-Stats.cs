@@ -1014,7 +1014,12 @@ public enum PlayerStatus
     /// </summary>
     Down = 0,
     Alive = 1,
-    Respawning = 2
+    Respawning = 2,
+    /// <summary>
+    /// Flags a revive zone's player carries: knocked down (revivable), and dead.
+    /// </summary>
+    KnockDown = 4,
+    Death = 8
 }
 
 /*

@@ -17,5 +17,10 @@ namespace Runtime.Analytics.Service
         public string PickUpItemActionItemPickedUpEventName();
         public System.Collections.Generic.List<string> PickUpItemActionParameterDescriptors();
         public void LogItemWithSmartFormattedParametersEvent(EventDefinition eventDefinition, int floorNumber, string biomeName, CustomEventParameters parameters, SmartFormatParameterDescriptor parameterDescriptor);
+
+        // A revive: where it happened, where an alive player was, who revived, and whether as a ghost;
+        // and a powerup used where a revive zone goes.
+        public void RecordReviveEvent(UnityEngine.Vector3 revivePosition, UnityEngine.Vector3 alivePlayerPosition, System.Collections.Generic.List<string> reviverNames, bool fromGhost);
+        public void RecordPowerupUsed(UnityEngine.Vector3 position, bool roomIsCleared, bool usingReviveItem, ulong networkObjectId);
     }
 }
