@@ -877,23 +877,70 @@ public unsafe class PlayerTests
     }
 
     [Fact]
-    public void J57_RunOverviewPanel_ShowsTheNoticeOfARunWithoutLocalStats()
+    public void J57_RunOverviewPanel_RendersTheStatsOfALocalRun_AndShowsTheNoticeOfAnOnlineOne()
     {
         PlayerLoop.Reset();
-        var panel = new GameObject("Overview").AddComponent<RunOverviewPanel>();
+        var panel = Inactive<RunOverviewPanel>("Overview", out var panelObject);
         panel.missionCompletedPanel = new GameObject("Completed");
         panel.missionFailedPanel = new GameObject("Failed");
         panel.missionAbandonedPanel = new GameObject("Abandoned");
-        panel.Close();
-        var record = Native<RunRecord>();
-        record.State = RunState.IsAbandoned;
-        var withStats = Native<RunRecordWithLocalStats>();
-        withStats._RunRecord_k__BackingField = record;
-        IL2CPP.RegisterMethodBody("RunRecordWithLocalStats", "get_RunRecord", (obj, args) => Il2CppObjectPool.Get<RunRecordWithLocalStats>(obj)._RunRecord_k__BackingField.Pointer);
+        panel.missionStatsPanel = panelObject.AddComponent<MissionStatsPanel>();
+        var texts = new TMPro.TMP_Text[8];
+        for (int i = 0; i < texts.Length; i++) texts[i] = new GameObject("Text" + i).AddComponent<TMPro.TextMeshProUGUI>();
+        (panel.missionStatsPanel.timeValue, panel.missionStatsPanel.objectivesCompletedValue, panel.missionStatsPanel.killsValue, panel.missionStatsPanel.damageValue,
+         panel.missionStatsPanel.healingValue, panel.missionStatsPanel.revivesValue, panel.missionStatsPanel.deathsValue, panel.missionStatsPanel.xpEarnedValue) =
+            (texts[0], texts[1], texts[2], texts[3], texts[4], texts[5], texts[6], texts[7]);
+        panel.playerStatsPanel = panelObject.AddComponent<PlayerStatsPanel>();
+        panel.spellStatsPanel = panelObject.AddComponent<StatPanel_Spells>();
+        panel.partyStatsPanel = panelObject.AddComponent<StatPanel_Party>();
+        panel.completedChallengesSequencer = new GameObject("Challenges").AddComponent<Core.ChallengeDetailsPanelSequencer>();
+        panel.statPanelsNavigator = panelObject.AddComponent<StatPanelsNavigator>();
+        var rendered = new List<IntPtr>();
+        foreach (var statPanel in new[] { "PlayerStatsPanel", "StatPanel_Spells", "StatPanel_Party" })
+            IL2CPP.RegisterMethodBody(statPanel, "RenderStats", (obj, args) => { rendered.Add((IntPtr)args[0]); return IntPtr.Zero; });
+        var navigated = new List<Transform>();
+        IL2CPP.RegisterMethodBody("StatPanelsNavigator", "Initialize", (obj, args) => { navigated.AddRange(Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Transform>>((IntPtr)args[0]).ToArray()); return IntPtr.Zero; });
 
+        var run = Native<RunRecord>();
+        (run.PlayTimeInSeconds, run.CompletedObjectives, run.TotalExperienceGathered) = (125, 3, 40.4f);
+        run.PlayerRecords = new Il2CppSystem.Collections.Generic.List<PlayerRecord>();
+        foreach (var kills in new[] { 4, 5 })
+        {
+            var player = Native<PlayerRecord>();
+            player.KilledCreatures = kills;
+            run.PlayerRecords.Add(player);
+        }
+        var local = new Core.RunDescriptor { origin = Core.Origin.Local };
+        Core.RunSummaryPanel.History.Add(new Core.PlayHistoryRecord(local));
+        var stats = new Core.RunStats
+        {
+            playerStats = new Il2CppSystem.Collections.Generic.List<Stat>(),
+            spellStats = new Il2CppSystem.Collections.Generic.Dictionary<SpellType, SpellAttributes>(),
+            partyStats = new Il2CppSystem.Collections.Generic.List<PlayerRecord>(),
+            challenges = new Il2CppSystem.Collections.Generic.List<ChallengeKey>()
+        };
+        stats.challenges.Add((ChallengeKey)1);
+        var withStats = Native<RunRecordWithLocalStats>();
+        var online = Native<RunRecordWithLocalStats>();
+        IL2CPP.RegisterMethodBody("RunRecordWithLocalStats", "get_RunRecord", (obj, args) => run.Pointer);
+        IL2CPP.RegisterMethodBody("RunRecordWithLocalStats", "get_descriptor", (obj, args) => obj == online.Pointer ? new Core.RunDescriptor { origin = Core.Origin.Online }.Pointer : local.Pointer);
+        IL2CPP.RegisterMethodBody("RunRecordWithLocalStats", "get_hasStats", (obj, args) => Box(obj == withStats.Pointer));
+        IL2CPP.RegisterMethodBody("RunRecordWithLocalStats", "get_stats", (obj, args) => stats.Pointer);
+        IL2CPP.RegisterMethodBody("RunRecordWithLocalStats", "get_status", (obj, args) => Box(Core.PlayableStatuses.MissionAbandoned));
+
+        panel.Close();
         panel.Open(withStats);
         Assert.True(panel.IsOpen);
+        Assert.Equal(new[] { "02:05", "3", "9", "40" }, new[] { texts[0], texts[1], texts[2], texts[7] }.Select(t => t.text));
+        Assert.Equal(new[] { stats.playerStats.Pointer, stats.spellStats.Pointer, stats.partyStats.Pointer }, rendered);
+        Assert.Equal(new[] { panel.completedChallengesSequencer.transform }, navigated);
+        Assert.False(panel.missionAbandonedPanel.activeSelf);
+
+        // An online run is rebuilt without its local stats, so only its notice shows.
+        panel.Close();
+        panel.Open(online);
         Assert.True(panel.missionAbandonedPanel.activeSelf);
-        Assert.False(panel.missionCompletedPanel.activeSelf || panel.missionFailedPanel.activeSelf);
+        Assert.Equal(3, rendered.Count);
+        Core.RunSummaryPanel.History.Clear();
     }
 }

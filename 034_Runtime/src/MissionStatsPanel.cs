@@ -1,3 +1,4 @@
+using System;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Localization.Components;
@@ -23,4 +24,34 @@ public class MissionStatsPanel : MonoBehaviour {
     private IRunManager runManager;
     private IObjectiveDirector objectiveDirector;
     private ILocalPlayerStats localPlayerStats;
+
+    /// <summary>
+    /// Shows the run's time, objectives and experience, and the party's totals of kills, damage,
+    /// healing, revives and deaths.
+    /// </summary>
+    public void RenderStats(RunRecordWithLocalStats runRecordWithLocalStats)
+    {
+        var runRecord = runRecordWithLocalStats.RunRecord;
+        timeValue.text = TimeSpan.FromSeconds(runRecord.PlayTimeInSeconds).ToString(@"mm\:ss");
+        objectivesCompletedValue.text = runRecord.CompletedObjectives.ToString();
+        xpEarnedValue.text = Mathf.RoundToInt(runRecord.TotalExperienceGathered).ToString();
+        int kills = 0;
+        foreach (var playerRecord in runRecord.PlayerRecords) kills += playerRecord.KilledCreatures;
+        killsValue.text = kills.ToString();
+        damageValue.text = PartyTotal(runRecord, GameplayStatType.EnemyDamageDealt).ToString();
+        healingValue.text = PartyTotal(runRecord, GameplayStatType.HealingDone).ToString();
+        revivesValue.text = PartyTotal(runRecord, GameplayStatType.TeammatesRevived).ToString();
+        deathsValue.text = PartyTotal(runRecord, GameplayStatType.Deaths).ToString();
+    }
+
+    private static int PartyTotal(RunRecord runRecord, GameplayStatType stat)
+    {
+        float total = 0;
+        foreach (var playerRecord in runRecord.PlayerRecords)
+        {
+            var values = playerRecord.Stats.values;
+            if (values != null && values.TryGetValue(stat, out float value)) total += value;
+        }
+        return Mathf.RoundToInt(total);
+    }
 }

@@ -83,6 +83,5 @@ public class QuickChatHistoryPanel : MonoBehaviour
     public void AddChat(string chatToAdd)
     {
         this.chats.Add(chatToAdd);
-        ShowForAWhile();
     }
 }

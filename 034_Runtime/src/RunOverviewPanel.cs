@@ -1,3 +1,4 @@
+using Core;
 using UnityEngine;
 using TMPro;
 
@@ -16,6 +17,7 @@ public class RunOverviewPanel : MonoBehaviour
 	public StatPanel_Spells spellStatsPanel;
 	public StatPanel_Party partyStatsPanel;
 
+	public ChallengeDetailsPanelSequencer completedChallengesSequencer;
 	public StatPanelsNavigator statPanelsNavigator;
 
 	public bool IsOpen => gameObject.activeSelf;
@@ -30,25 +32,43 @@ public class RunOverviewPanel : MonoBehaviour
 
 	public void Open(RunRecordWithLocalStats runRecordWithLocalStats)
 	{
-		RunRecord runRecord = runRecordWithLocalStats.RunRecord;
+		RunRecordWithLocalStats runRecord = runRecordWithLocalStats;
+		RunDescriptor descriptor = runRecord.descriptor;
 
-		if (!NoLocalStatsAreAvailable(runRecordWithLocalStats))
+		if (NoLocalStatsAreAvailable(runRecordWithLocalStats))
 		{
-			spellStatsPanel.Set(runRecordWithLocalStats.LocalSpellStats);
-			partyStatsPanel.Set(runRecord);
-			playerStatsPanel.Open();
-
-			statPanelsNavigator.Initialize();
+			// Online runs and runs with no matching local history record are rebuilt with only
+			// player and spell stats, so party stats and challenges from the incoming record are
+			// not kept.
+			runRecordWithLocalStats = new RunRecordWithLocalStats(runRecord.descriptor,
+				playerStats: runRecord.stats.playerStats,
+				spellStats: runRecord.stats.spellStats);
 		}
-		else if (runRecord.State == RunState.IsSuccessful)
+
+		if (runRecordWithLocalStats.hasStats)
+		{
+			missionStatsPanel.RenderStats(runRecordWithLocalStats);
+			playerStatsPanel.RenderStats(runRecordWithLocalStats.stats.playerStats);
+			spellStatsPanel.RenderStats(runRecordWithLocalStats.stats.spellStats);
+			partyStatsPanel.RenderStats(runRecordWithLocalStats.stats.partyStats);
+
+			// The sequencer fills this navigation while configuring, so it must run before the
+			// navigator reads the focused transforms.
+			StatPanelsNavigator.Navigation navigation = new();
+
+			completedChallengesSequencer.Configure(descriptor, runRecordWithLocalStats.stats.challenges, navigation: navigation);
+
+			statPanelsNavigator.Initialize(navigation.FocusedTransforms());
+		}
+		else if (runRecord.status == PlayableStatuses.MissionCompleted)
 		{
 			missionCompletedPanel.SetActive(value: true);
 		}
-		else if (runRecord.State == RunState.IsFailure)
+		else if (runRecord.status == PlayableStatuses.MissionFailed)
 		{
 			missionFailedPanel.SetActive(value: true);
 		}
-		else if (runRecord.State == RunState.IsAbandoned)
+		else if (runRecord.status == PlayableStatuses.MissionAbandoned)
 		{
 			missionAbandonedPanel.SetActive(value: true);
 		}
@@ -60,8 +80,8 @@ public class RunOverviewPanel : MonoBehaviour
 
 	private static bool NoLocalStatsAreAvailable(RunRecordWithLocalStats runRecordWithLocalStats)
 	{
-		// Only the local player's own runs carry its stats.
-		return runRecordWithLocalStats.LocalPlayerStats == null;
+		return runRecordWithLocalStats.descriptor.origin == Origin.Online ||
+			RunSummaryPanel.TryGetIndexOfMatchingRecord(new PlayHistoryRecord(runRecordWithLocalStats.descriptor), out int _) is false;
 	}
 
 	public void Close()

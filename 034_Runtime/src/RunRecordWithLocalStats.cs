@@ -284,4 +284,65 @@ public class RunRecordWithLocalStats : Il2CppSystem.Object
 		NativeMethodInfoPtr_get_UnusedCharacterExtraGoldBonus_Public_get_UnusedCharacterExtraGoldBonus_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RunRecordWithLocalStats>.NativeClassPtr, 100671137);
 		NativeMethodInfoPtr__ctor_Public_Void_RunRecord_Dictionary_2_SpellType_SpellAttributes_List_1_Stat_List_1_ChallengeKey_Int32_UnusedCharacterExtraGoldBonus_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RunRecordWithLocalStats>.NativeClassPtr, 100671138);
 	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_descriptor_Public_get_RunDescriptor_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "RunRecordWithLocalStats"), false, "get_descriptor", "Core.RunDescriptor");
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_hasStats_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "RunRecordWithLocalStats"), false, "get_hasStats", "System.Boolean");
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_stats_Public_get_RunStats_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "RunRecordWithLocalStats"), false, "get_stats", "Core.RunStats");
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_status_Public_get_PlayableStatuses_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "RunRecordWithLocalStats"), false, "get_status", "Core.PlayableStatuses");
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_RunDescriptor_List_1_Stat_Dictionary_2_SpellType_SpellAttributes_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "RunRecordWithLocalStats"), false, ".ctor", "System.Void", "Core.RunDescriptor", "System.Collections.Generic.List<Stat>", "System.Collections.Generic.Dictionary<SpellType,SpellAttributes>");
+
+	/// <summary>
+	/// A record of the run with only the local player's and its spells' stats.
+	/// </summary>
+	public unsafe RunRecordWithLocalStats(Core.RunDescriptor descriptor, Il2CppSystem.Collections.Generic.List<Stat> playerStats, Il2CppSystem.Collections.Generic.Dictionary<SpellType, SpellAttributes> spellStats) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RunRecordWithLocalStats>.NativeClassPtr))
+	{
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(descriptor);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(playerStats);
+		args[2] = IL2CPP.Il2CppObjectBaseToPtr(spellStats);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_RunDescriptor_List_1_Stat_Dictionary_2_SpellType_SpellAttributes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
+	/// Which run this is.
+	/// </summary>
+	public unsafe Core.RunDescriptor descriptor
+	{
+		get
+		{
+			IntPtr result = InvokeGetter(NativeMethodInfoPtr_get_descriptor_Public_get_RunDescriptor_0);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Core.RunDescriptor>(result);
+		}
+	}
+
+	/// <summary>
+	/// Whether the record carries the run's stats.
+	/// </summary>
+	public unsafe bool hasStats => *(bool*)IL2CPP.il2cpp_object_unbox(InvokeGetter(NativeMethodInfoPtr_get_hasStats_Public_get_Boolean_0));
+
+	public unsafe Core.RunStats stats
+	{
+		get
+		{
+			IntPtr result = InvokeGetter(NativeMethodInfoPtr_get_stats_Public_get_RunStats_0);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Core.RunStats>(result);
+		}
+	}
+
+	/// <summary>
+	/// How the run's mission ended.
+	/// </summary>
+	public unsafe Core.PlayableStatuses status => *(Core.PlayableStatuses*)IL2CPP.il2cpp_object_unbox(InvokeGetter(NativeMethodInfoPtr_get_status_Public_get_PlayableStatuses_0));
+
+	private unsafe IntPtr InvokeGetter(IntPtr method)
+	{
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return result;
+	}
 }

@@ -525,4 +525,16 @@ public class StatPanel_Party : StatPanel
 
 		private static readonly IntPtr NativeMethodInfoPtr__ShowTeamDamage_b__16_0_Internal_Single_PlayerRecord_0;
 	}
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_RenderStats_Public_Void_List_1_PlayerRecord_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "StatPanel_Party"), false, "RenderStats", "System.Void", "System.Collections.Generic.List<PlayerRecord>");
+
+	/// <summary>
+	/// Shows the party's stats of the run, a record a player.
+	/// </summary>
+	public unsafe void RenderStats(Il2CppSystem.Collections.Generic.List<PlayerRecord> stats)
+	{
+		System.IntPtr* args = stackalloc System.IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stats) };
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderStats_Public_Void_List_1_PlayerRecord_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 }

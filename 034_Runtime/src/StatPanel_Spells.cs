@@ -268,4 +268,16 @@ public class StatPanel_Spells : StatPanel
 
         static readonly IntPtr NativeMethodInfoPtr__ShowEntry_b__0_Internal_Boolean_SpellData_0;
     }
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_RenderStats_Public_Void_Dictionary_2_SpellType_SpellAttributes_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "StatPanel_Spells"), false, "RenderStats", "System.Void", "System.Collections.Generic.Dictionary<SpellType,SpellAttributes>");
+
+	/// <summary>
+	/// Shows the stats of the run's spells.
+	/// </summary>
+	public unsafe void RenderStats(Il2CppSystem.Collections.Generic.Dictionary<SpellType, SpellAttributes> stats)
+	{
+		System.IntPtr* args = stackalloc System.IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stats) };
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderStats_Public_Void_Dictionary_2_SpellType_SpellAttributes_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exc);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 }

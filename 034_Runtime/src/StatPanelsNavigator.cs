@@ -380,4 +380,30 @@ public class StatPanelsNavigator : MonoBehaviour
 		: base(pointer)
 	{
 	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Void_IEnumerable_1_Transform_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "StatPanelsNavigator"), false, "Initialize", "System.Void", "System.Collections.Generic.IEnumerable<UnityEngine.Transform>");
+
+	/// <summary>
+	/// Starts the navigation over the given elements, in their order.
+	/// </summary>
+	public unsafe void Initialize(System.Collections.Generic.IEnumerable<Transform> focusedTransforms)
+	{
+		var transforms = new List<Transform>();
+		foreach (var focused in focusedTransforms) transforms.Add(focused);
+		IntPtr* args = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(transforms) };
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_IEnumerable_1_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
+	/// The elements a stat panels navigation moves between, in the order they were added.
+	/// </summary>
+	public class Navigation
+	{
+		private readonly System.Collections.Generic.List<Transform> focused = new System.Collections.Generic.List<Transform>();
+
+		public void Add(Transform element) => focused.Add(element);
+
+		public System.Collections.Generic.IEnumerable<Transform> FocusedTransforms() => focused;
+	}
 }
