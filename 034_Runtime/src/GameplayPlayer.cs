@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Unity.Netcode;
 using Runtime.Player;
 
-public class GameplayPlayer : NetworkBehaviour
+public class GameplayPlayer : NetworkBehaviour, IPlayer
 {
     /// <summary>
     /// These field and method handles are resolved once in the static constructor and then reused
@@ -104,7 +104,14 @@ public class GameplayPlayer : NetworkBehaviour
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666813);
         NativeMethodInfoPtr_IsInRange_Public_Boolean_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsInRange", "System.Boolean", "UnityEngine.Vector3", "System.Single");
         NativeMethodInfoPtr_IncreaseContributionPoints_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IncreaseContributionPoints", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_get_OverrideHeatlh = IL2CPP.GetIl2CppMethod(classPtr, false, "get_OverrideHeatlh", "OverrideHealth");
+        NativeMethodInfoPtr_get_Status = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Status", "PlayerStatusValue");
+        NativeMethodInfoPtr_add_stateChanged = IL2CPP.GetIl2CppMethod(classPtr, false, "add_stateChanged", "System.Void", "System.Action<PlayerStatus>");
+        NativeMethodInfoPtr_remove_stateChanged = IL2CPP.GetIl2CppMethod(classPtr, false, "remove_stateChanged", "System.Void", "System.Action<PlayerStatus>");
+        NativeMethodInfoPtr_get_status = IL2CPP.GetIl2CppMethod(classPtr, false, "get_status", "PlayerStatus");
+
         NativeMethodInfoPtr_get_Position_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Position", "UnityEngine.Vector3");
+        NativeFieldInfoPtr_playerStatus = IL2CPP.GetIl2CppField(classPtr, "playerStatus");
     }
 
     /// <summary>
@@ -434,12 +441,51 @@ public class GameplayPlayer : NetworkBehaviour
         args[0] = &points;
         Invoke(NativeMethodInfoPtr_IncreaseContributionPoints_Public_Void_Int32_0, args);
     }
+    // Called by the first-commit LowHealthScreenEffectVisualizer and PlayerHealthDisplay; each
+    // forwards to the native member of its name.
+    static readonly nint NativeMethodInfoPtr_get_OverrideHeatlh;
+    static readonly nint NativeMethodInfoPtr_get_Status;
+    static readonly nint NativeMethodInfoPtr_add_stateChanged;
+    static readonly nint NativeMethodInfoPtr_remove_stateChanged;
+    static readonly nint NativeMethodInfoPtr_get_status;
+
+    /// <summary>The player's health as shown, with its current and maximum value.</summary>
+    public unsafe OverrideHealth OverrideHeatlh => ToObject<OverrideHealth>(Invoke(NativeMethodInfoPtr_get_OverrideHeatlh, null));
+
+    /// <summary>The player's status, synced over the network.</summary>
+    public unsafe PlayerStatusValue Status => ToObject<PlayerStatusValue>(Invoke(NativeMethodInfoPtr_get_Status, null));
+
+    public unsafe event System.Action<PlayerStatus> stateChanged
+    {
+        add { nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Action<PlayerStatus>)value) }; Invoke(NativeMethodInfoPtr_add_stateChanged, (void**)args); }
+        remove { nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Action<PlayerStatus>)value) }; Invoke(NativeMethodInfoPtr_remove_stateChanged, (void**)args); }
+    }
+
+    public unsafe PlayerStatus status => *(PlayerStatus*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_get_status, null));
+
+    /// <summary>The player's health: its health container.</summary>
+    public PlayerHealthContainer Health => HealthContainer;
+
+    /// <summary>As a player that pickups touch, the gameplay player is itself.</summary>
+    GameplayPlayer IPlayer.Value => this;
+
     static readonly nint NativeMethodInfoPtr_get_Position_Public_get_Vector3_0;
 
     /// <summary>
     /// The player's position, as the native player reports it.
     /// </summary>
     public unsafe UnityEngine.Vector3 Position => *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_get_Position_Public_get_Vector3_0, null));
+
+    static readonly nint NativeFieldInfoPtr_playerStatus;
+
+    /// <summary>
+    /// The player's status (the native field of that name).
+    /// </summary>
+    public PlayerStatusTracker playerStatus
+    {
+        get => GetField<PlayerStatusTracker>(NativeFieldInfoPtr_playerStatus);
+        set => SetField(NativeFieldInfoPtr_playerStatus, value);
+    }
     // Members that EnemyHideWhenLookedAt, EnemyTrackingAudioSource and HomingProjectile call,
     // resolved by name on the same class handle as above.
 

@@ -1087,4 +1087,6 @@ public class HealthContainer : NetworkBehaviour
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hurt_Public_Void_DamageInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
+	/// <summary>The health value, synced over the network (PlayerHealthDisplay follows its changes).</summary>
+	public NetworkVariable<float> Health => SyncedCurrentHealth;
 }

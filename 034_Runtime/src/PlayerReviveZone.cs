@@ -44,7 +44,7 @@ public class PlayerReviveZone : NetworkBehaviour
 
   private bool GhostModeActive => shouldBeRevivedAsLastManStanding && GameplayPlayerManager.NUmberofPlayers > 1;
 
-  public bool IsPlayerInZone => reviversInZone.Count > 0;
+  public bool bl_PlayerInZone => reviversInZone.Count > 0;
 
   public float bl_Progress => currentReviveTime / ReviveDuration;
 
@@ -537,4 +537,14 @@ public class PlayerReviveZone : NetworkBehaviour
   }
 
   #endregion
+
+  /// <summary>
+  /// The zone's own object, whose name tells a manual revive zone (PlayerHealthDisplay).
+  /// </summary>
+  public GameObject zone;
+
+  /// <summary>
+  /// The centre of the zone, that a returning ghost flies to (PlayerGhost).
+  /// </summary>
+  public ReviveZoneCenter zoneCenter;
 }
