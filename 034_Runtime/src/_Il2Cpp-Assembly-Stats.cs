@@ -1015,7 +1015,12 @@ public enum PlayerStatus
     Down = 0,
     Alive = 1,
     Respawning = 2,
-    Dead = 3
+    Dead = 3,
+    /// <summary>
+    /// Flags a revive zone's player carries: knocked down (revivable), and dead.
+    /// </summary>
+    KnockDown = 4,
+    Death = 8
 }
 
 /*
