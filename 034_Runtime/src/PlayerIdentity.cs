@@ -1,12 +1,11 @@
 using Il2CppInterop.Runtime.Runtime;
 using Unity.Netcode;
-using UnityEngine;
 
 /// <summary>
-/// A player's identity in the scene; in a revive, the ghost it plays as, and whether a player who is
-/// no ghost has collected it.
+/// A player's identity in the scene, and who it is in a revive: the ghost it plays as, and whether a
+/// player who is no ghost has collected it.
 /// </summary>
-public class PlayerIdentity : MonoBehaviour
+public class PlayerIdentity : NetworkBehaviour
 {
     /// <summary>
     /// The local player's identity, as the gameplay player manager knows it; null before it spawns.
