@@ -188,64 +188,51 @@ public unsafe class CombatTests
     }
 
     [Fact]
-    public void J46_PlantThrowsItsSeedThenHealsItsTargetEveryTickUntilItsLifetimeEnds()
+    public void J46_PlantThrowsItsSeedThenHealsItsTargetEveryCooldownUntilItsLifetimeEnds()
     {
         PlayerLoop.Reset();
         var target = Target<Hitbox>("Target", new Vector3(3, 0, 0));
         var spellTarget = target.gameObject.AddComponent<SpellTarget>();
         spellTarget.hitbox = target;
-        target.healthContainer = target.GetComponent<HealthContainer>();
-        var targets = new Il2CppSystem.Collections.Generic.List<SpellTarget>();
-        targets.Add(spellTarget);
-        IL2CPP.RegisterMethodBody("ISpellTargeter", "GetTargets", (obj, args) => targets.Pointer);
-        var healed = new List<float>();
-        IL2CPP.RegisterMethodBody("HealthContainer", "AddHealth", (obj, args) => { healed.Add(*(float*)args[0]); return Box(0f); });
-        IL2CPP.RegisterMethodBody("HealthContainer", "CanNotTakeDamage", (obj, args) => Box(false));
+        target.gameObject.AddComponent<PlayerAttackable>().invulnerable = Native<Invulnerability>("Invulnerability");
+        var attacks = new List<string>();
+        IL2CPP.RegisterMethodBody("PlayerAttackable", "Hit", (obj, args) => { attacks.Add($"hit {*(float*)args[0]} push {*(float*)args[1]}"); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("PlayerAttackable", "Heal", (obj, args) => { attacks.Add($"heal {*(float*)args[0]}"); return IntPtr.Zero; });
+        var targeting = new List<string>();
+        IL2CPP.RegisterMethodBody("ISpellTargeter", "get_SpellTarget", (obj, args) => spellTarget.Pointer);
+        IL2CPP.RegisterMethodBody("ISpellTargeter", "get_Lifetime", (obj, args) => Box(3.5f));
+        foreach (var step in new[] { "TargetStart", "TargetEnd", "Complete" })
+            IL2CPP.RegisterMethodBody("ISpellTargeter", step, (obj, args) => { targeting.Add(step); return IntPtr.Zero; });
 
         var config = Native<DataStructures.Abilities.PlantConfig>("PlantConfig");
-        config._DamageInfo_k__BackingField = new PlayerSpellDamageInfo(1, SpellType.Plant) { Damage = 10, WillHealBecauseOfVariant = true };
-        config._LifeTime_k__BackingField = 3.5f;
-        config._DamageTickRate_k__BackingField = 1f;
-        config._Size_k__BackingField = 2f;
-        config._AmountOfSizeAndDamageIncreases_k__BackingField = 1;
-        foreach (var field in new[] { "DamageInfo", "LifeTime", "DamageTickRate", "Size", "AmountOfSizeAndDamageIncreases" })
-        {
-            var backing = typeof(DataStructures.Abilities.PlantConfig).GetProperty($"_{field}_k__BackingField");
-            IL2CPP.RegisterMethodBody("PlantConfig", "get_" + field, (obj, args) => backing.GetValue(config) switch
-            {
-                float f => Box(f),
-                int i => Box(i),
-                Il2CppSystem.Object o => o.Pointer,
-                _ => IntPtr.Zero
-            });
-        }
-
+        (config.plantType, config.plantDamage, config.radius, config.variantTypeId, config.cooldown, config.pushBack) = (PlantType.Heal, 10, 2, 1, 1, 3);
         var plant = new GameObject("Plant").AddComponent<Plant>();
         foreach (var part in new[] { "visual", "attackerTransform", "seedVisual" })
             typeof(Plant).GetField(part).SetValue(plant, Child<Transform>(plant, part));
         plant.healEffectObject = new GameObject("Heal");
         plant.movementCurve = new AnimationCurve();
-        plant.animations = plant.gameObject.AddComponent<PlantAnimations>();
-        plant.sounds = plant.gameObject.AddComponent<PlantSounds>();
+        plant.gameObject.AddComponent<SpellUpgrades>().potency.PotencyMultiplier = 1.5f;
         Inject(plant, Native<ISpellTargeter>("SpellTargeter"));
         PlayerLoop.Frame();
         plant.Setup(config);
-        // The variant raises the config's damage and size by a fifth; hits keep the damage from before.
-        Assert.Equal((12f, 2.4f, 10f), (config.DamageInfo.Damage, config.Size, plant.originalDamage));
+        // Hits take the damage with its upgrades; the variant then raises the config's damage and radius by a fifth.
+        Assert.Equal((12f, 2.4f, 15f), (config.plantDamage, config.radius, plant.originalDamage));
         Assert.True(plant.healEffectObject.activeSelf);
 
-        // The seed flies for about a second, then the plant stands at its target and heals it by
-        // the damage from before the variant, 0.6 s after each attack starts, until its lifetime ends.
+        // The seed flies for about a second, then the plant stands at its target and, 0.6 s after
+        // each attack starts, pushes it back and heals it, every cooldown until its lifetime ends.
         PlayerLoop.Run(1.5f);
         Assert.Equal(target.transform.position, plant.transform.position);
-        Assert.Empty(healed);
+        Assert.Empty(attacks);
         PlayerLoop.Run(0.3f);
-        Assert.Equal(new[] { 10f }, healed);
+        Assert.Equal(new[] { "hit 0 push 3", "heal 15" }, attacks);
+        Assert.Equal(new[] { "TargetStart", "TargetEnd" }, targeting);
         PlayerLoop.Run(3f);
-        Assert.All(healed, amount => Assert.Equal(10f, amount));
-        int heals = healed.Count;
+        int count = attacks.Count;
         PlayerLoop.Run(3f);
-        Assert.Equal(heals, healed.Count);
+        Assert.Equal(count, attacks.Count);
+        // Each attack's targeting is completed once its hit is done.
+        Assert.Equal(attacks.Count / 2, targeting.Count(step => step == "Complete"));
     }
 
     [Fact]

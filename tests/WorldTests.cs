@@ -548,47 +548,60 @@ public unsafe class WorldTests : IDisposable
         On(typeof(IMapPositionProvider), "GetFallbackBoundaries", (o, a) => { *(float*)a[0] = *(float*)a[1] = 20; return IntPtr.Zero; });
         int pointerUpdates = 0;
         On(typeof(IDirectionPointerManager), "UpdatePointers", (o, a) => { pointerUpdates++; return IntPtr.Zero; });
-        var interact = new Dictionary<IntPtr, Il2CppSystem.Action<OrderObjectiveInteractable>>();
-        On(typeof(OrderObjectiveInteractable), "add_OnInteract", (o, a) =>
+        var interact = new Dictionary<IntPtr, (Il2CppSystem.Action action, int index)>();
+        IL2CPP.RegisterMethodBody("OrderObjectiveInteractable", "Construct", (o, a) =>
         {
-            interact[o] = Il2CppObjectPool.Get<Il2CppSystem.Action<OrderObjectiveInteractable>>((IntPtr)a[0]);
+            interact[o] = (Il2CppObjectPool.Get<Il2CppSystem.Action>((IntPtr)a[1]), *(int*)a[6]);
             return IntPtr.Zero;
         });
+        On(typeof(OrderObjectiveInteractable), "GetIndex", (o, a) => Box(interact[o].index));
+        var controls = new Controls(IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(Controls))));
+        On(typeof(IGameplayPlayerManager), "GetActions", (o, a) => controls.Pointer);
+        On(typeof(IGameplayPlayerManager), "GetRadialTaskHUD", (o, a) => Native<RadialTaskHUD>("RadialTaskHUD").Pointer);
+        var completions = new List<int>();
+        On(typeof(IStoreManager), "SetActiveObjectiveCompletion", (o, a) => { completions.Add(*(int*)a[0]); return IntPtr.Zero; });
         var prefab = new GameObject("interactable");
         prefab.AddComponent<NetworkObject>();
         prefab.AddComponent<OrderObjectiveInteractable>();
         var go = new GameObject("order");
+        go.SetActive(false);
         go.AddComponent<NetworkObject>();
         var order = go.AddComponent<OrderObjective>();
         order.interactablePrefab = prefab.GetComponent<NetworkObject>();
         order.baseAmountOfInteractableObjects = 2;
         order.amountOfInteractableObjectsPerExtraPlayer = 1.5f;
-        order.timeLimitInSeconds = 100;
+        // The tracker and the timer come set, as serialized in the objective's prefab.
+        order.completionTracker = new CompletionTracker(4);
+        order.timeLimitTimer = new CountDownTimer(100f);
         var events = new List<(string, bool)>();
         Inject(order, Director(events), Native<IStoreManager>("IStoreManager"), Native<IDirectionPointerManager>("IDirectionPointerManager"),
             Players(At<GameplayPlayer>("a", Vector3.zero), At<GameplayPlayer>("b", Vector3.zero)), Native<IMapPositionProvider>("IMapPositionProvider"));
+        go.SetActive(true);
 
         go.GetComponent<NetworkObject>().Spawn();
         var spawned = order.interactableObjects;
         Assert.Equal(4, spawned.Count);
         Assert.Equal(new[] { 0f, 4f, 8f, 20f }, spawned.Select(i => i.transform.position.x));
+        void Interact(int i) => interact[spawned[i].Pointer].action.Invoke();
 
         // Two mistakes on an interactable clear the mistakes of the one before it.
-        interact[spawned[1].Pointer].Invoke(spawned[1]);
-        interact[spawned[2].Pointer].Invoke(spawned[2]);
+        Interact(1);
+        Interact(2);
         Assert.Equal((0, 1), (order.interactions, spawned[1].mistakesDone));
-        interact[spawned[2].Pointer].Invoke(spawned[2]);
+        Interact(2);
         Assert.Equal(0, spawned[1].mistakesDone);
         spawned[0].canBeSeen = true;
-        interact[spawned[0].Pointer].Invoke(spawned[0]);
+        Interact(0);
         Assert.Equal((false, 1), (spawned[0].canBeSeen, pointerUpdates));
-        interact[spawned[1].Pointer].Invoke(spawned[1]);
+        Interact(1);
         Assert.Equal(2, order.interactions);
-        Assert.Equal(2f, order.completionTracker.CurrentProgress);
-        interact[spawned[3].Pointer].Invoke(spawned[3]);
-        interact[spawned[2].Pointer].Invoke(spawned[2]);
-        interact[spawned[3].Pointer].Invoke(spawned[3]);
+        PlayerLoop.Frame();
+        Assert.Equal(new[] { 50 }, completions);
+        Interact(3);
+        Interact(2);
+        Interact(3);
         PlayerLoop.Run(0.3f);
+        Assert.Equal(new[] { 50, 100 }, completions);
         Assert.Equal(("ended", true), events.Single());
     }
 
@@ -686,6 +699,20 @@ public unsafe class WorldTests : IDisposable
             untimed.UpdateCountdown();
         }
         Assert.Equal(new[] { 1f }, endings);
+
+        // A started countdown runs by itself and completes once; a stopped one stands still.
+        int completed = 0;
+        var started = new CountDownTimer(1f);
+        started.OnCompleted.AddListener(() => completed++);
+        started.StartCountDown();
+        var stopped = new CountDownTimer(1f);
+        stopped.StartCountDown();
+        PlayerLoop.Run(0.5f, 0.25f);
+        stopped.Stop();
+        float stoppedAt = stopped.currentTimeInSeconds;
+        PlayerLoop.Run(1f, 0.25f);
+        Assert.Equal((1, stoppedAt), (completed, stopped.currentTimeInSeconds));
+        Assert.True(stoppedAt < 1f);
     }
 
     [Fact]
@@ -717,16 +744,16 @@ public unsafe class WorldTests : IDisposable
     }
 
     [Fact]
-    public void J52_ObjectiveDirectionPointer_ShowsAfterFiveSeconds_AndNeverForAMarker2D()
+    public void J52_ObjectiveDirectionPointer_ShowsAfterFiveSeconds_NeverEarlyForAMarker2D_AndAlwaysOutOfRange()
     {
         PlayerLoop.Reset();
         On(typeof(IGameplayPlayerManager), "IsSinglePlayer", (o, a) => Box(false));
-        On(typeof(BaseDirectionPointer), "IsOnScreen", (o, a) => Box(true));
         var pointer = new GameObject("pointer").AddComponent<ObjectiveDirectionPointer>();
         pointer.iconImage = new GameObject("icon").AddComponent<Image>();
         pointer.gameplayPlayerManager = Native<IGameplayPlayerManager>("IGameplayPlayerManager");
         var objective = new GameObject("objective").transform;
-        pointer.target = objective;
+        pointer.targetWorld = objective;
+        (pointer.centerDistance, pointer.targetRange) = (3, 10);
         Assert.False(pointer.AllowedToShow());
 
         pointer.OnTargetSet();
@@ -734,8 +761,11 @@ public unsafe class WorldTests : IDisposable
         Assert.False(pointer.AllowedToShow());
         PlayerLoop.Run(1.1f);
         Assert.True(pointer.AllowedToShow());
-        objective.gameObject.AddComponent<Marker2D>();
+        pointer.targetWorld = objective.gameObject.AddComponent<Marker2D>();
         Assert.False(pointer.AllowedToShow());
+        // A target beyond the range is pointed at whatever it is.
+        pointer.centerDistance = 12;
+        Assert.True(pointer.AllowedToShow());
     }
 
     [Fact]

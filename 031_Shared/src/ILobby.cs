@@ -37,8 +37,8 @@ public class ILobby : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
         // namespace and name must match the loaded native image, or every lookup below has no
         // class to search.
         Il2CppInterop.Runtime.Il2CppClassPointerStore<ILobby>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Networking.Shared.dll", "", "ILobby");
-        ILobby.NativeMethodInfoPtr_CanJoin = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ILobby>.NativeClassPtr, false, "CanJoin", "System.Threading.Tasks.Task<System.Boolean>");
-        ILobby.NativeMethodInfoPtr_GetData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ILobby>.NativeClassPtr, false, "GetData", "System.String", "System.String");
+        ILobby.NativeMethodInfoPtr_CanJoin_Public_Abstract_Virtual_New_Task_1_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ILobby>.NativeClassPtr, false, "CanJoin", "System.Threading.Tasks.Task<System.Boolean>");
+        ILobby.NativeMethodInfoPtr_GetData_Public_Abstract_Virtual_New_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ILobby>.NativeClassPtr, false, "GetData", "System.String", "System.String");
         // Tokens run one per method, in the order the methods are declared here. A token that no
         // longer matches the native metadata binds a wrapper to a different method without any
         // error at this point.
@@ -351,8 +351,8 @@ public class ILobby : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
     }
 
     // Called by the first-commit LobbyFiller; each forwards to the native interface method of its name.
-    private static readonly nint NativeMethodInfoPtr_CanJoin;
-    private static readonly nint NativeMethodInfoPtr_GetData;
+    private static readonly nint NativeMethodInfoPtr_CanJoin_Public_Abstract_Virtual_New_Task_1_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_GetData_Public_Abstract_Virtual_New_String_String_0;
 
     private unsafe nint CallVirtual(nint method, void** args) {
         var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), method), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exception);
@@ -365,13 +365,13 @@ public class ILobby : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase {
     /// hands back, awaitable here.
     /// </summary>
     public virtual unsafe System.Threading.Tasks.Task<bool> CanJoin () {
-        var task = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<bool>>(CallVirtual(ILobby.NativeMethodInfoPtr_CanJoin, null));
+        var task = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<bool>>(CallVirtual(ILobby.NativeMethodInfoPtr_CanJoin_Public_Abstract_Virtual_New_Task_1_Boolean_0, null));
         return (System.Threading.Tasks.Task<bool>)task.ManagedTask;
     }
 
     /// <summary>The lobby's data under this key; null when it has none.</summary>
     public virtual unsafe string GetData (string key) {
         var args = stackalloc nint[1] { Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(key) };
-        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(CallVirtual(ILobby.NativeMethodInfoPtr_GetData, (void**)args));
+        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(CallVirtual(ILobby.NativeMethodInfoPtr_GetData_Public_Abstract_Virtual_New_String_String_0, (void**)args));
     }
 }

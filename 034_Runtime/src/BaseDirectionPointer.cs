@@ -59,6 +59,9 @@ public class BaseDirectionPointer : MonoBehaviour
         NativeFieldInfoPtr_shouldRotateTowardsTarget = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseDirectionPointer>.NativeClassPtr, "shouldRotateTowardsTarget");
         NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseDirectionPointer>.NativeClassPtr, "target");
         NativeFieldInfoPtr_screenPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseDirectionPointer>.NativeClassPtr, "screenPosition");
+        NativeFieldInfoPtr_targetWorld = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseDirectionPointer>.NativeClassPtr, "targetWorld");
+        NativeFieldInfoPtr_centerDistance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseDirectionPointer>.NativeClassPtr, "centerDistance");
+        NativeFieldInfoPtr_targetRange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BaseDirectionPointer>.NativeClassPtr, "targetRange");
         // Methods are found by metadata token, so these numbers only match the exact build of the
         // native assembly they were taken from.
         NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BaseDirectionPointer>.NativeClassPtr, 100664712);
@@ -338,5 +341,39 @@ public class BaseDirectionPointer : MonoBehaviour
             *(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                         (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_screenPosition)) = value;
         }
+    }
+
+    // Called by the first-commit ObjectiveDirectionPointer; each reads the native field of its name.
+    private static readonly IntPtr NativeFieldInfoPtr_targetWorld;
+    private static readonly IntPtr NativeFieldInfoPtr_centerDistance;
+    private static readonly IntPtr NativeFieldInfoPtr_targetRange;
+
+    /// <summary>The component the pointer points at in the world.</summary>
+    public unsafe Component targetWorld
+    {
+        get
+        {
+            IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetWorld));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Component>(value);
+        }
+        set
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetWorld)), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    /// <summary>How far the target is from the centre of the screen.</summary>
+    public unsafe float centerDistance
+    {
+        get => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_centerDistance));
+        set => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_centerDistance)) = value;
+    }
+
+    /// <summary>The distance from the centre beyond which the target counts as out of view.</summary>
+    public unsafe float targetRange
+    {
+        get => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetRange));
+        set => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetRange)) = value;
     }
 }

@@ -11,7 +11,7 @@ public class ClickableButton : ButtonInteractionHook
     {
         Il2CppClassPointerStore<ClickableButton>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "", "ClickableButton");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ClickableButton>.NativeClassPtr);
-        NativeMethodInfoPtr_IsValid = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ClickableButton>.NativeClassPtr, false, "IsValid", "System.Boolean");
+        NativeMethodInfoPtr_IsValid_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ClickableButton>.NativeClassPtr, false, "IsValid", "System.Boolean");
     }
 
     public ClickableButton()
@@ -29,12 +29,12 @@ public class ClickableButton : ButtonInteractionHook
     public UnityEvent OnDown { get; } = new UnityEvent();
 
     // Called by the first-commit MatchmakingToggle.
-    private static readonly IntPtr NativeMethodInfoPtr_IsValid;
+    private static readonly IntPtr NativeMethodInfoPtr_IsValid_Public_Boolean_0;
 
     /// <summary>Whether the button can be used now.</summary>
     public unsafe bool IsValid()
     {
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValid, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValid_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }

@@ -1,5 +1,6 @@
 using System;
 using UnityEngine;
+using UnityEngine.Events;
 
 public class CompletionTracker : Il2CppSystem.Object
 {
@@ -47,4 +48,35 @@ public class CompletionTracker : Il2CppSystem.Object
         Update(1);
         OnProgressChanged?.Invoke((int)CurrentProgress, (int)TargetProgress);
     }
+
+    // Called by the first-commit OrderObjective.
+    /// <summary>
+    /// Raised by OnUpdate when the progress has changed since the last OnUpdate.
+    /// </summary>
+    public readonly UnityEvent OnDirty = new UnityEvent();
+
+    /// <summary>
+    /// Raised by OnUpdate, after OnDirty, while the target is reached.
+    /// </summary>
+    public readonly UnityEvent OnCompleted = new UnityEvent();
+
+    private float reportedProgress;
+
+    /// <summary>
+    /// Called each frame: reports a change of progress since the last call, and completion with it.
+    /// </summary>
+    public void OnUpdate()
+    {
+        if (CurrentProgress == reportedProgress)
+            return;
+        reportedProgress = CurrentProgress;
+        OnDirty.Invoke();
+        if (IsCompleted())
+            OnCompleted.Invoke();
+    }
+
+    /// <summary>
+    /// The completion in percent, 0 to 100.
+    /// </summary>
+    public float GetCompletion() => CalculateCompletionProgressRatio() * 100f;
 }

@@ -136,8 +136,8 @@ public partial class Controls : Il2CppSystem.Object
         // Runs the native class's own static initializer before any member is used, so native
         // statics are set up before the first field read or method call from managed code.
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
-        NativeMethodInfoPtr_SetSelected = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SetSelected", "System.Void", "UnityEngine.GameObject");
-        NativeMethodInfoPtr_FindAction = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "FindAction", "UnityEngine.InputSystem.InputAction", "System.String", "System.Boolean");
+        NativeMethodInfoPtr_SetSelected_Public_Void_GameObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SetSelected", "System.Void", "UnityEngine.GameObject");
+        NativeMethodInfoPtr_FindAction_Public_InputAction_String_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "FindAction", "UnityEngine.InputSystem.InputAction", "System.String", "System.Boolean");
         
         // The asset property is auto-implemented on the native side, so its storage is looked up
         // by the compiler-generated backing-field name. Renaming it to "asset" would make the
@@ -292,15 +292,15 @@ public partial class Controls : Il2CppSystem.Object
 
     // Called by the first-commit MatchmakingPreferencesUI and OrderObjective; each forwards to the
     // native method of its name.
-    private static readonly System.IntPtr NativeMethodInfoPtr_SetSelected;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetSelected_Public_Void_GameObject_0;
 
-    private static readonly System.IntPtr NativeMethodInfoPtr_FindAction;
+    private static readonly System.IntPtr NativeMethodInfoPtr_FindAction_Public_InputAction_String_Boolean_0;
 
     /// <summary>Moves the UI selection to this object.</summary>
     public unsafe void SetSelected(UnityEngine.GameObject gameObject)
     {
         System.IntPtr* args = stackalloc System.IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(gameObject) };
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSelected, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSelected_Public_Void_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -311,7 +311,7 @@ public partial class Controls : Il2CppSystem.Object
         void** args = stackalloc void*[2];
         args[0] = (void*)name;
         args[1] = &throwIfNotFound;
-        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindAction, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out System.IntPtr exc);
+        System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindAction_Public_InputAction_String_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out System.IntPtr exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.InputSystem.InputAction>(result);
     }

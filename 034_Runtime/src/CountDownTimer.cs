@@ -1,5 +1,7 @@
 using System;
+using System.Collections;
 using UnityEngine;
+using UnityEngine.Events;
 
 public class CountDownTimer : Il2CppSystem.Object
 {
@@ -70,5 +72,47 @@ public class CountDownTimer : Il2CppSystem.Object
         Update(Time.deltaTime);
         if (timeLimitInSeconds > 0 && !wasReached && IsTimeLimitReached())
             OnTimerEnded?.Invoke();
+    }
+
+    // Called by the first-commit OrderObjective.
+    /// <summary>
+    /// Raised once when a started countdown reaches the limit.
+    /// </summary>
+    public readonly UnityEvent OnCompleted = new UnityEvent();
+
+    private CoroutineRunner countDownRunner;
+
+    /// <summary>
+    /// Counts down in game time from now, frame by frame, until the limit is reached or Stop.
+    /// </summary>
+    public void StartCountDown()
+    {
+        Stop();
+        countDownRunner = new GameObject(nameof(CountDownTimer)).AddComponent<CoroutineRunner>();
+        countDownRunner.StartCoroutine(CountDown());
+    }
+
+    private IEnumerator CountDown()
+    {
+        while (!IsTimeLimitReached())
+        {
+            yield return null;
+            Update(Time.deltaTime);
+        }
+        OnCompleted.Invoke();
+        Stop();
+    }
+
+    /// <summary>
+    /// Stops a started countdown where it is.
+    /// </summary>
+    public void Stop()
+    {
+        if (countDownRunner != null)
+        {
+            countDownRunner.StopAllCoroutines();
+            UnityEngine.Object.Destroy(countDownRunner.gameObject);
+        }
+        countDownRunner = null;
     }
 }

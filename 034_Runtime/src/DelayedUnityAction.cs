@@ -5,14 +5,14 @@ using UnityEngine;
 namespace Gameplay.Player
 {
     /// <summary>
-    /// Runs an action once, a delay in game time after it is made. The wait runs on a runner object
-    /// of its own, which goes away once the action has run.
+    /// Runs an action once, a delay in game time after it is made. The wait runs on a coroutine
+    /// runner of its own, which goes away once the action has run.
     /// </summary>
     public class DelayedUnityAction
     {
         public DelayedUnityAction(float delay, Action action)
         {
-            var runner = new GameObject(nameof(DelayedUnityAction)).AddComponent<Runner>();
+            var runner = new GameObject(nameof(DelayedUnityAction)).AddComponent<CoroutineRunner>();
             runner.StartCoroutine(Run(runner.gameObject, delay, action));
         }
 
@@ -21,10 +21,6 @@ namespace Gameplay.Player
             yield return new WaitForSeconds(delay);
             action();
             UnityEngine.Object.Destroy(runner);
-        }
-
-        private class Runner : MonoBehaviour
-        {
         }
     }
 }

@@ -64,7 +64,7 @@ public class EnchantmentInfo : Il2CppSystem.Object
 		EnchantmentInfo.NativeMethodInfoPtr_get_Level_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EnchantmentInfo>.NativeClassPtr, 100663332);
 		EnchantmentInfo.NativeMethodInfoPtr_set_Level_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EnchantmentInfo>.NativeClassPtr, 100663333);
 		EnchantmentInfo.NativeMethodInfoPtr__ctor_Public_Void_StatType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EnchantmentInfo>.NativeClassPtr, 100663334);
-		EnchantmentInfo.NativeMethodInfoPtr_get_Name = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnchantmentInfo>.NativeClassPtr, false, "get_Name", "System.String");
+		EnchantmentInfo.NativeMethodInfoPtr_get_Name_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnchantmentInfo>.NativeClassPtr, false, "get_Name", "System.String");
 	}
 	
 	/// <summary>
@@ -107,14 +107,14 @@ public class EnchantmentInfo : Il2CppSystem.Object
 		}
 	}
 	
-	private static readonly IntPtr NativeMethodInfoPtr_get_Name;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_get_String_0;
 
 	public unsafe string Name
 	{
 		get
 		{
 			IntPtr exc;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(EnchantmentInfo.NativeMethodInfoPtr_get_Name, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(EnchantmentInfo.NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(obj);
 		}

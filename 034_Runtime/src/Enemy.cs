@@ -123,9 +123,9 @@ public class Enemy : UnityEngine.MonoBehaviour
         Enemy.NativeMethodInfoPtr_ShouldDespawnBecauseUnseen_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, 100665525);
         Enemy.NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, 100665526);
         Enemy.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, 100665527);
-        Enemy.NativeMethodInfoPtr_get_isAlive = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, false, "get_isAlive", "System.Boolean");
-        Enemy.NativeMethodInfoPtr_ApplyDamage = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, false, "ApplyDamage", "System.Void", "PlayerSpellDamageInfo");
-        Enemy.NativeMethodInfoPtr_ApplyDamageOverNetwork = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, false, "ApplyDamageOverNetwork", "System.Void", "PlayerSpellDamageInfo");
+        Enemy.NativeMethodInfoPtr_get_isAlive_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, false, "get_isAlive", "System.Boolean");
+        Enemy.NativeMethodInfoPtr_ApplyDamage_Public_Void_PlayerSpellDamageInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, false, "ApplyDamage", "System.Void", "PlayerSpellDamageInfo");
+        Enemy.NativeMethodInfoPtr_ApplyDamageOverNetwork_Public_Void_PlayerSpellDamageInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, false, "ApplyDamageOverNetwork", "System.Void", "PlayerSpellDamageInfo");
 
 
         Enemy.NativeFieldInfoPtr_deathSound = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, "deathSound");
@@ -828,25 +828,25 @@ public class Enemy : UnityEngine.MonoBehaviour
     }
 
     // Called by the first-commit LaserCollisionChecker; each forwards to the native member of its name.
-    private static readonly System.IntPtr NativeMethodInfoPtr_get_isAlive;
-    private static readonly System.IntPtr NativeMethodInfoPtr_ApplyDamage;
-    private static readonly System.IntPtr NativeMethodInfoPtr_ApplyDamageOverNetwork;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_isAlive_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ApplyDamage_Public_Void_PlayerSpellDamageInfo_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ApplyDamageOverNetwork_Public_Void_PlayerSpellDamageInfo_0;
 
     public unsafe bool isAlive
     {
         get
         {
-            System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Enemy.NativeMethodInfoPtr_get_isAlive, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out System.IntPtr exc);
+            System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Enemy.NativeMethodInfoPtr_get_isAlive_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out System.IntPtr exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
     /// <summary>Lowers this enemy's health by the damage on this client.</summary>
-    public unsafe void ApplyDamage(PlayerSpellDamageInfo damageInfo) => InvokeWithDamageInfo(Enemy.NativeMethodInfoPtr_ApplyDamage, damageInfo);
+    public unsafe void ApplyDamage(PlayerSpellDamageInfo damageInfo) => InvokeWithDamageInfo(Enemy.NativeMethodInfoPtr_ApplyDamage_Public_Void_PlayerSpellDamageInfo_0, damageInfo);
 
     /// <summary>Sends the damage to the other clients.</summary>
-    public unsafe void ApplyDamageOverNetwork(PlayerSpellDamageInfo damageInfo) => InvokeWithDamageInfo(Enemy.NativeMethodInfoPtr_ApplyDamageOverNetwork, damageInfo);
+    public unsafe void ApplyDamageOverNetwork(PlayerSpellDamageInfo damageInfo) => InvokeWithDamageInfo(Enemy.NativeMethodInfoPtr_ApplyDamageOverNetwork_Public_Void_PlayerSpellDamageInfo_0, damageInfo);
 
     private unsafe void InvokeWithDamageInfo(System.IntPtr method, PlayerSpellDamageInfo damageInfo)
     {

@@ -27,4 +27,9 @@ public class GameState
     }
 
     public bool IsQuickplayLobby() => GetGameMode(SquadLobbyManager.Singleton.MySquadLobby) == GameMode.Quickplay;
+
+    /// <summary>The game's state as it truly stands: the one instance.</summary>
+    public static GameState True => Instance;
+
+    public readonly GameStateDynamic gameStateDynamic = new GameStateDynamic();
 }

@@ -102,11 +102,11 @@ public class GameplayPlayer : NetworkBehaviour, IPlayer
         NativeMethodInfoPtr_HandleTeleportStart_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666811);
         NativeMethodInfoPtr_PreventPlayerFromCollidingWithOtherObjects_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666812);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666813);
-        NativeMethodInfoPtr_get_OverrideHeatlh = IL2CPP.GetIl2CppMethod(classPtr, false, "get_OverrideHeatlh", "OverrideHealth");
-        NativeMethodInfoPtr_get_Status = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Status", "PlayerStatusValue");
-        NativeMethodInfoPtr_add_stateChanged = IL2CPP.GetIl2CppMethod(classPtr, false, "add_stateChanged", "System.Void", "System.Action<PlayerStatus>");
-        NativeMethodInfoPtr_remove_stateChanged = IL2CPP.GetIl2CppMethod(classPtr, false, "remove_stateChanged", "System.Void", "System.Action<PlayerStatus>");
-        NativeMethodInfoPtr_get_status = IL2CPP.GetIl2CppMethod(classPtr, false, "get_status", "PlayerStatus");
+        NativeMethodInfoPtr_get_OverrideHeatlh_Public_get_OverrideHealth_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_OverrideHeatlh", "OverrideHealth");
+        NativeMethodInfoPtr_get_Status_Public_get_PlayerStatusValue_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Status", "PlayerStatusValue");
+        NativeMethodInfoPtr_add_stateChanged_Public_add_Void_Action_1_PlayerStatus_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "add_stateChanged", "System.Void", "System.Action<PlayerStatus>");
+        NativeMethodInfoPtr_remove_stateChanged_Public_rem_Void_Action_1_PlayerStatus_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "remove_stateChanged", "System.Void", "System.Action<PlayerStatus>");
+        NativeMethodInfoPtr_get_status_Public_get_PlayerStatus_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_status", "PlayerStatus");
 
 
         NativeMethodInfoPtr_IsInRange_Public_Boolean_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsInRange", "System.Boolean", "UnityEngine.Vector3", "System.Single");
@@ -424,25 +424,25 @@ public class GameplayPlayer : NetworkBehaviour, IPlayer
 
     // Called by the first-commit LowHealthScreenEffectVisualizer and PlayerHealthDisplay; each
     // forwards to the native member of its name.
-    static readonly nint NativeMethodInfoPtr_get_OverrideHeatlh;
-    static readonly nint NativeMethodInfoPtr_get_Status;
-    static readonly nint NativeMethodInfoPtr_add_stateChanged;
-    static readonly nint NativeMethodInfoPtr_remove_stateChanged;
-    static readonly nint NativeMethodInfoPtr_get_status;
+    static readonly nint NativeMethodInfoPtr_get_OverrideHeatlh_Public_get_OverrideHealth_0;
+    static readonly nint NativeMethodInfoPtr_get_Status_Public_get_PlayerStatusValue_0;
+    static readonly nint NativeMethodInfoPtr_add_stateChanged_Public_add_Void_Action_1_PlayerStatus_0;
+    static readonly nint NativeMethodInfoPtr_remove_stateChanged_Public_rem_Void_Action_1_PlayerStatus_0;
+    static readonly nint NativeMethodInfoPtr_get_status_Public_get_PlayerStatus_0;
 
     /// <summary>The player's health as shown, with its current and maximum value.</summary>
-    public unsafe OverrideHealth OverrideHeatlh => ToObject<OverrideHealth>(Invoke(NativeMethodInfoPtr_get_OverrideHeatlh, null));
+    public unsafe OverrideHealth OverrideHeatlh => ToObject<OverrideHealth>(Invoke(NativeMethodInfoPtr_get_OverrideHeatlh_Public_get_OverrideHealth_0, null));
 
     /// <summary>The player's status, synced over the network.</summary>
-    public unsafe PlayerStatusValue Status => ToObject<PlayerStatusValue>(Invoke(NativeMethodInfoPtr_get_Status, null));
+    public unsafe PlayerStatusValue Status => ToObject<PlayerStatusValue>(Invoke(NativeMethodInfoPtr_get_Status_Public_get_PlayerStatusValue_0, null));
 
     public unsafe event System.Action<PlayerStatus> stateChanged
     {
-        add { nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Action<PlayerStatus>)value) }; Invoke(NativeMethodInfoPtr_add_stateChanged, (void**)args); }
-        remove { nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Action<PlayerStatus>)value) }; Invoke(NativeMethodInfoPtr_remove_stateChanged, (void**)args); }
+        add { nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Action<PlayerStatus>)value) }; Invoke(NativeMethodInfoPtr_add_stateChanged_Public_add_Void_Action_1_PlayerStatus_0, (void**)args); }
+        remove { nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Action<PlayerStatus>)value) }; Invoke(NativeMethodInfoPtr_remove_stateChanged_Public_rem_Void_Action_1_PlayerStatus_0, (void**)args); }
     }
 
-    public unsafe PlayerStatus status => *(PlayerStatus*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_get_status, null));
+    public unsafe PlayerStatus status => *(PlayerStatus*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_get_status_Public_get_PlayerStatus_0, null));
 
     /// <summary>The player's health: its health container.</summary>
     public PlayerHealthContainer Health => HealthContainer;

@@ -56,7 +56,7 @@ public class HealthStateAnimations : MonoBehaviour
         NativeFieldInfoPtr_IsInStore = IL2CPP.GetIl2CppField(classPointer, "IsInStore");
         NativeFieldInfoPtr_hasBeenAlive = IL2CPP.GetIl2CppField(classPointer, "hasBeenAlive");
         NativeFieldInfoPtr_state = IL2CPP.GetIl2CppField(classPointer, "state");
-        NativeMethodInfoPtr_SetAnimatorState = IL2CPP.GetIl2CppMethod(classPointer, false, "SetAnimatorState", "System.Void", "System.Nullable<HealthStateAnimations.HealthState>");
+        NativeMethodInfoPtr_SetAnimatorState_Public_Void_Nullable_1_HealthState_0 = IL2CPP.GetIl2CppMethod(classPointer, false, "SetAnimatorState", "System.Void", "System.Nullable<HealthStateAnimations.HealthState>");
         // Methods are resolved by metadata token rather than name, so these numbers must match the
         // loaded native assembly exactly.
         NativeMethodInfoPtr_PlayPlayerStateChangeAnimation_Public_Void_PlayerStatus_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100667312);
@@ -205,7 +205,7 @@ public class HealthStateAnimations : MonoBehaviour
 
     // Called by the first-commit PlayerHealthDisplay; each forwards to the native member of its name.
     private static readonly IntPtr NativeFieldInfoPtr_state;
-    private static readonly IntPtr NativeMethodInfoPtr_SetAnimatorState;
+    private static readonly IntPtr NativeMethodInfoPtr_SetAnimatorState_Public_Void_Nullable_1_HealthState_0;
 
     /// <summary>The health states the animator plays.</summary>
     public enum HealthState
@@ -222,7 +222,7 @@ public class HealthStateAnimations : MonoBehaviour
     public unsafe void SetAnimatorState(HealthState? healthState)
     {
         IntPtr* arguments = stackalloc IntPtr[1] { (IntPtr)(&healthState) };
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetAnimatorState, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out IntPtr exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetAnimatorState_Public_Void_Nullable_1_HealthState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

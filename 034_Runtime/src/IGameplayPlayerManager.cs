@@ -167,21 +167,21 @@ public class IGameplayPlayerManager : Il2CppObjectBase
         {
             Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "", "IGameplayPlayerManager");
             IGameplayPlayerManager.NativeMethodInfoPtr_SetLocalMotor = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "SetLocalMotor", "System.Void", "Runtime.Player.PlayerMotor");
-            IGameplayPlayerManager.NativeMethodInfoPtr_get_gameplayPlayer = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "get_gameplayPlayer", "GameplayPlayer");
-            IGameplayPlayerManager.NativeMethodInfoPtr_get_GhostTransformAccess = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "get_GhostTransformAccess", "UnityEngine.Transform");
-            IGameplayPlayerManager.NativeMethodInfoPtr_get_player = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "get_player", "System.UInt64");
-            IGameplayPlayerManager.NativeMethodInfoPtr_GetActions = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "GetActions", "Controls");
-            IGameplayPlayerManager.NativeMethodInfoPtr_GetLayerMask = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "GetLayerMask", "UnityEngine.LayerMask");
-            IGameplayPlayerManager.NativeMethodInfoPtr_GetRadialTaskHUD = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "GetRadialTaskHUD", "RadialTaskHUD");
-            IGameplayPlayerManager.NativeMethodInfoPtr_add_OnLocalPlayerIdentitySpawned = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "add_OnLocalPlayerIdentitySpawned", "System.Void", "System.Action<GameplayPlayerIdentity>");
-            IGameplayPlayerManager.NativeMethodInfoPtr_remove_OnLocalPlayerIdentitySpawned = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "remove_OnLocalPlayerIdentitySpawned", "System.Void", "System.Action<GameplayPlayerIdentity>");
-            IGameplayPlayerManager.NativeMethodInfoPtr_add_OnLocalPlayerSpawned = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "add_OnLocalPlayerSpawned", "System.Void", "System.Action<GameplayPlayer>");
-            IGameplayPlayerManager.NativeMethodInfoPtr_remove_OnLocalPlayerSpawned = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "remove_OnLocalPlayerSpawned", "System.Void", "System.Action<GameplayPlayer>");
-            IGameplayPlayerManager.NativeMethodInfoPtr_add_OnLocalReviveZoneSpawned = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "add_OnLocalReviveZoneSpawned", "System.Void", "System.Action<PlayerReviveZone>");
-            IGameplayPlayerManager.NativeMethodInfoPtr_remove_OnLocalReviveZoneSpawned = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "remove_OnLocalReviveZoneSpawned", "System.Void", "System.Action<PlayerReviveZone>");
-            IGameplayPlayerManager.NativeMethodInfoPtr_get_localPlayerIdentity = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "get_localPlayerIdentity", "GameplayPlayerIdentity");
-            IGameplayPlayerManager.NativeMethodInfoPtr_get_localPlayer = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "get_localPlayer", "GameplayPlayer");
-            IGameplayPlayerManager.NativeMethodInfoPtr_get_localReviveZone = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "get_localReviveZone", "PlayerReviveZone");
+            IGameplayPlayerManager.NativeMethodInfoPtr_get_gameplayPlayer_Public_Abstract_Virtual_New_get_GameplayPlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "get_gameplayPlayer", "GameplayPlayer");
+            IGameplayPlayerManager.NativeMethodInfoPtr_get_GhostTransformAccess_Public_Abstract_Virtual_New_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "get_GhostTransformAccess", "UnityEngine.Transform");
+            IGameplayPlayerManager.NativeMethodInfoPtr_get_player_Public_Abstract_Virtual_New_get_UInt64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "get_player", "System.UInt64");
+            IGameplayPlayerManager.NativeMethodInfoPtr_GetActions_Public_Abstract_Virtual_New_Controls_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "GetActions", "Controls");
+            IGameplayPlayerManager.NativeMethodInfoPtr_GetLayerMask_Public_Abstract_Virtual_New_LayerMask_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "GetLayerMask", "UnityEngine.LayerMask");
+            IGameplayPlayerManager.NativeMethodInfoPtr_GetRadialTaskHUD_Public_Abstract_Virtual_New_RadialTaskHUD_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "GetRadialTaskHUD", "RadialTaskHUD");
+            IGameplayPlayerManager.NativeMethodInfoPtr_add_OnLocalPlayerIdentitySpawned_Public_Abstract_Virtual_New_add_Void_Action_1_GameplayPlayerIdentity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "add_OnLocalPlayerIdentitySpawned", "System.Void", "System.Action<GameplayPlayerIdentity>");
+            IGameplayPlayerManager.NativeMethodInfoPtr_remove_OnLocalPlayerIdentitySpawned_Public_Abstract_Virtual_New_rem_Void_Action_1_GameplayPlayerIdentity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "remove_OnLocalPlayerIdentitySpawned", "System.Void", "System.Action<GameplayPlayerIdentity>");
+            IGameplayPlayerManager.NativeMethodInfoPtr_add_OnLocalPlayerSpawned_Public_Abstract_Virtual_New_add_Void_Action_1_GameplayPlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "add_OnLocalPlayerSpawned", "System.Void", "System.Action<GameplayPlayer>");
+            IGameplayPlayerManager.NativeMethodInfoPtr_remove_OnLocalPlayerSpawned_Public_Abstract_Virtual_New_rem_Void_Action_1_GameplayPlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "remove_OnLocalPlayerSpawned", "System.Void", "System.Action<GameplayPlayer>");
+            IGameplayPlayerManager.NativeMethodInfoPtr_add_OnLocalReviveZoneSpawned_Public_Abstract_Virtual_New_add_Void_Action_1_PlayerReviveZone_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "add_OnLocalReviveZoneSpawned", "System.Void", "System.Action<PlayerReviveZone>");
+            IGameplayPlayerManager.NativeMethodInfoPtr_remove_OnLocalReviveZoneSpawned_Public_Abstract_Virtual_New_rem_Void_Action_1_PlayerReviveZone_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "remove_OnLocalReviveZoneSpawned", "System.Void", "System.Action<PlayerReviveZone>");
+            IGameplayPlayerManager.NativeMethodInfoPtr_get_localPlayerIdentity_Public_Abstract_Virtual_New_get_GameplayPlayerIdentity_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "get_localPlayerIdentity", "GameplayPlayerIdentity");
+            IGameplayPlayerManager.NativeMethodInfoPtr_get_localPlayer_Public_Abstract_Virtual_New_get_GameplayPlayer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "get_localPlayer", "GameplayPlayer");
+            IGameplayPlayerManager.NativeMethodInfoPtr_get_localReviveZone_Public_Abstract_Virtual_New_get_PlayerReviveZone_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, false, "get_localReviveZone", "PlayerReviveZone");
             IGameplayPlayerManager.NativeMethodInfoPtr_get_TargetablePlayers_Public_Abstract_Virtual_New_get_List_1_GameplayPlayer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, 100667399);
             IGameplayPlayerManager.NativeMethodInfoPtr_get_Identities_Public_Abstract_Virtual_New_get_List_1_GameplayPlayerIdentity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, 100667400);
             IGameplayPlayerManager.NativeMethodInfoPtr_get_LocalIdentity_Public_Abstract_Virtual_New_get_IGameplayPlayerIdentity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IGameplayPlayerManager>.NativeClassPtr, 100667401);
@@ -325,21 +325,21 @@ public class IGameplayPlayerManager : Il2CppObjectBase
         // The members below are called by first-commit files (LaserCollisionChecker, PlayerGhost,
         // ObjectiveDirectionPointer, OrderObjective, PlayerHealthDisplay); each forwards to the native
         // interface method of its name.
-        private static readonly nint NativeMethodInfoPtr_get_gameplayPlayer;
-        private static readonly nint NativeMethodInfoPtr_get_GhostTransformAccess;
-        private static readonly nint NativeMethodInfoPtr_get_player;
-        private static readonly nint NativeMethodInfoPtr_GetActions;
-        private static readonly nint NativeMethodInfoPtr_GetLayerMask;
-        private static readonly nint NativeMethodInfoPtr_GetRadialTaskHUD;
-        private static readonly nint NativeMethodInfoPtr_add_OnLocalPlayerIdentitySpawned;
-        private static readonly nint NativeMethodInfoPtr_remove_OnLocalPlayerIdentitySpawned;
-        private static readonly nint NativeMethodInfoPtr_add_OnLocalPlayerSpawned;
-        private static readonly nint NativeMethodInfoPtr_remove_OnLocalPlayerSpawned;
-        private static readonly nint NativeMethodInfoPtr_add_OnLocalReviveZoneSpawned;
-        private static readonly nint NativeMethodInfoPtr_remove_OnLocalReviveZoneSpawned;
-        private static readonly nint NativeMethodInfoPtr_get_localPlayerIdentity;
-        private static readonly nint NativeMethodInfoPtr_get_localPlayer;
-        private static readonly nint NativeMethodInfoPtr_get_localReviveZone;
+        private static readonly nint NativeMethodInfoPtr_get_gameplayPlayer_Public_Abstract_Virtual_New_get_GameplayPlayer_0;
+        private static readonly nint NativeMethodInfoPtr_get_GhostTransformAccess_Public_Abstract_Virtual_New_get_Transform_0;
+        private static readonly nint NativeMethodInfoPtr_get_player_Public_Abstract_Virtual_New_get_UInt64_0;
+        private static readonly nint NativeMethodInfoPtr_GetActions_Public_Abstract_Virtual_New_Controls_0;
+        private static readonly nint NativeMethodInfoPtr_GetLayerMask_Public_Abstract_Virtual_New_LayerMask_0;
+        private static readonly nint NativeMethodInfoPtr_GetRadialTaskHUD_Public_Abstract_Virtual_New_RadialTaskHUD_0;
+        private static readonly nint NativeMethodInfoPtr_add_OnLocalPlayerIdentitySpawned_Public_Abstract_Virtual_New_add_Void_Action_1_GameplayPlayerIdentity_0;
+        private static readonly nint NativeMethodInfoPtr_remove_OnLocalPlayerIdentitySpawned_Public_Abstract_Virtual_New_rem_Void_Action_1_GameplayPlayerIdentity_0;
+        private static readonly nint NativeMethodInfoPtr_add_OnLocalPlayerSpawned_Public_Abstract_Virtual_New_add_Void_Action_1_GameplayPlayer_0;
+        private static readonly nint NativeMethodInfoPtr_remove_OnLocalPlayerSpawned_Public_Abstract_Virtual_New_rem_Void_Action_1_GameplayPlayer_0;
+        private static readonly nint NativeMethodInfoPtr_add_OnLocalReviveZoneSpawned_Public_Abstract_Virtual_New_add_Void_Action_1_PlayerReviveZone_0;
+        private static readonly nint NativeMethodInfoPtr_remove_OnLocalReviveZoneSpawned_Public_Abstract_Virtual_New_rem_Void_Action_1_PlayerReviveZone_0;
+        private static readonly nint NativeMethodInfoPtr_get_localPlayerIdentity_Public_Abstract_Virtual_New_get_GameplayPlayerIdentity_0;
+        private static readonly nint NativeMethodInfoPtr_get_localPlayer_Public_Abstract_Virtual_New_get_GameplayPlayer_0;
+        private static readonly nint NativeMethodInfoPtr_get_localReviveZone_Public_Abstract_Virtual_New_get_PlayerReviveZone_0;
 
         private unsafe nint CallVirtual(nint method, void** args)
         {
@@ -361,49 +361,49 @@ public class IGameplayPlayerManager : Il2CppObjectBase
         }
 
         /// <summary>The local player's gameplay player.</summary>
-        public virtual GameplayPlayer gameplayPlayer => Get<GameplayPlayer>(NativeMethodInfoPtr_get_gameplayPlayer);
+        public virtual GameplayPlayer gameplayPlayer => Get<GameplayPlayer>(NativeMethodInfoPtr_get_gameplayPlayer_Public_Abstract_Virtual_New_get_GameplayPlayer_0);
 
         /// <summary>The transform whose position the local player's ghost follows.</summary>
-        public virtual UnityEngine.Transform GhostTransformAccess => Get<UnityEngine.Transform>(NativeMethodInfoPtr_get_GhostTransformAccess);
+        public virtual UnityEngine.Transform GhostTransformAccess => Get<UnityEngine.Transform>(NativeMethodInfoPtr_get_GhostTransformAccess_Public_Abstract_Virtual_New_get_Transform_0);
 
         /// <summary>The local player's id.</summary>
-        public unsafe virtual ulong player => *(ulong*)IL2CPP.il2cpp_object_unbox(CallVirtual(NativeMethodInfoPtr_get_player, null));
+        public unsafe virtual ulong player => *(ulong*)IL2CPP.il2cpp_object_unbox(CallVirtual(NativeMethodInfoPtr_get_player_Public_Abstract_Virtual_New_get_UInt64_0, null));
 
         /// <summary>The local player's input actions.</summary>
-        public virtual Controls GetActions() => Get<Controls>(NativeMethodInfoPtr_GetActions);
+        public virtual Controls GetActions() => Get<Controls>(NativeMethodInfoPtr_GetActions_Public_Abstract_Virtual_New_Controls_0);
 
         /// <summary>The layers that block the players.</summary>
-        public unsafe virtual UnityEngine.LayerMask GetLayerMask() => *(UnityEngine.LayerMask*)IL2CPP.il2cpp_object_unbox(CallVirtual(NativeMethodInfoPtr_GetLayerMask, null));
+        public unsafe virtual UnityEngine.LayerMask GetLayerMask() => *(UnityEngine.LayerMask*)IL2CPP.il2cpp_object_unbox(CallVirtual(NativeMethodInfoPtr_GetLayerMask_Public_Abstract_Virtual_New_LayerMask_0, null));
 
         /// <summary>The local player's radial task progress display.</summary>
-        public virtual RadialTaskHUD GetRadialTaskHUD() => Get<RadialTaskHUD>(NativeMethodInfoPtr_GetRadialTaskHUD);
+        public virtual RadialTaskHUD GetRadialTaskHUD() => Get<RadialTaskHUD>(NativeMethodInfoPtr_GetRadialTaskHUD_Public_Abstract_Virtual_New_RadialTaskHUD_0);
 
         public virtual event System.Action<GameplayPlayerIdentity> OnLocalPlayerIdentitySpawned
         {
-            add => Call(NativeMethodInfoPtr_add_OnLocalPlayerIdentitySpawned, (Il2CppSystem.Action<GameplayPlayerIdentity>)value);
-            remove => Call(NativeMethodInfoPtr_remove_OnLocalPlayerIdentitySpawned, (Il2CppSystem.Action<GameplayPlayerIdentity>)value);
+            add => Call(NativeMethodInfoPtr_add_OnLocalPlayerIdentitySpawned_Public_Abstract_Virtual_New_add_Void_Action_1_GameplayPlayerIdentity_0, (Il2CppSystem.Action<GameplayPlayerIdentity>)value);
+            remove => Call(NativeMethodInfoPtr_remove_OnLocalPlayerIdentitySpawned_Public_Abstract_Virtual_New_rem_Void_Action_1_GameplayPlayerIdentity_0, (Il2CppSystem.Action<GameplayPlayerIdentity>)value);
         }
 
         public virtual event System.Action<GameplayPlayer> OnLocalPlayerSpawned
         {
-            add => Call(NativeMethodInfoPtr_add_OnLocalPlayerSpawned, (Il2CppSystem.Action<GameplayPlayer>)value);
-            remove => Call(NativeMethodInfoPtr_remove_OnLocalPlayerSpawned, (Il2CppSystem.Action<GameplayPlayer>)value);
+            add => Call(NativeMethodInfoPtr_add_OnLocalPlayerSpawned_Public_Abstract_Virtual_New_add_Void_Action_1_GameplayPlayer_0, (Il2CppSystem.Action<GameplayPlayer>)value);
+            remove => Call(NativeMethodInfoPtr_remove_OnLocalPlayerSpawned_Public_Abstract_Virtual_New_rem_Void_Action_1_GameplayPlayer_0, (Il2CppSystem.Action<GameplayPlayer>)value);
         }
 
         public virtual event System.Action<PlayerReviveZone> OnLocalReviveZoneSpawned
         {
-            add => Call(NativeMethodInfoPtr_add_OnLocalReviveZoneSpawned, (Il2CppSystem.Action<PlayerReviveZone>)value);
-            remove => Call(NativeMethodInfoPtr_remove_OnLocalReviveZoneSpawned, (Il2CppSystem.Action<PlayerReviveZone>)value);
+            add => Call(NativeMethodInfoPtr_add_OnLocalReviveZoneSpawned_Public_Abstract_Virtual_New_add_Void_Action_1_PlayerReviveZone_0, (Il2CppSystem.Action<PlayerReviveZone>)value);
+            remove => Call(NativeMethodInfoPtr_remove_OnLocalReviveZoneSpawned_Public_Abstract_Virtual_New_rem_Void_Action_1_PlayerReviveZone_0, (Il2CppSystem.Action<PlayerReviveZone>)value);
         }
 
         /// <summary>Null until the local player's identity has spawned.</summary>
-        public virtual GameplayPlayerIdentity localPlayerIdentity => Get<GameplayPlayerIdentity>(NativeMethodInfoPtr_get_localPlayerIdentity);
+        public virtual GameplayPlayerIdentity localPlayerIdentity => Get<GameplayPlayerIdentity>(NativeMethodInfoPtr_get_localPlayerIdentity_Public_Abstract_Virtual_New_get_GameplayPlayerIdentity_0);
 
         /// <summary>Null until the local player has spawned.</summary>
-        public virtual GameplayPlayer localPlayer => Get<GameplayPlayer>(NativeMethodInfoPtr_get_localPlayer);
+        public virtual GameplayPlayer localPlayer => Get<GameplayPlayer>(NativeMethodInfoPtr_get_localPlayer_Public_Abstract_Virtual_New_get_GameplayPlayer_0);
 
         /// <summary>Null while the local player has no revive zone.</summary>
-        public virtual PlayerReviveZone localReviveZone => Get<PlayerReviveZone>(NativeMethodInfoPtr_get_localReviveZone);
+        public virtual PlayerReviveZone localReviveZone => Get<PlayerReviveZone>(NativeMethodInfoPtr_get_localReviveZone_Public_Abstract_Virtual_New_get_PlayerReviveZone_0);
 
         private static readonly nint NativeMethodInfoPtr_get_ActivePlayers_Public_Abstract_Virtual_New_get_List_1_GameplayPlayer_0;
         private static readonly nint NativeMethodInfoPtr_get_PlayerCache_Public_Abstract_Virtual_New_get_List_1_GameplayPlayer_0;

@@ -49,6 +49,11 @@ public class ISpellTargeter : Il2CppObjectBase
 		Il2CppClassPointerStore<ISpellTargeter>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "", "ISpellTargeter");
 		ISpellTargeter.NativeMethodInfoPtr_GetTargets_Public_Abstract_Virtual_New_IEnumerable_1_SpellTarget_SpellTargeterConfig_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISpellTargeter>.NativeClassPtr, 100672449);
 		IntPtr cls = Il2CppClassPointerStore<ISpellTargeter>.NativeClassPtr;
+		NativeMethodInfoPtr_get_SpellTarget_Public_Abstract_Virtual_New_get_SpellTarget_0 = IL2CPP.GetIl2CppMethod(cls, false, "get_SpellTarget", "SpellTarget");
+		NativeMethodInfoPtr_get_Lifetime_Public_Abstract_Virtual_New_get_Single_0 = IL2CPP.GetIl2CppMethod(cls, false, "get_Lifetime", "System.Single");
+		NativeMethodInfoPtr_TargetStart_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(cls, false, "TargetStart", "System.Void");
+		NativeMethodInfoPtr_TargetEnd_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(cls, false, "TargetEnd", "System.Void");
+		NativeMethodInfoPtr_Complete_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(cls, false, "Complete", "System.Void");
 		NativeMethodInfoPtr_SetTarget_Public_Abstract_Virtual_New_Void_SpellTarget_0 = IL2CPP.GetIl2CppMethod(cls, false, "SetTarget", "System.Void", "SpellTarget");
 		NativeMethodInfoPtr_SetStartAndDirection_Public_Abstract_Virtual_New_Void_Vector2_AimDirection_0 = IL2CPP.GetIl2CppMethod(cls, false, "SetStartAndDirection", "System.Void", "UnityEngine.Vector2", "AimDirection");
 		NativeMethodInfoPtr_Update_Public_Abstract_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(cls, false, "Update", "System.Void");
@@ -106,4 +111,33 @@ public class ISpellTargeter : Il2CppObjectBase
 			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<SpellTarget>>(result);
 		}
 	}
+
+	// Called by the first-commit Plant; each forwards to the native interface member of its name.
+	private static readonly IntPtr NativeMethodInfoPtr_get_SpellTarget_Public_Abstract_Virtual_New_get_SpellTarget_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Lifetime_Public_Abstract_Virtual_New_get_Single_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TargetStart_Public_Abstract_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TargetEnd_Public_Abstract_Virtual_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Complete_Public_Abstract_Virtual_New_Void_0;
+
+	/// <summary>The target the targeter holds now; null when it has none.</summary>
+	public unsafe virtual SpellTarget SpellTarget
+	{
+		get
+		{
+			IntPtr result = InvokeVirtual(NativeMethodInfoPtr_get_SpellTarget_Public_Abstract_Virtual_New_get_SpellTarget_0, null);
+			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<SpellTarget>(result);
+		}
+	}
+
+	/// <summary>How long the targeting spell lasts, in seconds.</summary>
+	public unsafe virtual float Lifetime => *(float*)IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_get_Lifetime_Public_Abstract_Virtual_New_get_Single_0, null));
+
+	/// <summary>The targeting of one attack starts.</summary>
+	public unsafe virtual void TargetStart() => InvokeVirtual(NativeMethodInfoPtr_TargetStart_Public_Abstract_Virtual_New_Void_0, null);
+
+	/// <summary>The targeting of one attack ends.</summary>
+	public unsafe virtual void TargetEnd() => InvokeVirtual(NativeMethodInfoPtr_TargetEnd_Public_Abstract_Virtual_New_Void_0, null);
+
+	/// <summary>The targeting spell is done.</summary>
+	public unsafe virtual void Complete() => InvokeVirtual(NativeMethodInfoPtr_Complete_Public_Abstract_Virtual_New_Void_0, null);
 }

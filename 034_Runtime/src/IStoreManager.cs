@@ -117,8 +117,8 @@ public class IStoreManager : Il2CppObjectBase
         // Two resolved pointers have no wrapper method in this class.
         IStoreManager.NativeMethodInfoPtr_AllowShopsToBeShownWithDelay_Public_Abstract_Virtual_New_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, 100673071);
         IStoreManager.NativeMethodInfoPtr_OfferStoreToAllPlayers_Public_Abstract_Virtual_New_Void_StoreType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, 100673072);
-        IStoreManager.NativeMethodInfoPtr_get_isInStore = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, false, "get_isInStore", "System.Boolean");
-        IStoreManager.NativeMethodInfoPtr_SetActiveObjectiveCompletion = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, false, "SetActiveObjectiveCompletion", "System.Void", "System.Int32");
+        IStoreManager.NativeMethodInfoPtr_get_isInStore_Public_Abstract_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, false, "get_isInStore", "System.Boolean");
+        IStoreManager.NativeMethodInfoPtr_SetActiveObjectiveCompletion_Public_Abstract_Virtual_New_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, false, "SetActiveObjectiveCompletion", "System.Void", "System.Int32");
 
         IStoreManager.NativeMethodInfoPtr_EarnCurrencyFromObjective_Public_Abstract_Virtual_New_Void_GameplayPlayer_Int64_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, false, "EarnCurrencyFromObjective", "System.Void", "GameplayPlayer", "System.Int64", "System.Boolean");
         IStoreManager.NativeMethodInfoPtr_AddToStore_Public_Abstract_Virtual_New_Void_StoreId_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IStoreManager>.NativeClassPtr, false, "AddToStore", "System.Void", "StoreId");
@@ -143,16 +143,16 @@ public class IStoreManager : Il2CppObjectBase
 
     // Called by the first-commit PlayerHealthDisplay and OrderObjective; each forwards to the native
     // interface method of its name.
-    private static readonly nint NativeMethodInfoPtr_get_isInStore;
+    private static readonly nint NativeMethodInfoPtr_get_isInStore_Public_Abstract_Virtual_New_get_Boolean_0;
 
-    private static readonly nint NativeMethodInfoPtr_SetActiveObjectiveCompletion;
+    private static readonly nint NativeMethodInfoPtr_SetActiveObjectiveCompletion_Public_Abstract_Virtual_New_Void_Int32_0;
 
     /// <summary>Whether the local player is in a store.</summary>
     public virtual unsafe bool isInStore
     {
         get
         {
-            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_isInStore), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_isInStore_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -163,7 +163,7 @@ public class IStoreManager : Il2CppObjectBase
     {
         void** args = stackalloc void*[1];
         args[0] = &completion;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetActiveObjectiveCompletion), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out nint exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetActiveObjectiveCompletion_Public_Abstract_Virtual_New_Void_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out nint exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -2,6 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using VContainer;
 using Common.Extensions;
+using GeneratedCodeForCpp.Generated;
 using Networking.Shared;
 using Cinemachine;
 
@@ -56,18 +57,24 @@ public class ObjectiveDirectionPointer : BaseDirectionPointer {
       }
 
 
-      // Multiplayer takes this branch: e.g. a target set at 10 s passes at 15 s unless it is a
-      // Marker2D.
-      if(!gameplayPlayerManager.IsSinglePlayer()) {
-         if(Time.unscaledTime - startPointingTime >= MultiplayerDelay && target.GetComponent<Marker2D>() == null) {
+      // Multiplayer, and single player with the modifier, share this branch: e.g. a target set at
+      // 10 s passes at 15 s unless it is a Marker2D.
+      if(!gameplayPlayerManager.IsSinglePlayer() || (gameplayPlayerManager.IsSinglePlayer() && IsFastObjectivePointerModifierActive())) {
+         if(Time.unscaledTime - startPointingTime >= MultiplayerDelay && targetWorld is not Marker2D) {
             return true;
          }
       } else if(Time.unscaledTime - startPointingTime < MultiplayerDelay) {
          return false;
       }
 
-      // Reached when the delay has passed in single player, or when the branch above did not
-      // return: the pointer shows while the target is off screen.
-      return !IsOnScreen();
+      // Reached when the delay has passed in single player without the modifier, or when the
+      // branch above did not return.
+      return centerDistance >= targetRange;
+   }
+
+   bool IsFastObjectivePointerModifierActive() {
+      return gameplayPlayerManager.IsSinglePlayer() &&
+         GameState.True.gameStateDynamic.inventory.Has(FastObjectivePointerModifier.Code) &&
+         gameplayPlayerManager.player != GameState.True.gameStateDynamic.player.playerServersideData.playerSteamId;
    }
 }

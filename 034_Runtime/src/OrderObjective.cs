@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using Il2CppPhasmophobia.Objectives;
-using Il2CppAssemblies;
 using Unity.Netcode;
 using UnityEngine;
 using UnityEngine.InputSystem;
@@ -31,9 +30,14 @@ public class OrderObjective : NetworkBehaviour, IAmObjective
     [SerializeField] public int interactions = 0;
     [SerializeField] private int interactableObjectsAmount = 0;
 
+    void Awake()
+    {
+        SubscribeToEvents();
+    }
+
     private void Update()
     {
-        timeLimitTimer?.Update(Time.deltaTime);
+        completionTracker.OnUpdate();
     }
 
     [Inject]
@@ -85,9 +89,6 @@ public class OrderObjective : NetworkBehaviour, IAmObjective
     private void SpawnInteractablesSequence()
     {
         interactableObjectsAmount = baseAmountOfInteractableObjects + (int)Math.Round((gameplayPlayerManager.Identities.Count - 1) * amountOfInteractableObjectsPerExtraPlayer);
-        // One step per interactable, taken in order.
-        completionTracker = new CompletionTracker(interactableObjectsAmount);
-        SubscribeToEvents();
         var positions = GetSpawnPositions();
 
         for (var i = 0; i < interactableObjectsAmount; i++)
@@ -96,13 +97,14 @@ public class OrderObjective : NetworkBehaviour, IAmObjective
             SpawnInteractable(positions[i]);
         }
 
-        // The countdown runs from here, ticked by Update.
-        timeLimitTimer = new CountDownTimer(timeLimitInSeconds);
-        timeLimitTimer.OnUpdated += () =>
+        gameplayPlayerManager.GetActions().Enable();
+
+        timeLimitTimer.OnCompleted.AddListener((UnityEngine.Events.UnityAction)(() =>
         {
-            if (!IsSpawned || !timeLimitTimer.IsTimeLimitReached()) return;
+            if (!IsSpawned) return;
             EndObjectiveRpc(false);
-        };
+        }));
+        timeLimitTimer.StartCountDown();
     }
 
     private List<Vector3> GetSpawnPositions()
@@ -182,7 +184,7 @@ public class OrderObjective : NetworkBehaviour, IAmObjective
 
     private bool IsPositionOccupiedByObstacle(Vector3 position)
     {
-        var hit = Physics.OverlapSphere(position, 1.5f, Layers.ObstacleMask);
+        var hit = Physics.OverlapSphere(position, 1.5f, gameplayPlayerManager.GetLayerMask());
 
         if (hit.Length <= 0) return false;
 
@@ -193,13 +195,8 @@ public class OrderObjective : NetworkBehaviour, IAmObjective
 
     void SubscribeToEvents()
     {
-        completionTracker.OnUpdated += OnCompletionUpdated;
-    }
-
-    void OnCompletionUpdated()
-    {
-        UpdateCompletionRpc((int)completionTracker.CurrentProgress);
-        if (completionTracker.IsCompleted()) EndObjectiveRpc(true);
+        completionTracker.OnDirty.AddListener((UnityEngine.Events.UnityAction)(() => UpdateCompletionRpc((int)completionTracker.GetCompletion())));
+        completionTracker.OnCompleted.AddListener((UnityEngine.Events.UnityAction)(() => EndObjectiveRpc(true)));
     }
 
     private void SpawnInteractable(Vector3 randomPosition)
@@ -210,10 +207,19 @@ public class OrderObjective : NetworkBehaviour, IAmObjective
             Quaternion.identity
         );
 
+        var currentInteractableIndex = interactableObjects!.Count;
+
         var interactable = instance.GetComponent<OrderObjectiveInteractable>();
 
-        interactable.Construct(gameplayPlayerManager);
-        interactable.add_OnInteract(new Action<OrderObjectiveInteractable>(OnInteract));
+        interactable.Construct(
+            "Vynthax Interaction",
+            () => OnInteract(interactable),
+            storeManager,
+            gameplayPlayerManager.GetActions(),
+            objectiveDirector,
+            directionPointerManager,
+            currentInteractableIndex
+        );
 
         instance.Spawn();
         interactableObjects.Add(interactable);
@@ -221,7 +227,7 @@ public class OrderObjective : NetworkBehaviour, IAmObjective
 
     private void OnInteract(OrderObjectiveInteractable interactable)
     {
-        UpdateInteractableState(interactableObjects.IndexOf(interactable));
+        UpdateInteractableState(interactable.GetIndex());
     }
 
     private void UpdateInteractableState(int interactableId)
@@ -267,7 +273,8 @@ public class OrderObjective : NetworkBehaviour, IAmObjective
     [Rpc(SendTo.ClientsAndHost, RequireOwnership = false)]
     private void UpdateCompletionRpc(int completion)
     {
-        Debug.Log($"Order objective: {completion} steps done, progress {GetStepProgressForFeedback()}");
+        storeManager.SetActiveObjectiveCompletion(completion);
+        gameplayPlayerManager.GetRadialTaskHUD().SetFillAmount(GetStepProgressForFeedback());
     }
 
     private void OnCorrectInteraction(int interactableId)
@@ -284,9 +291,9 @@ public class OrderObjective : NetworkBehaviour, IAmObjective
 
     private float GetStepProgressForFeedback()
     {
-        var current = completionTracker.CurrentProgress;
+        var current = (float)completionTracker.CurrentProgress;
 
-        return current / completionTracker.TargetProgress;
+        return current / (float)completionTracker.TargetProgress;
     }
 
     [Rpc(SendTo.Everyone, RequireOwnership = false)]
@@ -299,7 +306,8 @@ public class OrderObjective : NetworkBehaviour, IAmObjective
 
     private void UnsubscribeFromEvents()
     {
-        completionTracker.OnUpdated -= OnCompletionUpdated;
+        completionTracker.OnDirty.RemoveAllListeners();
+        completionTracker.OnCompleted.RemoveAllListeners();
     }
 
     public void EndObjective(bool isSuccessful)
@@ -313,7 +321,7 @@ public class OrderObjective : NetworkBehaviour, IAmObjective
         {
             foreach (var interactable in interactableObjects)
             {
-                interactable.animationPlayer.PlayObjectiveCompletedAnimation();
+                interactable.PlayEndAnimation();
                 yield return new WaitForSeconds(0.5f);
             }
         }
@@ -325,14 +333,15 @@ public class OrderObjective : NetworkBehaviour, IAmObjective
 
         UnsubscribeFromEvents();
 
-        // Dropping the timer stops its countdown.
-        timeLimitTimer = null;
+        timeLimitTimer.Stop();
 
         yield return new WaitForSeconds(0.2f);
 
         StartCoroutine(PlayEndAnimations(isSuccessful));
 
         objectiveDirector.NotifyObjectiveEnded(this, isSuccessful);
+
+        gameplayPlayerManager.GetActions().FindAction("Interact").RemoveAllBindingOverrides();
 
         if (IsServer)
         {
@@ -346,10 +355,9 @@ public class OrderObjective : NetworkBehaviour, IAmObjective
     IEnumerator DespawnAfterDelay()
     {
         var despawnDelay = CalculateDespawnDelay();
-        yield return new WaitForSeconds(despawnDelay);
         foreach (var obj in interactableObjects)
         {
-            obj.NetworkObject.Despawn();
+            obj.NetworkObject.StartCoroutine(obj.Despawn(despawnDelay));
         }
 
         yield return new WaitForSeconds(1f);

@@ -22,6 +22,9 @@ public class OrderObjectiveInteractable : NetworkBehaviour
 		// Runs the native static initializer before any field is read, so that static values such
 		// as OrderInteractableRadius are already set when first accessed.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<OrderObjectiveInteractable>.NativeClassPtr);
+		OrderObjectiveInteractable.NativeMethodInfoPtr_Construct_Public_Void_String_Action_IStoreManager_Controls_IObjectiveDirector_IDirectionPointerManager_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OrderObjectiveInteractable>.NativeClassPtr, false, "Construct", "System.Void", "System.String", "System.Action", "IStoreManager", "Controls", "IObjectiveDirector", "IDirectionPointerManager", "System.Int32");
+		OrderObjectiveInteractable.NativeMethodInfoPtr_GetIndex_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OrderObjectiveInteractable>.NativeClassPtr, false, "GetIndex", "System.Int32");
+		OrderObjectiveInteractable.NativeMethodInfoPtr_PlayEndAnimation_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<OrderObjectiveInteractable>.NativeClassPtr, false, "PlayEndAnimation", "System.Void");
 		OrderObjectiveInteractable.NativeFieldInfoPtr_OnInteract = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OrderObjectiveInteractable>.NativeClassPtr, "OnInteract");
 		OrderObjectiveInteractable.NativeFieldInfoPtr_animationPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OrderObjectiveInteractable>.NativeClassPtr, "animationPlayer");
 		OrderObjectiveInteractable.NativeFieldInfoPtr_soundsPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OrderObjectiveInteractable>.NativeClassPtr, "soundsPlayer");
@@ -565,5 +568,52 @@ public class OrderObjectiveInteractable : NetworkBehaviour
 		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+	}
+
+	// Called by the first-commit OrderObjective.
+	private static readonly IntPtr NativeMethodInfoPtr_Construct_Public_Void_String_Action_IStoreManager_Controls_IObjectiveDirector_IDirectionPointerManager_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetIndex_Public_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_PlayEndAnimation_Public_Void_0;
+
+	/// <summary>
+	/// Sets the interactable up: its name, what an interaction runs, the services it uses, the
+	/// player's actions and its place in the order. Forwards to the native method.
+	/// </summary>
+	public unsafe void Construct(string name, Action onInteract, IStoreManager storeManager, Controls actions, IObjectiveDirector objectiveDirector, IDirectionPointerManager directionPointerManager, int index)
+	{
+		nint* args = stackalloc nint[7];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(name);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Action)onInteract);
+		args[2] = IL2CPP.Il2CppObjectBaseToPtr(storeManager);
+		args[3] = IL2CPP.Il2CppObjectBaseToPtr(actions);
+		args[4] = IL2CPP.Il2CppObjectBaseToPtr(objectiveDirector);
+		args[5] = IL2CPP.Il2CppObjectBaseToPtr(directionPointerManager);
+		args[6] = (nint)(&index);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construct_Public_Void_String_Action_IStoreManager_Controls_IObjectiveDirector_IDirectionPointerManager_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>The interactable's place in the order, as given to Construct.</summary>
+	public unsafe int GetIndex()
+	{
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIndex_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public unsafe void PlayEndAnimation()
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayEndAnimation_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
+	/// Despawns the interactable's network object after the delay; a coroutine for the object's
+	/// own StartCoroutine.
+	/// </summary>
+	public System.Collections.IEnumerator Despawn(float delay)
+	{
+		yield return new WaitForSeconds(delay);
+		NetworkObject.Despawn();
 	}
 }

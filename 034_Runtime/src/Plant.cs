@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Linq;
 using DataStructures.Abilities;
 using Cinemachine;
 using Unity.Netcode;
@@ -72,13 +71,17 @@ public class Plant : MonoBehaviour
       this.plantConfig = plantConfig;
       // The plant has spawned: Update throws the seed ThrowSeedDuration from now.
       plantSpawnedTime = Time.time;
-      healEffectObject.gameObject.SetActive(plantConfig.DamageInfo.WillHealBecauseOfVariant);
+      healEffectObject.gameObject.SetActive(plantConfig.plantType == PlantType.Heal);
 
+      var upgrades = GetComponent<SpellUpgrades>();
       // Damage is taken here, before the variant bonus. The bonus therefore changes
-      // the config's damage but not originalDamage, which is what hits use.
-      originalDamage = plantConfig.DamageInfo.Damage;
-      originalSize = plantConfig.Size;
-      if (plantConfig.AmountOfSizeAndDamageIncreases != 0)
+      // plantConfig.plantDamage but not originalDamage, which is what hits use. For example,
+      // damage 10 with a potency multiplier of 1.5 gives 15.
+      originalDamage = plantConfig.plantDamage * upgrades.potency.PotencyMultiplier;
+      // Radius grows linearly with size level. For example, radius 2 plus level 3 times an upgrade
+      // step of 0.5 gives 3.5.
+      originalSize = plantConfig.radius + (upgrades.size.Level * InitialSizeUpgrade);
+      if (plantConfig.variantTypeId != 0)
          ApplySizeAndDamageIncreasesVariant();
 
       ApplySizeToVisuals();
@@ -90,7 +93,7 @@ public class Plant : MonoBehaviour
 
       Vector3 _startPosition = attackerTransform.position;
          Quaternion _startRotation = seedVisual.transform.rotation;
-         Vector3 _targetPosition = GetTarget().transform.position;
+         Vector3 _targetPosition = plantTargeter.SpellTarget.transform.position;
          // The extra 15-degree pitch about the x axis tilts the seed's nose toward the direction
          // it travels.
          Quaternion _targetRotation = Quaternion.LookRotation(_targetPosition - _startPosition, Vector3.up) * Quaternion.Euler(15f, 0f, 0f);
@@ -113,27 +116,27 @@ public class Plant : MonoBehaviour
 
    void MoveTowardsClosestTarget()
    {
-      transform.position = GetTarget().transform.position;
+      transform.position = plantTargeter.SpellTarget.transform.position;
    }
 
    IEnumerator PerformMultipleAttacks()
       {
          while (!LifeTimeExhausted())
          {
-            while (GetTarget() != null)
+            while (plantTargeter.SpellTarget != null && !plantConfig.isPermanent)
             {
                if (LifeTimeExhausted())
                {
                   yield break;
                }
 
-               var spellTarget = GetTarget();
+               var spellTarget = plantTargeter.SpellTarget;
 
                if(spellTarget == null)
                   yield break;
 
-               StartCoroutine(PerformSingleAttack(spellTarget));
-               yield return new WaitForSeconds(plantConfig.DamageTickRate);
+               StartCoroutine(PerformSingleAttack(plantTargeter.SpellTarget));
+               yield return new WaitForSeconds(plantConfig.cooldown);
             }
 
          yield return null;
@@ -143,48 +146,45 @@ public class Plant : MonoBehaviour
    bool LifeTimeExhausted()
    {
       // Lifetime is counted from spawn time, so it includes the seed throw.
-      return plantSpawnedTime + plantConfig.LifeTime <= Time.time;
-   }
-
-   /// <summary>The first target the targeter gives for the plant, or null.</summary>
-   SpellTarget GetTarget()
-   {
-      var config = new SpellTargeterConfig(new Il2CppSystem.Nullable<int>(1), new Il2CppSystem.Collections.Generic.List<IWhereStatement>(), new Il2CppSystem.Collections.Generic.List<IOrderStatement>());
-      return plantTargeter.GetTargets(config)?.FirstOrDefault();
+      return plantSpawnedTime + plantTargeter.Lifetime <= Time.time;
    }
 
    IEnumerator PerformSingleAttack(SpellTarget target)
    {
-      animations.TriggerAttackAnimation();
-      sounds.PlayAttackSound();
+      plantTargeter.TargetStart();
+      plantTargeter.TargetEnd();
       attacking = false;
 
       FaceTarget(target.transform);
       // The hit lands 0.6 seconds after the plant turns, and cleanup follows 0.5 seconds later.
       yield return new WaitForSeconds(0.6f);
 
-      ApplyDamage(target.Hitbox);
+      // The cast requires the target's connectedObject to be a Hitbox.
+      ApplyDamage((Hitbox)target.connectedObject);
 
       yield return new WaitForSeconds(0.5f);
       seedThrowComplete = false;
       attacking = false;
       healEffectObject.SetActive(false);
+
+      HitboxGate.Instance.RemoveHitboxOwnership(gameObject);
+      plantTargeter.Complete(); 
    }
 
    void ApplySizeAndDamageIncreasesVariant()
    {
       // This changes the config's fields in place. For example, a factor of 0.2 turns radius 2
       // into 2.4, which then sizes the particles and the explosion.
-      plantConfig.DamageInfo.Damage += plantConfig.DamageInfo.Damage * SizeAndDamageIncreaseForVariant;
-      plantConfig._Size_k__BackingField = plantConfig.Size + plantConfig.Size * SizeAndDamageIncreaseForVariant;
+      plantConfig.plantDamage += plantConfig.plantDamage * SizeAndDamageIncreaseForVariant;
+      plantConfig.radius += plantConfig.radius * SizeAndDamageIncreaseForVariant;
    }
 
    void ApplySizeToVisuals()
    {
-      foreach (var particles in GetComponentsInChildren<ParticleSystem>())
+      foreach (var spellParticle in GetComponentsInChildren<SpellParticles>())
       {
-         var shapeModule = particles.shape;
-         shapeModule.radius = plantConfig.Size;
+         var shapeModule = spellParticle.particles.shape;
+         shapeModule.radius = plantConfig.radius;
       }
    }
 
@@ -203,26 +203,35 @@ public class Plant : MonoBehaviour
 
    void ApplyDamage(Hitbox target)
    {
-      var attackable = target.HealthContainer;
+      // Hitting a PlayerDestinationClick only charges the owner's score cost; no damage is
+      // applied.
+      if (target.GetComponent<PlayerDestinationClick>() != null)
+      {
+         AugmentationHandler.Instance.OwnerAttackedByPlant(plantConfig.damageInvulnerabilityScoreCost,gameObject);
+         return;
+      }
+
+      var attackable = target.GetComponentInChildren<PlayerAttackable>();
 
       if(attackable == null )
          return;
 
-      // An invulnerable target gets neither the damage nor the heal.
-      if (attackable.CanNotTakeDamage())
+      // An invulnerable target gets neither the pushback nor the damage or heal.
+      if (attackable.invulnerable.invulnerabilityActive)
       {
          return;
       }
 
-      if (plantConfig.DamageInfo.WillHealBecauseOfVariant)
+      attackable.Hit(0,plantConfig.pushBack);
+
+      if (plantConfig.plantType == PlantType.Heal)
       {
-         attackable.AddHealth(originalDamage);
+         attackable.Heal(originalDamage);
       }
       else
       {
-         var hit = plantConfig.DamageInfo.Copy();
-         hit.Damage = originalDamage;
-         target.Hit(hit);
+         attackable.Hit(originalDamage, plantConfig.pushBack);
+         AugmentationHandler.Instance.OwnerAttackedByPlant(plantConfig.damageInvulnerabilityScoreCost,gameObject);
       }
    }
 
@@ -239,10 +248,12 @@ public class Plant : MonoBehaviour
    void ExplodeAtEnd()
    {
       var effectObject = Instantiate(explosionPrefab, transform.position, Quaternion.identity);
+      var effect = effectObject.GetComponent<PlantExplosionEffect>();
       // The explosion is scaled uniformly by the final radius, variant bonus included.
-      effectObject.transform.localScale = new Vector3(plantConfig.Size, plantConfig.Size, plantConfig.Size);
+      effect.transform.localScale = new Vector3(plantConfig.radius, plantConfig.radius, plantConfig.radius);
+      effect.plantType = plantConfig.plantType;
       // The effect removes itself after 2 seconds, independent of the plant.
-      Destroy(effectObject, 2);
+      Destroy(effect.gameObject, 2);
       NetworkObject.Destroy(gameObject);
    }
 }

@@ -12,7 +12,7 @@ public class PlayerProfile : Il2CppSystem.Object
     {
         Il2CppClassPointerStore<PlayerProfile>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "", "PlayerProfile");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerProfile>.NativeClassPtr);
-        NativeMethodInfoPtr_tryGetReviveZone = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerProfile>.NativeClassPtr, false, "tryGetReviveZone", "System.Boolean", "PlayerReviveZone&");
+        NativeMethodInfoPtr_tryGetReviveZone_Public_Boolean_byref_PlayerReviveZone_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerProfile>.NativeClassPtr, false, "tryGetReviveZone", "System.Boolean", "PlayerReviveZone&");
     }
 
     public PlayerProfile(IntPtr pointer) : base(pointer) { }
@@ -34,7 +34,7 @@ public class PlayerProfile : Il2CppSystem.Object
     }
 
     // Called by the first-commit PlayerHealthDisplay and LowHealthScreenEffectVisualizer.
-    private static readonly IntPtr NativeMethodInfoPtr_tryGetReviveZone;
+    private static readonly IntPtr NativeMethodInfoPtr_tryGetReviveZone_Public_Boolean_byref_PlayerReviveZone_0;
 
     /// <summary>The player's body in play.</summary>
     public unsafe GameplayPlayer Unit
@@ -49,7 +49,7 @@ public class PlayerProfile : Il2CppSystem.Object
         IntPtr zone = IntPtr.Zero;
         void** args = stackalloc void*[1];
         args[0] = &zone;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_tryGetReviveZone, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_tryGetReviveZone_Public_Boolean_byref_PlayerReviveZone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         reviveZone = zone == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlayerReviveZone>(zone);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);

@@ -9,17 +9,17 @@ using Il2CppInterop.Runtime.Runtime;
 /// </summary>
 public class PlayerStatusValue : Il2CppSystem.Object
 {
-    private static readonly IntPtr NativeMethodInfoPtr_get_Preview;
-    private static readonly IntPtr NativeMethodInfoPtr_add_OnValueChanged;
-    private static readonly IntPtr NativeMethodInfoPtr_remove_OnValueChanged;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Preview_Public_get_PlayerStatusValue_0;
+    private static readonly IntPtr NativeMethodInfoPtr_add_OnValueChanged_Public_add_Void_Action_1_PlayerStatus_0;
+    private static readonly IntPtr NativeMethodInfoPtr_remove_OnValueChanged_Public_rem_Void_Action_1_PlayerStatus_0;
 
     static PlayerStatusValue()
     {
         Il2CppClassPointerStore<PlayerStatusValue>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "", "PlayerStatusValue");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerStatusValue>.NativeClassPtr);
-        NativeMethodInfoPtr_get_Preview = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerStatusValue>.NativeClassPtr, false, "get_Preview", "PlayerStatusValue");
-        NativeMethodInfoPtr_add_OnValueChanged = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerStatusValue>.NativeClassPtr, false, "add_OnValueChanged", "System.Void", "System.Action<PlayerStatus>");
-        NativeMethodInfoPtr_remove_OnValueChanged = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerStatusValue>.NativeClassPtr, false, "remove_OnValueChanged", "System.Void", "System.Action<PlayerStatus>");
+        NativeMethodInfoPtr_get_Preview_Public_get_PlayerStatusValue_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerStatusValue>.NativeClassPtr, false, "get_Preview", "PlayerStatusValue");
+        NativeMethodInfoPtr_add_OnValueChanged_Public_add_Void_Action_1_PlayerStatus_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerStatusValue>.NativeClassPtr, false, "add_OnValueChanged", "System.Void", "System.Action<PlayerStatus>");
+        NativeMethodInfoPtr_remove_OnValueChanged_Public_rem_Void_Action_1_PlayerStatus_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerStatusValue>.NativeClassPtr, false, "remove_OnValueChanged", "System.Void", "System.Action<PlayerStatus>");
     }
 
     public PlayerStatusValue(IntPtr pointer) : base(pointer)
@@ -30,7 +30,7 @@ public class PlayerStatusValue : Il2CppSystem.Object
     {
         get
         {
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Preview, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Preview_Public_get_PlayerStatusValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<PlayerStatusValue>(result);
         }
@@ -38,8 +38,8 @@ public class PlayerStatusValue : Il2CppSystem.Object
 
     public event Action<PlayerStatus> OnValueChanged
     {
-        add => Invoke(NativeMethodInfoPtr_add_OnValueChanged, (Il2CppSystem.Action<PlayerStatus>)value);
-        remove => Invoke(NativeMethodInfoPtr_remove_OnValueChanged, (Il2CppSystem.Action<PlayerStatus>)value);
+        add => Invoke(NativeMethodInfoPtr_add_OnValueChanged_Public_add_Void_Action_1_PlayerStatus_0, (Il2CppSystem.Action<PlayerStatus>)value);
+        remove => Invoke(NativeMethodInfoPtr_remove_OnValueChanged_Public_rem_Void_Action_1_PlayerStatus_0, (Il2CppSystem.Action<PlayerStatus>)value);
     }
 
     private unsafe void Invoke(IntPtr method, Il2CppSystem.Object handler)

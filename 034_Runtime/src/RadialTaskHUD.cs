@@ -7,13 +7,13 @@ using Il2CppInterop.Runtime.Runtime;
 /// </summary>
 public class RadialTaskHUD : UnityEngine.MonoBehaviour
 {
-    private static readonly IntPtr NativeMethodInfoPtr_SetFillAmount;
+    private static readonly IntPtr NativeMethodInfoPtr_SetFillAmount_Public_Void_Single_0;
 
     static RadialTaskHUD()
     {
         Il2CppClassPointerStore<RadialTaskHUD>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "", "RadialTaskHUD");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RadialTaskHUD>.NativeClassPtr);
-        NativeMethodInfoPtr_SetFillAmount = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RadialTaskHUD>.NativeClassPtr, false, "SetFillAmount", "System.Void", "System.Single");
+        NativeMethodInfoPtr_SetFillAmount_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RadialTaskHUD>.NativeClassPtr, false, "SetFillAmount", "System.Void", "System.Single");
     }
 
     public RadialTaskHUD(IntPtr pointer) : base(pointer)
@@ -25,7 +25,7 @@ public class RadialTaskHUD : UnityEngine.MonoBehaviour
     {
         void** args = stackalloc void*[1];
         args[0] = &fillAmount;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFillAmount, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFillAmount_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

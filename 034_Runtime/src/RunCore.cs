@@ -10,15 +10,15 @@ namespace ProgressionData
     /// </summary>
     public class RunCore : Il2CppSystem.Object
     {
-        private static readonly IntPtr NativeMethodInfoPtr_get_Instance;
-        private static readonly IntPtr NativeMethodInfoPtr_KitContainsPickup;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_RunCore_0;
+        private static readonly IntPtr NativeMethodInfoPtr_KitContainsPickup_Public_Boolean_Int32_0;
 
         static RunCore()
         {
             Il2CppClassPointerStore<RunCore>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "ProgressionData", "RunCore");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RunCore>.NativeClassPtr);
-            NativeMethodInfoPtr_get_Instance = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RunCore>.NativeClassPtr, false, "get_Instance", "ProgressionData.RunCore");
-            NativeMethodInfoPtr_KitContainsPickup = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RunCore>.NativeClassPtr, false, "KitContainsPickup", "System.Boolean", "System.Int32");
+            NativeMethodInfoPtr_get_Instance_Public_Static_get_RunCore_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RunCore>.NativeClassPtr, false, "get_Instance", "ProgressionData.RunCore");
+            NativeMethodInfoPtr_KitContainsPickup_Public_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RunCore>.NativeClassPtr, false, "KitContainsPickup", "System.Boolean", "System.Int32");
         }
 
         public RunCore(IntPtr pointer) : base(pointer)
@@ -29,7 +29,7 @@ namespace ProgressionData
         {
             get
             {
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance, IntPtr.Zero, null, out IntPtr exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_RunCore_0, IntPtr.Zero, null, out IntPtr exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<RunCore>(result);
             }
@@ -39,7 +39,7 @@ namespace ProgressionData
         {
             void** args = stackalloc void*[1];
             args[0] = &pickup;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KitContainsPickup, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KitContainsPickup_Public_Boolean_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }

@@ -120,4 +120,9 @@ public class SpellTarget : MonoBehaviour {
 		HealthContainer = root.GetComponentInChildren<HealthContainer>();
 		hitLocation = position;
 	}
+
+	/// <summary>
+	/// The object this target is connected to, which attacks hit: its hitbox (Plant).
+	/// </summary>
+	public Component connectedObject => hitbox;
 }

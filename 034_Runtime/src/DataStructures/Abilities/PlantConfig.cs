@@ -455,4 +455,63 @@ public class PlantConfig : Il2CppSystem.Object
 		// The constructor handle is looked up here, but none of the code in this class invokes it.
 		NativeMethodInfoPtr__ctor_Public_Void_UInt64_PlayerSpellDamageInfo_ElementType_Single_Single_Single_Boolean_Boolean_Vector3_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlantConfig>.NativeClassPtr, 100672200);
 	}
+
+	// Called by the first-commit Plant; each reads and writes the native field of its name.
+	private IntPtr Field(string name) => IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlantConfig>.NativeClassPtr, name));
+
+	/// <summary>Whether the plant heals or damages what it attacks.</summary>
+	public unsafe PlantType plantType
+	{
+		get => *(PlantType*)Field(nameof(plantType));
+		set => *(PlantType*)Field(nameof(plantType)) = value;
+	}
+
+	/// <summary>The damage (or healing) of one attack, before upgrades.</summary>
+	public unsafe float plantDamage
+	{
+		get => *(float*)Field(nameof(plantDamage));
+		set => *(float*)Field(nameof(plantDamage)) = value;
+	}
+
+	/// <summary>The radius of the plant's effect.</summary>
+	public unsafe float radius
+	{
+		get => *(float*)Field(nameof(radius));
+		set => *(float*)Field(nameof(radius)) = value;
+	}
+
+	/// <summary>The variant of the plant; zero for none.</summary>
+	public unsafe int variantTypeId
+	{
+		get => *(int*)Field(nameof(variantTypeId));
+		set => *(int*)Field(nameof(variantTypeId)) = value;
+	}
+
+	/// <summary>A permanent plant attacks nothing.</summary>
+	public unsafe bool isPermanent
+	{
+		get => *(bool*)Field(nameof(isPermanent));
+		set => *(bool*)Field(nameof(isPermanent)) = value;
+	}
+
+	/// <summary>The seconds between two attacks.</summary>
+	public unsafe float cooldown
+	{
+		get => *(float*)Field(nameof(cooldown));
+		set => *(float*)Field(nameof(cooldown)) = value;
+	}
+
+	/// <summary>How hard an attack pushes its target back.</summary>
+	public unsafe float pushBack
+	{
+		get => *(float*)Field(nameof(pushBack));
+		set => *(float*)Field(nameof(pushBack)) = value;
+	}
+
+	/// <summary>The score its owner pays when the plant attacks the owner.</summary>
+	public unsafe int damageInvulnerabilityScoreCost
+	{
+		get => *(int*)Field(nameof(damageInvulnerabilityScoreCost));
+		set => *(int*)Field(nameof(damageInvulnerabilityScoreCost)) = value;
+	}
 }
