@@ -23,11 +23,29 @@ public class Collectable : NetworkBehaviour
 
     public bool hasBeenPickedUp = false;
 
-    private void OnTriggerEnter(Collider other) { }
+    /// <summary>
+    /// The first player to touch it collects it; it goes once its collect effect has had
+    /// despawnDelay seconds to play.
+    /// </summary>
+    private void OnTriggerEnter(Collider other)
+    {
+        var player = other.GetComponentInParent<GameplayPlayer>();
+        if (hasBeenPickedUp || player == null) return;
+        hasBeenPickedUp = true;
+        OnCollected?.Invoke(this, player.OwnerClientId);
+        collectEffect.Play();
+        Invoke(nameof(DespawnDelayed), despawnDelay);
+    }
 
-    private void DespawnDelayed() { }
+    private void DespawnDelayed() => Despawn();
 
-    public void Despawn() { }
+    /// <summary>
+    /// Only the server despawns network objects.
+    /// </summary>
+    public void Despawn()
+    {
+        if (IsServer) NetworkObject.Despawn();
+    }
 
     public void Hide() { }
 

@@ -13,6 +13,11 @@ public class GameManager : Singleton<GameManager>
     public bool IsMultiplayer() => NetworkManager.Singleton != null && NetworkManager.Singleton.ConnectedClientsIds.Count > 1;
 
     /// <summary>
+    /// This client's own gameplay player, once it has spawned.
+    /// </summary>
+    public GameplayPlayer Player => MultiplayerPlayer.localMultiplayerPlayer?.player;
+
+    /// <summary>
     /// The network player of a client that is in the game, found through the gameplay player
     /// manager; false, with null, for any other client.
     /// </summary>
@@ -23,7 +28,14 @@ public class GameManager : Singleton<GameManager>
         return player != null;
     }
 
-    /// This client's own gameplay player, once it has spawned.
-    /// </summary>
-    public GameplayPlayer Player => MultiplayerPlayer.localMultiplayerPlayer?.player;
+    /// <summary>The local client's teleports.</summary>
+    public static NetController netController { get; } = new NetController();
+
+    /// <summary>This game's client side of the session.</summary>
+    public GameClient Client { get; } = new GameClient();
+
+    /// <summary>The game's assets, and its analytics.</summary>
+    public static GameAssets GameAssets { get; } = new GameAssets();
+
+    public static GameAnalytics Analytics { get; } = new GameAnalytics();
 }

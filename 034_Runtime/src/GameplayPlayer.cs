@@ -102,16 +102,16 @@ public class GameplayPlayer : NetworkBehaviour, IPlayer
         NativeMethodInfoPtr_HandleTeleportStart_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666811);
         NativeMethodInfoPtr_PreventPlayerFromCollidingWithOtherObjects_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666812);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666813);
+        NativeMethodInfoPtr_IsInRange_Public_Boolean_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsInRange", "System.Boolean", "UnityEngine.Vector3", "System.Single");
+        NativeMethodInfoPtr_IncreaseContributionPoints_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IncreaseContributionPoints", "System.Void", "System.Int32");
         NativeMethodInfoPtr_get_OverrideHeatlh_Public_get_OverrideHealth_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_OverrideHeatlh", "OverrideHealth");
         NativeMethodInfoPtr_get_Status_Public_get_PlayerStatusValue_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Status", "PlayerStatusValue");
         NativeMethodInfoPtr_add_stateChanged_Public_add_Void_Action_1_PlayerStatus_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "add_stateChanged", "System.Void", "System.Action<PlayerStatus>");
         NativeMethodInfoPtr_remove_stateChanged_Public_rem_Void_Action_1_PlayerStatus_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "remove_stateChanged", "System.Void", "System.Action<PlayerStatus>");
         NativeMethodInfoPtr_get_status_Public_get_PlayerStatus_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_status", "PlayerStatus");
 
-
-        NativeMethodInfoPtr_IsInRange_Public_Boolean_Vector3_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsInRange", "System.Boolean", "UnityEngine.Vector3", "System.Single");
-        NativeMethodInfoPtr_IncreaseContributionPoints_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IncreaseContributionPoints", "System.Void", "System.Int32");
         NativeMethodInfoPtr_get_Position_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Position", "UnityEngine.Vector3");
+        NativeFieldInfoPtr_playerStatus = IL2CPP.GetIl2CppField(classPtr, "playerStatus");
     }
 
     /// <summary>
@@ -422,6 +422,25 @@ public class GameplayPlayer : NetworkBehaviour, IPlayer
         IL2CPP.il2cpp_field_static_set_value(field, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
     }
 
+    // Resolved by name: whether the player is within a radius of a point, and the points a player
+    // earns by contributing to an objective.
+    static readonly nint NativeMethodInfoPtr_IsInRange_Public_Boolean_Vector3_Single_0;
+    static readonly nint NativeMethodInfoPtr_IncreaseContributionPoints_Public_Void_Int32_0;
+
+    public unsafe bool IsInRange(UnityEngine.Vector3 position, float radius)
+    {
+        void** args = stackalloc void*[2];
+        args[0] = &position;
+        args[1] = &radius;
+        return *(bool*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_IsInRange_Public_Boolean_Vector3_Single_0, args));
+    }
+
+    public unsafe void IncreaseContributionPoints(int points)
+    {
+        void** args = stackalloc void*[1];
+        args[0] = &points;
+        Invoke(NativeMethodInfoPtr_IncreaseContributionPoints_Public_Void_Int32_0, args);
+    }
     // Called by the first-commit LowHealthScreenEffectVisualizer and PlayerHealthDisplay; each
     // forwards to the native member of its name.
     static readonly nint NativeMethodInfoPtr_get_OverrideHeatlh_Public_get_OverrideHealth_0;
@@ -450,32 +469,23 @@ public class GameplayPlayer : NetworkBehaviour, IPlayer
     /// <summary>As a player that pickups touch, the gameplay player is itself.</summary>
     GameplayPlayer IPlayer.Value => this;
 
-
-    // Resolved by name: whether the player is within a radius of a point, and the points a player
-    // earns by contributing to an objective.
-    static readonly nint NativeMethodInfoPtr_IsInRange_Public_Boolean_Vector3_Single_0;
-    static readonly nint NativeMethodInfoPtr_IncreaseContributionPoints_Public_Void_Int32_0;
-
-    public unsafe bool IsInRange(UnityEngine.Vector3 position, float radius)
-    {
-        void** args = stackalloc void*[2];
-        args[0] = &position;
-        args[1] = &radius;
-        return *(bool*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_IsInRange_Public_Boolean_Vector3_Single_0, args));
-    }
-
-    public unsafe void IncreaseContributionPoints(int points)
-    {
-        void** args = stackalloc void*[1];
-        args[0] = &points;
-        Invoke(NativeMethodInfoPtr_IncreaseContributionPoints_Public_Void_Int32_0, args);
-    }
     static readonly nint NativeMethodInfoPtr_get_Position_Public_get_Vector3_0;
 
     /// <summary>
     /// The player's position, as the native player reports it.
     /// </summary>
     public unsafe UnityEngine.Vector3 Position => *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_get_Position_Public_get_Vector3_0, null));
+
+    static readonly nint NativeFieldInfoPtr_playerStatus;
+
+    /// <summary>
+    /// The player's status (the native field of that name).
+    /// </summary>
+    public PlayerStatusTracker playerStatus
+    {
+        get => GetField<PlayerStatusTracker>(NativeFieldInfoPtr_playerStatus);
+        set => SetField(NativeFieldInfoPtr_playerStatus, value);
+    }
     // Members that EnemyHideWhenLookedAt, EnemyTrackingAudioSource and HomingProjectile call,
     // resolved by name on the same class handle as above.
 

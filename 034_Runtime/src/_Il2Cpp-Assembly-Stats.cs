@@ -524,7 +524,11 @@ public enum EnemySpawnPointPattern
     North = 0,
     East = 1,
     South = 2,
-    West = 3
+    West = 3,
+    /// <summary>
+    /// The points laid in a straight line along an edge.
+    /// </summary>
+    Straight = 4
 }
 
 /*
@@ -1010,7 +1014,13 @@ public enum PlayerStatus
     /// </summary>
     Down = 0,
     Alive = 1,
-    Respawning = 2
+    Respawning = 2,
+    Dead = 3,
+    /// <summary>
+    /// Flags a revive zone's player carries: knocked down (revivable), and dead.
+    /// </summary>
+    KnockDown = 4,
+    Death = 8
 }
 
 /*
