@@ -606,7 +606,10 @@ public unsafe class CombatTests
         IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoreInventoryGenerator>.NativeClassPtr, "AmountOfShopItems"), &shopSize);
         var equipped = new SpellInformation();
         equipped.Equipped.Add(SpellType.Meteor);
-        var generator = new Assets.Scripts.Inventory__Items.Scripts.SpellInventoryGenerator(Native<IGetStoreItems>("IGetStoreItems"), equipped, null);
+        // The player's own stats are the store's character stats, and come back as such.
+        var characterStats = new GameObject("Player").AddComponent<PlayerStats>();
+        var generator = new Assets.Scripts.Inventory__Items.Scripts.SpellInventoryGenerator(Native<IGetStoreItems>("IGetStoreItems"), equipped, characterStats);
+        Assert.Same(characterStats, generator.CharacterStatsProvider);
         Assert.Equal(new[] { "Laser.Title", "Plant.Title" }, generator.GetUnequippedSpellItems().Select(item => item.TitleEntry));
         var offered = generator.Generate();
         Assert.Contains(Assert.Single(offered).TitleEntry, new[] { "Laser.Title", "Plant.Title" });

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
+using Runtime.UI.Gameplay.EscapeShuttleRide;
 using UnityEngine;
 using Xunit;
 
@@ -95,7 +96,7 @@ public unsafe class RuntimeWrapperTests
     }
 
     [Fact]
-    public void NativeWhereStatementComesBackAsThePlainInterfaceWithItsPredicate()
+    public void NativeObjectsComeBackAsThePlainInterfacesTheyImplement()
     {
         // AndStatement hands back its statements as IWhereStatement; a native one answers with its native predicate.
         var notPlayer = new IsNotPlayerStatement();
@@ -103,6 +104,16 @@ public unsafe class RuntimeWrapperTests
         Il2CppSystem.Func<SpellTarget, bool> none = (System.Func<SpellTarget, bool>)(target => target == null);
         IL2CPP.RegisterMethodBody("IsNotPlayerStatement", "GetStatement", (obj, args) => obj == notPlayer.Pointer ? none.Pointer : IntPtr.Zero);
         Assert.True(and.statement.GetStatement()(null));
+
+        // The health panel's closure holds a native hunt target as its IAmDestroyObjective; the target's health comes back.
+        RuntimeHelpers.RunClassConstructor(typeof(HuntTargetObjective).TypeHandle);
+        IntPtr hunt = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HuntTargetObjective>.NativeClassPtr);
+        var closure = new ObjectiveDetailPanel_Health.__c__DisplayClass3_0();
+        *(IntPtr*)(closure.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(closure.ObjectClass, "destroyObjective"))) = hunt;
+        var health = new GameObject("Target").AddComponent<HealthContainer>();
+        IL2CPP.RegisterMethodBody("HuntTargetObjective", "GetTargethealthContainer", (obj, args) => obj == hunt ? health.Pointer : IntPtr.Zero);
+        Assert.Same(health, closure.destroyObjective.GetTargethealthContainer());
+        IL2CPP.RegisterMethodBody("HuntTargetObjective", "GetTargethealthContainer", null);
     }
 
     [Fact]

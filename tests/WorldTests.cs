@@ -301,6 +301,10 @@ public unsafe class WorldTests : IDisposable
         var enemy = boss.AddComponent<Enemy>();
         enemy.deathSound = new AudioClip();
         var despawn = boss.AddComponent<TestBossDespawn>();
+        // What the container does: the music player is the despawner's IMusicPlayer.
+        var music = new GameObject("music");
+        music.SetActive(false);
+        typeof(BossDespawnTransition).GetMethod("Construct", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(despawn, new object[] { null, null, music.AddComponent<MusicPlayer>() });
 
         despawn.Execute();
         PlayerLoop.Frame();

@@ -9,7 +9,7 @@ using Il2CppSystem.Collections;
 using Unity.Netcode;
 using Il2CppPhasmophobia.Objectives;
 
-public class EndBossObjective : NetworkBehaviour
+public class EndBossObjective : NetworkBehaviour, IAmDestroyObjective
 {
     private static readonly IntPtr NativeFieldInfoPtr_configuration;
 

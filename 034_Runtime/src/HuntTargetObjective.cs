@@ -14,7 +14,7 @@ using Il2CppPhasmophobia.Objectives;
 /// memory, or invokes the native method through the runtime. No game logic runs on the managed
 /// side.
 /// </summary>
-public class HuntTargetObjective : NetworkBehaviour
+public class HuntTargetObjective : NetworkBehaviour, IAmDestroyObjective
 {
 	private static readonly IntPtr NativeFieldInfoPtr_huntTarget;
 

@@ -8,7 +8,7 @@ using UnityEngine.SceneManagement;
 /// Derives from SingletonPersistent&lt;MusicPlayer&gt;, so scene code reaches this player through
 /// that base type rather than holding its own copies.
 /// </summary>
-public class MusicPlayer : SingletonPersistent<MusicPlayer>
+public class MusicPlayer : SingletonPersistent<MusicPlayer>, IMusicPlayer
 {
 	/// <summary>
 	/// HideFromIl2Cpp is on both the property and its setter, which keeps each one out of Il2Cpp

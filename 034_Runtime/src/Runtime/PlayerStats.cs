@@ -8,7 +8,7 @@ using Data.Items.Spells;
 
 namespace Runtime
 {
-    public class PlayerStats : NetworkBehaviour, IProvideSpellInformation
+    public class PlayerStats : NetworkBehaviour, IProvideSpellInformation, IProvideCharacterStats
     {
         public event Action OnBeforeInfusionAdded;
 
