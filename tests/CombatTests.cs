@@ -624,16 +624,22 @@ public unsafe class CombatTests
     }
 
     [Fact]
-    public void StatPanelShowerFadesInWhileShowStatsIsHeldRefreshingTheSpellStatsEverySecond()
+    public void StatPanelShowerFadesInOnOpenAndOutOnCloseRefreshingTheSpellStatsEverySecond()
     {
         PlayerLoop.Reset();
         StatPanelShower.SpellStatsRefreshTime = 0f;
+        // The player controls' asset and the stat panel's open and close actions.
         var asset = new UnityEngine.InputSystem.InputActionAsset();
-        var gameplay = new Controls.GameplayActions();
-        var showStats = new UnityEngine.InputSystem.InputAction();
-        IL2CPP.RegisterMethodBody("Controls", "get_asset", (obj, args) => asset.Pointer);
-        IL2CPP.RegisterMethodBody("Controls", "get_Gameplay", (obj, args) => gameplay.Pointer);
-        IL2CPP.RegisterMethodBody("Controls.GameplayActions", "get_ShowStats", (obj, args) => showStats.Pointer);
+        var (open, close) = (new UnityEngine.InputSystem.InputAction(), new UnityEngine.InputSystem.InputAction());
+        var (openReference, closeReference) = (new UnityEngine.InputSystem.InputActionReference(), new UnityEngine.InputSystem.InputActionReference());
+        openReference.Set(open);
+        closeReference.Set(close);
+        var (playerControls, statPanel) = (new PlayerControls(new Il2CppSystem.Object().Pointer), new PlayerControls.StatPanelActions(new Il2CppSystem.Object().Pointer));
+        IL2CPP.RegisterMethodBody("Controls", "get_playerControls", (obj, args) => playerControls.Pointer);
+        IL2CPP.RegisterMethodBody("PlayerControls", "get_asset", (obj, args) => asset.Pointer);
+        IL2CPP.RegisterMethodBody("PlayerControls", "get_StatPanel", (obj, args) => statPanel.Pointer);
+        IL2CPP.RegisterMethodBody("PlayerControls.StatPanelActions", "get_Open", (obj, args) => openReference.Pointer);
+        IL2CPP.RegisterMethodBody("PlayerControls.StatPanelActions", "get_Close", (obj, args) => closeReference.Pointer);
         // The local player object's identity, whose entity controller holds the stats.
         Host();
         var player = new GameObject("Player");
@@ -652,22 +658,22 @@ public unsafe class CombatTests
         shower.controls = new Controls();
         shower.spellStatsPanel = new GameObject("Spells").AddComponent<StatPanel_Spells>();
         go.SetActive(true);
-        Assert.True(asset.enabled && showStats.enabled);
+        Assert.True(asset.enabled && open.enabled && close.enabled);
         Assert.Same(stats, shower.playerStats);
-        void Raise(string name) => ((Action<UnityEngine.InputSystem.InputAction.CallbackContext>)typeof(UnityEngine.InputSystem.InputAction)
-            .GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(showStats)).Invoke(new UnityEngine.InputSystem.InputAction.CallbackContext());
+        void Perform(UnityEngine.InputSystem.InputAction action) => ((Action<UnityEngine.InputSystem.InputAction.CallbackContext>)typeof(UnityEngine.InputSystem.InputAction)
+            .GetField("performed", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(action)).Invoke(new UnityEngine.InputSystem.InputAction.CallbackContext());
 
-        Raise("performed");
+        Perform(open);
         PlayerLoop.Run(0.2f);
         Assert.Equal((1f, 1), (shower.canvasGroup.alpha, refreshes));
         PlayerLoop.Run(2.1f);
         Assert.Equal(3, refreshes);
-        Raise("canceled");
+        Perform(close);
         PlayerLoop.Run(2f);
         Assert.Equal((0f, 3, false), (shower.canvasGroup.alpha, refreshes, shower.statsAreBeingShown));
         // With the input asset off, showing only forces the panel hidden.
         asset.Disable();
-        Raise("performed");
+        Perform(open);
         PlayerLoop.Frame();
         Assert.Equal((0f, 3), (shower.canvasGroup.alpha, refreshes));
     }

@@ -64,14 +64,6 @@ public class CharacterImprovementItem : ImprovementItem
 		return *(bool*)IL2CPP.il2cpp_object_unbox(arg);
 	}
 
-	public unsafe CharacterImprovementItem(string title, string description, StatType stat, float value, RarityType rarity, Sprite icon, float statLimitForOffer)
-		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CharacterImprovementItem>.NativeClassPtr))
-	{
-		void** args = stackalloc void*[7] { (void*)IL2CPP.ManagedStringToIl2Cpp(title), (void*)IL2CPP.ManagedStringToIl2Cpp(description), &stat, &value, &rarity, (void*)IL2CPP.Il2CppObjectBaseToPtr(icon), &statLimitForOffer };
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_StatType_Single_RarityType_Sprite_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
 	public CharacterImprovementItem(IntPtr pointer)
 		: base(pointer)
 	{

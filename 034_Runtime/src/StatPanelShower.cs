@@ -26,12 +26,12 @@ public class StatPanelShower : MonoBehaviour
 	{
 		SetLocalPlayerStats(GameManagers.Instance.InputManager.localPlayerId);
 		canvasGroup.alpha = 0f;
-		if (!controls.asset.enabled)
+		if (!controls.playerControls.asset.enabled)
 		{
-			controls.asset.Enable();
+			controls.playerControls.asset.Enable();
 		}
-		controls.Gameplay.ShowStats.performed += ShowStats;
-		controls.Gameplay.ShowStats.canceled += HideStats;
+		controls.playerControls.StatPanel.Open.action.performed += ShowStats;
+		controls.playerControls.StatPanel.Close.action.performed += HideStats;
 		spellStatsPanel.gameObject.SetActive(true);
 	}
 
@@ -48,8 +48,8 @@ public class StatPanelShower : MonoBehaviour
 
 	private void OnEnable()
 	{
-		controls.Gameplay.ShowStats.Enable();
-		controls.Gameplay.ShowStats.Enable();
+		controls.playerControls.StatPanel.Open.action.Enable();
+		controls.playerControls.StatPanel.Close.action.Enable();
 		IPlayerStats obj = playerStats;
 		if (obj != null)
 		{
@@ -62,8 +62,8 @@ public class StatPanelShower : MonoBehaviour
 
 	private void OnDisable()
 	{
-		controls.Gameplay.ShowStats.Disable();
-		controls.Gameplay.ShowStats.Disable();
+		controls.playerControls.StatPanel.Open.action.Disable();
+		controls.playerControls.StatPanel.Close.action.Disable();
 		IPlayerStats obj = playerStats;
 		if (obj != null)
 		{
@@ -74,7 +74,7 @@ public class StatPanelShower : MonoBehaviour
 	private void OnDestroy()
 	{
 		// This disables the whole shared asset, not just the stat panel actions.
-		controls.asset.Disable();
+		controls.playerControls.asset.Disable();
 	}
 
 	private void SetLocalPlayerStats(GameplayPlayerIdentity playerIdentity)
@@ -84,7 +84,7 @@ public class StatPanelShower : MonoBehaviour
 
 	private bool ShouldStatsBeShown()
 	{
-		if (controls.asset.enabled)
+		if (controls.playerControls.asset.enabled)
 		{
 			return userWantsToSeeStats;
 		}
@@ -110,7 +110,7 @@ public class StatPanelShower : MonoBehaviour
 		canvasGroup.DOKill(false);
 		// With the input asset disabled the panel is forced to alpha 0 right away and the spell
 		// refresh is skipped, so the shown flag stays unset.
-		if (!controls.asset.enabled)
+		if (!controls.playerControls.asset.enabled)
 		{
 			canvasGroup.DOFade(0f, 0f);
 			return;
@@ -122,7 +122,7 @@ public class StatPanelShower : MonoBehaviour
 	private void HideStats()
 	{
 		canvasGroup.DOKill(false);
-		if (!controls.asset.enabled)
+		if (!controls.playerControls.asset.enabled)
 		{
 			canvasGroup.DOFade(0f, 0f);
 		}

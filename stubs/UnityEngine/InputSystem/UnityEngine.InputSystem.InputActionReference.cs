@@ -8,5 +8,10 @@ namespace UnityEngine.InputSystem
         public InputActionReference(IntPtr pointer) : base(pointer) { }
 
         public InputActionReference() : base() { }
+
+        /// <summary>The action referred to; Set points the reference at an action.</summary>
+        public InputAction action { get; private set; }
+
+        public void Set(InputAction action) => this.action = action;
     }
 }
