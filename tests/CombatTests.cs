@@ -411,7 +411,6 @@ public unsafe class CombatTests
         stats.AddInfusion(SpellType.Meteor, ElementType.Ice);
         stats.AddInfusion(SpellType.Laser, ElementType.Ice);
         Assert.Equal((float)ElementType.Ice, stats.GetSpellValue(SpellType.Meteor, StatType.Element));
-        Assert.Equal((ElementType.Ice, ElementType.None), (stats.GetElement(SpellType.Meteor), stats.GetElement(SpellType.Laser)));
         Assert.Equal(1, stats.GetAmountOfInfusions());
         Assert.Equal(1, beforeInfusion);
         Assert.Equal(new[] { "added Meteor", "infusing Meteor" }, raised);

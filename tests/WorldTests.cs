@@ -316,7 +316,7 @@ public unsafe class WorldTests : IDisposable
     class Runner : MonoBehaviour { }
 
     [Fact]
-    public void J57_EndBossIntroSequence_PlaysTheIntroSpawnsTheBossHitsWhatIsInTheCircleThenCallsBack()
+    public void J50_EndBossIntroSequence_PlaysTheIntroSpawnsTheBossHitsWhatIsInTheCircleThenCallsBack()
     {
         PlayerLoop.Reset();
         Host();
