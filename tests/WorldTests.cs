@@ -893,6 +893,123 @@ public unsafe class WorldTests : IDisposable
     }
 
     [Fact]
+    public void J61_CorruptionScreenEffect_ShowsWhileTheLocalPlayerIsCorrupted_AndHidesWhenItIsDownOrTheEffectGoes()
+    {
+        PlayerLoop.Reset();
+        var identity = new GameObject("Identity").AddComponent<GameplayPlayerIdentity>();
+        new GameObject("Players").AddComponent<GameplayPlayerManager>();
+        On(typeof(GameplayPlayerManager), "get_LocalIdentity", (o, a) => identity.Pointer);
+        var holder = Native<PlayerStatusHolder>("PlayerStatusHolder");
+        holder.playerStatus = Native<PlayerStatusTracker>("PlayerStatusTracker");
+        holder.playerStatus.corruptionState = new NetworkVariable<CorruptionState>();
+        identity.playerStatus = holder;
+        GameplayPlayer Player(string name)
+        {
+            var player = new GameObject(name).AddComponent<GameplayPlayer>();
+            player.playerStatus = Native<PlayerStatusTracker>("PlayerStatusTracker");
+            return player;
+        }
+        var first = Player("first");
+        var next = Player("next");
+        IL2CPP.RegisterMethodBody("GameplayPlayerIdentity", "get_CurrentPlayer", (o, a) => first.Pointer);
+        Il2CppSystem.Action<GameplayPlayer> playerChanged = null;
+        IL2CPP.RegisterMethodBody("GameplayPlayerIdentity", "add_playerStatusChanged", (o, a) => { playerChanged = Il2CppObjectPool.Get<Il2CppSystem.Action<GameplayPlayer>>((IntPtr)a[0]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("GameplayPlayerIdentity", "remove_playerStatusChanged", (o, a) => { if (a[0] == (void*)playerChanged.Pointer) playerChanged = null; return IntPtr.Zero; });
+        var statusHandlers = new Dictionary<IntPtr, Il2CppSystem.Action<PlayerStatus>>();
+        On(typeof(PlayerStatusTracker), "add_onStatusChanged", (o, a) => { statusHandlers[o] = Il2CppObjectPool.Get<Il2CppSystem.Action<PlayerStatus>>((IntPtr)a[0]); return IntPtr.Zero; });
+        On(typeof(PlayerStatusTracker), "remove_onStatusChanged", (o, a) => { statusHandlers.Remove(o); return IntPtr.Zero; });
+
+        var go = new GameObject("Corruption");
+        go.SetActive(false);
+        var visualiser = go.AddComponent<CorruptionScreenEffectVisualiser>();
+        visualiser.screenEffectController = go.AddComponent<FullScreenPassRendererFeatureController>();
+        go.SetActive(true);
+        holder.playerStatus.corruptionState.Value = CorruptionState.AttackOtherEnemies;
+        Assert.Equal(1f, visualiser.screenEffectController.Intensity);
+        statusHandlers[first.playerStatus.Pointer].Invoke(PlayerStatus.Down);
+        Assert.Equal(0f, visualiser.screenEffectController.Intensity);
+
+        // A new player of the identity is followed too; on teardown the effect is hidden and the handlers go.
+        playerChanged.Invoke(next);
+        holder.playerStatus.corruptionState.Value = CorruptionState.None;
+        holder.playerStatus.corruptionState.Value = CorruptionState.AttackOtherEnemies;
+        statusHandlers[next.playerStatus.Pointer].Invoke(PlayerStatus.Alive);
+        Assert.Equal(1f, visualiser.screenEffectController.Intensity);
+        UnityEngine.Object.DestroyImmediate(go);
+        Assert.Equal(0f, visualiser.screenEffectController.Intensity);
+        Assert.Null(playerChanged);
+        Assert.Null(holder.playerStatus.corruptionState.OnValueChanged);
+        Assert.False(statusHandlers.ContainsKey(first.playerStatus.Pointer));
+    }
+
+    [Fact]
+    public void J52_CleanObjectiveZone_MeasuresTheMask_RisesAsThePlayersTrailCleansIt_AndTurnsToTheSuccessColours()
+    {
+        PlayerLoop.Reset();
+        var go = new GameObject("zone");
+        go.SetActive(false);
+        var zone = go.AddComponent<CleanObjectiveZone>();
+        zone.maskCamera = go.AddComponent<Camera>();
+        zone.zoneRenderer = go.AddComponent<MeshRenderer>();
+        zone.zoneRenderer.sharedMaterial = new Material(IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(Material))));
+        zone.zoneRenderer.bounds = new Bounds(Vector3.zero, new Vector3(4, 1, 6));
+        var emitter = new GameObject("emitter").AddComponent<CleanObjectiveParticleEmitter>();
+        emitter.surfaceMaterial = new Material(IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(Material))));
+        zone.particleEmitters = new[] { emitter };
+        (zone.initialColor, zone.targetColorSuccess) = (Color.black, Color.green);
+        (zone.initialColor1, zone.targetColor1Success) = (Color.black, Color.blue);
+        (zone.initialColor2, zone.targetColor2Success) = (Color.black, Color.white);
+        go.SetActive(true);
+        Assert.Same(zone.sourceTexture, zone.maskCamera.targetTexture);
+        Assert.Same(zone.sourceTexture, emitter.surfaceMaterial.GetTexture(CleanObjectiveZone.MaskTextureReference));
+        Assert.Equal(new Vector3(4, 0, 6), emitter.surfaceSize);
+
+        // What the mask camera draws: the zone all dirty (black) at first, then the trail's clean (white) part.
+        void Draw(int cleanRows)
+        {
+            var drawn = new Texture2D(CleanObjectiveZone.MaskTextureSize, CleanObjectiveZone.MaskTextureSize, TextureFormat.ARGB32, false, false);
+            drawn.SetPixels(Enumerable.Range(0, drawn.width * drawn.height).Select(i => i / drawn.width < cleanRows ? Color.white : Color.black).ToArray());
+            Graphics.Blit(drawn, zone.sourceTexture);
+        }
+        Draw(0);
+        PlayerLoop.Frame();
+        PlayerLoop.Frame();
+        Assert.Equal(CleanObjectiveZone.MaskTextureSize * CleanObjectiveZone.MaskTextureSize, zone.initialBlackPixelCount);
+
+        var player = new GameObject("player");
+        var cleaner = player.AddComponent<CleanObjectiveCleaner>();
+        cleaner.pulseEffectObject = new GameObject("pulse");
+        cleaner.pulseEffectObject.AddComponent<MeshRenderer>().material = new Material(IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(Material))));
+        // The player's identity, as the player manager gives it, has the player's colour.
+        var identity = Native<IGameplayPlayerIdentity>("GameplayPlayerIdentity");
+        On(typeof(IGameplayPlayerManager), "GetClientIdentity", (o, a) => identity.Pointer);
+        On(typeof(IGameplayPlayerIdentity), "get_PlayerColor", (o, a) => Box(Color.magenta));
+        cleaner.Construct(Native<IGameplayPlayerManager>("IGameplayPlayerManager"));
+        var body = player.AddComponent<SphereCollider>();
+        Call(zone, "OnTriggerEnter", body);
+        Assert.True(cleaner.pulseEffectObject.activeSelf);
+        Assert.Equal(Color.magenta, cleaner.pulseEffectObject.GetComponent<MeshRenderer>().material.color);
+        Draw(CleanObjectiveZone.MaskTextureSize / 2);
+        PlayerLoop.Run(0.5f);
+        Assert.Equal(0.5f, zone.CleaningProgress);
+        Draw(CleanObjectiveZone.MaskTextureSize);
+        PlayerLoop.Run(0.5f);
+        Call(zone, "OnTriggerExit", body);
+        Assert.False(cleaner.pulseEffectObject.activeSelf);
+        Assert.Equal(1f, zone.CleaningProgress);
+
+        // The objective's manager ends it as won: the zone turns to the success colours.
+        zone.AnimateSuccess();
+        PlayerLoop.Run(1.2f);
+        var material = zone.zoneRenderer.sharedMaterial;
+        Assert.Equal((Color.green, Color.blue, Color.white), (material.GetColor("_Color"), material.GetColor("_Color1"), material.GetColor("_Color2")));
+        var textures = new Texture[] { zone.sourceTexture, zone.downsampledTexture, zone.readableTexture };
+        UnityEngine.Object.DestroyImmediate(go);
+        PlayerLoop.Frame();
+        Assert.All(textures, texture => Assert.True(texture == null));
+    }
+
+    [Fact]
     public void J50_BounceEventEnemyDespawner_DespawnsTheBouncerWhenItsHealthIsDepleted()
     {
         PlayerLoop.Reset();
@@ -909,5 +1026,53 @@ public unsafe class WorldTests : IDisposable
         Assert.Equal(1, despawns);
         Assert.False(despawner.visuals.activeSelf);
         Assert.Contains(UnityEngine.Object.FindObjectsOfType<Transform>(), t => t.name == "burst" && t.position == new Vector3(4, 0, 2));
+    }
+
+    [Fact]
+    public void J57_PushObjectivePushable_ThePushersPushFollowerSetsTheDirection_AndThePushLandsAfterTheDelay()
+    {
+        PlayerLoop.Reset();
+        Host();
+        var pushable = At<PushObjectivePushable>("Pushable", new Vector3(0, 0, 3));
+        pushable.gameObject.SetActive(false);
+        var body = pushable.gameObject.AddComponent<Rigidbody>();
+        var explosionIndicator = new GameObject("Explosion").transform;
+        Set(pushable, "rigidBody", body);
+        Set(pushable, "pushForce", 10f);
+        Set(pushable, "pushDelay", 0.5f);
+        Set(pushable, "explosionIndicator", explosionIndicator);
+        Set(pushable, "successIndicator", new GameObject("Success").transform);
+        Set(pushable, "pushPreparationParticles", new GameObject("Preparation").AddComponent<ParticleSystem>());
+        Set(pushable, "pushPerformedParticles", new GameObject("Performed").AddComponent<ParticleSystem>());
+        var pushSound = pushable.gameObject.AddComponent<AudioSourceWithRandomClip>();
+        pushSound.audioSource = pushable.gameObject.AddComponent<AudioSource>();
+        pushSound.clips = new[] { new AudioClip() };
+        Set(pushable, "pushAudioSource", pushSound);
+        pushable.gameObject.AddComponent<NetworkObject>().Spawn();
+        pushable.gameObject.SetActive(true);
+        Assert.True(body.isKinematic);
+        Assert.Equal(Quaternion.Euler(90, 90, 0), explosionIndicator.localRotation);
+
+        var player = new GameObject("Player");
+        player.AddComponent<GameplayPlayer>();
+        player.AddComponent<EOSDK.Networking.PlayerBrainInputs>();
+        var registry = player.AddComponent<EOSDK.Networking.PlayerEntityRegistry>();
+        registry.Player = new GameObject("Entity").AddComponent<EOSDK.Networking.PlayerEntity>();
+        registry.Player.Visuals = registry.Player.gameObject.AddComponent<EOSDK.Networking.PlayerVisuals>();
+        registry.Player.Visuals.PlayerPushFollower = new GameObject("Follower").transform;  // at the origin, behind the pushable
+        player.AddComponent<NetworkObject>().Spawn();
+        var collider = player.AddComponent<Collider>();
+        PlayerLoop.Run(1.5f, 0.5f);
+
+        Call(pushable, "OnTriggerStay", collider);
+        Call(pushable, "OnTriggerStay", collider);  // within the cooldown: one push
+        PlayerLoop.Run(0.3f, 0.1f);
+        Assert.False(body.isKinematic);
+        Assert.Equal(Vector3.zero, body.velocity);
+        PlayerLoop.Run(0.5f, 0.1f);
+        Assert.Equal(new Vector3(0, 0, 10), body.velocity);
+        Assert.Equal(0UL, pushable.LastPusherId);
+        Assert.False(explosionIndicator.gameObject.activeSelf);
+        Assert.True(pushSound.audioSource.isPlaying);
     }
 }

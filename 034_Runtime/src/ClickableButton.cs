@@ -13,6 +13,7 @@ public class ClickableButton : ButtonInteractionHook
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ClickableButton>.NativeClassPtr);
         NativeMethodInfoPtr_get_Locked = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ClickableButton>.NativeClassPtr, false, "get_Locked", "System.Boolean");
         NativeMethodInfoPtr_set_Locked = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ClickableButton>.NativeClassPtr, false, "set_Locked", "System.Void", "System.Boolean");
+        NativeMethodInfoPtr_IsValid = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ClickableButton>.NativeClassPtr, false, "IsValid", "System.Boolean");
     }
 
     public ClickableButton()
@@ -48,5 +49,15 @@ public class ClickableButton : ButtonInteractionHook
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Locked, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
+    }
+    // Called by the first-commit MatchmakingToggle.
+    private static readonly IntPtr NativeMethodInfoPtr_IsValid;
+
+    /// <summary>Whether the button can be used now.</summary>
+    public unsafe bool IsValid()
+    {
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValid, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 }

@@ -111,6 +111,7 @@ public class GameplayPlayer : NetworkBehaviour, IPlayer
         NativeMethodInfoPtr_get_status = IL2CPP.GetIl2CppMethod(classPtr, false, "get_status", "PlayerStatus");
 
         NativeMethodInfoPtr_get_Position_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Position", "UnityEngine.Vector3");
+        NativeFieldInfoPtr_playerStatus = IL2CPP.GetIl2CppField(classPtr, "playerStatus");
     }
 
     /// <summary>
@@ -474,6 +475,17 @@ public class GameplayPlayer : NetworkBehaviour, IPlayer
     /// The player's position, as the native player reports it.
     /// </summary>
     public unsafe UnityEngine.Vector3 Position => *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_get_Position_Public_get_Vector3_0, null));
+
+    static readonly nint NativeFieldInfoPtr_playerStatus;
+
+    /// <summary>
+    /// The player's status (the native field of that name).
+    /// </summary>
+    public PlayerStatusTracker playerStatus
+    {
+        get => GetField<PlayerStatusTracker>(NativeFieldInfoPtr_playerStatus);
+        set => SetField(NativeFieldInfoPtr_playerStatus, value);
+    }
     // Members that EnemyHideWhenLookedAt, EnemyTrackingAudioSource and HomingProjectile call,
     // resolved by name on the same class handle as above.
 

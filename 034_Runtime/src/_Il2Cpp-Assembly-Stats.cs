@@ -1014,7 +1014,13 @@ public enum PlayerStatus
     /// </summary>
     Down = 0,
     Alive = 1,
-    Respawning = 2
+    Respawning = 2,
+    Dead = 3,
+    /// <summary>
+    /// Flags a revive zone's player carries: knocked down (revivable), and dead.
+    /// </summary>
+    KnockDown = 4,
+    Death = 8
 }
 
 /*
