@@ -674,7 +674,9 @@ public unsafe class PlayerTests
         var (left, right) = (new UnityEngine.InputSystem.InputAction(), new UnityEngine.InputSystem.InputAction());
         IL2CPP.RegisterMethodBody("Controls.CharacterSelectActions", "get_LeftInput", (obj, args) => left.Pointer);
         IL2CPP.RegisterMethodBody("Controls.CharacterSelectActions", "get_RightInput", (obj, args) => right.Pointer);
-        var music = new GameObject("Music").AddComponent<MusicPlayer>();
+        // The scene's music player, never enabled: enabling it would leave its scene-load handler behind.
+        var music = Inactive<MusicPlayer>("Music", out _);
+        typeof(Singleton<MusicPlayer>).GetProperty("Instance").SetValue(null, music);
         music.mainMenuMusicSource = music.gameObject.AddComponent<SeamlessAudioSource>();
         var played = new List<IntPtr>();
         IL2CPP.RegisterMethodBody("SeamlessAudioSource", "PlayAfterDelay", (obj, args) => { played.Add((IntPtr)args[0]); return IntPtr.Zero; });
