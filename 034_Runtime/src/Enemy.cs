@@ -107,6 +107,7 @@ public class Enemy : UnityEngine.MonoBehaviour
         Enemy.NativeFieldInfoPtr_damageInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, "damageInfo");
         Enemy.NativeFieldInfoPtr_screenBoundariesManager = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, "screenBoundariesManager");
         Enemy.NativeFieldInfoPtr_isWithinScreenBoundaries = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, "isWithinScreenBoundaries");
+        Enemy.NativeFieldInfoPtr_deathSound = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, "deathSound");
         // Methods are looked up by metadata token rather than by name; the tokens must match the
         // loaded native assembly or the handles resolve to the wrong method or none.
         Enemy.NativeMethodInfoPtr_get_AllEnemies_Public_Static_get_List_1_Enemy_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, 100665514);
@@ -123,10 +124,9 @@ public class Enemy : UnityEngine.MonoBehaviour
         Enemy.NativeMethodInfoPtr_ShouldDespawnBecauseUnseen_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, 100665525);
         Enemy.NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, 100665526);
         Enemy.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, 100665527);
-        Enemy.NativeFieldInfoPtr_deathSound = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, "deathSound");
-        Enemy.NativeMethodInfoPtr_get_isAlive = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, false, "get_isAlive", "System.Boolean");
-        Enemy.NativeMethodInfoPtr_ApplyDamage = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, false, "ApplyDamage", "System.Void", "PlayerSpellDamageInfo");
-        Enemy.NativeMethodInfoPtr_ApplyDamageOverNetwork = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, false, "ApplyDamageOverNetwork", "System.Void", "PlayerSpellDamageInfo");
+        Enemy.NativeMethodInfoPtr_get_isAlive_Public_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, false, "get_isAlive", "System.Boolean");
+        Enemy.NativeMethodInfoPtr_ApplyDamage_Public_Void_PlayerSpellDamageInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, false, "ApplyDamage", "System.Void", "PlayerSpellDamageInfo");
+        Enemy.NativeMethodInfoPtr_ApplyDamageOverNetwork_Public_Void_PlayerSpellDamageInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, false, "ApplyDamageOverNetwork", "System.Void", "PlayerSpellDamageInfo");
 
         Enemy.NativeMethodInfoPtr_IsCorrupted_Public_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, false, "IsCorrupted", "System.Boolean");
         Enemy.NativeMethodInfoPtr_get_CorruptionPosition_Public_get_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enemy>.NativeClassPtr, false, "get_CorruptionPosition", "UnityEngine.Vector3");
@@ -845,25 +845,25 @@ public class Enemy : UnityEngine.MonoBehaviour
     }
 
     // Called by the first-commit LaserCollisionChecker; each forwards to the native member of its name.
-    private static readonly System.IntPtr NativeMethodInfoPtr_get_isAlive;
-    private static readonly System.IntPtr NativeMethodInfoPtr_ApplyDamage;
-    private static readonly System.IntPtr NativeMethodInfoPtr_ApplyDamageOverNetwork;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_isAlive_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ApplyDamage_Public_Void_PlayerSpellDamageInfo_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ApplyDamageOverNetwork_Public_Void_PlayerSpellDamageInfo_0;
 
     public unsafe bool isAlive
     {
         get
         {
-            System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Enemy.NativeMethodInfoPtr_get_isAlive, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out System.IntPtr exc);
+            System.IntPtr value = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Enemy.NativeMethodInfoPtr_get_isAlive_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out System.IntPtr exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(value);
         }
     }
 
     /// <summary>Lowers this enemy's health by the damage on this client.</summary>
-    public unsafe void ApplyDamage(PlayerSpellDamageInfo damageInfo) => InvokeWithDamageInfo(Enemy.NativeMethodInfoPtr_ApplyDamage, damageInfo);
+    public unsafe void ApplyDamage(PlayerSpellDamageInfo damageInfo) => InvokeWithDamageInfo(Enemy.NativeMethodInfoPtr_ApplyDamage_Public_Void_PlayerSpellDamageInfo_0, damageInfo);
 
     /// <summary>Sends the damage to the other clients.</summary>
-    public unsafe void ApplyDamageOverNetwork(PlayerSpellDamageInfo damageInfo) => InvokeWithDamageInfo(Enemy.NativeMethodInfoPtr_ApplyDamageOverNetwork, damageInfo);
+    public unsafe void ApplyDamageOverNetwork(PlayerSpellDamageInfo damageInfo) => InvokeWithDamageInfo(Enemy.NativeMethodInfoPtr_ApplyDamageOverNetwork_Public_Void_PlayerSpellDamageInfo_0, damageInfo);
 
     private unsafe void InvokeWithDamageInfo(System.IntPtr method, PlayerSpellDamageInfo damageInfo)
     {
