@@ -338,8 +338,8 @@ public unsafe class CombatTests
             return new StaticStatModifier { StatType = StatType.Health, Value = value, modifierValueType = value == 50 ? StatModifiersType.FlatDamage : StatModifiersType.BasePercentageDamage }.Pointer;
         });
         // The character stats data gives the character's stats: one flat damage stat of 4.
-        var damage = new Stat(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Stat>.NativeClassPtr)) { _StatType_k__BackingField = StatType.Damage, baseValue = 4, statCalculationType = (StatCalculationType)StatModifiersType.FlatDamage };
-        IL2CPP.RegisterMethodBody("Stat", "get_StatType", (obj, args) => Box(Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Stat>(obj)._StatType_k__BackingField));
+        var damage = new Stat(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Stat>.NativeClassPtr)) { statType = StatType.Damage, statModifierType = StatModifiersType.FlatDamage, value = 4 };
+        IL2CPP.RegisterMethodBody("StatTypeExtensions", "ToCharacterStat", (obj, args) => new Stat(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Stat>.NativeClassPtr)) { statType = *(StatType*)args[0] }.Pointer);
         var characterStats = new Il2CppSystem.Collections.Generic.List<Stat>();
         characterStats.Add(damage);
         IL2CPP.RegisterMethodBody("CharacterStatsData", "GetCharacterStats", (obj, args) => characterStats.Pointer);
@@ -353,6 +353,7 @@ public unsafe class CombatTests
         stats.AddCharacterStatModifier(new StaticStatModifier { StatType = StatType.Element, Value = 20, modifierValueType = StatModifiersType.BasePercentageDamage });
         Assert.Equal(0f, stats.GetCharacterValue(StatType.Element));
         IL2CPP.RegisterMethodBody("CharacterStatsData", "GetCharacterStats", null);
+        IL2CPP.RegisterMethodBody("StatTypeExtensions", "ToCharacterStat", null);
     }
 
     [Fact]

@@ -786,6 +786,7 @@ public unsafe class PlayerTests
     public void ChallengesPanel_CountsTheCompletedChallengesOfATab_AndRecountsAFrameAfterALockChange()
     {
         PlayerLoop.Reset();
+        new GameObject("Game").AddComponent<GameManager>();
         var completed = new HashSet<ChallengeKey> { (ChallengeKey)1 };
         IL2CPP.RegisterMethodBody("ChallengeManager", "IsChallengeCompleted", (obj, args) => Box(completed.Contains(*(ChallengeKey*)args[0])));
         IL2CPP.RegisterMethodBody("ChallengeManager", "IsChallengeUnlocked", (obj, args) => Box(true));

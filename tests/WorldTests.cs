@@ -230,16 +230,18 @@ public unsafe class WorldTests : IDisposable
     [Fact]
     public void J50_WaveConfiguration_ScalesTheMinimumBySqrtOfTheDifficultyMultiplier()
     {
-        // The session's tables by difficulty index, and the cycle factor by wave number.
-        SessionObjectManager.SessionDifficulties = new SessionDifficulties
+        // The session's tables by difficulty index, and the cycle factor by wave number, in the build's resources.
+        Resources.Add(nameof(SessionDifficulties), new SessionDifficulties
         {
             MinNumberOfConcurrentEnemiesForDifficultyMultiplierPerDifficulty = new[] { 4f, 1.5f },
             CycleFactors = new[] { 1f, 1.2f },
-        };
-        Session.GameDifficulty = new GameDifficulty { Index = 0 };
+        });
+        // The difficulty selected in the lobby.
+        var lobby = new GameObject("Lobby").AddComponent<MainMenuManager>();
+        lobby.CurrentDifficulty = new NetworkVariable<Difficulty>(Difficulty.Normal);
         var wave = new WaveConfiguration();
         Assert.Equal(8, wave.MinNumberOfConcurrentEnemiesForDifficulty);
-        Session.GameDifficulty.Index = 1;
+        lobby.CurrentDifficulty.Value = Difficulty.Hard;
         Assert.Equal(4, wave.MinNumberOfConcurrentEnemiesForDifficulty);
         Waves.CurrentWaveNumber = 1;
         Assert.Equal(2, wave.NumberOfEnemiesPerSpawnForCycle);

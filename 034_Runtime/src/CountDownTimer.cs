@@ -23,8 +23,6 @@ public class CountDownTimer : Il2CppSystem.Object
         currentTimeInSeconds += deltaTime;
         OnUpdated?.Invoke();
         OnChange?.Invoke(GetTimeLeftInSeconds());
-        if (repeat && IsTimeLimitReached())
-            currentTimeInSeconds = 0;
     }
 
     public bool IsTimeLimitReached()
@@ -50,15 +48,9 @@ public class CountDownTimer : Il2CppSystem.Object
     /// </summary>
     public event Action<float> OnChange;
 
-    /// <summary>
-    /// When set, the countdown starts over each time it runs out.
-    /// </summary>
-    public bool repeat;
-
-    public CountDownTimer(float timeLimitInSeconds, bool repeat)
+    // CapturePoint passes a second argument (false); nothing says what it means, so it is not used.
+    public CountDownTimer(float timeLimitInSeconds, bool flag) : this(timeLimitInSeconds)
     {
-        this.timeLimitInSeconds = timeLimitInSeconds;
-        this.repeat = repeat;
     }
     public event Action OnTimerEnded;
 

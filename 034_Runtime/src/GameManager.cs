@@ -5,8 +5,6 @@ using Unity.Netcode;
 /// </summary>
 public class GameManager : Singleton<GameManager>
 {
-    public static new GameManager Instance { get; } = new GameManager();
-
     /// <summary>The host runs the room; so does a game with no session.</summary>
     public bool IsRoomMaster() => NetworkManager.Singleton == null || NetworkManager.Singleton.IsHost;
 

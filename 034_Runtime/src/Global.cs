@@ -1,7 +1,9 @@
+using UnityEngine;
+
 /// <summary>
-/// The game's global resources, set when they are loaded.
+/// The game's global resources, loaded from the build's Resources by their type's name.
 /// </summary>
 public static class Global
 {
-    public static BackgroundConfigurationResource BackgroundConfigurationResource;
+    public static BackgroundConfigurationResource BackgroundConfigurationResource => Resources.Load<BackgroundConfigurationResource>(nameof(BackgroundConfigurationResource));
 }

@@ -1,7 +1,9 @@
+using UnityEngine;
+
 /// <summary>
-/// The objects a session shares; its difficulty tables scale the waves.
+/// The objects a session shares; its difficulty tables, a configuration resource, scale the waves.
 /// </summary>
 public static class SessionObjectManager
 {
-    public static SessionDifficulties SessionDifficulties;
+    public static SessionDifficulties SessionDifficulties => Resources.Load<SessionDifficulties>(nameof(SessionDifficulties));
 }

@@ -15,8 +15,8 @@ public class SpellInfusionItem : StoreItem
 
 	public override bool IsEquivalentIgnoringRarity(StoreItem itemToCompare)
 	{
-		// Element is compared only after the base check passes, which makes itemToCompare a
-		// SpellInfusionItem too.
+		// Element is compared only after the base check passes. The cast requires itemToCompare to
+		// be a SpellInfusionItem and throws otherwise.
 		return base.IsEquivalentIgnoringRarity(itemToCompare) && this.Element == ((SpellInfusionItem)itemToCompare).Element;
 	}
 

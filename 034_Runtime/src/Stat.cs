@@ -244,6 +244,9 @@ public class Stat : Il2CppSystem.Object
         Stat.NativeFieldInfoPtr_StatPreviousValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stat>.NativeClassPtr, "StatPreviousValue");
         Stat.NativeFieldInfoPtr_statData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stat>.NativeClassPtr, "statData");
         Stat.NativeFieldInfoPtr_statCalculationType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stat>.NativeClassPtr, "statCalculationType");
+        Stat.NativeFieldInfoPtr_statType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stat>.NativeClassPtr, "statType");
+        Stat.NativeFieldInfoPtr_statModifierType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stat>.NativeClassPtr, "statModifierType");
+        Stat.NativeFieldInfoPtr_value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Stat>.NativeClassPtr, "value");
         Stat.NativeMethodInfoPtr_get_StatType_Public_get_StatType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Stat>.NativeClassPtr, 100672854);
         Stat.NativeMethodInfoPtr_set_StatType_Public_set_Void_StatType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Stat>.NativeClassPtr, 100672855);
         Stat.NativeMethodInfoPtr_get_Modifiers_Public_get_List_1_StatModifier_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Stat>.NativeClassPtr, 100672856);
@@ -450,4 +453,27 @@ public class Stat : Il2CppSystem.Object
     // The character stats that character improvements raise.
     public const StatType Health = StatType.Health;
     public const StatType Intelligence = StatType.Intelligence;
+
+    private static readonly IntPtr NativeFieldInfoPtr_statType;
+    private static readonly IntPtr NativeFieldInfoPtr_statModifierType;
+    private static readonly IntPtr NativeFieldInfoPtr_value;
+
+    /// <summary>The character stat's type, modifier type and value, read in place like baseValue.</summary>
+    public unsafe StatType statType
+    {
+        get => *(StatType*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(Stat.NativeFieldInfoPtr_statType));
+        set => *(StatType*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(Stat.NativeFieldInfoPtr_statType)) = value;
+    }
+
+    public unsafe StatModifiersType statModifierType
+    {
+        get => *(StatModifiersType*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(Stat.NativeFieldInfoPtr_statModifierType));
+        set => *(StatModifiersType*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(Stat.NativeFieldInfoPtr_statModifierType)) = value;
+    }
+
+    public unsafe float value
+    {
+        get => *(float*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(Stat.NativeFieldInfoPtr_value));
+        set => *(float*)((byte*)(void*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(Stat.NativeFieldInfoPtr_value)) = value;
+    }
 }

@@ -23,4 +23,28 @@ public static class StatTypeExtensions {
 	public static StatType FromGameplayStatTypeToStatType(StatType statType) => statType;
 
 	public static StatType FromStatTypeToGameplayStatType(StatType statType) => statType;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ToCharacterStat;
+
+	private static readonly IntPtr NativeClassPtr;
+
+	/// <summary>
+	/// A static class can't be a type argument of the pointer store, so its class is kept here; no
+	/// token is known, so ToCharacterStat is found by name.
+	/// </summary>
+	static StatTypeExtensions()
+	{
+		NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "", "StatTypeExtensions");
+		IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+		NativeMethodInfoPtr_ToCharacterStat = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ToCharacterStat", "Stat", "StatType");
+	}
+
+	/// <summary>The character stat of a stat type, as the native extension gives it.</summary>
+	public static unsafe Stat ToCharacterStat(this StatType statType)
+	{
+		void** args = stackalloc void*[1] { &statType };
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToCharacterStat, IntPtr.Zero, args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Stat>(intPtr);
+	}
 }

@@ -40,8 +40,8 @@ public class StoreItem : Il2CppSystem.Object
         DescriptionEntry = descriptionEntry;
     }
 
-    /// <summary>Items of the same kind are equivalent here; each kind narrows this down.</summary>
-    public virtual bool IsEquivalentIgnoringRarity(StoreItem itemToCompare) => GetType() == itemToCompare.GetType();
+    /// <summary>The base sets no condition of its own; each kind narrows this down.</summary>
+    public virtual bool IsEquivalentIgnoringRarity(StoreItem itemToCompare) => true;
 
     // What VariantInventoryGenerator reads and writes of an item: its kind, its spell, the variants and
     // improvement it offers, and the recommendation shown with it. Plain data, kept on the live proxy.

@@ -175,16 +175,16 @@ namespace Runtime
 
             foreach (var characterStat in characterStats)
             {
-                if (characterStat.StatType == statType)
+                if (characterStat.statType == statType.ToCharacterStat().statType)
                 {
                     foundElement = true;
-                    switch ((StatModifiersType)characterStat.statCalculationType)
+                    switch (characterStat.statModifierType)
                     {
                         case StatModifiersType.BasePercentageDamage:
-                            percentage += characterStat.baseValue;
+                            percentage += characterStat.value;
                             break;
                         case StatModifiersType.FlatDamage:
-                            flatValue += characterStat.baseValue;
+                            flatValue += characterStat.value;
                             break;
                     }
                 }
