@@ -332,8 +332,6 @@ public unsafe class MenusTests
         (ambient.regularVolume, ambient.nightModeVolume) = (0.8f, 0.6f);
         ambient.regularAudioSource.volume = 0.8f;
         night.SetActive(true);
-        // Awake leaves the night mode's effects empty; they join after it.
-        controller.effects.Add(ambient);
         PlayerLoop.Frame(0f);
 
         started.Invoke(null);
@@ -522,6 +520,9 @@ public unsafe class MenusTests
             overview.spellConfigurations = new List<SpellConfiguration>();
             return overview;
         }
+        Il2CppSystem.Action<GameplayPlayerIdentity> identitySpawned = null, identityDespawned = null;
+        IL2CPP.RegisterMethodBody("GameplayPlayerIdentity", "add_OnSpawned", (obj, args) => { identitySpawned = Il2CppObjectPool.Get<Il2CppSystem.Action<GameplayPlayerIdentity>>((IntPtr)args[0]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("GameplayPlayerIdentity", "add_OnDespawned", (obj, args) => { identityDespawned = Il2CppObjectPool.Get<Il2CppSystem.Action<GameplayPlayerIdentity>>((IntPtr)args[0]); return IntPtr.Zero; });
         var go = new GameObject("party");
         go.SetActive(false);
         var party = go.AddComponent<GameplayPartyOverviewUI>();
@@ -532,13 +533,13 @@ public unsafe class MenusTests
         go.SetActive(true);
         Assert.False(party.playerOverviewPrefab.activeSelf);
 
-        TestHelpers.Call(party, "AddPlayerOverview", alice);
-        TestHelpers.Call(party, "AddPlayerOverview", bob);
+        identitySpawned.Invoke(alice);
+        identitySpawned.Invoke(bob);
         Assert.Equal(new[] { alice, bob }, party.playerOverviews.Select(o => o.Identity));
         Assert.All(party.playerOverviews, o => Assert.True(o.gameObject.activeSelf));
         Assert.Equal(2, party.content.childCount);
 
-        TestHelpers.Call(party, "RemovePlayerOverview", alice);
+        identityDespawned.Invoke(alice);
         PlayerLoop.Frame();
         Assert.Equal(new[] { bob }, party.playerOverviews.Select(o => o.Identity));
         Assert.Equal(1, party.content.childCount);
@@ -570,6 +571,8 @@ public unsafe class MenusTests
         ((Action<PlayerReviveZone>)typeof(PlayerReviveZone).GetField("OnSpawned", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Invoke(zone);
         ((Action<float>)typeof(PlayerReviveZone).GetField("OnProgressUpdated", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(zone)).Invoke(0.25f);
         Assert.Equal(0.25f, single.reviveProgress.fillAmount);
+        IL2CPP.RegisterMethodBody("GameplayPlayerIdentity", "add_OnSpawned", null);
+        IL2CPP.RegisterMethodBody("GameplayPlayerIdentity", "add_OnDespawned", null);
     }
 
     [Fact]

@@ -241,7 +241,8 @@ public unsafe class WorldTests : IDisposable
         Assert.Equal(8, wave.MinNumberOfConcurrentEnemiesForDifficulty);
         Session.GameDifficulty.Index = 1;
         Assert.Equal(4, wave.MinNumberOfConcurrentEnemiesForDifficulty);
-        Waves.CurrentWaveNumber = 1;
+        // The run's first wave has started.
+        new GameObject("run").AddComponent<RunManager>().CurrentWave.Value = 1;
         Assert.Equal(2, wave.NumberOfEnemiesPerSpawnForCycle);
     }
 
@@ -300,12 +301,15 @@ public unsafe class WorldTests : IDisposable
         boss.transform.position = new Vector3(3, 0, 0);
         var enemy = boss.AddComponent<Enemy>();
         enemy.deathSound = new AudioClip();
+        Il2CppSystem.Action healthReachedZero = null;
+        On(typeof(EnemyHealthContainer), "add_OnValueZero", (o, a) => { healthReachedZero = Il2CppObjectPool.Get<Il2CppSystem.Action>((IntPtr)a[0]); return IntPtr.Zero; });
+        boss.AddComponent<EnemyHealthContainer>();
         var despawn = boss.AddComponent<TestBossDespawn>();
 
         despawn.Execute();
         PlayerLoop.Frame();
         Assert.Equal(0, despawn.stops);
-        typeof(BossDespawnTransition).GetMethod("StartDespawnRpc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(despawn, null);
+        healthReachedZero.Invoke();
         PlayerLoop.Frame();
         var sound = UnityEngine.Object.FindObjectsOfType<AudioSource>().Single(s => s.name == "One shot audio");
         Assert.Equal((enemy.deathSound, new Vector3(3, 0, 0), 0.5f), (sound.clip, sound.transform.position, sound.volume));
@@ -809,8 +813,7 @@ public unsafe class WorldTests : IDisposable
         volume.transform.SetParent(go.transform);
         Inject(controller, Native<IObjectiveDirector>("IObjectiveDirector"));
         go.SetActive(true);
-        // Awake leaves the list empty; effects join after it.
-        controller.effects.AddRange(new INightModeEffect[] { toggle, sky, volume });
+        PlayerLoop.Frame();
 
         started.Invoke(null);
         Assert.Equal((false, true), (day.gameObject.activeSelf, night.gameObject.activeSelf));

@@ -72,6 +72,9 @@ public abstract class BossDespawnTransition : EnemyDespawner
         {
             Debug.LogError("[BossDespawnTransition] No Animator assigned!");
         }
+
+        // The boss dies when its health reaches zero.
+        GetComponentInChildren<EnemyHealthContainer>().OnValueZero += StartDespawnRpc;
     }
 
     public void Execute()

@@ -25,11 +25,14 @@ public class GameplayPartyOverviewUI : MonoBehaviour
         // The template is cloned with its inactive state, so each new panel has to be activated
         // after instantiation.
         playerOverviewPrefab.SetActive(false);
+        GameplayPlayerIdentity.add_OnSpawned((System.Action<GameplayPlayerIdentity>)AddPlayerOverview);
+        GameplayPlayerIdentity.add_OnDespawned((System.Action<GameplayPlayerIdentity>)RemovePlayerOverview);
     }
 
     void OnDestroy()
     {
-
+        GameplayPlayerIdentity.remove_OnSpawned((System.Action<GameplayPlayerIdentity>)AddPlayerOverview);
+        GameplayPlayerIdentity.remove_OnDespawned((System.Action<GameplayPlayerIdentity>)RemovePlayerOverview);
     }
 
     void ClearOverviews()

@@ -89,4 +89,24 @@ public class GameplayPlayerIdentity : NetworkBehaviour
         get => Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GameplayEntityController>(*(IntPtr*)Field(nameof(GameplayEntityController)));
         set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), Field(nameof(GameplayEntityController)), IL2CPP.Il2CppObjectBaseToPtr(value));
     }
+
+    /// <summary>
+    /// Raised with each player identity as it spawns and as it despawns (the native class's static
+    /// events of those names); the party overview follows them.
+    /// </summary>
+    public static void add_OnSpawned(Il2CppSystem.Action<GameplayPlayerIdentity> value) => InvokeStatic(Method("add_OnSpawned", "System.Void", "System.Action<GameplayPlayerIdentity>"), value);
+
+    public static void remove_OnSpawned(Il2CppSystem.Action<GameplayPlayerIdentity> value) => InvokeStatic(Method("remove_OnSpawned", "System.Void", "System.Action<GameplayPlayerIdentity>"), value);
+
+    public static void add_OnDespawned(Il2CppSystem.Action<GameplayPlayerIdentity> value) => InvokeStatic(Method("add_OnDespawned", "System.Void", "System.Action<GameplayPlayerIdentity>"), value);
+
+    public static void remove_OnDespawned(Il2CppSystem.Action<GameplayPlayerIdentity> value) => InvokeStatic(Method("remove_OnDespawned", "System.Void", "System.Action<GameplayPlayerIdentity>"), value);
+
+    private static unsafe void InvokeStatic(IntPtr method, Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase argument)
+    {
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(argument);
+        IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)args, out IntPtr exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
 }

@@ -32,6 +32,13 @@ public class NightModeController : MonoBehaviour {
     }
 
     /// <summary>
+    /// The effects under this controller join once every Awake has run.
+    /// </summary>
+    private void Start() {
+        effects.AddRange(GetComponentsInChildren<INightModeEffect>());
+    }
+
+    /// <summary>
     /// The director must be set through Construct before this runs; a null director throws here.
     /// </summary>
     private void OnEnable() {
