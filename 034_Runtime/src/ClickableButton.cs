@@ -13,7 +13,7 @@ public class ClickableButton : ButtonInteractionHook
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ClickableButton>.NativeClassPtr);
         NativeMethodInfoPtr_get_Locked = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ClickableButton>.NativeClassPtr, false, "get_Locked", "System.Boolean");
         NativeMethodInfoPtr_set_Locked = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ClickableButton>.NativeClassPtr, false, "set_Locked", "System.Void", "System.Boolean");
-        NativeMethodInfoPtr_IsValid = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ClickableButton>.NativeClassPtr, false, "IsValid", "System.Boolean");
+        NativeMethodInfoPtr_IsValid_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ClickableButton>.NativeClassPtr, false, "IsValid", "System.Boolean");
     }
 
     public ClickableButton()
@@ -51,12 +51,12 @@ public class ClickableButton : ButtonInteractionHook
         }
     }
     // Called by the first-commit MatchmakingToggle.
-    private static readonly IntPtr NativeMethodInfoPtr_IsValid;
+    private static readonly IntPtr NativeMethodInfoPtr_IsValid_Public_Boolean_0;
 
     /// <summary>Whether the button can be used now.</summary>
     public unsafe bool IsValid()
     {
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValid, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValid_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
