@@ -441,19 +441,21 @@ public unsafe class CombatTests
         PlayerLoop.Frame();
         Assert.Same(panel, StorePanel.Instance);
 
-        // Nothing in the project starts the countdown (the native store manager would): its time is
-        // set here, and Unpause lets a countdown with time left run.
+        // Nothing in the project starts the countdown (the native store manager would): it is set here.
         Set(panel, "countdownTimer", 5f);
-        panel.Unpause();
+        Set(panel, "isCountdownTimerActive", true);
+        panel.countdownPanel.SetActive(true);
         PlayerLoop.Run(0.4f);
         Assert.Equal("Waiting in  5s", panel.countdownText.text);
         Assert.True(panel.countdownPanel.activeSelf);
-        // Pause stops it and shows the cards as decided; Unpause lets it go on from where it stood.
+        // Pause ends it and shows the cards as decided; Unpause does not restart it.
         panel.Pause();
+        panel.Unpause();
         PlayerLoop.Run(1f);
         Assert.False(panel.countdownPanel.activeSelf);
         Assert.True(animator.animator.GetBool(StoreCard.NotSelected));
-        panel.Unpause();
+        Set(panel, "isCountdownTimerActive", true);
+        panel.countdownPanel.SetActive(true);
 
         var ids = new Il2CppSystem.Collections.Generic.List<ulong>();
         ids.Add(1);

@@ -359,7 +359,7 @@ public partial class StorePanel : Singleton<StorePanel>
 
 	public void Pause()
 	{
-		// Pausing stops the countdown; Unpause lets it go on with the time it had left.
+		// Pausing ends the countdown for good, and Unpause does not restart it.
 		if (this.isCountdownTimerActive)
 		{
 			StopCountdown();
@@ -373,10 +373,5 @@ public partial class StorePanel : Singleton<StorePanel>
 
 	public void Unpause()
 	{
-		if (countdownTimer > 0f)
-		{
-			isCountdownTimerActive = true;
-			this.countdownPanel.SetActive(true);
-		}
 	}
 }
