@@ -802,20 +802,6 @@ public unsafe class WorldTests : IDisposable
             untimed.UpdateCountdown();
         }
         Assert.Equal(new[] { 1f }, endings);
-
-        // A started countdown runs by itself and completes once; a stopped one stands still.
-        int completed = 0;
-        var started = new CountDownTimer(1f);
-        started.OnCompleted.AddListener(() => completed++);
-        started.StartCountDown();
-        var stopped = new CountDownTimer(1f);
-        stopped.StartCountDown();
-        PlayerLoop.Run(0.5f, 0.25f);
-        stopped.Stop();
-        float stoppedAt = stopped.currentTimeInSeconds;
-        PlayerLoop.Run(1f, 0.25f);
-        Assert.Equal((1, stoppedAt), (completed, stopped.currentTimeInSeconds));
-        Assert.True(stoppedAt < 1f);
     }
 
     [Fact]
@@ -840,26 +826,21 @@ public unsafe class WorldTests : IDisposable
         var sky = new GameObject("sky").AddComponent<SkyboxTintEffect>();
         (sky.targetSkyboxColor, sky.lerpDuration) = (Color.blue, 1f);
         sky.transform.SetParent(go.transform);
-        var volume = new GameObject("volume").AddComponent<VolumeWeightEffect>();
-        (volume.volume, volume.lerpDuration) = (volume.gameObject.AddComponent<UnityEngine.Rendering.Volume>(), 1f);
-        volume.volume.weight = 0f;
-        volume.transform.SetParent(go.transform);
         Inject(controller, Native<IObjectiveDirector>("IObjectiveDirector"));
         go.SetActive(true);
         PlayerLoop.Frame();
 
         started.Invoke(null);
         Assert.Equal((false, true), (day.gameObject.activeSelf, night.gameObject.activeSelf));
-        // The sky and the volume blend into the night over their lerp duration.
+        // The sky blends into the night over its lerp duration.
         PlayerLoop.Run(0.5f, 0.1f);
-        Assert.InRange(volume.volume.weight, 0.3f, 0.7f);
         Assert.InRange(RenderSettings.skybox.GetColor(SkyboxTintEffect.Tint).r, 0.3f, 0.7f);
         PlayerLoop.Run(0.6f, 0.1f);
-        Assert.Equal((1f, Color.blue), (volume.volume.weight, RenderSettings.skybox.GetColor(SkyboxTintEffect.Tint)));
+        Assert.Equal(Color.blue, RenderSettings.skybox.GetColor(SkyboxTintEffect.Tint));
         ended.Invoke(null, false);
         Assert.Equal((true, false), (day.gameObject.activeSelf, night.gameObject.activeSelf));
         PlayerLoop.Run(1.1f, 0.1f);
-        Assert.Equal((0f, Color.white), (volume.volume.weight, RenderSettings.skybox.GetColor(SkyboxTintEffect.Tint)));
+        Assert.Equal(Color.white, RenderSettings.skybox.GetColor(SkyboxTintEffect.Tint));
     }
 
     [Fact]

@@ -431,13 +431,6 @@ public class ExperienceOrb: MonoBehaviour {
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	public unsafe void SetAttractedBy(ulong magnetNetworkObjectId) {
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = (IntPtr)(&magnetNetworkObjectId);
-		IL2CPP.il2cpp_runtime_invoke(ExperienceOrb.NativeMethodInfoPtr_SetAttractedBy_Public_Void_UInt64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 42969, RefRangeEnd = 42970, XrefRangeStart = 42952, XrefRangeEnd = 42969)]
 	public unsafe void Move() {

@@ -60,8 +60,7 @@ public class GameplayPlayerOverviewUI : MonoBehaviour
 
     /// <summary>
     /// Inside Setup the spellConfigurations parameter hides the field of the same name, so the
-    /// field must be reached as this.spellConfigurations. The spells shown follow the player's
-    /// equipping.
+    /// field must be reached as this.spellConfigurations.
     /// </summary>
     public void Setup(GameplayPlayerIdentity identity, List<SpellConfiguration> spellConfigurations)
     {

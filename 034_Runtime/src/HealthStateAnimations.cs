@@ -158,17 +158,6 @@ public class HealthStateAnimations : MonoBehaviour
         }
     }
 
-    public void UpdateBeingRevivedAnimation(bool isBeingRevived) => InvokeWithBool(NativeMethodInfoPtr_UpdateBeingRevivedAnimation_Public_Void_Boolean_0, isBeingRevived);
-
-    public void UpdateLowHealthAnimation(bool isLowOnHealth) => InvokeWithBool(NativeMethodInfoPtr_UpdateLowHealthAnimation_Public_Void_Boolean_0, isLowOnHealth);
-
-    private unsafe void InvokeWithBool(IntPtr methodPointer, bool value)
-    {
-        IntPtr* arguments = stackalloc IntPtr[1] { (IntPtr)(&value) };
-        IL2CPP.il2cpp_runtime_invoke(methodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out IntPtr exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
-    }
-
     public void PlayHealedAnimation()
     {
         InvokeWithoutArguments(NativeMethodInfoPtr_PlayHealedAnimation_Public_Void_0);

@@ -45,7 +45,7 @@ public class LowHealthScreenEffectVisualizer : MonoBehaviour
     private void HideEffectOnDown(PlayerStatus status)
     {
         // Only knockdown clears the tint; recovering above the threshold does not reset it here.
-        if (status == PlayerStatus.Down)
+        if (status.HasFlag(PlayerStatus.KnockDown))
         {
             screenEffectController.SetIntensity(0);
         }

@@ -248,7 +248,7 @@ public class PlayerHealthDisplay : MonoBehaviour
     {
         // A missing revive zone gives null, which counts as not in the zone. The corners are
         // hidden when the player is downed or dead, but stay shown while they are in the zone.
-        bool setInactive = gameplayPlayerManager.localReviveZone?.bl_PlayerInZone != true && status == PlayerStatus.Down;
+        bool setInactive = gameplayPlayerManager.localReviveZone?.bl_PlayerInZone != true && (status == PlayerStatus.Down || status == PlayerStatus.Dead);
         leftCorner.SetActive(!setInactive);
         rightCorner.SetActive(!setInactive);
     }

@@ -41,7 +41,8 @@ public class SpellTarget : MonoBehaviour {
 	public Vector3 playerSpawnLocation;
 	public Runtime.DLC.Supernatural.Character hitCharacter;
 	/// <summary>
-	/// Static, so one list is shared by every SpellTarget; the first target enabled creates it.
+	/// Static, so one list is shared by every SpellTarget; it has no initializer and stays null
+	/// until something assigns it.
 	/// </summary>
 	public static List<SpellTarget> AllSpellTargets;
 	private List<SpellTargetPriorityZone> priorityZones = new();

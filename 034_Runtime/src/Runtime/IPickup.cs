@@ -5,6 +5,4 @@ namespace Runtime;
 /// </summary>
 public interface IPickup
 {
-    /// <summary>Raised as the pickup goes away.</summary>
-    event System.Action<IPickup> OnDespawned;
 }
