@@ -18,8 +18,7 @@ public class LowHealthScreenEffectVisualizer : MonoBehaviour
 
     private void RegisterPlayerIdentity(GameplayPlayerIdentity playerIdentity)
     {
-        // The identity's player is the one whose health tints the screen.
-        RegisterPlayer(playerIdentity.Player.Unit);
+        
     }
 
     private void RegisterPlayer(GameplayPlayer player)

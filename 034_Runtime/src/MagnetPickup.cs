@@ -86,8 +86,6 @@ public class MagnetPickup : NetworkBehaviour, IPickup
 
     public override void OnNetworkDespawn()
     {
-        // A despawned pickup no longer drifts or waits to despawn.
-        StopAllCoroutines();
     }
 
     void TryMoveAlongRiver()

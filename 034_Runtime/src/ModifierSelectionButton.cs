@@ -4,7 +4,7 @@ using Runtime;
 
 public class ModifierSelectionButton : SelectableButton
 {
-    public static int Locked = Animator.StringToHash("Locked");
+    public static int Locked;
 
     /// <summary>
     /// Settable only through Set.
@@ -36,8 +36,5 @@ public class ModifierSelectionButton : SelectableButton
 
     public void Disable(LockReason lockReason)
     {
-        // The button can no longer be pressed, and its animator shows it locked.
-        Button.interactable = false;
-        Animator.SetBool(Locked, true);
     }
 }

@@ -134,7 +134,6 @@ public partial class PlayerGhost : NetworkBehaviour
 
     private void Destroy()
     {
-        Destroy(gameObject);
     }
 
     public PlayerGhost()

@@ -68,11 +68,11 @@ public class SpellTarget : MonoBehaviour {
 	}
 
 	public void AddPriorityZone(SpellTargetPriorityZone zone) {
-		priorityZones.Add(zone);
+		
 	}
 
 	public void RemovePriorityZone(SpellTargetPriorityZone zone) {
-		priorityZones.Remove(zone);
+		
 	}
 
 	Vector3 previousPosition;
