@@ -36,7 +36,6 @@ public class SettingSlider : MonoBehaviour, ISelectHandler, IDeselectHandler, IP
 
     public void OnDeselect(BaseEventData eventData)
     {
-        Unhighlight();
     }
 
     public void OnPointerEnter(PointerEventData eventData)
@@ -51,7 +50,6 @@ public class SettingSlider : MonoBehaviour, ISelectHandler, IDeselectHandler, IP
 
     public void OnSelect(BaseEventData eventData)
     {
-        Highlight();
     }
     private void Set()
     {
