@@ -1,13 +1,14 @@
 namespace RUN.Levels
 {
     /// <summary>
-    /// The regions whose scenes hold the gameplay; a base scene is named after its region.
+    /// The regions whose scenes hold the gameplay; a base scene is named after its region. The names
+    /// are lower case, as ClientState finds them in the lower-cased base scene name.
     /// </summary>
     public enum BaseRegions
     {
-        VerdantMeadows,
-        CrystalFrostlands,
-        ScorchedAbyss,
-        AstralPlanes
+        verdantmeadows,
+        crystalfrostlands,
+        scorchedabyss,
+        astralplanes
     }
 }

@@ -74,7 +74,7 @@ public class ClientState : OnlineState, INetworkState
         // Boot and menu scenes are excluded by name before any region name is matched as a
         // substring of the base scene name.
         if (name != "init" && name != "RUN_1" && name != "mainMenu")
-            return Enum.GetNames(typeof(BaseRegions)).Any((string world) => Game.Session.Location.baseSceneName.ToLower().Contains(world.ToLower()));
+            return Enum.GetNames(typeof(BaseRegions)).Any((string world) => Game.Session.Location.baseSceneName.ToLower().Contains(world));
         return false;
     }
 }

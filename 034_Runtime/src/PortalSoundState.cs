@@ -1,11 +1,9 @@
 /// <summary>
-/// The sounds a portal plays: idle, a teleport, the wobble of opening, a player entering or leaving.
+/// The sounds a portal plays: idle, a teleport, the wobble of opening.
 /// </summary>
 public enum PortalSoundState
 {
     Idle = 0,
     Teleport = 1,
-    Wobble = 2,
-    Enter = 3,
-    Exit = 4
+    Wobble = 2
 }

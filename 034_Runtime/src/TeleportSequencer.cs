@@ -53,28 +53,6 @@ public class TeleportSequencer : UnityEngine.MonoBehaviour
         // failure is never silently ignored.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
-    public unsafe void Prepare(ulong clientId, Portal fromPortal)
-    {
-        IntPtr* args = stackalloc IntPtr[2] { (IntPtr)(&clientId), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fromPortal) };
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Prepare_Public_Void_UInt64_Portal_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
-    public unsafe Il2CppSystem.Collections.IEnumerator Execute(ulong clientId, Portal fromPortal, Portal toPortal)
-    {
-        IntPtr* args = stackalloc IntPtr[3] { (IntPtr)(&clientId), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(fromPortal), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(toPortal) };
-        IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_IEnumerator_UInt64_Portal_Portal_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-        return result == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
-    }
-
-    public unsafe void Complete(ulong clientId, Portal portal)
-    {
-        IntPtr* args = stackalloc IntPtr[2] { (IntPtr)(&clientId), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(portal) };
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Complete_Public_Void_UInt64_Portal_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 70377, XrefRangeEnd = 70383, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void SetPlayerPositionAndRotation(GameplayPlayer player, Portal toPortal)
