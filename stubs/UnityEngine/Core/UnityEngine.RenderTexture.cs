@@ -22,9 +22,6 @@ namespace UnityEngine
         /// <summary>The texture that ReadPixels reads from.</summary>
         public static RenderTexture active { get; set; }
 
-        /// <summary>Frees the texture on the GPU; there is none here, so only its pixels go.</summary>
-        public void Release() => pixels = new Color[width * height];
-
         public bool enableRandomWrite { get; set; }
 
         public bool autoGenerateMips { get; set; } = true;
