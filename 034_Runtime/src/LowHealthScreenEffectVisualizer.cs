@@ -18,8 +18,7 @@ public class LowHealthScreenEffectVisualizer : MonoBehaviour
 
     private void RegisterPlayerIdentity(GameplayPlayerIdentity playerIdentity)
     {
-        // The identity's player is the one whose health tints the screen.
-        RegisterPlayer(playerIdentity.Player.Unit);
+        
     }
 
     private void RegisterPlayer(GameplayPlayer player)
@@ -45,7 +44,7 @@ public class LowHealthScreenEffectVisualizer : MonoBehaviour
     private void HideEffectOnDown(PlayerStatus status)
     {
         // Only knockdown clears the tint; recovering above the threshold does not reset it here.
-        if (status == PlayerStatus.Down)
+        if (status.HasFlag(PlayerStatus.KnockDown))
         {
             screenEffectController.SetIntensity(0);
         }
