@@ -622,6 +622,7 @@ public unsafe class MenusTests
         UnityEngine.SceneManagement.SceneManager.LoadScene("Main Menu");
         Assert.Equal(new[] { Played(music.mainMenuMusicSource, music.mainMenuMusicSequence) }, played);
         Assert.Equal(new[] { music.gameplayMusicSource.Pointer, music.gameOverMusicSource.Pointer, music.gameplayToGameoverTransitionMusicSource.Pointer }, fadedOut);
+        Assert.Same(music.mainMenuMusicSequence, music.GetCurrentlyPlayingMusic());
 
         // A run's scene plays the run's music; the run's end plays the transition, then the game-over music after it.
         TestHelpers.Host();

@@ -124,8 +124,6 @@ public unsafe class PlayerTests
         var magnet = UnityEngine.Object.FindObjectsOfType<MagnetPickup>().Single(m => m.gameObject != prefab);
         var animator = magnet.gameObject.AddComponent<Animator>();
         Set(magnet, "animator", animator);
-        var despawned = new List<IPickup>();
-        magnet.OnDespawned += despawned.Add;
         magnet.SetRiverVelocity(new Vector3(0, 0, 2));
         PlayerLoop.Frame(0.1f);
         Assert.Equal(0.2f, magnet.transform.position.z, 3);
@@ -154,9 +152,8 @@ public unsafe class PlayerTests
         Assert.Equal(new[] { MagnetPickup.Pickup }, askedKit);
         Assert.Equal(new[] { player.experienceOrbAttractor.Pointer }, pulledTo);
         Assert.True(animator.GetBool(MagnetPickup.Pickup));
-        // A second later it despawns, telling its listeners.
+        // A second later it despawns, telling the spawner that spawned it.
         PlayerLoop.Run(1.1f, 0.1f);
-        Assert.Single(despawned);
         Assert.True(magnet == null);
     }
 

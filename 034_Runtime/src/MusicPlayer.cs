@@ -140,7 +140,7 @@ public class MusicPlayer : SingletonPersistent<MusicPlayer>, IMusicPlayer
 
 	public MusicSequence GetCurrentlyPlayingMusic()
 	{
-		return null;
+		return currentlyPlayingMusic;
 	}
 
 	/// <summary>

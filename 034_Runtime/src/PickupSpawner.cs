@@ -121,6 +121,9 @@ public class PickupSpawner : NetworkSingleton<PickupSpawner>
         // The server raises OnSpawned here, and the RPC sent to everyone raises it again on the
         // server as well.
         OnSpawned.Invoke(pickup);
+        // The spawner hears of each pickup it spawned going away.
+        if (pickup != null)
+            pickup.OnDespawned += despawned => Debug.Log($"Despawned {pickupObject.name}");
         Debug.Log($"Spawning {pickupObject.name} at {position}");
     }
 

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 /// il2cpp_runtime_invoke using method pointers resolved once in the static constructor, so no state
 /// is held on the managed side.
 /// </summary>
-public class RunEndedUnityEvent : AnalyticsEvent
+public class RunEndedUnityEvent : UnityAnalyticsEvent
 {
     /// <summary>
     /// Filled by the static constructor from metadata tokens; stays zero until that has run, so an

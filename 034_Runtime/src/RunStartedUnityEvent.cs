@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.Runtime;
 /// Managed proxy over a native RunStartedUnityEvent object; each member forwards through
 /// il2cpp_runtime_invoke using method pointers resolved once in the static constructor.
 /// </summary>
-public class RunStartedUnityEvent : AnalyticsEvent
+public class RunStartedUnityEvent : UnityAnalyticsEvent
 {
     /// <summary>
     /// Set by the static constructor; zero until it has run.

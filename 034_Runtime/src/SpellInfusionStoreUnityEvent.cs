@@ -10,7 +10,7 @@ using Il2CppInterop.Runtime.Injection;
 
 #pragma warning disable CS0109
 
-public class SpellInfusionStoreUnityEvent : AnalyticsEvent
+public class SpellInfusionStoreUnityEvent : UnityAnalyticsEvent
 {
 	private static readonly nint NativeMethodInfoPtr_set_PlayerId_Public_set_Void_String_0;
 

@@ -5,4 +5,6 @@ namespace Runtime;
 /// </summary>
 public interface IPickup
 {
+    /// <summary>Raised as the pickup goes away.</summary>
+    event System.Action<IPickup> OnDespawned;
 }
