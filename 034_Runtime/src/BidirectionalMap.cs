@@ -60,20 +60,25 @@ public class BidirectionalMap<TKey, TValue> : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr* args = stackalloc System.IntPtr[2];
-		// A value-type argument goes as the address of its value, a string as a native string, any
-		// other object as its native pointer.
-		args[0] = typeof(TKey).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref key) : key is string keyText ? IL2CPP.ManagedStringToIl2Cpp(keyText) : IL2CPP.Il2CppObjectBaseToPtr(key as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
-		args[1] = typeof(TValue).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value) : value is string valueText ? IL2CPP.ManagedStringToIl2Cpp(valueText) : IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+		args[0] = Argument(ref key);
+		args[1] = Argument(ref value);
 		System.IntPtr intPtr;
 		IL2CPP.il2cpp_runtime_invoke(BidirectionalMap<TKey, TValue>.NativeMethodInfoPtr_Add_Public_Void_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	/// <summary>
+	/// A value-type argument goes as the address of its value, a string as a native string, any
+	/// other object as its native pointer.
+	/// </summary>
+	private static unsafe IntPtr Argument<T>(ref T argument) =>
+		typeof(T).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref argument) : argument is string text ? IL2CPP.ManagedStringToIl2Cpp(text) : IL2CPP.Il2CppObjectBaseToPtr(argument as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+
 	public unsafe TValue GetValue(TKey key)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr* args = stackalloc System.IntPtr[1];
-		args[0] = typeof(TKey).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref key) : key is string keyText ? IL2CPP.ManagedStringToIl2Cpp(keyText) : IL2CPP.Il2CppObjectBaseToPtr(key as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+		args[0] = Argument(ref key);
 		System.IntPtr intPtr;
 		System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BidirectionalMap<TKey, TValue>.NativeMethodInfoPtr_GetValue_Public_TValue_TKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -84,7 +89,7 @@ public class BidirectionalMap<TKey, TValue> : Il2CppSystem.Object
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		System.IntPtr* args = stackalloc System.IntPtr[1];
-		args[0] = typeof(TValue).IsValueType ? (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref value) : value is string valueText ? IL2CPP.ManagedStringToIl2Cpp(valueText) : IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
+		args[0] = Argument(ref value);
 		System.IntPtr intPtr;
 		System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BidirectionalMap<TKey, TValue>.NativeMethodInfoPtr_GetKey_Public_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
