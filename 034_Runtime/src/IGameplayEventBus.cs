@@ -527,10 +527,9 @@ public class IGameplayEventBus : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
 
 	private unsafe void InvokeWithSpellType(nint method, SpellType spellType)
 	{
-		System.IntPtr* args = stackalloc System.IntPtr[1];
-		args[0] = (System.IntPtr)(&spellType);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), method), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
-		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+		void** args = stackalloc void*[1];
+		args[0] = &spellType;
+		InvokeVirtual(method, args);
 	}
 
 	/// <summary>Tells the bus a spell is about to be infused for the first time.</summary>
@@ -543,11 +542,12 @@ public class IGameplayEventBus : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
 	private static readonly nint NativeMethodInfoPtr_BroadcastObjectiveStarted_Public_Abstract_Virtual_New_Void_CapturePoint_0;
 	private static readonly nint NativeMethodInfoPtr_BroadcastObjectiveEnded_Public_Abstract_Virtual_New_Void_CapturePoint_Boolean_0;
 
-	private unsafe void InvokeVirtual(nint method, void** args)
+	private unsafe nint InvokeVirtual(nint method, void** args)
 	{
 		nint self = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(self, method), self, args, out nint exception);
+		nint result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(self, method), self, args, out nint exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+		return result;
 	}
 
 	public virtual unsafe void BroadcastObjectiveStarted(CapturePoint capturePoint)
@@ -608,7 +608,7 @@ public class IGameplayEventBus : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
 	{
 		get
 		{
-			System.IntPtr result = InvokeOnBus(NativeMethodInfoPtr_get_areaData_Public_Abstract_Virtual_New_get_AreaData_0, null);
+			System.IntPtr result = InvokeVirtual(NativeMethodInfoPtr_get_areaData_Public_Abstract_Virtual_New_get_AreaData_0, null);
 			return result == System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<AreaData>(result);
 		}
 	}
@@ -617,7 +617,7 @@ public class IGameplayEventBus : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
 	{
 		get
 		{
-			System.IntPtr result = InvokeOnBus(NativeMethodInfoPtr_get_MPCData_Public_Abstract_Virtual_New_get_MPCData_0, null);
+			System.IntPtr result = InvokeVirtual(NativeMethodInfoPtr_get_MPCData_Public_Abstract_Virtual_New_get_MPCData_0, null);
 			return result == System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<MPCData>(result);
 		}
 	}
@@ -625,7 +625,7 @@ public class IGameplayEventBus : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
 	/// <summary>
 	/// Whether the run is the tutorial.
 	/// </summary>
-	public virtual unsafe bool IsTutorial => *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(InvokeOnBus(NativeMethodInfoPtr_get_IsTutorial_Public_Abstract_Virtual_New_get_Boolean_0, null));
+	public virtual unsafe bool IsTutorial => *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_get_IsTutorial_Public_Abstract_Virtual_New_get_Boolean_0, null));
 
 	/// <summary>
 	/// Tells the bus that the players of these lobby ids performed a revive.
@@ -635,19 +635,11 @@ public class IGameplayEventBus : Il2CppInterop.Runtime.InteropTypes.Il2CppObject
 		var ids = new Il2CppSystem.Collections.Generic.List<string>();
 		foreach (var id in reviverIds) ids.Add(id);
 		System.IntPtr* args = stackalloc System.IntPtr[1] { global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(ids) };
-		InvokeOnBus(NativeMethodInfoPtr_OnRevivePerformed_Public_Abstract_Virtual_New_Void_List_1_String_0, (void**)args);
+		InvokeVirtual(NativeMethodInfoPtr_OnRevivePerformed_Public_Abstract_Virtual_New_Void_List_1_String_0, (void**)args);
 	}
 
 	/// <summary>
 	/// Whether the room played in has been cleared of enemies.
 	/// </summary>
-	public virtual unsafe bool RoomIsCleared() => *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(InvokeOnBus(NativeMethodInfoPtr_RoomIsCleared_Public_Abstract_Virtual_New_Boolean_0, null));
-
-	private unsafe System.IntPtr InvokeOnBus(System.IntPtr method, void** args)
-	{
-		System.IntPtr self = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(self, method), self, args, out System.IntPtr exception);
-		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-		return result;
-	}
+	public virtual unsafe bool RoomIsCleared() => *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_RoomIsCleared_Public_Abstract_Virtual_New_Boolean_0, null));
 }

@@ -307,11 +307,7 @@ public class IGameplayPlayerManager : Il2CppObjectBase
 
         public unsafe virtual void AllowPlayersToRevive() => InvokeVirtual(NativeMethodInfoPtr_AllowPlayersToRevive_Public_Abstract_Virtual_New_Void_0, null);
 
-        public unsafe virtual List<GameplayPlayer> GetGameplayPlayersInMission()
-        {
-            nint ret = InvokeVirtual(NativeMethodInfoPtr_GetGameplayPlayersInMission_Public_Abstract_Virtual_New_List_1_GameplayPlayer_0, null);
-            return ret == 0 ? null : Il2CppObjectPool.Get<List<GameplayPlayer>>(ret);
-        }
+        public unsafe virtual List<GameplayPlayer> GetGameplayPlayersInMission() => GetPlayers(NativeMethodInfoPtr_GetGameplayPlayersInMission_Public_Abstract_Virtual_New_List_1_GameplayPlayer_0);
 
         public unsafe virtual CharacterResource playerCharacter
         {
@@ -341,23 +337,16 @@ public class IGameplayPlayerManager : Il2CppObjectBase
         private static readonly nint NativeMethodInfoPtr_get_localPlayer_Public_Abstract_Virtual_New_get_GameplayPlayer_0;
         private static readonly nint NativeMethodInfoPtr_get_localReviveZone_Public_Abstract_Virtual_New_get_PlayerReviveZone_0;
 
-        private unsafe nint CallVirtual(nint method, void** args)
-        {
-            nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out nint exc);
-            Il2CppException.RaiseExceptionIfNecessary(exc);
-            return ret;
-        }
-
         private unsafe T Get<T>(nint method) where T : Il2CppObjectBase
         {
-            nint ret = CallVirtual(method, null);
+            nint ret = InvokeVirtual(method, null);
             return ret == 0 ? null : Il2CppObjectPool.Get<T>(ret);
         }
 
         private unsafe void Call(nint method, Il2CppObjectBase argument)
         {
             nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(argument) };
-            CallVirtual(method, (void**)args);
+            InvokeVirtual(method, (void**)args);
         }
 
         /// <summary>The local player's gameplay player.</summary>
@@ -367,13 +356,13 @@ public class IGameplayPlayerManager : Il2CppObjectBase
         public virtual UnityEngine.Transform GhostTransformAccess => Get<UnityEngine.Transform>(NativeMethodInfoPtr_get_GhostTransformAccess_Public_Abstract_Virtual_New_get_Transform_0);
 
         /// <summary>The local player's id.</summary>
-        public unsafe virtual ulong player => *(ulong*)IL2CPP.il2cpp_object_unbox(CallVirtual(NativeMethodInfoPtr_get_player_Public_Abstract_Virtual_New_get_UInt64_0, null));
+        public unsafe virtual ulong player => *(ulong*)IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_get_player_Public_Abstract_Virtual_New_get_UInt64_0, null));
 
         /// <summary>The local player's input actions.</summary>
         public virtual Controls GetActions() => Get<Controls>(NativeMethodInfoPtr_GetActions_Public_Abstract_Virtual_New_Controls_0);
 
         /// <summary>The layers that block the players.</summary>
-        public unsafe virtual UnityEngine.LayerMask GetLayerMask() => *(UnityEngine.LayerMask*)IL2CPP.il2cpp_object_unbox(CallVirtual(NativeMethodInfoPtr_GetLayerMask_Public_Abstract_Virtual_New_LayerMask_0, null));
+        public unsafe virtual UnityEngine.LayerMask GetLayerMask() => *(UnityEngine.LayerMask*)IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_GetLayerMask_Public_Abstract_Virtual_New_LayerMask_0, null));
 
         /// <summary>The local player's radial task progress display.</summary>
         public virtual RadialTaskHUD GetRadialTaskHUD() => Get<RadialTaskHUD>(NativeMethodInfoPtr_GetRadialTaskHUD_Public_Abstract_Virtual_New_RadialTaskHUD_0);
@@ -420,8 +409,7 @@ public class IGameplayPlayerManager : Il2CppObjectBase
 
         private unsafe List<GameplayPlayer> GetPlayers(nint method)
         {
-            nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), method), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
+            nint ret = InvokeVirtual(method, null);
             return ret == 0 ? null : Il2CppObjectPool.Get<List<GameplayPlayer>>(ret);
         }
 
