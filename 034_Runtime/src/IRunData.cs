@@ -167,25 +167,11 @@ public class IRunData : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     public virtual unsafe int Difficulty => *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_get_Difficulty_Public_Abstract_Virtual_New_get_Int32_0, null));
 
     /// <summary>The artifacts collected this run; each chest picked up adds one.</summary>
-    public virtual unsafe Il2CppSystem.Collections.Generic.List<int> ArtifactsCollected
-    {
-        get
-        {
-            System.IntPtr result = InvokeVirtual(NativeMethodInfoPtr_get_ArtifactsCollected_Public_Abstract_Virtual_New_get_List_1_Int32_0, null);
-            return result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(result);
-        }
-    }
+    public virtual unsafe Il2CppSystem.Collections.Generic.List<int> ArtifactsCollected => GetObject<Il2CppSystem.Collections.Generic.List<int>>(NativeMethodInfoPtr_get_ArtifactsCollected_Public_Abstract_Virtual_New_get_List_1_Int32_0);
 
     public virtual unsafe int GetFloorNumber() => *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_GetFloorNumber_Public_Abstract_Virtual_New_Int32_0, null));
 
-    public virtual unsafe Biome Biome
-    {
-        get
-        {
-            System.IntPtr result = InvokeVirtual(NativeMethodInfoPtr_get_Biome_Public_Abstract_Virtual_New_get_Biome_0, null);
-            return result == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Biome>(result);
-        }
-    }
+    public virtual unsafe Biome Biome => GetObject<Biome>(NativeMethodInfoPtr_get_Biome_Public_Abstract_Virtual_New_get_Biome_0);
 
     /// <summary>The run's current value of a modifier stat, such as a chance in percent.</summary>
     public virtual unsafe float GetStatValue(ModifierStatCategory category)
@@ -203,28 +189,12 @@ public class IRunData : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     /// <summary>
     /// The records of the run's players, the host's first.
     /// </summary>
-    public virtual unsafe Il2CppSystem.Collections.Generic.List<PlayerRecord> Players
-    {
-        get
-        {
-            var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Players_Public_Abstract_Virtual_New_get_List_1_PlayerRecord_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out System.IntPtr val);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
-            return ptr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlayerRecord>>(ptr);
-        }
-    }
+    public virtual unsafe Il2CppSystem.Collections.Generic.List<PlayerRecord> Players => GetObject<Il2CppSystem.Collections.Generic.List<PlayerRecord>>(NativeMethodInfoPtr_get_Players_Public_Abstract_Virtual_New_get_List_1_PlayerRecord_0);
 
     /// <summary>
     /// Where the run's data outlives the run, such as its most recent record.
     /// </summary>
-    public virtual unsafe RunDataContainer DataContainer
-    {
-        get
-        {
-            var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_DataContainer_Public_Abstract_Virtual_New_get_RunDataContainer_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out System.IntPtr val);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(val);
-            return ptr == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<RunDataContainer>(ptr);
-        }
-    }
+    public virtual unsafe RunDataContainer DataContainer => GetObject<RunDataContainer>(NativeMethodInfoPtr_get_DataContainer_Public_Abstract_Virtual_New_get_RunDataContainer_0);
 
     private static readonly nint NativeMethodInfoPtr_get_CurrentRevives_Public_Abstract_Virtual_New_get_ObservableInt_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "IRunData"), false, "get_CurrentRevives", "ObservableInt");
 
