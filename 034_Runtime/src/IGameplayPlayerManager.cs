@@ -307,16 +307,9 @@ public class IGameplayPlayerManager : Il2CppObjectBase
 
         public unsafe virtual void AllowPlayersToRevive() => InvokeVirtual(NativeMethodInfoPtr_AllowPlayersToRevive_Public_Abstract_Virtual_New_Void_0, null);
 
-        public unsafe virtual List<GameplayPlayer> GetGameplayPlayersInMission() => GetPlayers(NativeMethodInfoPtr_GetGameplayPlayersInMission_Public_Abstract_Virtual_New_List_1_GameplayPlayer_0);
+        public unsafe virtual List<GameplayPlayer> GetGameplayPlayersInMission() => Get<List<GameplayPlayer>>(NativeMethodInfoPtr_GetGameplayPlayersInMission_Public_Abstract_Virtual_New_List_1_GameplayPlayer_0);
 
-        public unsafe virtual CharacterResource playerCharacter
-        {
-            get
-            {
-                nint ret = InvokeVirtual(NativeMethodInfoPtr_get_playerCharacter_Public_Abstract_Virtual_New_get_CharacterResource_0, null);
-                return ret == 0 ? null : Il2CppObjectPool.Get<CharacterResource>(ret);
-            }
-        }
+        public virtual CharacterResource playerCharacter => Get<CharacterResource>(NativeMethodInfoPtr_get_playerCharacter_Public_Abstract_Virtual_New_get_CharacterResource_0);
 
         // The members below are called by first-commit files (LaserCollisionChecker, PlayerGhost,
         // ObjectiveDirectionPointer, OrderObjective, PlayerHealthDisplay); each forwards to the native
@@ -400,18 +393,13 @@ public class IGameplayPlayerManager : Il2CppObjectBase
         /// <summary>
         /// The players taking part in the run, as the native manager lists them; null when it has no list.
         /// </summary>
-        public unsafe virtual List<GameplayPlayer> ActivePlayers => GetPlayers(NativeMethodInfoPtr_get_ActivePlayers_Public_Abstract_Virtual_New_get_List_1_GameplayPlayer_0);
+        public unsafe virtual List<GameplayPlayer> ActivePlayers => Get<List<GameplayPlayer>>(NativeMethodInfoPtr_get_ActivePlayers_Public_Abstract_Virtual_New_get_List_1_GameplayPlayer_0);
 
         /// <summary>
         /// The players the native manager keeps in its cache; null when it has no list.
         /// </summary>
-        public unsafe virtual List<GameplayPlayer> PlayerCache => GetPlayers(NativeMethodInfoPtr_get_PlayerCache_Public_Abstract_Virtual_New_get_List_1_GameplayPlayer_0);
+        public unsafe virtual List<GameplayPlayer> PlayerCache => Get<List<GameplayPlayer>>(NativeMethodInfoPtr_get_PlayerCache_Public_Abstract_Virtual_New_get_List_1_GameplayPlayer_0);
 
-        private unsafe List<GameplayPlayer> GetPlayers(nint method)
-        {
-            nint ret = InvokeVirtual(method, null);
-            return ret == 0 ? null : Il2CppObjectPool.Get<List<GameplayPlayer>>(ret);
-        }
 
 
         private static readonly nint NativeMethodInfoPtr_get_CurrentSelectedFood = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "IGameplayPlayerManager"), false, "get_CurrentSelectedFood", "LabFood");
@@ -423,23 +411,13 @@ public class IGameplayPlayerManager : Il2CppObjectBase
         /// <summary>
         /// The food card the local player has selected; null when none is.
         /// </summary>
-        public unsafe virtual LabFood CurrentSelectedFood
-        {
-            get
-            {
-                nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IGameplayPlayerManager.NativeMethodInfoPtr_get_CurrentSelectedFood), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return ret == 0 ? null : Il2CppObjectPool.Get<LabFood>(ret);
-            }
-        }
+        public virtual LabFood CurrentSelectedFood => Get<LabFood>(IGameplayPlayerManager.NativeMethodInfoPtr_get_CurrentSelectedFood);
 
         public unsafe virtual int CurrentSelectedFoodIndex
         {
             get
             {
-                nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IGameplayPlayerManager.NativeMethodInfoPtr_get_CurrentSelectedFoodIndex), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return *(int*)IL2CPP.il2cpp_object_unbox(ret);
+                return *(int*)IL2CPP.il2cpp_object_unbox(InvokeVirtual(IGameplayPlayerManager.NativeMethodInfoPtr_get_CurrentSelectedFoodIndex, null));
             }
         }
 
@@ -448,8 +426,7 @@ public class IGameplayPlayerManager : Il2CppObjectBase
             nint* ptr = stackalloc nint[2];
             ptr[0] = (nint)(&foodIndex);
             ptr[1] = (nint)(&state);
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IGameplayPlayerManager.NativeMethodInfoPtr_StartFoodCardCooldownWithState), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out nint intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            InvokeVirtual(IGameplayPlayerManager.NativeMethodInfoPtr_StartFoodCardCooldownWithState, (void**)ptr);
         }
 
         // Members that EnemyTrackingAudioSource calls, resolved by name on the same class handle as above.
@@ -459,15 +436,7 @@ public class IGameplayPlayerManager : Il2CppObjectBase
         /// <summary>
         /// The player this client follows: its own, or the one it watches. Null when there is none.
         /// </summary>
-        public unsafe virtual GameplayPlayer RelevantPlayerEntity
-        {
-            get
-            {
-                nint ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_RelevantPlayerEntity_Public_Abstract_Virtual_New_get_GameplayPlayer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out nint intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                return ret == 0 ? null : Il2CppObjectPool.Get<GameplayPlayer>(ret);
-            }
-        }
+        public virtual GameplayPlayer RelevantPlayerEntity => Get<GameplayPlayer>(NativeMethodInfoPtr_get_RelevantPlayerEntity_Public_Abstract_Virtual_New_get_GameplayPlayer_0);
 
         // Members that Hitbox calls, resolved by name on the same class handle as above.
 
