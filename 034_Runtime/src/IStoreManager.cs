@@ -152,9 +152,7 @@ public class IStoreManager : Il2CppObjectBase
     {
         get
         {
-            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_isInStore_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(InvokeVirtual(NativeMethodInfoPtr_get_isInStore_Public_Abstract_Virtual_New_get_Boolean_0, null));
         }
     }
 
@@ -163,8 +161,7 @@ public class IStoreManager : Il2CppObjectBase
     {
         void** args = stackalloc void*[1];
         args[0] = &completion;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetActiveObjectiveCompletion_Public_Abstract_Virtual_New_Void_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out nint exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
+        InvokeVirtual(NativeMethodInfoPtr_SetActiveObjectiveCompletion_Public_Abstract_Virtual_New_Void_Int32_0, args);
     }
 
     // Resolved by name: pays a player the currency earned from an objective.
@@ -172,13 +169,11 @@ public class IStoreManager : Il2CppObjectBase
 
     public virtual unsafe void EarnCurrencyFromObjective(GameplayPlayer player, long amount, bool isShared)
     {
-        nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** args = stackalloc void*[3];
         args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(player);
         args[1] = &amount;
         args[2] = &isShared;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_EarnCurrencyFromObjective_Public_Abstract_Virtual_New_Void_GameplayPlayer_Int64_Boolean_0), self, args, out nint exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
+        InvokeVirtual(NativeMethodInfoPtr_EarnCurrencyFromObjective_Public_Abstract_Virtual_New_Void_GameplayPlayer_Int64_Boolean_0, args);
     }
     private static readonly nint NativeMethodInfoPtr_AddToStore_Public_Abstract_Virtual_New_Void_StoreId_0;
 
@@ -191,8 +186,7 @@ public class IStoreManager : Il2CppObjectBase
     {
         nint* args = stackalloc nint[1];
         args[0] = (nint)(&storeId);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IStoreManager.NativeMethodInfoPtr_AddToStore_Public_Abstract_Virtual_New_Void_StoreId_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
+        InvokeVirtual(IStoreManager.NativeMethodInfoPtr_AddToStore_Public_Abstract_Virtual_New_Void_StoreId_0, (void**)args);
     }
 
     /// <summary>
@@ -202,9 +196,7 @@ public class IStoreManager : Il2CppObjectBase
     {
         nint* args = stackalloc nint[1];
         args[0] = (nint)(&storeId);
-        nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IStoreManager.NativeMethodInfoPtr_GetValue_Public_Abstract_Virtual_New_Int32_StoreId_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
-        return *(int*)IL2CPP.il2cpp_object_unbox(result);
+        return *(int*)IL2CPP.il2cpp_object_unbox(InvokeVirtual(IStoreManager.NativeMethodInfoPtr_GetValue_Public_Abstract_Virtual_New_Int32_StoreId_0, (void**)args));
     }
     // Members that EndBossIntroSequence calls, resolved by name on the same class handle as above.
 
