@@ -851,22 +851,31 @@ public unsafe class PlayerTests
         configuration.RunDurationInSeconds = 100;
         configuration.timeBetweenWavesInSeconds = 10;
         configuration.waveDifficultyMultiplierPerWaveBeaten = 0.5f;
+        var elite = new GameObject("Elite").AddComponent<NetworkObject>();
+        configuration.EliteEnemies = new Il2CppSystem.Collections.Generic.List<EliteEnemyConfiguration>();
+        configuration.EliteEnemies.Add(new EliteEnemyConfiguration { SpawnTime = "15", enemyPrefab = elite });
         var manager = Inactive<RunManager>("RunManager", out var go);
         go.AddComponent<NetworkObject>().Spawn();
         Set(manager, "verdantMeadowsConfiguration", configuration);
         Set(manager, "frozenAncientsConfiguration", configuration);
         var waveInfoText = go.AddComponent<TMPro.TextMeshProUGUI>();
         Set(manager, "waveInfoText", waveInfoText);
-        Call(manager, "Construct", Native<IEnemyEventStarterController>(), null);
+        Call(manager, "Construct", Native<IEnemyEventStarterController>(), spawns);
         go.SetActive(true);
         int Enemies() => UnityEngine.Object.FindObjectsOfType<NetworkObject>().Count(o => o != enemy && o.transform.position == new Vector3(7, 0, 0));
+        int Elites() => UnityEngine.Object.FindObjectsOfType<NetworkObject>().Count(o => o != elite && o.name == "Elite" && o.IsSpawned && o.transform.position == new Vector3(7, 0, 0));
 
         manager.StartRun();
         PlayerLoop.Frame();
         Assert.Same(configuration, manager.Configuration);
         Assert.Equal(1, manager.GetCurrentWave());
         Assert.Equal(1, Enemies());
-        PlayerLoop.Run(26f, 1f);
+        PlayerLoop.Run(14f, 1f);
+        Assert.Equal(0, Elites());
+        PlayerLoop.Run(1f, 1f);
+        Assert.Equal(1, Elites());  // the elite at 15 s, once
+        PlayerLoop.Run(11f, 1f);
+        Assert.Equal(1, Elites());
         // The event needs a multiplier of 1: √(0.5 × 2) once two waves are reached.
         Assert.Equal(new[] { (2, hard.Pointer) }, started);
         Assert.Equal(3, manager.GetCurrentWave());

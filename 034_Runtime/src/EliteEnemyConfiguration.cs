@@ -1,4 +1,5 @@
 using System;
+using Unity.Netcode;
 using UnityEngine;
 
 [CreateAssetMenu]
@@ -8,6 +9,10 @@ public class EliteEnemyConfiguration : ScriptableObject
     public EnemyType EnemyType;
     public string SpawnTime;
     public float EnemySpawnMultiplier;
+    /// <summary>
+    /// The elite that is spawned.
+    /// </summary>
+    public NetworkObject enemyPrefab;
     
     /// <summary>
     /// SpawnTime holds whole seconds as text; Int32.Parse throws on empty, non-numeric or

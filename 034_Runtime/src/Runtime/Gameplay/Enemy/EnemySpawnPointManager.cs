@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using Library.Runtime;
+using Unity.Netcode;
 using UnityEngine;
 
 namespace Runtime.Gameplay.Enemy
@@ -6,8 +8,9 @@ namespace Runtime.Gameplay.Enemy
     /// <summary>
     /// Singleton holding every player's edge spawn points and the filters that decide which of them
     /// may be used right now.
+    /// It is also the run's enemy spawner: waves and elites spawn at its points.
     /// </summary>
-    public class EnemySpawnPointManager : Singleton<EnemySpawnPointManager>
+    public class EnemySpawnPointManager : Singleton<EnemySpawnPointManager>, IEnemySpawner
     {
         /// <summary>
         /// Density along each edge. 2 on a 10-unit edge gives 20 points, 0.5 apart.
@@ -88,6 +91,27 @@ namespace Runtime.Gameplay.Enemy
             var randomPoint = availablePoints[randomIndex];
      
             return randomPoint;
+        }
+
+        /// <summary>
+        /// Starts one of the wave's spawn events, at random; it keeps spawning while this manager lives.
+        /// </summary>
+        public void StartSpawning(WaveConfiguration wave)
+        {
+            StartCoroutine(wave.enemySpawnEvents.Random().StartSpawningContinuously());
+        }
+
+        /// <summary>
+        /// Spawns the elite once, on the server, at a random usable spawn point; with none usable it
+        /// is not spawned.
+        /// </summary>
+        public void SpawnEliteEnemy(EliteEnemyConfiguration enemyType)
+        {
+            var spawnPoint = NetworkManager.Singleton.IsServer ? GetRandomSpawnPoint() : null;
+            if (spawnPoint != null)
+            {
+                Instantiate(enemyType.enemyPrefab, spawnPoint.transform.position, Quaternion.identity).Spawn();
+            }
         }
 
         public virtual List<Rect> GetAllSpawnableAreas()
