@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 // ReSharper disable InconsistentNaming
 
-public class PlayerLeaveUnityEvent : AnalyticsEvent
+public class PlayerLeaveUnityEvent : UnityAnalyticsEvent
 {
     private static readonly IntPtr SetPlayerIdMethod;
     private static readonly IntPtr SetLeaveReasonMethod;
@@ -108,7 +108,7 @@ public class PlayerLeaveUnityEvent : AnalyticsEvent
     }
 }
 
-public class QuestCompletedUnityEvent : AnalyticsEvent
+public class QuestCompletedUnityEvent : UnityAnalyticsEvent
 {
     private static readonly IntPtr SetNameMethod;
     private static readonly IntPtr SetPlayTimeMethod;
@@ -177,7 +177,7 @@ public class QuestCompletedUnityEvent : AnalyticsEvent
     }
 }
 
-public class ReviveUnityEvent : AnalyticsEvent
+public class ReviveUnityEvent : UnityAnalyticsEvent
 {
     private static readonly IntPtr SetDeadPlayerIdMethod;
     private static readonly IntPtr SetRevivingPlayer1IdMethod;

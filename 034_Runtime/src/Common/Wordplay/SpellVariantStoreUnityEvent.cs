@@ -12,7 +12,7 @@ namespace Common.Wordplay
     /// exactly three offered items, each spread over five numbered properties. A fourth item would
     /// need five new properties and matching lines in the converter.
     /// </summary>
-    public class SpellVariantStoreUnityEvent : AnalyticsEvent
+    public class SpellVariantStoreUnityEvent : UnityAnalyticsEvent
     {
         public string PlayerId { get; set; }
         public string StoreId { get; set; }
