@@ -74,21 +74,21 @@ public class CharacterRankProgression : Il2CppSystem.Object
     /// <summary>
     /// Adds character progress, scaled by the diminishing returns multiplier.
     /// </summary>
-    public void AddProgressForCharacter(CharacterId characterId, float progressInMinutes)
+    public void AddProgressForCharacter(CharacterId characterId, float progressInHours)
     {
         // Get or create progress for the character
         var characterRankProgress = GetOrCreateProgressForCharacter(characterId);
         
         // Calculate diminishing returns multiplier based on current progress
-        var currentProgressInHours = CalculateMinutesRequiredForRank(characterRankProgress.CurrentRank) / 60f;
-        // The multiplier is based on the threshold of the current rank, not on accumulated
+        var currentProgressInHours = CalculateMinutesRequiredForRank(characterRankProgress.CurrentRank);
+        // The multiplier is based on the minutes threshold of the current rank, not on accumulated
         // progress. At rank 0 the threshold is 0, which gives a multiplier of 1. At rank 1 the
-        // threshold is 3 hours, so 1 - 3 / 2.5 is below zero and clamps to 0.3. Every rank above
+        // threshold is 180, so 1 - 180 / 2.5 is far below zero and clamps to 0.3. Every rank above
         // 0 therefore gets 0.3.
         var diminishingReturnsMultiplier = CalculateDiminishingReturnsMultiplier(currentProgressInHours);
         
         // Apply the diminishing returns multiplier to the progress
-        var adjustedProgress = progressInMinutes * diminishingReturnsMultiplier;
+        var adjustedProgress = progressInHours * diminishingReturnsMultiplier;
         
         // Update rank progress
         characterRankProgress.ProgressTowardsNextRank += adjustedProgress;
