@@ -35,7 +35,8 @@ namespace Runtime
 
         /// <summary>
         /// Collections are created here, so calls made before Awake will hit null references.
-        /// characterStats are the character stats data's stats (none when it gives none).
+        /// characterStats is not created here and has to be assigned elsewhere before
+        /// GetCharacterValue runs.
         /// </summary>
         void Awake()
         {
