@@ -567,13 +567,6 @@ public class SpellFrameVisualizer : MonoBehaviour
     }
 
     [CallerCount(0)]
-    public unsafe void Visualize(ElementType element, Sprite icon)
-    {
-        void** args = stackalloc void*[2] { &element, (void*)IL2CPP.Il2CppObjectBaseToPtr(icon) };
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Visualize_Public_Void_ElementType_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
-    }
-
     public unsafe SpellFrame GetCurrent()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -592,6 +585,13 @@ public class SpellFrameVisualizer : MonoBehaviour
             result = Il2CppObjectPool.Get<SpellFrame>(intPtr2);
         }
         return result;
+    }
+
+    public unsafe void Visualize(ElementType element, Sprite icon)
+    {
+        void** args = stackalloc void*[2] { &element, (void*)IL2CPP.Il2CppObjectBaseToPtr(icon) };
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Visualize_Public_Void_ElementType_Sprite_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out var exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     private static readonly nint NativeFieldInfoPtr_defaultFrame;
