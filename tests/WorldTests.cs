@@ -1012,6 +1012,8 @@ public unsafe class WorldTests : IDisposable
         Draw(CleanObjectiveZone.MaskTextureSize / 2);
         PlayerLoop.Run(0.5f);
         Assert.Equal(0.5f, zone.CleaningProgress);
+        // The share of the mask in a colour is read from the same captured pixels.
+        Assert.Equal(0.5f, zone.CalculateFactorPixelsByColor(Color.white));
         Draw(CleanObjectiveZone.MaskTextureSize);
         PlayerLoop.Run(0.5f);
         Call(zone, "OnTriggerExit", body);

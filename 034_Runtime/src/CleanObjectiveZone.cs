@@ -251,7 +251,7 @@ public class CleanObjectiveZone : MonoBehaviour
         {
             yield return new WaitForSeconds(UpdateInterval);
             yield return CaptureTexture();
-            UpdateProgress(readableTexture.GetPixels());
+            UpdateProgress(GetCurrentPixels());
         }
     }
 
@@ -262,7 +262,7 @@ public class CleanObjectiveZone : MonoBehaviour
     {
         // The first capture is the untouched mask: its black pixels are what cleaning removes.
         yield return CaptureTexture();
-        SetInitialBlackPixelCount(readableTexture.GetPixels());
+        SetInitialBlackPixelCount(GetCurrentPixels());
     }
 
     private IEnumerator CaptureTexture()
@@ -291,7 +291,7 @@ public class CleanObjectiveZone : MonoBehaviour
     /// <returns>Pixel colors for the current mask.</returns>
     private Color[] GetCurrentPixels()
     {
-        return null;
+        return readableTexture.GetPixels();
     }
 
     /// <summary>
@@ -320,7 +320,7 @@ public class CleanObjectiveZone : MonoBehaviour
         // measured before the initial count is stored.
         if (initialBlackPixelCount is not > 0)
             return;
-        CleaningProgress = Mathf.Clamp01(1f - (float)CountPixelsByColor(readableTexture.GetPixels(), Color.black) / initialBlackPixelCount.Value);
+        CleaningProgress = Mathf.Clamp01(1f - (float)CountPixelsByColor(GetCurrentPixels(), Color.black) / initialBlackPixelCount.Value);
     }
 
     /// <summary>
