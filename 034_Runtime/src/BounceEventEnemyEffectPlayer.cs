@@ -128,28 +128,6 @@ public class BounceEventEnemyEffectPlayer : MonoBehaviour
   {
   }
 
-  public unsafe void ShowDamageIndicator(Vector3 position, float radius, float duration)
-  {
-    void** args = stackalloc void*[3];
-    args[0] = &position;
-    args[1] = &radius;
-    args[2] = &duration;
-    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowDamageIndicator_Public_Void_Vector3_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
-    Il2CppException.RaiseExceptionIfNecessary(exc);
-  }
-
-  public unsafe void PlayDropImpactEffect(Vector3 position) => PlayEffect(NativeMethodInfoPtr_PlayDropImpactEffect_Public_Void_Vector3_0, position);
-
-  public unsafe void PlayBounceImpactEffect(Vector3 position) => PlayEffect(NativeMethodInfoPtr_PlayBounceImpactEffect_Public_Void_Vector3_0, position);
-
-  private unsafe void PlayEffect(IntPtr method, Vector3 position)
-  {
-    void** args = stackalloc void*[1];
-    args[0] = &position;
-    IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
-    Il2CppException.RaiseExceptionIfNecessary(exc);
-  }
-
   // The drop and bounce effects, resolved by name: whether a box shows, the arc's positions, and
   // the start of each effect.
   private static readonly IntPtr NativeMethodInfoPtr_SetIsBox_Public_Void_Boolean_0;

@@ -9,7 +9,6 @@ public class ChallengeManager : Il2CppSystem.Object
 {
     private static readonly IntPtr NativeFieldInfoPtr_Instance;
     private static readonly IntPtr NativeMethodInfoPtr_IsChallengeCompleted_ChallengeKey;
-    private static readonly IntPtr NativeMethodInfoPtr_GetProgress_ChallengeKey;
     private static readonly IntPtr NativeMethodInfoPtr_IsChallengeUnlocked_ChallengeKey;
     private static readonly IntPtr NativeFieldInfoPtr_OnChallengeCompleted;
     private static readonly IntPtr NativeFieldInfoPtr_OnChallengeLockStateChanged;
@@ -20,7 +19,6 @@ public class ChallengeManager : Il2CppSystem.Object
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ChallengeManager>.NativeClassPtr);
         NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeManager>.NativeClassPtr, "<Instance>k__BackingField");
         NativeMethodInfoPtr_IsChallengeCompleted_ChallengeKey = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ChallengeManager>.NativeClassPtr, false, "IsChallengeCompleted", "System.Boolean", "ChallengeKey");
-        NativeMethodInfoPtr_GetProgress_ChallengeKey = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ChallengeManager>.NativeClassPtr, false, "GetProgress", "ChallengeProgress", "ChallengeKey");
         NativeMethodInfoPtr_IsChallengeUnlocked_ChallengeKey = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ChallengeManager>.NativeClassPtr, false, "IsChallengeUnlocked", "System.Boolean", "ChallengeKey");
         NativeFieldInfoPtr_OnChallengeCompleted = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeManager>.NativeClassPtr, "OnChallengeCompleted");
         NativeFieldInfoPtr_OnChallengeLockStateChanged = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ChallengeManager>.NativeClassPtr, "OnChallengeLockStateChanged");
@@ -52,14 +50,6 @@ public class ChallengeManager : Il2CppSystem.Object
     {
         get => GetField<Il2CppSystem.Action>(NativeFieldInfoPtr_OnChallengeLockStateChanged);
         set => SetField(NativeFieldInfoPtr_OnChallengeLockStateChanged, value);
-    }
-
-    public unsafe ChallengeProgress GetProgress(ChallengeKey challenge)
-    {
-        IntPtr* args = stackalloc IntPtr[1] { (IntPtr)(&challenge) };
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetProgress_ChallengeKey, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<ChallengeProgress>(result);
     }
 
     public bool IsChallengeCompleted(ChallengeConfiguration challenge) => IsChallengeCompleted(challenge.Challenge);

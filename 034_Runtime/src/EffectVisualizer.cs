@@ -127,7 +127,6 @@ public class PoisonVisualizer : MonoBehaviour
 	private static readonly IntPtr currentEffectField;
 	private static readonly IntPtr stopEffectMethod;
 	private static readonly IntPtr constructorMethod;
-	private static readonly IntPtr playEffectMethod;
 
 	static PoisonVisualizer()
 	{
@@ -143,14 +142,6 @@ public class PoisonVisualizer : MonoBehaviour
 		// lookup fails.
 		stopEffectMethod = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664906);
 		constructorMethod = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664908);
-		playEffectMethod = IL2CPP.GetIl2CppMethod(classPtr, false, "PlayEffect", "System.Void", "ElementType");
-	}
-
-	public unsafe void PlayEffect(ElementType element)
-	{
-		IntPtr* args = stackalloc IntPtr[1] { (IntPtr)(&element) };
-		IL2CPP.il2cpp_runtime_invoke(playEffectMethod, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exception);
-		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	public PoisonVisualizer(IntPtr pointer) : base(pointer)

@@ -136,13 +136,6 @@ public unsafe class FireVisualizer : UnityEngine.MonoBehaviour
     /// Stops the effect through the native method; the playing effect is chosen natively, not by
     /// the managed properties here.
     /// </summary>
-    public void PlayEffect(ElementType element)
-    {
-        System.IntPtr* args = stackalloc System.IntPtr[1] { (System.IntPtr)(&element) };
-        IL2CPP.il2cpp_runtime_invoke(FireVisualizer.NativeMethodInfoPtr_PlayEffect_Public_Void_ElementType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ret);
-        Il2CppException.RaiseExceptionIfNecessary(ret);
-    }
-
     public void StopEffect()
     {
         System.IntPtr ret;

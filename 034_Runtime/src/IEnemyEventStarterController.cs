@@ -13,14 +13,6 @@ public class IEnemyEventStarterController : Il2CppInterop.Runtime.InteropTypes.I
     {
     }
 
-    public virtual unsafe void StartEvent(EnemyEvent enemyEvent)
-    {
-        IntPtr* args = stackalloc IntPtr[1] { (IntPtr)(&enemyEvent) };
-        IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_StartEvent_Public_Abstract_Virtual_New_Void_EnemyEvent_0), self, (void**)args, out IntPtr exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
     /// <summary>
     /// Starts the event at the given wave; the run waits on what it returns until the event has started.
     /// </summary>

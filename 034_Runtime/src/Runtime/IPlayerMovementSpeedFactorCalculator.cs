@@ -26,15 +26,6 @@ public class IPlayerMovementSpeedFactorCalculator : Il2CppObjectBase
     {
     }
 
-    public virtual unsafe float Calculate(float value)
-    {
-        void** args = stackalloc void*[1];
-        args[0] = &value;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Calculate_Public_Abstract_Virtual_New_Single_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exception);
-        Il2CppException.RaiseExceptionIfNecessary(exception);
-        return *(float*)IL2CPP.il2cpp_object_unbox(result);
-    }
-
     // A member that HomingProjectile calls, resolved by name on the same class handle as above.
 
     private static readonly IntPtr NativeMethodInfoPtr_Calculate_Public_Abstract_Virtual_New_Single_GameplayPlayer_Single_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Runtime.dll", "", "IPlayerMovementSpeedFactorCalculator"), false, "Calculate", "System.Single", "GameplayPlayer", "System.Single");
