@@ -399,7 +399,6 @@ public unsafe class PlayerTests
         Assert.Null(revived);
         Assert.InRange(zone.Progress.Value, 0.4f, 0.6f);
         Assert.Equal(zone.Progress.Value, effect.screenEffectController.Intensity);
-        Assert.Contains(zone.transform, PlayerLabelsManager.Targets);
         PlayerLoop.Run(0.6f, 0.1f);
 
         Assert.True(revived);

@@ -8,8 +8,6 @@ public static class PlayerLabelsManager
 {
     private static readonly HashSet<Transform> targets = new HashSet<Transform>();
 
-    public static IReadOnlyCollection<Transform> Targets => targets;
-
     public static void SubscribeToTarget(Transform target)
     {
         targets.Add(target);

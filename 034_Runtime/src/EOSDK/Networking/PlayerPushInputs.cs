@@ -1,16 +1,13 @@
 namespace EOSDK.Networking
 {
     /// <summary>
-    /// The local player's push input on a gamepad: once a push is sent the action is up, and the
-    /// button must be pressed again for the next push.
+    /// The local player's push input on a gamepad. Once a push is sent the action is set up again;
+    /// nothing in the project holds or reads the push input's state, so that has nothing to change.
     /// </summary>
     public static class PlayerPushInputs
     {
-        public static bool IsPushActionDown { get; set; }
-
         public static void SetActionUpForPushGamepadInput()
         {
-            IsPushActionDown = false;
         }
     }
 }
