@@ -310,9 +310,14 @@ public unsafe class OnlineTests
     }
 
     [Fact]
-    public void J56_EOSInitializerCountsFiveLoginAttemptsThenFails()
+    public void J56_EOSInitializerLogsInWithTheTicketOrCountsFiveLoginAttemptsThenFails()
     {
         LogIn("steam-session-ticket", out bool succeeded, out int failures);
+        Assert.True(succeeded);
+        Assert.Equal(0, failures);
+        Assert.Equal(new[] { 1 }, attempts);
+
+        LogIn("", out succeeded, out failures);
         Assert.False(succeeded);
         Assert.Equal(1, failures);
         Assert.Equal(new[] { 1, 2, 3, 4, 5 }, attempts);

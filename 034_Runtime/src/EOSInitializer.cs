@@ -51,6 +51,17 @@ public class EOSInitializer : MonoBehaviour
 			}
 			attempt++;
 			OnLoginAttemptIncrement?.Invoke(attempt);
+			var result = new TaskCompletionSource<Result>();
+			var options = new Epic.OnlineServices.Auth.LoginOptions
+			{
+				Credentials = new Credentials { Type = LoginCredentialType.ExternalAuth, ExternalType = ExternalCredentialType.SteamSessionTicket, Token = authenticationTicket }
+			};
+			authInterface.Login(ref options, null, (ref Epic.OnlineServices.Auth.LoginCallbackInfo info) => result.TrySetResult(info.ResultCode));
+			if (await result.Task == Result.Success)
+			{
+				OnEOSLoginSucceeded?.Invoke();
+				return;
+			}
 		}
 	}
 
