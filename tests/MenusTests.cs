@@ -571,8 +571,17 @@ public unsafe class MenusTests
         ((Action<PlayerReviveZone>)typeof(PlayerReviveZone).GetField("OnSpawned", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Invoke(zone);
         ((Action<float>)typeof(PlayerReviveZone).GetField("OnProgressUpdated", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(zone)).Invoke(0.25f);
         Assert.Equal(0.25f, single.reviveProgress.fillAmount);
-        IL2CPP.RegisterMethodBody("GameplayPlayerIdentity", "add_OnSpawned", null);
-        IL2CPP.RegisterMethodBody("GameplayPlayerIdentity", "add_OnDespawned", null);
+
+        // Destroyed, they remove the very handlers they added (the native event drops only the delegate object it holds), so no spawn reaches them.
+        IL2CPP.RegisterMethodBody("GameplayPlayerIdentity", "remove_OnSpawned", (obj, args) => { if ((IntPtr)args[0] == identitySpawned.Pointer) identitySpawned = null; return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("GameplayPlayerIdentity", "remove_OnDespawned", (obj, args) => { if ((IntPtr)args[0] == identityDespawned.Pointer) identityDespawned = null; return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "remove_OnSpawned", (obj, args) => { if ((IntPtr)args[0] == onSpawned.Pointer) onSpawned = null; return IntPtr.Zero; });
+        UnityEngine.Object.DestroyImmediate(go);
+        UnityEngine.Object.DestroyImmediate(single.gameObject);
+        Assert.Equal((null, null, null), (identitySpawned, identityDespawned, onSpawned));
+        foreach (var name in new[] { "add_OnSpawned", "add_OnDespawned", "remove_OnSpawned", "remove_OnDespawned" })
+            IL2CPP.RegisterMethodBody("GameplayPlayerIdentity", name, null);
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "remove_OnSpawned", null);
     }
 
     [Fact]

@@ -19,20 +19,23 @@ public class GameplayPartyOverviewUI : MonoBehaviour
 
     public List<GameplayPlayerOverviewUI> playerOverviews = null!;
 
+    // The handlers are converted once, so OnDestroy removes the very delegates Awake added.
+    Il2CppSystem.Action<GameplayPlayerIdentity> onIdentitySpawned, onIdentityDespawned;
+
     void Awake()
     {
         playerOverviews = new();
         // The template is cloned with its inactive state, so each new panel has to be activated
         // after instantiation.
         playerOverviewPrefab.SetActive(false);
-        GameplayPlayerIdentity.add_OnSpawned((System.Action<GameplayPlayerIdentity>)AddPlayerOverview);
-        GameplayPlayerIdentity.add_OnDespawned((System.Action<GameplayPlayerIdentity>)RemovePlayerOverview);
+        GameplayPlayerIdentity.add_OnSpawned(onIdentitySpawned = (System.Action<GameplayPlayerIdentity>)AddPlayerOverview);
+        GameplayPlayerIdentity.add_OnDespawned(onIdentityDespawned = (System.Action<GameplayPlayerIdentity>)RemovePlayerOverview);
     }
 
     void OnDestroy()
     {
-        GameplayPlayerIdentity.remove_OnSpawned((System.Action<GameplayPlayerIdentity>)AddPlayerOverview);
-        GameplayPlayerIdentity.remove_OnDespawned((System.Action<GameplayPlayerIdentity>)RemovePlayerOverview);
+        GameplayPlayerIdentity.remove_OnSpawned(onIdentitySpawned);
+        GameplayPlayerIdentity.remove_OnDespawned(onIdentityDespawned);
     }
 
     void ClearOverviews()

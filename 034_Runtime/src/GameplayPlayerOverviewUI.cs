@@ -42,19 +42,22 @@ public class GameplayPlayerOverviewUI : MonoBehaviour
     [field: SerializeField]
     public GameplayPlayerIdentity Identity { get; private set; }
 
+    // Converted once, so OnDestroy removes the very delegate Awake added.
+    Il2CppSystem.Action<GameplayPlayer> onPlayerSpawned;
+
     /// <summary>
     /// Players and revive zones are followed as they spawn; each overview keeps those of its own
     /// player.
     /// </summary>
     public void Awake()
     {
-        GameplayPlayer.add_OnSpawned((Action<GameplayPlayer>)RegisterPlayer);
+        GameplayPlayer.add_OnSpawned(onPlayerSpawned = (Action<GameplayPlayer>)RegisterPlayer);
         PlayerReviveZone.OnSpawned += RegisterReviveZone;
     }
 
     public void OnDestroy()
     {
-        GameplayPlayer.remove_OnSpawned((Action<GameplayPlayer>)RegisterPlayer);
+        GameplayPlayer.remove_OnSpawned(onPlayerSpawned);
         PlayerReviveZone.OnSpawned -= RegisterReviveZone;
     }
 
