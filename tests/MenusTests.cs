@@ -492,9 +492,10 @@ public unsafe class MenusTests
     {
         PlayerLoop.Reset();
         GameplayPlayerIdentity Identity() => new GameplayPlayerIdentity(IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(GameplayPlayerIdentity))));
-        var (alice, bob) = (Identity(), Identity());
+        var (alice, bob, carol) = (Identity(), Identity(), Identity());
         // The native side of the players: a name, an equipper and the equipped spells.
-        IL2CPP.RegisterMethodBody("IGameplayPlayerIdentity", "GetDisplayName", (obj, args) => IL2CPP.ManagedStringToIl2Cpp("Alice"));
+        var names = new Dictionary<IntPtr, string> { [alice.Pointer] = "Alice", [bob.Pointer] = "Bob", [carol.Pointer] = "Carol" };
+        IL2CPP.RegisterMethodBody("IGameplayPlayerIdentity", "GetDisplayName", (obj, args) => IL2CPP.ManagedStringToIl2Cpp(names[obj]));
         T Native<T>() => (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(IL2CPP.ClassOf(typeof(T))));
         var equipper = Native<ISpellEquipper>();
         IL2CPP.RegisterMethodBody("IGameplayPlayerIdentity", "get_SpellEquipper", (obj, args) => equipper.Pointer);
@@ -528,21 +529,28 @@ public unsafe class MenusTests
         var party = go.AddComponent<GameplayPartyOverviewUI>();
         party.playerOverviewPrefab = new GameObject("overview");
         party.playerOverviewPrefab.SetActive(false);
-        Overview(party.playerOverviewPrefab);
+        var template = Overview(party.playerOverviewPrefab);
+        template.nameText.text = "template";
+        template.animations.animator = party.playerOverviewPrefab.AddComponent<Animator>();
         party.content = new GameObject("content").transform;
         go.SetActive(true);
         Assert.False(party.playerOverviewPrefab.activeSelf);
 
         identitySpawned.Invoke(alice);
         identitySpawned.Invoke(bob);
-        Assert.Equal(new[] { alice, bob }, party.playerOverviews.Select(o => o.Identity));
+        identitySpawned.Invoke(carol);
+        Assert.Equal(new[] { alice, bob, carol }, party.playerOverviews.Select(o => o.Identity));
         Assert.All(party.playerOverviews, o => Assert.True(o.gameObject.activeSelf));
-        Assert.Equal(2, party.content.childCount);
+        Assert.Equal(3, party.content.childCount);
+        // Each overview names its own player on its own text; the template keeps its own.
+        Assert.Equal(new[] { "Alice", "Bob", "Carol" }, party.playerOverviews.Select(o => o.nameText.text));
+        Assert.Equal("template", template.nameText.text);
+        Assert.All(party.playerOverviews, o => Assert.Same(o.gameObject, o.animations.animator.gameObject));
 
         identityDespawned.Invoke(alice);
         PlayerLoop.Frame();
-        Assert.Equal(new[] { bob }, party.playerOverviews.Select(o => o.Identity));
-        Assert.Equal(1, party.content.childCount);
+        Assert.Equal(new[] { bob, carol }, party.playerOverviews.Select(o => o.Identity));
+        Assert.Equal(2, party.content.childCount);
 
         // An overview shows its player's name and equipped spells, follows its equipping, its health, its fall and its revive.
         Il2CppSystem.Action<GameplayPlayer> onSpawned = null;

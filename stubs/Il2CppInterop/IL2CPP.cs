@@ -282,6 +282,16 @@ namespace Il2CppInterop.Runtime
             return copy;
         }
 
+        /// <summary>Points each field slot of the object that holds a key of map at its value.</summary>
+        public static void RepointFields(IntPtr obj, Dictionary<IntPtr, IntPtr> map)
+        {
+            int used;
+            lock (Gate) used = nextOffset;
+            for (var slot = (IntPtr*)(obj + HeaderSize); slot < (IntPtr*)(obj + used); slot++)
+                if (map.TryGetValue(*slot, out var to))
+                    *slot = to;
+        }
+
         public static IntPtr il2cpp_object_get_class(IntPtr obj) => obj == IntPtr.Zero ? IntPtr.Zero : ((IntPtr*)obj)[1];
 
         /// <summary>Boxes a value: the object's data holds a copy of the bytes that data points at.</summary>

@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.GameObject: active state, tag, layer, scene and components.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -137,14 +138,32 @@ namespace UnityEngine
             base.DestroyNow();
         }
 
-        /// <summary>Copies the object with its components and children; the copy's behaviours wake as on a new object.</summary>
+        /// <summary>Copies the object with its components and children. A reference of a copied component into the
+        /// original's hierarchy points at the copy's matching object, as in the engine; the copy's behaviours then
+        /// wake as on a new object.</summary>
         internal override Object Clone(Transform parent)
         {
+            var map = new Dictionary<Object, Object>(ReferenceEqualityComparer.Instance);
+            var copy = CopyTree(parent, map);
+            var pointers = map.ToDictionary(p => p.Key.Pointer, p => p.Value.Pointer);
+            var copies = map.Values.OfType<Component>().ToList();
+            foreach (var c in copies)
+            {
+                Repoint(c, map);
+                Il2CppInterop.Runtime.IL2CPP.RepointFields(c.Pointer, pointers);
+            }
+            foreach (var c in copies)
+                PlayerLoop.Added(c);
+            return copy;
+        }
+
+        GameObject CopyTree(Transform parent, Dictionary<Object, Object> map)
+        {
             var copy = (GameObject)base.Clone(null);
+            map[this] = copy;
             typeof(GameObject).GetField(nameof(components), BindingFlags.Instance | BindingFlags.NonPublic).SetValue(copy, new List<Component>());
             All.Add(copy);
             copy.sceneName = SceneManagement.SceneManager.ActiveSceneName;
-            var map = new Dictionary<Component, Component>();
             foreach (var c in components)
             {
                 var cc = (Component)c.Clone(null);
@@ -156,12 +175,31 @@ namespace UnityEngine
             typeof(Transform).GetField(nameof(Transform.children), BindingFlags.Instance | BindingFlags.NonPublic).SetValue(t, new List<Transform>());
             t.parentTransform = null;
             foreach (var child in transform.children)
-                ((GameObject)child.gameObject.Clone(t)).transform.SetParent(t, false);
+                child.gameObject.CopyTree(t, map).transform.SetParent(t, false);
             if (parent != null)
                 t.SetParent(parent, false);
-            foreach (var c in copy.components)
-                PlayerLoop.Added(c);
             return copy;
+        }
+
+        /// <summary>Points the component's managed fields that hold an original of map at its copy; a list or array
+        /// holding such gets a copy of its own.</summary>
+        static void Repoint(Component c, Dictionary<Object, Object> map)
+        {
+            for (var type = c.GetType(); type != null; type = type.BaseType)
+                foreach (var f in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    var value = f.GetValue(c);
+                    if (value is Object o && map.TryGetValue(o, out var to))
+                        f.SetValue(c, to);
+                    else if (value is IList list && list.OfType<Object>().Any(map.ContainsKey))
+                    {
+                        var own = list is Array array ? (IList)array.Clone() : (IList)Activator.CreateInstance(list.GetType(), list);
+                        for (int i = 0; i < own.Count; i++)
+                            if (own[i] is Object item && map.TryGetValue(item, out to))
+                                own[i] = to;
+                        f.SetValue(c, own);
+                    }
+                }
         }
     }
 }
