@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using ContentCompliance.Runtime.Code.Portals;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using Runtime;
 using Runtime.Analytics.Service;
@@ -210,14 +211,18 @@ public unsafe class PlayerTests
         IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_CurrentSelectedFoodIndex", (obj, args) => Box(2));
         IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "StartFoodCardCooldownWithState", (obj, args) => { cooldowns.Add((*(int*)args[0], *(ELabFoodState*)args[1])); return IntPtr.Zero; });
         IL2CPP.RegisterMethodBody("LabFood", "IsInState", (obj, args) => Box(foodUsed && *(ELabFoodState*)args[0] == ELabFoodState.Used));
+        ClassInjector.RegisterAssembly(typeof(PlayerStats).Assembly);
         var motor = Inactive<PlayerMotor>("Player", out var go);
+        var stats = go.AddComponent<PlayerStats>();
         motor.Construct(Native<IGameplayPlayerManager>(), Native<IInputProvider>(), Native<ISettingsManager>());
         go.AddComponent<NetworkObject>().Spawn();
         var mover = go.AddComponent<Runtime.Player.PlayerMover>();
         Set(motor, "physicsbody", go.AddComponent<Rigidbody>());
         go.AddComponent<Animator>();
+        var logged = new List<LogType>();
+        Action<LogType, string> log = (type, text) => logged.Add(type);
+        Debug.Logged += log;
         go.SetActive(true);
-        Set(motor, "stats", Native<IPlayerStats>());
 
         mover.isRoadDetected = false;     // off the road: 1.5
         motor.HasEnteredLavaZone();       // one lava zone: 2
@@ -229,6 +234,7 @@ public unsafe class PlayerTests
         PlayerLoop.Frame();
         Assert.Equal(mover.moveSpeed * 1.5f * 2f * 0.5f * 2f, mover.Velocity.x, 4);
         Assert.True(motor.IsSlowedBySlowZone());
+        Assert.True(stats.Airborne);
 
         mover.isRoadDetected = true;
         motor.HasExitedLavaZone();
@@ -237,6 +243,7 @@ public unsafe class PlayerTests
         mover.terrainSpeedMultiplier = 0;  // 1 ^ (1/e) = 1
         PlayerLoop.Frame();
         Assert.Equal(mover.moveSpeed * 0.8f, mover.Velocity.x, 4);
+        Assert.False(stats.Airborne);
 
         // The AirTime food dashes once while thrown and starts its cooldown; on the ground again, once used, it jumps.
         var airTime = Native<FoodAirTime>();
@@ -259,6 +266,8 @@ public unsafe class PlayerTests
         PlayerLoop.Frame();
         Assert.Single(cooldowns);
         Assert.True(mover.IsJumping && mover.transform.position.y > 0.1f);
+        Debug.Logged -= log;
+        Assert.DoesNotContain(LogType.Exception, logged);
         IL2CPP.RegisterMethodBody(fiveArgumentStack, null);
     }
 

@@ -11,7 +11,9 @@ namespace Il2CppInterop.Runtime.Injection
     {
         public static void RegisterTypeInIl2Cpp<T>() where T : class => RegisterTypeInIl2Cpp(typeof(T));
 
-        public static void RegisterTypeInIl2Cpp(Type type) => IL2CPP.ClassOf(type);
+        /// <summary>Registers the class with the native interfaces that its [Il2CppImplements] names.</summary>
+        public static void RegisterTypeInIl2Cpp(Type type) =>
+            IL2CPP.SetInterfaces(IL2CPP.ClassOf(type), (type.GetCustomAttribute<Il2CppImplementsAttribute>()?.Interfaces ?? Type.EmptyTypes).Select(IL2CPP.ClassOf).ToArray());
 
         public static bool IsTypeRegisteredInIl2Cpp(Type type) => IL2CPP.ManagedTypeOf(IL2CPP.ClassOf(type)) == type;
 

@@ -1,6 +1,7 @@
 // Stand-in for Il2CppInterop's IL2CPP class and for the game's native IL2CPP runtime behind it.
 // The game's native code is not here: classes, fields, objects, statics, strings and boxes are kept
-// in process memory, and il2cpp_runtime_invoke runs a body registered for the method, or returns zero.
+// in process memory, and il2cpp_runtime_invoke runs a body registered for the method, or the managed method
+// of an injected class that implements the called interface, or returns zero.
 using System;
 using Il2CppInterop.Runtime.Runtime;
 using System.Collections.Generic;
@@ -39,6 +40,7 @@ namespace Il2CppInterop.Runtime
             public Type Managed;
             public IntPtr GenericOf;
             public IntPtr[] GenericArgs;
+            public IntPtr[] Interfaces = Array.Empty<IntPtr>();
             public string FullName => GenericOf != IntPtr.Zero
                 ? Classes[GenericOf].FullName + "<" + string.Join(",", GenericArgs.Select(a => Classes.TryGetValue(a, out var c) ? c.FullName : "?")) + ">"
                 : (string.IsNullOrEmpty(Namespace) ? Name : Namespace + "." + Name);
@@ -59,6 +61,8 @@ namespace Il2CppInterop.Runtime
             public string Name;
             public IntPtr GenericOf;
             public IntPtr[] GenericArgs;
+            /// <summary>The managed method of an injected class that runs for this method.</summary>
+            public System.Reflection.MethodInfo Managed;
         }
 
         static readonly object Gate = new object();
@@ -155,6 +159,18 @@ namespace Il2CppInterop.Runtime
         public static Type ManagedTypeOf(IntPtr klass)
         {
             lock (Gate) return Classes.TryGetValue(klass, out var c) ? c.Managed : null;
+        }
+
+        /// <summary>The native interfaces that a registered class implements.</summary>
+        public static void SetInterfaces(IntPtr klass, IntPtr[] interfaces)
+        {
+            lock (Gate) Classes[klass].Interfaces = interfaces;
+        }
+
+        /// <summary>Whether an object of oklass is a klass: the same class, or one registered as implementing the interface klass.</summary>
+        public static bool il2cpp_class_is_assignable_from(IntPtr klass, IntPtr oklass)
+        {
+            lock (Gate) return klass == oklass || Classes.TryGetValue(oklass, out var c) && c.Interfaces.Contains(klass);
         }
 
         public static string ClassName(IntPtr klass)
@@ -425,7 +441,44 @@ namespace Il2CppInterop.Runtime
             }
         }
 
-        public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => method;
+        /// <summary>The method that runs on obj: for a method of an interface that obj's class was registered as implementing,
+        /// the class's managed method of that name; otherwise the method itself.</summary>
+        public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method)
+        {
+            var klass = il2cpp_object_get_class(obj);
+            Type managed;
+            lock (Gate)
+            {
+                if (!Methods.TryGetValue(method, out var m) || !Classes.TryGetValue(klass, out var c) || !c.Interfaces.Contains(m.Class))
+                    return method;
+                managed = c.Managed;
+            }
+            string name = MethodName(method);
+            var implementation = managed.GetMethods(BindingFlags.Public | BindingFlags.Instance).FirstOrDefault(x => x.Name == name);
+            if (implementation == null)
+                return method;
+            var handle = GetIl2CppMethod(klass, false, name, null);
+            lock (Gate) Methods[handle].Managed = implementation;
+            return handle;
+        }
+
+        /// <summary>Runs an injected class's managed method for a native call: each argument pointer is read as its parameter's
+        /// type, and the result goes back boxed, as a string, or as the object's pointer.</summary>
+        static IntPtr InvokeManaged(System.Reflection.MethodInfo method, IntPtr obj, void** args)
+        {
+            var parameters = method.GetParameters();
+            var values = new object[parameters.Length];
+            for (int i = 0; i < values.Length; i++)
+                values[i] = typeof(IL2CPP).GetMethod(nameof(PointerToValueGeneric)).MakeGenericMethod(parameters[i].ParameterType).Invoke(null, new object[] { (IntPtr)args[i], false, false });
+            var result = method.Invoke(Il2CppObjectPool.Get(method.DeclaringType, obj), BindingFlags.DoNotWrapExceptions, null, values, null);
+            if (result is string s)
+                return ManagedStringToIl2Cpp(s);
+            if (method.ReturnType.IsValueType && method.ReturnType != typeof(void))
+                return (IntPtr)typeof(IL2CPP).GetMethod(nameof(BoxValue), BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(method.ReturnType).Invoke(null, new[] { result });
+            return ManagedObjectToPtr(result);
+        }
+
+        static IntPtr BoxValue<T>(T value) => il2cpp_value_box(IntPtr.Zero, Unsafe.AsPointer(ref value));
 
         /// <summary>A reflection object standing for the method: its first field slot holds the method handle.</summary>
         public static IntPtr il2cpp_method_get_object(IntPtr method, IntPtr refclass)
@@ -487,7 +540,8 @@ namespace Il2CppInterop.Runtime
             lock (Gate) BodiesByName[(className, methodName)] = body;
         }
 
-        /// <summary>Runs what stands for the method's native code: the body registered for it, or nothing, returning zero.</summary>
+        /// <summary>Runs what stands for the method's native code: the body registered for it, or an injected class's managed
+        /// method, or nothing, returning zero.</summary>
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
         {
             exc = IntPtr.Zero;
@@ -512,6 +566,8 @@ namespace Il2CppInterop.Runtime
                 if (body == null)
                     lock (Gate) BodiesByName.TryGetValue((cls ?? "", name), out body);
             }
+            if (body == null && m?.Managed != null)
+                body = (o, args) => InvokeManaged(m.Managed, o, args);
             Trace?.Invoke($"invoke {cls}.{name} on 0x{obj.ToInt64():x}" + (param == null ? "" : " with args"));
             if (body == null)
             {

@@ -8,6 +8,9 @@ using Data.Items.Spells;
 
 namespace Runtime
 {
+    // Registered with the runtime as the class that answers the native IPlayerStats interface.
+    [Il2CppInterop.Runtime.Attributes.RegisterTypeInIl2Cpp]
+    [Il2CppInterop.Runtime.Attributes.Il2CppImplements(typeof(IPlayerStats))]
     public class PlayerStats : NetworkBehaviour, IProvideSpellInformation, IProvideCharacterStats
     {
         public event Action OnBeforeInfusionAdded;
@@ -293,6 +296,11 @@ namespace Runtime
         public ElementType GetElement(SpellType spell) => attributeForSpells.TryGetValue(spell, out var attributes) && attributes.TryGetModifier(StatType.Element, out var element) ? (ElementType)element.GetValue() : ElementType.None;
 
         public SpellDescriptor SpellDescriptor => new SpellDescriptor { powerLevel = equippedSpells.Select(GetLevel).DefaultIfEmpty().Max() };
+
+        // Whether the player is in the air, as its motor sets it.
+        public bool Airborne { get; private set; }
+
+        public virtual void SetAirborne(bool airborne) => Airborne = airborne;
 
         private void TriggerLocalSpellAugmentationEvent(SpellType spellType)
         {

@@ -80,7 +80,16 @@ namespace UnityEngine
             PlayerLoop.Added(c);
         }
 
-        public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
+        /// <summary>The first component that is a T; for T the proxy of a native interface, a T over the first component whose
+        /// class implements it.</summary>
+        public T GetComponent<T>()
+        {
+            var found = components.OfType<T>().FirstOrDefault();
+            if (found != null || typeof(T).BaseType != typeof(Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase))
+                return found;
+            var implementer = components.FirstOrDefault(c => Il2CppInterop.Runtime.IL2CPP.il2cpp_class_is_assignable_from(Il2CppInterop.Runtime.IL2CPP.ClassOf(typeof(T)), c.ObjectClass));
+            return implementer == null ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<T>(implementer.Pointer);
+        }
 
         public Component GetComponent(Type type) => components.FirstOrDefault(type.IsInstanceOfType);
 
