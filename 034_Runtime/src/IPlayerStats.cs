@@ -123,10 +123,6 @@ public class IPlayerStats : Il2CppObjectBase
         }
     }
 
-    /// <summary>
-    /// Forwards a single stat modifier to the native implementation. The modifier's native pointer
-    /// is passed as is, so the object must stay alive for the call.
-    /// </summary>
     private static readonly IntPtr NativeMethodInfoPtr_SetAirborne;
 
     public virtual unsafe void SetAirborne(bool airborne)
@@ -136,6 +132,10 @@ public class IPlayerStats : Il2CppObjectBase
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
+    /// <summary>
+    /// Forwards a single stat modifier to the native implementation. The modifier's native pointer
+    /// is passed as is, so the object must stay alive for the call.
+    /// </summary>
     [CallerCount(0)]
     public virtual unsafe void AddCharacterStatModifier(StatModifier modifier)
     {
