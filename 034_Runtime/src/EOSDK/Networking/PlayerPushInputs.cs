@@ -1,8 +1,8 @@
 namespace EOSDK.Networking
 {
     /// <summary>
-    /// The local player's push input on a gamepad. Once a push is sent the action is set up again;
-    /// nothing in the project holds or reads the push input's state, so that has nothing to change.
+    /// The local player's push input on a gamepad. Once a push is sent its action is released; no
+    /// state of that input is kept in the project, so releasing it changes nothing here.
     /// </summary>
     public static class PlayerPushInputs
     {
