@@ -172,7 +172,17 @@ namespace Unity.Multiplayer.Samples.Utilities
                     {
                         // The load is asynchronous, so progress is only set to complete when
                         // LoadComplete arrives, not on return.
-                        SceneManager.LoadSceneAsync(sceneEvent.SceneName, sceneEvent.LoadSceneMode);
+                        // Networked Load events carry the scene manager's own operation; only
+                        // hand-built local events start a load here.
+                        if (sceneEvent.AsyncOperation == null)
+                        {
+                            var loadOperation = SceneManager.LoadSceneAsync(sceneEvent.SceneName, sceneEvent.LoadSceneMode);
+                            loadOperation.completed += _ =>
+                            {
+                                sceneEvent.SceneEventType = SceneEventType.LoadComplete;
+                                OnSceneEvent(sceneEvent);
+                            };
+                        }
                         break;
                     }
                 case SceneEventType.LoadComplete:
