@@ -182,10 +182,10 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     private static readonly System.IntPtr NativeFieldInfoPtr_EDBEA205FF3B93EEDB1897AB0F4427761B434E570FF621DA13DAEEBAC6BF2023;
 
     /// <summary>
-    /// Explicit layout with no fields: the struct only carries the native class pointer for the
-    /// fixed-size blob type named in its attribute.
+    /// Explicit layout with no fields, sized to the fixed-size blob type named in its attribute; the
+    /// struct also carries that type's native class pointer.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 218)]
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=218")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -196,7 +196,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
             Il2CppClassPointerStore<ValueTypeNPrivateSealed0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=218");
         }
     }
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 608)]
     [global::Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=608")]
     public struct ValueTypeNPrivateSealed1
     {
@@ -222,8 +222,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         {
             ValueTypeNPrivateSealed0 value;
             // Copies the static field into a local of the managed struct; the managed struct
-            // declares no fields, so only as many bytes as the native field holds are written into
-            // it.
+            // declares no fields but is sized to hold all the bytes the native field holds.
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__94B30FAF3D38DAC0A25E666C6C6F5C01B40A4C360413185203F901F4E21FDD4E, &value);
             return value;
         }
