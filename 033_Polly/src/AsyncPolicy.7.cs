@@ -146,33 +146,37 @@ namespace Polly
             // The same context instance is handed to the action. Any keys the action adds, other
             // than these two, stay in the context after this method returns. The token is passed
             // through untouched, so any cancellation is up to the action.
-            await action(context, cancellationToken).ConfigureAwait(continueOnCapturedContext);
+            try
+            {
+                await action(context, cancellationToken).ConfigureAwait(continueOnCapturedContext);
+            }
+            finally
+            {
+                // Restoration runs in a finally block, whether the awaited action completes
+                // normally, throws or its task faults.
+                if (priorPolicyWrapKey != null)
+                {
+                    context[policyWrapKey] = priorPolicyWrapKey;
+                }
+                else
+                {
+                    // No earlier value was captured, so the key is removed rather than left holding
+                    // this policy's WrapKey. A context that started without the key therefore ends
+                    // without it. Any value the action itself wrote under this key is discarded either
+                    // way.
+                    context.Remove(policyWrapKey);
+                }
 
-            // Restoration runs only after the awaited action completes normally. If the action
-            // throws or its task faults, the exception propagates from the await above and neither
-            // key is put back or removed.
-            if (priorPolicyWrapKey != null)
-            {
-                context[policyWrapKey] = priorPolicyWrapKey;
-            }
-            else
-            {
-                // No earlier value was captured, so the key is removed rather than left holding
-                // this policy's WrapKey. A context that started without the key therefore ends
-                // without it. Any value the action itself wrote under this key is discarded either
-                // way.
-                context.Remove(policyWrapKey);
-            }
-
-            if (priorPolicyKey != null)
-            {
-                context[policyKey] = priorPolicyKey;
-            }
-            else
-            {
-                // The same rule applies as for the wrap key. A missing or non-string earlier value
-                // leaves the key absent after the run.
-                context.Remove(policyKey);
+                if (priorPolicyKey != null)
+                {
+                    context[policyKey] = priorPolicyKey;
+                }
+                else
+                {
+                    // The same rule applies as for the wrap key. A missing or non-string earlier value
+                    // leaves the key absent after the run.
+                    context.Remove(policyKey);
+                }
             }
         }
 
@@ -236,8 +240,8 @@ namespace Polly
             }
             catch (Exception exception)
             {
-                // When the action threw, the restore steps in ExecuteAsync did not run. The
-                // context recorded here still holds this policy's WrapKey and PolicyKey.
+                // When the action threw, the restore steps in ExecuteAsync still ran. The
+                // context recorded here has both keys back in their earlier state.
                 return PolicyResult.Failure(exception, context);
             }
         }
@@ -357,29 +361,35 @@ namespace Polly
             context[policyKey] = PolicyKey;
 
             // The result is held in a local rather than returned directly, because the context
-            // keys must be restored first. If the action throws, nothing after this line runs and
-            // the keys keep this policy's values.
-            TResult result = await action(context, cancellationToken).ConfigureAwait(continueOnCapturedContext);
+            // keys must be restored first. If the action throws, the finally block below still
+            // restores the keys.
+            TResult result;
+            try
+            {
+                result = await action(context, cancellationToken).ConfigureAwait(continueOnCapturedContext);
+            }
+            finally
+            {
+                if (priorPolicyWrapKey != null)
+                {
+                    context[policyWrapKey] = priorPolicyWrapKey;
+                }
+                else
+                {
+                    // Removal keeps a context that arrived without the key from gaining it as a side
+                    // effect of this run.
+                    context.Remove(policyWrapKey);
+                }
 
-            if (priorPolicyWrapKey != null)
-            {
-                context[policyWrapKey] = priorPolicyWrapKey;
-            }
-            else
-            {
-                // Removal keeps a context that arrived without the key from gaining it as a side
-                // effect of this run.
-                context.Remove(policyWrapKey);
-            }
-
-            if (priorPolicyKey != null)
-            {
-                context[policyKey] = priorPolicyKey;
-            }
-            else
-            {
-                // The key is removed when no string value existed beforehand.
-                context.Remove(policyKey);
+                if (priorPolicyKey != null)
+                {
+                    context[policyKey] = priorPolicyKey;
+                }
+                else
+                {
+                    // The key is removed when no string value existed beforehand.
+                    context.Remove(policyKey);
+                }
             }
 
             // The result is returned unchanged, only after both keys are back to their earlier
@@ -450,7 +460,7 @@ namespace Polly
             catch (Exception exception)
             {
                 // No result value is available on failure. The context is recorded as it stood
-                // when the exception escaped, with this policy's keys still set.
+                // when the exception escaped, with this policy's keys already restored.
                 return PolicyResult<TResult>.Failure(exception, context);
             }
         }
