@@ -154,6 +154,16 @@ public static partial class AsyncRetrySyntax
 
 		private static readonly IntPtr NativeMethodInfoPtr__WaitAndRetryAsync_b__0_Internal_Task_Exception_TimeSpan_Int32_Context_0;
 
+		static __c__DisplayClass26_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass26_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AsyncRetrySyntax.NativeClassPtr, "<>c__DisplayClass26_0");
+			IntPtr classPtr = Il2CppClassPointerStore<__c__DisplayClass26_0>.NativeClassPtr;
+			IL2CPP.il2cpp_runtime_class_init(classPtr);
+			NativeFieldInfoPtr_onRetry = IL2CPP.GetIl2CppField(classPtr, "onRetry");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__WaitAndRetryAsync_b__0_Internal_Task_Exception_TimeSpan_Int32_Context_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<WaitAndRetryAsync>b__0", "System.Threading.Tasks.Task", "System.Exception", "System.TimeSpan", "System.Int32", "Polly.Context");
+		}
+
 		[CallerCount(2235)]
 		[CachedScanResults(RefRangeStart = 427, RefRangeEnd = 2662, XrefRangeStart = 427, XrefRangeEnd = 2662, MetadataInitTokenRva = 0u, MetadataInitFlagRva = 0u)]
 		public unsafe __c__DisplayClass26_0()
