@@ -47,7 +47,7 @@ public class AmbientSoundPlayer : MonoBehaviour, ITimedAction
 
     private void LerpToNightMode()
     {
-        regularAudioSource.Stop();
+        StopAllCoroutines();
         nightModeAudioSource.Stop();
 
         nightModeAudioSource.Play();
@@ -59,8 +59,8 @@ public class AmbientSoundPlayer : MonoBehaviour, ITimedAction
 
     private void LerpToRegularMode()
     {
+        StopAllCoroutines();
         regularAudioSource.Stop();
-        nightModeAudioSource.Stop();
 
         regularAudioSource.Play();
 
@@ -78,6 +78,11 @@ public class AmbientSoundPlayer : MonoBehaviour, ITimedAction
             audioSource.volume = Mathf.Lerp(startVolume, endVolume, time / Duration);
             time += Time.deltaTime;
             yield return null;
+        }
+
+        if (endVolume <= 0)
+        {
+            audioSource.Stop();
         }
     }
 }
