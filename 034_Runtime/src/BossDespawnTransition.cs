@@ -178,7 +178,7 @@ public abstract class BossDespawnTransition : EnemyDespawner
             // Restarts the "isDying" state on layer 0 from normalized time 0, so it plays from the
             // beginning even when the Animator is already in that state.
             animator.Play("isDying", 0, 0f);
-            animator.SetBool("IsDefeated", false);
+            animator.SetBool("IsDefeated", true);
         }
         if (animator == null)
         {
