@@ -39,6 +39,10 @@ public abstract class CatchupBehaviour : NetworkBehaviour, IMobilityBehaviour
 
     public void Stop()
     {
+        if (IsExecuting)
+        {
+            speedMultiplier = previousSpeedMultiplier;
+        }
         IsExecuting = false;
         StopAllCoroutines();
     }
@@ -75,8 +79,8 @@ public abstract class CatchupBehaviour : NetworkBehaviour, IMobilityBehaviour
         }
 
         // Restores the multiplier captured at start, so a boost applied mid-loop does not outlive
-        // the catch-up. Stop() ends the coroutine before this line, so stopping early leaves the
-        // boosted value in place.
+        // the catch-up. Stop() ends the coroutine before this line, so Stop() restores the value
+        // itself.
         speedMultiplier = previousSpeedMultiplier;
     }
 }
