@@ -13,6 +13,7 @@ public abstract class ChallengeConfigurationRepository : Il2CppSystem.Object
 		// made against it; a failed lookup here leaves every later lookup without a class to
 		// search.
 		Il2CppInterop.Runtime.Il2CppClassPointerStore<ChallengeConfigurationRepository>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "ChallengeConfigurationRepository");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ChallengeConfigurationRepository>.NativeClassPtr);
 		NativeFieldInfoPtr_ChallengeConfigurations = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ChallengeConfigurationRepository>.NativeClassPtr, "ChallengeConfigurations");
 		// Method handles are found by metadata token rather than by name, so this number only
 		// matches the game build these bindings were generated against.
