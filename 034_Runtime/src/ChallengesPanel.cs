@@ -217,7 +217,7 @@ public class ChallengesPanel : AnimatedNavigateablePanel
     private void ShowPanel(CategoryButtonPanelPair pair)
     {
         var cachedPair = pair;
-        pairs[0].switcher.CloseCategory(pair);
+        pairs[0].switcher.CloseCategory(currentPair);
 
         // currentCategory is set before the counters refresh and before currentPair changes,
         // because SetActivenessOfSelectables reads it afterwards.
@@ -230,9 +230,6 @@ public class ChallengesPanel : AnimatedNavigateablePanel
         currentPair = cachedPair;
 
         currentPair.switcher.OpenCategory(currentPair);
-        // The first pair is reopened after the selected one, so it goes through OpenCategory on
-        // every tab switch.
-        pairs[0].switcher.OpenCategory(pairs[0]);
 
         SetActivenessOfSelectables();
     }
