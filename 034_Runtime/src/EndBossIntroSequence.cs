@@ -170,7 +170,6 @@ public class EndBossIntroSequence : NetworkBehaviour {
         // every frame.
         if (Time.time - timeOfLastAttack >= timeBetweenAttacks) {
             timeOfLastAttack = Time.time;
-            DisableGameObject();
             IEnumerable<SpellTarget> targets = GetTargetsInRange();
             storeManager.DoTargetGroupedSpellDamage(targets, damageDoneToPlayers, targeter, HealthModificationType.INCOMING_IGNORES_DEFENSE);
             storeManager.DoAreaOfEffectSpellPushForce(targets, transform.position, HealthModificationType.INCOMING_IGNORES_DEFENSE);
