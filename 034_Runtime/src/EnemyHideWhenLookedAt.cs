@@ -101,6 +101,10 @@ public class EnemyHideWhenLookedAt : NetworkBehaviour {
     }
 
     public void StopHidingIfBeingLookedAt() {
+        bool wasHiding = wasBeingLookedAt;
         wasBeingLookedAt = IsBeingLookedAt();
+        if(wasHiding || wasBeingLookedAt) {
+            StopHidingOnClientsRpc();
+        }
     }
 }
