@@ -43,8 +43,8 @@ public class EnergyZone : MonoBehaviour
         // damage ticks on the first frame instead of one interval later.
         lastDamageTickTime = -damageTickInterval;
         
-        // Invoke reads warmupDuration now, during Awake, so a later Setup call cannot change when
-        // the exit starts.
+        // Invoke reads warmupDuration now, during Awake; a later Setup call reschedules the exit
+        // with its own warmup duration.
         Invoke(nameof(TriggerExit), warmupDuration);
     }
 
@@ -93,6 +93,11 @@ public class EnergyZone : MonoBehaviour
         damageInfo = info;
         this.size = size;
         this.warmupDuration = warmupDuration;
+        if (!isExitTriggered)
+        {
+            CancelInvoke(nameof(TriggerExit));
+            Invoke(nameof(TriggerExit), warmupDuration);
+        }
         shouldMoveTowardsEnemies = moveTowardsEnemies;
         // MoveSpeed is static, so this overwrites the speed for every EnergyZone, not only this
         // one.
