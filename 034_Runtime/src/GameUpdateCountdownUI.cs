@@ -38,18 +38,21 @@ public partial class GameUpdateCountdownUI : MonoBehaviour
         TimeSpan timeRemaining = targetDate - currentDateTime;
         
         UpdatePanelVisibility(timeRemaining);
-        SetTimeDisplay(((int)timeRemaining.TotalDays) == 1 ? DaysEntry : HoursEntry, HourEntry);
+        bool showDays = ((int)timeRemaining.TotalDays) == 1;
+        SetTimeDisplay(showDays ? ((int)timeRemaining.TotalDays).ToString() : ((int)timeRemaining.TotalHours).ToString(), showDays ? DaysEntry : HoursEntry);
         
         return timeRemaining;
     }
 
     void SetTimeDisplay(string value, string localizationEntry)
     {
+        TargetValue = value;
+        
         // If the localizer already points at this entry, return early so the string is not
         // refreshed again.
-        if(timeRemainingLocalizer.StringReference.TableEntryReference.Key == value)return;
+        if(timeRemainingLocalizer.StringReference.TableEntryReference.Key == localizationEntry)return;
         
-        timeRemainingLocalizer.StringReference.SetReference("localization", value);
+        timeRemainingLocalizer.StringReference.SetReference("localization", localizationEntry);
         timeRemainingLocalizer.RefreshString();
     }
 
