@@ -99,9 +99,9 @@ public class GameplayChallengeTrackerController : MonoBehaviour
     
     private void ProgressChallengesForAttemptedRuns(PlayerRecord playerRecord)
     {
-            // Progresses every tracker whose amount is at or below the attempt count, so once
-            // reached it keeps progressing on each later check.
-            challengeTrackers.FindAll(tracker => (long) playerRecord.AttemptedRunsCounter >= (long) tracker.GetTrackedGameplayElement().GetAmount()).ForEach(x => x.IncreaseValueByAmount(1));
+            // Progresses every tracker whose amount equals the attempt count, so it progresses
+            // only when the count hits its amount, not on each later check.
+            challengeTrackers.FindAll(tracker => (long) playerRecord.AttemptedRunsCounter == (long) tracker.GetTrackedGameplayElement().GetAmount()).ForEach(x => x.IncreaseValueByAmount(1));
     }
     
     private void ProgressChallengesForKills(PlayerRecord playerRecord)
