@@ -48,6 +48,7 @@ public class GameplayPartyOverviewUI : MonoBehaviour
             child.SetParent(null);
             Destroy(child.gameObject);
         }
+        playerOverviews.Clear();
     }
 
     void AddPlayerOverview(GameplayPlayerIdentity identity)
