@@ -25,12 +25,18 @@ public class GeyserController : NetworkBehaviour
       Debug.Log($"OnTriggerEnter: {this.name}");
       if (!NetworkManager.Singleton.IsServer) {
         Debug.LogError("OnTriggerEnter: Not server.");
+        return;
       }
 
-      // The client that entered the trigger sends its own id so every client can tell whether it
+      NetworkObject enteringObject = other.GetComponentInParent<NetworkObject>();
+      if (enteringObject == null) {
+        return;
+      }
+
+      // The server sends the owner id of the entering player so every client can tell whether it
       // was the local trigger.
       StartBuildUpOnServerRpc(
-        NetworkManager.Singleton.LocalClientId
+        enteringObject.OwnerClientId
       );
     }
 
@@ -46,6 +52,9 @@ public class GeyserController : NetworkBehaviour
     [Rpc(SendTo.ClientsAndHost)]
     private void StartBuildUpOnClientsRpc(ulong playerId) {
       Debug.Log($"StartBuildUpOnClientsRpc: {playerId}");
+      if (isTriggered) {
+        return;
+      }
       isTriggered = true;
 
       StartCoroutine(
