@@ -72,10 +72,10 @@ public partial class Hitbox : NetworkBehaviour {
 			return;
 		}
 
-		if (damageInfo is PlayerDamageInfo info) {
-			HandleDamageFromPlayer(info);
-		} else if (damageInfo is ExplosionDamageInfo explosionDamageInfo) {
+		if (damageInfo is ExplosionDamageInfo explosionDamageInfo) {
 			HandleDamageFromExplosion(explosionDamageInfo);
+		} else if (damageInfo is PlayerDamageInfo info) {
+			HandleDamageFromPlayer(info);
 		}
 	}
 
