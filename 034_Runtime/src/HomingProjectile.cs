@@ -23,6 +23,7 @@ public class HomingProjectile : NetworkBehaviour
     private GameplayPlayer target;
     private float startDoingDamageTimestamp;
     private bool isDespawning;
+    private float spawnTimestamp;
         
     private IGameplayPlayerManager gameplayPlayerManager;
     private IPlayerMovementSpeedFactorCalculator playerMovementSpeedFactorCalculator;
@@ -49,7 +50,7 @@ public class HomingProjectile : NetworkBehaviour
 
         if (IsServer)
         {
-            if (!isDespawning && Timekeeper.instance.clock.predictedTimeOnUpdate > lifeTime)
+            if (!isDespawning && Timekeeper.instance.clock.predictedTimeOnUpdate - spawnTimestamp > lifeTime)
             {
                 StartDespawnRpc();
             }
@@ -66,7 +67,11 @@ public class HomingProjectile : NetworkBehaviour
                 effect.transform.position = transform.position;
                 effect.transform.rotation = transform.rotation;
 
-                Destroy(gameObject);
+                foreach (Renderer hiddenRenderer in GetComponentsInChildren<Renderer>())
+                {
+                    hiddenRenderer.enabled = false;
+                }
+                sphereCollider.enabled = false;
             }
         }
     }
@@ -74,6 +79,7 @@ public class HomingProjectile : NetworkBehaviour
     public override void OnNetworkSpawn()
     {
         base.OnNetworkSpawn();
+        spawnTimestamp = Timekeeper.instance.clock.predictedTimeOnUpdate;
         PlayHitEffect();
     }
 
@@ -134,7 +140,7 @@ public class HomingProjectile : NetworkBehaviour
         return playerMovementSpeedFactorCalculator.Calculate(target, Timekeeper.instance.clock.predictedTimeOnUpdate) * target.GetPower();
     }
 
-    [Rpc(SendTo.ClientsAndHost)]
+    [Rpc(SendTo.Everyone)]
     private void StartDespawnRpc()
     {
         // Every receiver sets the damage start time, but only the server starts the shrink and

@@ -16,6 +16,9 @@ namespace UnityEngine
 
         public Material sharedMaterial { get; set; }
 
+        /// <summary>Whether the renderer draws; nothing is drawn here either way.</summary>
+        public bool enabled { get; set; } = true;
+
         /// <summary>The renderer's material; here the same as its shared material.</summary>
         public Material material { get => sharedMaterial; set => sharedMaterial = value; }
     }
