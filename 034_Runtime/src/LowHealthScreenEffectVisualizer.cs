@@ -34,6 +34,10 @@ public class LowHealthScreenEffectVisualizer : MonoBehaviour
                 // can exceed 1.
                 ShowEffectOnLowHealth(((maxHealth - currentHealth) / maxHealth) / WorldSerializationHelper.lowHealthThreshold);
             }
+            else if (wasOnLowHealth)
+            {
+                screenEffectController.SetIntensity(0);
+            }
             // Updated after showing, so the first low reading fades in and later ones set
             // intensity directly.
             wasOnLowHealth = isOnLowHealth;
@@ -43,7 +47,7 @@ public class LowHealthScreenEffectVisualizer : MonoBehaviour
 
     private void HideEffectOnDown(PlayerStatus status)
     {
-        // Only knockdown clears the tint; recovering above the threshold does not reset it here.
+        // Knockdown clears the tint here; recovering above the threshold is handled in the health update.
         if (status.HasFlag(PlayerStatus.KnockDown))
         {
             screenEffectController.SetIntensity(0);
