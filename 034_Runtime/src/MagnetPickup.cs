@@ -65,7 +65,13 @@ public class MagnetPickup : NetworkBehaviour, IPickup
         if (IsServer)
         {
             // Expects the touching collider to sit on a child of the object that carries IPlayer.
+            if (other.transform.parent == null) {
+                return;
+            }
             IPlayer component = other.transform.parent.GetComponent<IPlayer>();
+            if (component == null) {
+                return;
+            }
             //Added a bool to make sure only one person could pick it up
             if (!hasBeenPickedUp) {
                 if (RunCore.Instance.KitContainsPickup(Pickup)) {
