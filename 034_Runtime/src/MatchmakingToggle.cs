@@ -66,7 +66,19 @@ public class MatchmakingToggle : MonoBehaviour
 
 	private void RefreshUI()
 	{
-		// Only interactable state is refreshed here; the icons and text panels are left unchanged.
+		// The icon and text panels follow IsOn; interactable state is refreshed as well.
+		if (this.toggleImage != null)
+		{
+			this.toggleImage.sprite = (this.IsOn ? this.onIcon : this.offIcon);
+		}
+		if (this.onTextPanel != null)
+		{
+			this.onTextPanel.SetActive(this.IsOn);
+		}
+		if (this.offTextPanel != null)
+		{
+			this.offTextPanel.SetActive(!this.IsOn);
+		}
 		if (this.button.IsValid())
 		{
 			this.button.Button.interactable = true;
