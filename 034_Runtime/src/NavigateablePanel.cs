@@ -26,9 +26,9 @@ public class NavigateablePanel : Panel
 
     protected void SetNavigationStartPoint()
     {
-        // Only takes focus when nothing is selected, so an existing controller or keyboard
-        // selection is never overwritten.
-        if (firstSelected != null && EventSystem.current.currentSelectedGameObject == null)
+        // Always moves focus to the panel's first element, so controller or keyboard
+        // navigation starts inside the newly opened panel.
+        if (firstSelected != null)
             EventSystem.current.SetSelectedGameObject(firstSelected);
     }
 
