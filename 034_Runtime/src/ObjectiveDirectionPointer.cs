@@ -48,7 +48,7 @@ public class ObjectiveDirectionPointer : BaseDirectionPointer {
       }
 
       if(gameplayPlayerManager == null) {
-         gameplayPlayerManager.TryInject();
+         this.TryInject();
       }
 
       if(gameplayPlayerManager == null) {
@@ -63,7 +63,7 @@ public class ObjectiveDirectionPointer : BaseDirectionPointer {
          if(Time.unscaledTime - startPointingTime >= MultiplayerDelay && targetWorld is not Marker2D) {
             return true;
          }
-      } else if(Time.unscaledTime - startPointingTime < MultiplayerDelay) {
+      } else if(Time.unscaledTime - startPointingTime < SingleplayerDelay) {
          return false;
       }
 
