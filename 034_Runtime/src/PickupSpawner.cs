@@ -84,7 +84,10 @@ public class PickupSpawner : NetworkSingleton<PickupSpawner>
         else if (amount < selectedOrb.NumberOfExperience)
         {
             //roll again since we don't have an orb with the exact xpVal
-            SpawnExperience(position, amount);
+            if (orbs.Any(orb => orb.NumberOfExperience <= amount))
+                SpawnExperience(position, amount);
+            else
+                SpawnOrbWithValue(leftOverExperienceOrb, amount, position, 5f);
         }
         else if (amount > selectedOrb.NumberOfExperience)
         {
@@ -118,8 +121,8 @@ public class PickupSpawner : NetworkSingleton<PickupSpawner>
         pickUpSpawn.Spawn();
         NotifySpawnPickupRpc(new NetworkObjectReference(pickUpSpawn));
         IPickup pickup = pickUpSpawn.GetComponent<IPickup>();
-        // The server raises OnSpawned here, and the RPC sent to everyone raises it again on the
-        // server as well.
+        // The server raises OnSpawned here, and the RPC sent to everyone raises it on the other
+        // peers.
         OnSpawned.Invoke(pickup);
         // The spawner hears of each pickup it spawned going away.
         if (pickup != null)
@@ -206,7 +209,7 @@ public class PickupSpawner : NetworkSingleton<PickupSpawner>
     [Rpc(SendTo.Everyone, AllowTargetOverride = true)]
     private void NotifySpawnPickupRpc(NetworkObjectReference pickup)
     {
-        if (pickup.TryGet(out NetworkObject networkObject))
+        if (!IsServer && pickup.TryGet(out NetworkObject networkObject))
         {
             OnSpawned.Invoke(networkObject.GetComponent<IPickup>());
         }
