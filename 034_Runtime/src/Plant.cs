@@ -74,15 +74,14 @@ public class Plant : MonoBehaviour
       healEffectObject.gameObject.SetActive(plantConfig.plantType == PlantType.Heal);
 
       var upgrades = GetComponent<SpellUpgrades>();
-      // Damage is taken here, before the variant bonus. The bonus therefore changes
-      // plantConfig.plantDamage but not originalDamage, which is what hits use. For example,
-      // damage 10 with a potency multiplier of 1.5 gives 15.
-      originalDamage = plantConfig.plantDamage * upgrades.potency.PotencyMultiplier;
       // Radius grows linearly with size level. For example, radius 2 plus level 3 times an upgrade
       // step of 0.5 gives 3.5.
       originalSize = plantConfig.radius + (upgrades.size.Level * InitialSizeUpgrade);
       if (plantConfig.variantTypeId != 0)
          ApplySizeAndDamageIncreasesVariant();
+      // Damage is taken here, after the variant bonus, so originalDamage, which is what hits
+      // use, includes it. For example, damage 10 with a potency multiplier of 1.5 gives 15.
+      originalDamage = plantConfig.plantDamage * upgrades.potency.PotencyMultiplier;
 
       ApplySizeToVisuals();
    }
@@ -163,7 +162,7 @@ public class Plant : MonoBehaviour
       ApplyDamage((Hitbox)target.connectedObject);
 
       yield return new WaitForSeconds(0.5f);
-      seedThrowComplete = false;
+      seedThrowComplete = true;
       attacking = false;
       healEffectObject.SetActive(false);
 
@@ -230,7 +229,7 @@ public class Plant : MonoBehaviour
       }
       else
       {
-         attackable.Hit(originalDamage, plantConfig.pushBack);
+         attackable.Hit(originalDamage, 0);
          AugmentationHandler.Instance.OwnerAttackedByPlant(plantConfig.damageInvulnerabilityScoreCost,gameObject);
       }
    }
