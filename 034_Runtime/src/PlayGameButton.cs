@@ -29,12 +29,18 @@ public class PlayGameButton : MonoBehaviour
     public void Play()
     {
 		panelAnimator.SetTrigger("In");
-		// The handler is never removed, so each Play call adds another; every later "Hub" load
-		// runs all of them, starting the client and animation more than once.
-		SceneManager.sceneLoaded += delegate(Scene scene, LoadSceneMode mode)
-		{
+		// The handler is registered once and removes itself after the "Hub" load.
+		SceneManager.sceneLoaded -= OnSceneLoaded;
+		SceneManager.sceneLoaded += OnSceneLoaded;
+		StartCoroutine(SceneTransitionSequence());
+		panelAnimator.Play("HubPanelTransIn");
+    }
+
+    private void OnSceneLoaded(Scene scene, LoadSceneMode mode)
+    {
 			if (scene.name == "Hub")
 			{
+				SceneManager.sceneLoaded -= OnSceneLoaded;
 				Singleton<GameNetworkManager>.instance.StartClient();
 				cameraAnimation.Play();
 				Canvas componentInChildren = transform.parent.GetComponentInChildren<Canvas>();
@@ -44,9 +50,6 @@ public class PlayGameButton : MonoBehaviour
 					componentInChildren.enabled = false;
 				}
 			}
-		};
-		StartCoroutine(SceneTransitionSequence());
-		panelAnimator.Play("HubPanelTransIn");
     }
 
     private IEnumerator SceneTransitionSequence()
