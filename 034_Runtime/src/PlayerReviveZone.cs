@@ -75,14 +75,6 @@ public class PlayerReviveZone : NetworkBehaviour
     this.analyticsService = analyticsService;
   }
 
-  private void Awake()
-  {
-    if (IsHost)
-    {
-      runData.CurrentRevives.AddChangeListener(OnCurrentRevivesChanged);
-    }
-  }
-
   private void Start()
   {
     usingReviveItem = false;
@@ -138,8 +130,6 @@ public class PlayerReviveZone : NetworkBehaviour
   public override void OnDestroy()
   {
     base.OnDestroy();
-    OnSpawned = null;
-    OnLocalSpawned = null;
     OnStateChanged = null;
     OnProgressUpdated = null;
 
@@ -161,6 +151,7 @@ public class PlayerReviveZone : NetworkBehaviour
   {
     if (other.TryGetComponent(out PlayerReviver reviver) && reviver.IsOwner)
     {
+      reviversInZone.Remove(reviver);
       HidePlayerIndicator();
     }
   }
@@ -169,6 +160,7 @@ public class PlayerReviveZone : NetworkBehaviour
   {
     if (IsHost)
     {
+      runData.CurrentRevives.AddChangeListener(OnCurrentRevivesChanged);
       gameplayEvents.areaData.StartAutoRevive(this);
       gameplayEvents.areaData.RegisterRevive(this);
     }
