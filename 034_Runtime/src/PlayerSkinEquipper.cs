@@ -27,7 +27,8 @@ public class PlayerSkinEquipper : MonoBehaviour
         foreach (var skinEffectType in skinEffectTypes)
         {
             var skinEffectObject = GetSkinEffectObject(skinEffectType);
-            skinEffectObject.SetActive(true);
+            if (skinEffectObject != null)
+                skinEffectObject.SetActive(true);
         }
     }
 
