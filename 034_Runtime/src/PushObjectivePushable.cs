@@ -196,6 +196,12 @@ public class PushObjectivePushable : NetworkBehaviour
 
     private void DespawnAfterDelay()
     {
+        StartCoroutine(DespawnAfterDelayRoutine());
+    }
+
+    private IEnumerator DespawnAfterDelayRoutine()
+    {
+        yield return new WaitForSeconds(TimeToReachFloatPosition + TimeToKeepFloatingAway);
         isDespawning = true;
     }
 
