@@ -10,7 +10,7 @@ public class RoadChainer {
     /// <param name="pointSets">All sets to chain together</param>
     /// <returns>One list with all the points</returns>
     public List<Vector3> Chain(List<List<Vector3>> pointSets) {
-        List<Vector3> result = pointSets.SelectMany(set => set.Select(point => point)).ToList();
+        List<Vector3> result = RemoveDoublesExceptLast(pointSets.SelectMany(set => set.Select(point => point)));
 
         return result;
     }
