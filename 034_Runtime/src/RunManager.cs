@@ -149,7 +149,7 @@ public class RunManager : NetworkSingleton<RunManager>
     private void StartRunOnServerRpc()
     {
         // Forwards the server request to every peer, so each one, host included, sets its own
-        // started flag and runs its own wave coroutine.
+        // started flag; only the server runs the wave coroutine.
         StartRunOnClientRpc();
     }
 
@@ -158,8 +158,11 @@ public class RunManager : NetworkSingleton<RunManager>
     {
         runHasStarted = true;
         objectiveDeterminer.ResetObjectives();
-        // Runs on every peer, so each one steps through the waves on its own clock.
-        StartCoroutine(StartWaves());
+        // Only the server steps through the waves; clients receive the wave state from it.
+        if (IsServer)
+        {
+            StartCoroutine(StartWaves());
+        }
     }
 
     private IEnumerator StartWaves()
