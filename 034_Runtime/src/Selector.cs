@@ -112,7 +112,12 @@ public class Selector : Selectable
         // When the locale changes, the current plain text is fed back in so the localized entry is
         // looked up again for the new language; in OnlyTerms mode that text must still match an
         // item of the options list.
-        LocalizationSettings.SelectedLocaleChanged += locale => SetLocalizedValueText(valueText.text);
+        LocalizationSettings.SelectedLocaleChanged += OnSelectedLocaleChanged;
+    }
+
+    private void OnSelectedLocaleChanged(UnityEngine.Localization.Locale locale)
+    {
+        SetLocalizedValueText(valueText.text);
     }
 
     /// <summary>
@@ -129,6 +134,7 @@ public class Selector : Selectable
     public override void OnDestroy()
     {
         base.OnDestroy();
+        LocalizationSettings.SelectedLocaleChanged -= OnSelectedLocaleChanged;
         // The Controls instance created in Awake is disposed here because it is owned by this
         // Selector.
         controls.Dispose();
