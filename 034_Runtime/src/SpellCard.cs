@@ -28,7 +28,7 @@ public class SpellCard : StoreCard
         if (item.grantedSpell == null) return;
         // Maxed out when the player's current power level already equals or exceeds the offered
         // one, e.g. owned 3, offered 3.
-        if (spellInformationProvider.SpellDescriptor.powerLevel <= item.grantedSpell.powerLevel)
+        if (spellInformationProvider.SpellDescriptor.powerLevel >= item.grantedSpell.powerLevel)
         {
             SetTitle("HUD.Spells.MaxedOut.Title");
             SetDescription("HUD.Spells.MaxedOut.Description");
