@@ -38,7 +38,7 @@ public class StoreCardTooltipsPanel : MonoBehaviour
 
     public void Show()
     {
-        currentTooltips.Clear();
+        Hide();
         tooltipsGroup.alpha = 1;
     }
 
