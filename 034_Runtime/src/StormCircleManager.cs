@@ -36,7 +36,16 @@ public partial class StormCircleManager : MonoBehaviour
 
     public void DespawnStormCircle()
     {
-        // Only drops the reference, so the next GetOrCreate spawns a new circle.
+        // Despawns the networked circle and drops the reference, so the next GetOrCreate spawns a new circle.
+        if (stormCircle != null)
+        {
+            NetworkObject networkObject = stormCircle.GetComponent<NetworkObject>();
+            if (networkObject != null && networkObject.IsSpawned)
+            {
+                networkObject.Despawn();
+            }
+        }
+
         stormCircle = null;
     }
 }
