@@ -1,5 +1,6 @@
 // Stand-in for Unity.Netcode.NetworkSceneManager: the server loads a scene for everyone; in one process the
-// loads finish at once, so Load, LoadComplete and LoadEventCompleted follow each other in one call.
+// loads finish at once, so Load, LoadComplete and LoadEventCompleted follow each other in one call. As in
+// Netcode, the Load event carries the AsyncOperation of the load it started.
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine.SceneManagement;
@@ -29,9 +30,9 @@ namespace Unity.Netcode
             if (string.IsNullOrEmpty(sceneName))
                 return SceneEventProgressStatus.InvalidSceneName;
             var clients = m_NetworkManager.ConnectedIds.ToList();
-            foreach (var id in clients)
-                OnSceneEvent?.Invoke(new SceneEvent { SceneEventType = SceneEventType.Load, SceneName = sceneName, LoadSceneMode = loadSceneMode, ClientId = id });
             var operation = SceneManager.LoadSceneAsync(sceneName, loadSceneMode);
+            foreach (var id in clients)
+                OnSceneEvent?.Invoke(new SceneEvent { SceneEventType = SceneEventType.Load, SceneName = sceneName, LoadSceneMode = loadSceneMode, ClientId = id, AsyncOperation = operation });
             foreach (var id in clients)
                 OnSceneEvent?.Invoke(new SceneEvent { SceneEventType = SceneEventType.LoadComplete, SceneName = sceneName, LoadSceneMode = loadSceneMode, ClientId = id, AsyncOperation = operation, Scene = SceneManager.GetSceneByName(sceneName) });
             var timedOut = new List<ulong>();
