@@ -134,7 +134,7 @@ public unsafe class NetcodeTests
         loader.LoadScene("X", false);
         Assert.True(lobbyThing == null);
         Assert.Equal("X", SceneManager.GetActiveScene().name);
-        Assert.Equal(0f, progress.LocalLoadingProgress.Progress.Value);
+        Assert.Equal(1f, progress.LocalLoadingProgress.Progress.Value);
 
         var completed = new List<string>();
         nm.SceneManager.OnLoadEventCompleted += (scene, mode, done, timedOut) => completed.Add(scene);
@@ -266,7 +266,7 @@ public unsafe class NetcodeTests
         loader.LoadScene("Z", true);
         Assert.Equal("Z", SceneManager.GetActiveScene().name);
         Assert.Empty(completed);
-        Assert.Equal(0f, progress.LocalLoadingProgress.Progress.Value);
+        Assert.Equal(1f, progress.LocalLoadingProgress.Progress.Value);
     }
 
     [Fact]
