@@ -270,6 +270,23 @@ public unsafe class NetcodeTests
     }
 
     [Fact]
+    public void NetworkedSceneLoadLoadsTheSceneOnce()
+    {
+        PlayerLoop.Reset();
+        var nm = new GameObject("NetworkManager").AddComponent<NetworkManager>();
+        var (loader, progress) = SceneLoader();
+        nm.StartHost();
+        loader.GetComponent<NetworkObject>().Spawn();
+        var loaded = new List<string>();
+        UnityEngine.Events.UnityAction<Scene, LoadSceneMode> onLoaded = (scene, mode) => loaded.Add(scene.name);
+        SceneManager.sceneLoaded += onLoaded;
+        loader.LoadScene("Y", true);
+        SceneManager.sceneLoaded -= onLoaded;
+        Assert.Equal(new[] { "Y" }, loaded);
+        Assert.Equal(1f, progress.LocalLoadingProgress.Progress.Value);
+    }
+
+    [Fact]
     public void DestroyedSpawnerNoLongerSpawns()
     {
         PlayerLoop.Reset();
