@@ -112,7 +112,7 @@ public class PollyTests
     }
 
     [Fact]
-    public async Task Capture_AFaultingActionIsAnUnhandledFailureAndLeavesThePolicyKeysSet()
+    public async Task Capture_AFaultingActionIsAnUnhandledFailureAndRestoresThePolicyKeys()
     {
         NativeContextAndKey("fallback-2");
         var policy = new AsyncNoOpPolicy();
@@ -131,8 +131,8 @@ public class PollyTests
         Assert.Equal(failure, result.Pointer);
         Assert.Equal("boom", message);
         Assert.Equal(ExceptionType.Unhandled, exceptionType);
-        Assert.Equal("fallback-2", Str(context["Policy"]));
-        Assert.Equal("fallback-2", Str(context["PolicyWrap"]));
+        Assert.False(context.ContainsKey("Policy"));
+        Assert.False(context.ContainsKey("PolicyWrap"));
     }
 
     [Fact]
