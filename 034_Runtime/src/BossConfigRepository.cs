@@ -16,6 +16,7 @@ public abstract class BossConfigRepository : Il2CppSystem.Object
     static BossConfigRepository()
     {
         Il2CppClassPointerStore<BossConfigRepository>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "", "BossConfigRepository");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BossConfigRepository>.NativeClassPtr);
         BossConfigRepository.NativeFieldInfoPtr_BossConfigData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BossConfigRepository>.NativeClassPtr, "BossConfigData");
         // Method looked up by token, so the token must match the loaded Runtime.dll.
         BossConfigRepository.NativeMethodInfoPtr_Get_Public_Static_List_1_BossConfig_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BossConfigRepository>.NativeClassPtr, 100664513);

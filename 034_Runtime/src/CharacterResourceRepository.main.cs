@@ -10,6 +10,7 @@ public abstract class CharacterResourceRepository : Il2CppSystem.Object
 	static unsafe CharacterResourceRepository()
 	{
 		Il2CppInterop.Runtime.Il2CppClassPointerStore<CharacterResourceRepository>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "CharacterResourceRepository");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<CharacterResourceRepository>.NativeClassPtr);
 		NativeFieldInfoPtr_CharacterResources = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CharacterResourceRepository>.NativeClassPtr, "CharacterResources");
 		// Both method handles come from metadata tokens, which only match the game build these
 		// bindings were generated for.

@@ -10,6 +10,7 @@ public abstract class CharacterSkinResourceRepository : Il2CppSystem.Object
 	static unsafe CharacterSkinResourceRepository()
 	{
 		Il2CppInterop.Runtime.Il2CppClassPointerStore<CharacterSkinResourceRepository>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "CharacterSkinResourceRepository");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<CharacterSkinResourceRepository>.NativeClassPtr);
 		NativeFieldInfoPtr_CharacterSkinResources = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CharacterSkinResourceRepository>.NativeClassPtr, "CharacterSkinResources");
 		// The token only matches the game build these bindings were generated for.
 		NativeMethodInfoPtr_Get_Public_Static_List_1_CharacterSkinResource_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<CharacterSkinResourceRepository>.NativeClassPtr, 100664527);

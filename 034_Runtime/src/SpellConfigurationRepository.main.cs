@@ -10,6 +10,7 @@ public abstract class SpellConfigurationRepository : Il2CppSystem.Object
 	static unsafe SpellConfigurationRepository()
 	{
 		Il2CppInterop.Runtime.Il2CppClassPointerStore<SpellConfigurationRepository>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Runtime.dll", "", "SpellConfigurationRepository");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<SpellConfigurationRepository>.NativeClassPtr);
 		NativeFieldInfoPtr_SpellConfigData = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SpellConfigurationRepository>.NativeClassPtr, "SpellConfigData");
 		// The token only matches the game build these bindings were generated for.
 		NativeMethodInfoPtr_Get_Public_Static_List_1_SpellConfiguration_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<SpellConfigurationRepository>.NativeClassPtr, 100664529);

@@ -23,6 +23,7 @@ public abstract class StoreItemDataRepository : Il2CppSystem.Object
 		// The class pointer must be resolved before the field and method lookups below, because
 		// each of them is keyed on it.
 		Il2CppClassPointerStore<StoreItemDataRepository>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "", "StoreItemDataRepository");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StoreItemDataRepository>.NativeClassPtr);
 		StoreItemDataRepository.NativeFieldInfoPtr_StoreItemData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoreItemDataRepository>.NativeClassPtr, "StoreItemData");
 		// The method is found by metadata token rather than by name, so a game build with
 		// renumbered tokens resolves to a different method or to none.

@@ -22,6 +22,7 @@ public class UpgradeConfigurationRepository : Il2CppSystem.Object
 	static UpgradeConfigurationRepository()
 	{
 		Il2CppClassPointerStore<UpgradeConfigurationRepository>.NativeClassPtr = IL2CPP.GetIl2CppClass("Runtime.dll", "", "UpgradeConfigurationRepository");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UpgradeConfigurationRepository>.NativeClassPtr);
 		UpgradeConfigurationRepository.NativeFieldInfoPtr_UpgradeConfigurationData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UpgradeConfigurationRepository>.NativeClassPtr, "UpgradeConfigurationData");
 		// These tokens sit directly after the store repository's, so both depend on the same game
 		// build.
