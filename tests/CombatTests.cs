@@ -95,7 +95,7 @@ public unsafe class CombatTests
         }
         var near = Enemy(new Vector3(4, 0, 0));
         var far = Enemy(new Vector3(30, 0, 0));
-        // Awake schedules the exit after the default warmup of 1 s; Setup's 2.5 s comes too late.
+        // Setup's warmup of 2.5 s replaces the default 1 s that Awake scheduled the exit with.
         var zone = new GameObject("Zone").AddComponent<EnergyZone>();
         zone.animator = zone.gameObject.AddComponent<Animator>();
         zone.Setup(new PlayerSpellDamageInfo(1, SpellType.EnergyZone) { Damage = 7 }, 3f, 2.5f, 2f, moveTowardsEnemies: true);
@@ -105,6 +105,8 @@ public unsafe class CombatTests
         Assert.InRange(zone.transform.position.x, 1f, 1.3f);
         Assert.Equal((near.Pointer, 7f), dealt.Single());
         PlayerLoop.Run(0.5f);
+        Assert.False(zone.animator.GetBool(EnergyZone.Exit));
+        PlayerLoop.Run(1.5f);
         Assert.True(zone.animator.GetBool(EnergyZone.Exit));
         PlayerLoop.Run(0.5f);
         Assert.True(zone.transform.localScale.x < 3f);
