@@ -358,10 +358,10 @@ public unsafe class WorldTests : IDisposable
         new GameObject("objective").AddComponent<Runner>().StartCoroutine(intro.ExecuteCoroutine(() => started = true));
         PlayerLoop.Run(2.5f);
         Assert.Equal((1, 3), (introPlays, spawnSteps));
-        // The enemies in the circle take one hit; the first beam attack then turns the intro off.
+        // The enemies in the circle take one hit; the first beam attack leaves the intro on.
         Assert.Equal((999f, 1), damage[0]);
         Assert.Equal((20f, 1), damage[1]);
-        Assert.False(go.activeSelf);
+        Assert.True(go.activeSelf);
         Assert.False(started);
         // The marker stays 2 s over each spawn position, then the objective starts 1 s later.
         PlayerLoop.Run(5f);
