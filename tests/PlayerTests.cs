@@ -829,6 +829,38 @@ public unsafe class PlayerTests
     }
 
     [Fact]
+    public void ChallengesPanel_ATabClickClosesTheShownCategoryAndShowsOnlyTheChosenOne()
+    {
+        PlayerLoop.Reset();
+        new GameObject("Game").AddComponent<GameManager>();
+        IL2CPP.RegisterMethodBody("ChallengeManager", "IsChallengeCompleted", (obj, args) => Box(false));
+        IL2CPP.RegisterMethodBody("ChallengeManager", "IsChallengeUnlocked", (obj, args) => Box(true));
+        ChallengeManager.Instance = Native<ChallengeManager>();
+        var panel = Inactive<ChallengesPanel>("Challenges", out var panelObject);
+        var switcher = new GameObject("Switcher").AddComponent<PanelSwitcher>();
+        switcher.transform.SetParent(panelObject.transform);
+        var pairs = new List<ChallengesPanel.CategoryButtonPanelPair>();
+        for (var i = 0; i < 2; i++)
+        {
+            var pair = new ChallengesPanel.CategoryButtonPanelPair { button = new GameObject("Tab").AddComponent<UnityEngine.UI.Button>() };
+            pair.button.gameObject.AddComponent<TMPro.TextMeshProUGUI>();
+            pair.categoryProgressText = new GameObject("Count").AddComponent<TMPro.TextMeshProUGUI>();
+            var category = new GameObject("Category").AddComponent<ChallengeCategoryPanel>();
+            category.category.challengeConfigurations = new[] { 1, 2 }.Select(k => { var c = Native<ChallengeConfiguration>(); c.Challenge = (ChallengeKey)k; return c; }).ToList();
+            switcher.CategoryPairLookup[pair.button] = category.gameObject;
+            pairs.Add(pair);
+        }
+        Set(panel, "pairs", pairs);
+        Set(panel, "currentPair", pairs[0]);
+        panelObject.SetActive(true);
+        panel.Open();
+
+        pairs[1].button.onClick.Invoke();
+        Assert.Equal((false, true), (switcher.CategoryPairLookup[pairs[0].button].activeSelf, switcher.CategoryPairLookup[pairs[1].button].activeSelf));
+        Assert.Equal((TMPro.FontStyles.Normal, TMPro.FontStyles.Underline), (pairs[0].button.GetComponentInChildren<TMPro.TMP_Text>().fontStyle, pairs[1].button.GetComponentInChildren<TMPro.TMP_Text>().fontStyle));
+    }
+
+    [Fact]
     public void J57_RunManagerStartRun_PicksAWorldConfiguration_EachWaveKeepsSpawning_AndEventsWaitForTheDifficulty()
     {
         PlayerLoop.Reset();
