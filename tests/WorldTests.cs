@@ -182,6 +182,29 @@ public unsafe class WorldTests : IDisposable
     }
 
     [Fact]
+    public void J50_CatchupBehaviour_StoppedWhileBoostedGoesBackToItsSpeed()
+    {
+        PlayerLoop.Reset();
+        On(typeof(PlayerCatchupBehaviour), "AllPlayersOutOfRange", (o, a) => Box(true));
+        var go = new GameObject("enemy");
+        go.SetActive(false);
+        go.AddComponent<NavMeshAgent>();
+        Navigation(go);
+        var catchup = go.AddComponent<PlayerCatchupBehaviour>();
+        go.SetActive(true);
+        catchup.playerCatchupTime = 1f;
+        catchup.speedMultiplier = 1f;
+        On(typeof(ISpellTargeter), "get_TargetedEntities", (o, a) => List<SpellTarget>().Pointer);
+        catchup.spellTargeter = Native<ISpellTargeter>("ISpellTargeter");
+
+        catchup.Execute();
+        PlayerLoop.Run(1.5f);
+        Assert.Equal(300f, catchup.speedMultiplier);
+        catchup.Stop();
+        Assert.Equal(1f, catchup.speedMultiplier);
+    }
+
+    [Fact]
     public void J50_EnemySpawnPointManager_LaysPointsHalfAUnitApart_AndPicksOffScreenNearest()
     {
         PlayerLoop.Reset();
