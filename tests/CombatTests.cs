@@ -840,4 +840,23 @@ public unsafe class CombatTests
         PlayerLoop.Run(4.5f);
         Assert.False(networkObject.IsSpawned);
     }
+
+    [Fact]
+    public void J46_HomingProjectileSpawnedLateInTheSessionStillLivesItsLifetime()
+    {
+        PlayerLoop.Reset();
+        Host();
+        PlayerLoop.Run(6f);
+        var go = new GameObject("Projectile");
+        var projectile = go.AddComponent<HomingProjectile>();
+        projectile.hitEffectPrefab = new GameObject("HitEffect");
+        var networkObject = go.AddComponent<NetworkObject>();
+        networkObject.Spawn();
+
+        // Its lifetime of 5 s counts from its spawn, not from the session's start.
+        PlayerLoop.Run(1f);
+        Assert.True(networkObject.IsSpawned);
+        PlayerLoop.Run(4.5f);
+        Assert.False(networkObject.IsSpawned);
+    }
 }
