@@ -331,6 +331,35 @@ public unsafe class PlayerTests
     }
 
     [Fact]
+    public void J54_HitboxHit_AnExplosionGetsOnlyTheHitboxMultiplier()
+    {
+        PlayerLoop.Reset();
+        Host();
+        var dealt = new List<float>();
+        IL2CPP.RegisterMethodBody("HealthContainer", "TryToDamage", (obj, args) => { dealt.Add(*(float*)args[0]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("HealthContainer", "CanNotTakeDamage", (obj, args) => Box(false));
+        var runData = Native<IRunData>();
+        var players = new Il2CppSystem.Collections.Generic.List<PlayerRecord>();
+        players.Add(Native<PlayerRecord>());
+        IL2CPP.RegisterMethodBody("IRunData", "get_Players", (obj, args) => players.Pointer);
+        var go = new GameObject("Enemy");
+        go.AddComponent<HealthContainer>();
+        go.AddComponent<Hittable>();
+        go.AddComponent<AIStateMachine>();
+        var hitbox = go.AddComponent<Hitbox>();
+        Call(hitbox, "Construct", Native<IGameplayPlayerManager>(), runData);
+        hitbox.SetDamageMultiplier(1.5f);
+        ItemManager.Instance.GetPlayerInventory(0).Items.Clear();
+
+        var explosion = Native<ExplosionDamageInfo>();
+        explosion.Damage = 100;
+        explosion.HitType = HitboxType.Weakspot;
+        hitbox.Hit(explosion);
+        // 100 × 1.5; an explosion gets no weakspot factor.
+        Assert.Equal(150f, dealt.Single(), 3);
+    }
+
+    [Fact]
     public void J54_HealthBurner_HurtsWithAnEvenShareEverySecond_NTimes()
     {
         PlayerLoop.Reset();
@@ -483,6 +512,32 @@ public unsafe class PlayerTests
         Assert.True(display.leftCorner.activeSelf);
         stateChanged.Invoke(PlayerStatus.Down);
         Assert.False(display.leftCorner.activeSelf);
+    }
+
+    [Fact]
+    public void J54_ScreenEffect_ClearsWhenHealthRisesAboveTheThresholdAgain()
+    {
+        PlayerLoop.Reset();
+        Il2CppSystem.Action<GameplayPlayer> spawned = null;
+        Il2CppSystem.Action<float, float> shownChanged = null;
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "add_OnLocalSpawned", (obj, args) => { spawned = Il2CppObjectPool.Get<Il2CppSystem.Action<GameplayPlayer>>((IntPtr)args[0]); return IntPtr.Zero; });
+        var shown = Native<OverrideHealth>();
+        var status = Native<PlayerStatusValue>();
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "get_OverrideHeatlh", (obj, args) => shown.Pointer);
+        IL2CPP.RegisterMethodBody("OverrideHealth", "add_Update", (obj, args) => { shownChanged = Il2CppObjectPool.Get<Il2CppSystem.Action<float, float>>((IntPtr)args[0]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "get_Status", (obj, args) => status.Pointer);
+        IL2CPP.RegisterMethodBody("PlayerStatusValue", "get_Preview", (obj, args) => status.Pointer);
+        var visualizer = Inactive<LowHealthScreenEffectVisualizer>("LowHealth", out var lowHealthObject);
+        visualizer.screenEffectController = lowHealthObject.AddComponent<FullScreenPassRendererFeatureController>();
+        lowHealthObject.SetActive(true);
+        spawned.Invoke(new GameObject("Player").AddComponent<GameplayPlayer>());
+
+        shownChanged.Invoke(25, 100);
+        PlayerLoop.Run(0.5f);
+        shownChanged.Invoke(90, 100);
+        Assert.Equal(0f, visualizer.screenEffectController.Intensity);
+        PlayerLoop.Run(2f);
+        Assert.Equal(0f, visualizer.screenEffectController.Intensity);
     }
 
     [Fact]
