@@ -108,11 +108,11 @@ public class ArtifactChestWithPickup : NetworkBehaviour, IPickup
     }
 
     /// <summary>
-    /// Sent to every client and the host, but only the server instance gets past the checks below,
+    /// Sent to the server and every client, but only the server instance gets past the checks below,
     /// so the pickup runs once. The flag is set before PickUp so a second touch in the same frame
     /// returns early.
     /// </summary>
-    [Rpc(SendTo.ClientsAndHost)]
+    [Rpc(SendTo.Everyone)]
     void PickUpOnServerRpc()
     {
         if (hasBeenPickedUp)

@@ -103,7 +103,7 @@ public partial class PortalOrchestrator : NetworkBehaviour
     }
 
     
-    [Rpc(SendTo.ClientsAndHost)]
+    [Rpc(SendTo.Everyone)]
     private void PrepareTeleportRpc(ulong clientId, int fromPortalIndex)
     {
         if (!IsServer) return;
