@@ -217,8 +217,8 @@ public unsafe class CombatTests
         Inject(plant, Native<ISpellTargeter>("SpellTargeter"));
         PlayerLoop.Frame();
         plant.Setup(config);
-        // Hits take the damage with its upgrades; the variant then raises the config's damage and radius by a fifth.
-        Assert.Equal((12f, 2.4f, 15f), (config.plantDamage, config.radius, plant.originalDamage));
+        // The variant raises the config's damage and radius by a fifth; hits take that damage with its upgrades.
+        Assert.Equal((12f, 2.4f, 18f), (config.plantDamage, config.radius, plant.originalDamage));
         Assert.True(plant.healEffectObject.activeSelf);
 
         // The seed flies for about a second, then the plant stands at its target and, 0.6 s after
@@ -227,7 +227,7 @@ public unsafe class CombatTests
         Assert.Equal(target.transform.position, plant.transform.position);
         Assert.Empty(attacks);
         PlayerLoop.Run(0.3f);
-        Assert.Equal(new[] { "hit 0 push 3", "heal 15" }, attacks);
+        Assert.Equal(new[] { "hit 0 push 3", "heal 18" }, attacks);
         Assert.Equal(new[] { "TargetStart", "TargetEnd" }, targeting);
         PlayerLoop.Run(3f);
         int count = attacks.Count;
