@@ -88,12 +88,12 @@ public unsafe class PlayerTests
 
         PlayerLoop.Run(6f, 0.5f);
         spawner.SpawnRandomDrop(Vector3.zero, 7);
-        // The server announces it, and the RPC to everyone announces it again.
-        Assert.Equal(2, announced);
+        // The server announces it once; the RPC to everyone announces it on the other peers.
+        Assert.Equal(1, announced);
         Assert.Equal(new ulong[] { 7, 7 }, luckAskedFor);
 
         spawner.SpawnRandomDrop(Vector3.zero, 7);
-        Assert.Equal(2, announced);
+        Assert.Equal(1, announced);
         instance.SetValue(null, null);
     }
 
