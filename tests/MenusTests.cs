@@ -370,7 +370,7 @@ public unsafe class MenusTests
         var other = new GameObject("settings").AddComponent<NavigateablePanel>();
         other.firstSelected = new GameObject("back");
         other.Open();
-        Assert.Same(panel.firstSelected, EventSystem.current.currentSelectedGameObject);
+        Assert.Same(other.firstSelected, EventSystem.current.currentSelectedGameObject);
 
         // A connection status panel shows its entry with its close button selected; the button or the cancel input closes it.
         var cancel = new InputAction();
