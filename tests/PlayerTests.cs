@@ -61,6 +61,21 @@ public unsafe class PlayerTests
     }
 
     [Fact]
+    public void J53_SpawnExperience_ARemainderBelowEveryOrbIsSpawnedAsOneLeftOverOrb()
+    {
+        PlayerLoop.Reset();
+        var spawner = new GameObject("Spawner").AddComponent<PickupSpawner>();
+        var prefabs = new[] { Orb("Five", 5), Orb("Two", 2) };
+        spawner.orbs = new List<ExperienceOrb> { prefabs[0] };
+        spawner.leftOverExperienceOrb = prefabs[1];
+
+        spawner.SpawnExperience(Vector3.zero, 11);
+
+        var spawned = UnityEngine.Object.FindObjectsOfType<ExperienceOrb>().Except(prefabs).Select(o => o.NumberOfExperience).OrderBy(v => v);
+        Assert.Equal(new[] { 1f, 5f, 5f }, spawned);
+    }
+
+    [Fact]
     public void J53_RandomDrop_WaitsForBlockAndCooldown_AsksTheKillersLuck_AndAnnouncesTheSpawn()
     {
         PlayerLoop.Reset();
