@@ -238,6 +238,37 @@ public unsafe class CombatTests
     }
 
     [Fact]
+    public void J46_DamagePlantPushesOncePerHitAndAttacksOncePerCooldown()
+    {
+        PlayerLoop.Reset();
+        var target = Target<Hitbox>("Target", new Vector3(3, 0, 0));
+        var spellTarget = target.gameObject.AddComponent<SpellTarget>();
+        spellTarget.hitbox = target;
+        target.gameObject.AddComponent<PlayerAttackable>().invulnerable = Native<Invulnerability>("Invulnerability");
+        var attacks = new List<string>();
+        IL2CPP.RegisterMethodBody("PlayerAttackable", "Hit", (obj, args) => { attacks.Add($"hit {*(float*)args[0]} push {*(float*)args[1]}"); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("ISpellTargeter", "get_SpellTarget", (obj, args) => spellTarget.Pointer);
+        IL2CPP.RegisterMethodBody("ISpellTargeter", "get_Lifetime", (obj, args) => Box(3.5f));
+        var config = Native<DataStructures.Abilities.PlantConfig>("PlantConfig");
+        (config.plantType, config.plantDamage, config.radius, config.cooldown, config.pushBack) = (PlantType.Damage, 10, 2, 1, 3);
+        var plant = new GameObject("Plant").AddComponent<Plant>();
+        foreach (var part in new[] { "visual", "attackerTransform", "seedVisual" })
+            typeof(Plant).GetField(part).SetValue(plant, Child<Transform>(plant, part));
+        plant.healEffectObject = new GameObject("Heal");
+        plant.movementCurve = new AnimationCurve();
+        plant.gameObject.AddComponent<SpellUpgrades>();
+        Inject(plant, Native<ISpellTargeter>("SpellTargeter"));
+        PlayerLoop.Frame();
+        plant.Setup(config);
+
+        // One seed lands after about a second; its attacks start every cooldown until the lifetime
+        // of 3.5 s ends, and each hit pushes the target back once.
+        PlayerLoop.Run(6f);
+        var hit = new[] { "hit 0 push 3", "hit 10 push 0" };
+        Assert.Equal(hit.Concat(hit).Concat(hit), attacks);
+    }
+
+    [Fact]
     public void J46_BombLauncherAwakensCastsSpawnsItsBombAndItsCalculatorGivesTheNativeMultiplier()
     {
         PlayerLoop.Reset();
