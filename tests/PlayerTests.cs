@@ -174,6 +174,26 @@ public unsafe class PlayerTests
     }
 
     [Fact]
+    public void J53_MagnetPickup_IgnoresCollidersThatAreNoPlayers()
+    {
+        PlayerLoop.Reset();
+        Host();
+        var spawner = new GameObject("Spawner").AddComponent<PickupSpawner>();
+        var prefab = new GameObject("Magnet");
+        prefab.AddComponent<NetworkObject>();
+        prefab.AddComponent<MagnetPickup>();
+        spawner.SpawnPickup(Vector3.zero, Quaternion.identity, prefab.GetComponent<NetworkObject>());
+        var magnet = UnityEngine.Object.FindObjectsOfType<MagnetPickup>().Single(m => m.gameObject != prefab);
+        var rock = new GameObject("Rock").AddComponent<Collider>();
+        var branch = new GameObject("Branch").AddComponent<Collider>();
+        branch.transform.SetParent(new GameObject("Tree").transform);
+
+        Call(magnet, "OnTriggerEnter", rock);
+        Call(magnet, "OnTriggerEnter", branch);
+        Assert.False(magnet.hasBeenPickedUp);
+    }
+
+    [Fact]
     public void J53_GameObjectPool_GetsReleasesAndIsClearedByItsLastUser()
     {
         PlayerLoop.Reset();
