@@ -521,4 +521,31 @@ public unsafe class OnlineTests
         Assert.Equal("Hub", SceneManager.GetActiveScene().name);
         Assert.True(nm.IsClient && play.cameraAnimation.isPlaying);
     }
+
+    [Fact]
+    public void J56_PlayGameButtonJoinsOnlyOnTheFirstHubLoadAfterPlay()
+    {
+        var nm = NewNetworkManager();
+        new GameObject("Game").AddComponent<GameNetworkManager>();
+        var menu = new GameObject("Menu");
+        var go = new GameObject("Play");
+        go.transform.SetParent(menu.transform);
+        go.AddComponent<Button>();
+        var play = go.AddComponent<PlayGameButton>();
+        play.panelAnimator = new GameObject("Panel").AddComponent<Animator>();
+        play.panelAnimator.transform.SetParent(menu.transform);
+        play.cameraAnimation = go.AddComponent<Animation>();
+        play.sceneTransitionDelay = 1;
+        PlayGameButton.TargetSceneName = "Hub";
+
+        play.Play();
+        play.Play();
+        PlayerLoop.Run(1.1f, 0.1f);
+        Assert.True(nm.IsClient);
+        nm.Shutdown();
+        PlayerLoop.Frame();
+        SceneManager.LoadScene("Hub");
+        PlayerLoop.Frame();
+        Assert.False(nm.IsClient);
+    }
 }
