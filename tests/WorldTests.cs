@@ -892,6 +892,24 @@ public unsafe class WorldTests : IDisposable
     }
 
     [Fact]
+    public void J52_ObjectiveDirectionPointer_InSinglePlayerShowsAnOutOfRangeTargetAfterThreeSeconds()
+    {
+        PlayerLoop.Reset();
+        On(typeof(IGameplayPlayerManager), "IsSinglePlayer", (o, a) => Box(true));
+        var pointer = new GameObject("pointer").AddComponent<ObjectiveDirectionPointer>();
+        pointer.iconImage = new GameObject("icon").AddComponent<Image>();
+        pointer.gameplayPlayerManager = Native<IGameplayPlayerManager>("IGameplayPlayerManager");
+        pointer.targetWorld = new GameObject("objective").transform;
+        (pointer.centerDistance, pointer.targetRange) = (12, 10);
+
+        pointer.OnTargetSet();
+        PlayerLoop.Run(2.5f);
+        Assert.False(pointer.AllowedToShow());
+        PlayerLoop.Run(1f);
+        Assert.True(pointer.AllowedToShow());
+    }
+
+    [Fact]
     public void J52_ScreenBoundaries_ASquareOfOneHoldsTheOriginAndNotTwo()
     {
         var center = new GameObject("center").transform;
