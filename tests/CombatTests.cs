@@ -548,7 +548,7 @@ public unsafe class CombatTests
         // What the native Show stores.
         card.storeItem = item;
         var spells = new SpellInformation();
-        spells.SpellDescriptor.powerLevel = 3;
+        spells.SpellDescriptor.powerLevel = 1;
 
         card.Show(item, spells);
         Assert.Equal(("Spells.Meteor.Title", "Spells.Meteor.Description"), (card.localizedTitle.StringReference.TableEntryReference.Key, card.localizedDescription.StringReference.TableEntryReference.Key));
