@@ -78,7 +78,7 @@ public partial class CapturePoint : NetworkBehaviour
     private void Awake()
     {
         radius = OriginalRadius;
-        if (IsServer)
+        if (NetworkManager.IsServer)
         {
             // Radius depends on players in range at Awake, read from OriginalRadius set just
             // above; only the server applies this scaling.
