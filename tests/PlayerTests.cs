@@ -484,6 +484,41 @@ public unsafe class PlayerTests
     }
 
     [Fact]
+    public void J54_PlayerReviveZone_AReviverWhoWalksOutStopsReviving_AndTheNextZoneIsStillAnnounced()
+    {
+        PlayerLoop.Reset();
+        Host();
+        IL2CPP.RegisterMethodBody("IGameplayEventBus", "get_areaData", (obj, args) => Native<AreaData>().Pointer);
+        var revivesLeft = new ObservableInt { Value = 2 };
+        IL2CPP.RegisterMethodBody("IRunData", "get_CurrentRevives", (obj, args) => revivesLeft.Pointer);
+        new GameObject("Local").AddComponent<NetworkObject>().SpawnAsPlayerObject(0);
+        var effect = Inactive<ReviveScreenEffectVisualizer>("Effect", out var effectObject);
+        effect.screenEffectController = effectObject.AddComponent<FullScreenPassRendererFeatureController>();
+        effectObject.SetActive(true);
+        PlayerReviveZone Zone()
+        {
+            var zone = Inactive<PlayerReviveZone>("Zone", out var zoneObject);
+            Call(zone, "Construct", Native<IGameplayPlayerManager>(), Native<IGameplayEventBus>(), Native<IRunData>(), new Analytics());
+            zoneObject.AddComponent<NetworkObject>().Spawn();
+            zoneObject.SetActive(true);
+            return zone;
+        }
+        var first = Zone();
+        var walker = new GameObject("Walker");
+        walker.AddComponent<NetworkObject>().Spawn();
+        first.reviversInZone.Add(walker.AddComponent<PlayerReviver>());
+
+        Call(first, "OnTriggerExit", walker.AddComponent<Collider>());
+        Assert.Empty(first.reviversInZone);
+
+        UnityEngine.Object.Destroy(first.gameObject);
+        PlayerLoop.Frame();
+        var second = Zone();
+        second.Progress.Value = 0.5f;
+        Assert.Equal(0.5f, effect.screenEffectController.Intensity);
+    }
+
+    [Fact]
     public void J54_ScreenEffectIntensity_IsMissingOverMaxOverThreshold_AndTheHealthDisplayFollowsHealth()
     {
         PlayerLoop.Reset();
