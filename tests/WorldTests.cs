@@ -1138,4 +1138,30 @@ public unsafe class WorldTests : IDisposable
         Assert.False(explosionIndicator.gameObject.activeSelf);
         Assert.True(pushSound.audioSource.isPlaying);
     }
+
+    [Fact]
+    public void J57_PushObjectivePushable_ASuccessFloatsAwayBeforeItDespawns()
+    {
+        PlayerLoop.Reset();
+        Host();
+        var pushable = At<PushObjectivePushable>("Pushable", Vector3.zero);
+        pushable.gameObject.SetActive(false);
+        var visual = new GameObject("Visual");
+        Set(pushable, "rigidBody", pushable.gameObject.AddComponent<Rigidbody>());
+        Set(pushable, "visual", visual);
+        Set(pushable, "animator", pushable.gameObject.AddComponent<Animator>());
+        Set(pushable, "explosionIndicator", new GameObject("Explosion").transform);
+        Set(pushable, "successIndicator", new GameObject("Success").transform);
+        Set(pushable, "successParticles", new GameObject("SuccessParticles").AddComponent<ParticleSystem>());
+        var net = pushable.gameObject.AddComponent<NetworkObject>();
+        net.Spawn();
+        pushable.gameObject.SetActive(true);
+
+        Call(pushable, "HideOnClientsForSuccessfulObjectiveRpc");
+        PlayerLoop.Run(5f, 0.5f);
+        Assert.True(net.IsSpawned);
+        Assert.True(visual.transform.position.y > 0.8f);
+        PlayerLoop.Run(1.5f, 0.5f);
+        Assert.False(net.IsSpawned);
+    }
 }
