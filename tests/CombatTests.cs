@@ -95,7 +95,7 @@ public unsafe class CombatTests
         }
         var near = Enemy(new Vector3(4, 0, 0));
         var far = Enemy(new Vector3(30, 0, 0));
-        // Awake schedules the exit after the default warmup of 1 s; Setup's 2.5 s comes too late.
+        // Setup's warmup of 2.5 s replaces the default 1 s that Awake scheduled the exit with.
         var zone = new GameObject("Zone").AddComponent<EnergyZone>();
         zone.animator = zone.gameObject.AddComponent<Animator>();
         zone.Setup(new PlayerSpellDamageInfo(1, SpellType.EnergyZone) { Damage = 7 }, 3f, 2.5f, 2f, moveTowardsEnemies: true);
@@ -105,6 +105,8 @@ public unsafe class CombatTests
         Assert.InRange(zone.transform.position.x, 1f, 1.3f);
         Assert.Equal((near.Pointer, 7f), dealt.Single());
         PlayerLoop.Run(0.5f);
+        Assert.False(zone.animator.GetBool(EnergyZone.Exit));
+        PlayerLoop.Run(1.5f);
         Assert.True(zone.animator.GetBool(EnergyZone.Exit));
         PlayerLoop.Run(0.5f);
         Assert.True(zone.transform.localScale.x < 3f);
@@ -215,8 +217,8 @@ public unsafe class CombatTests
         Inject(plant, Native<ISpellTargeter>("SpellTargeter"));
         PlayerLoop.Frame();
         plant.Setup(config);
-        // Hits take the damage with its upgrades; the variant then raises the config's damage and radius by a fifth.
-        Assert.Equal((12f, 2.4f, 15f), (config.plantDamage, config.radius, plant.originalDamage));
+        // The variant raises the config's damage and radius by a fifth; hits take that damage with its upgrades.
+        Assert.Equal((12f, 2.4f, 18f), (config.plantDamage, config.radius, plant.originalDamage));
         Assert.True(plant.healEffectObject.activeSelf);
 
         // The seed flies for about a second, then the plant stands at its target and, 0.6 s after
@@ -225,7 +227,7 @@ public unsafe class CombatTests
         Assert.Equal(target.transform.position, plant.transform.position);
         Assert.Empty(attacks);
         PlayerLoop.Run(0.3f);
-        Assert.Equal(new[] { "hit 0 push 3", "heal 15" }, attacks);
+        Assert.Equal(new[] { "hit 0 push 3", "heal 18" }, attacks);
         Assert.Equal(new[] { "TargetStart", "TargetEnd" }, targeting);
         PlayerLoop.Run(3f);
         int count = attacks.Count;
@@ -233,6 +235,37 @@ public unsafe class CombatTests
         Assert.Equal(count, attacks.Count);
         // Each attack's targeting is completed once its hit is done.
         Assert.Equal(attacks.Count / 2, targeting.Count(step => step == "Complete"));
+    }
+
+    [Fact]
+    public void J46_DamagePlantPushesOncePerHitAndAttacksOncePerCooldown()
+    {
+        PlayerLoop.Reset();
+        var target = Target<Hitbox>("Target", new Vector3(3, 0, 0));
+        var spellTarget = target.gameObject.AddComponent<SpellTarget>();
+        spellTarget.hitbox = target;
+        target.gameObject.AddComponent<PlayerAttackable>().invulnerable = Native<Invulnerability>("Invulnerability");
+        var attacks = new List<string>();
+        IL2CPP.RegisterMethodBody("PlayerAttackable", "Hit", (obj, args) => { attacks.Add($"hit {*(float*)args[0]} push {*(float*)args[1]}"); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("ISpellTargeter", "get_SpellTarget", (obj, args) => spellTarget.Pointer);
+        IL2CPP.RegisterMethodBody("ISpellTargeter", "get_Lifetime", (obj, args) => Box(3.5f));
+        var config = Native<DataStructures.Abilities.PlantConfig>("PlantConfig");
+        (config.plantType, config.plantDamage, config.radius, config.cooldown, config.pushBack) = (PlantType.Damage, 10, 2, 1, 3);
+        var plant = new GameObject("Plant").AddComponent<Plant>();
+        foreach (var part in new[] { "visual", "attackerTransform", "seedVisual" })
+            typeof(Plant).GetField(part).SetValue(plant, Child<Transform>(plant, part));
+        plant.healEffectObject = new GameObject("Heal");
+        plant.movementCurve = new AnimationCurve();
+        plant.gameObject.AddComponent<SpellUpgrades>();
+        Inject(plant, Native<ISpellTargeter>("SpellTargeter"));
+        PlayerLoop.Frame();
+        plant.Setup(config);
+
+        // One seed lands after about a second; its attacks start every cooldown until the lifetime
+        // of 3.5 s ends, and each hit pushes the target back once.
+        PlayerLoop.Run(6f);
+        var hit = new[] { "hit 0 push 3", "hit 10 push 0" };
+        Assert.Equal(hit.Concat(hit).Concat(hit), attacks);
     }
 
     [Fact]
@@ -515,7 +548,7 @@ public unsafe class CombatTests
         // What the native Show stores.
         card.storeItem = item;
         var spells = new SpellInformation();
-        spells.SpellDescriptor.powerLevel = 3;
+        spells.SpellDescriptor.powerLevel = 1;
 
         card.Show(item, spells);
         Assert.Equal(("Spells.Meteor.Title", "Spells.Meteor.Description"), (card.localizedTitle.StringReference.TableEntryReference.Key, card.localizedDescription.StringReference.TableEntryReference.Key));
@@ -835,6 +868,25 @@ public unsafe class CombatTests
         Assert.Equal(start, time);
 
         // Once the session clock passes its lifetime of 5 s, the server despawns it.
+        PlayerLoop.Run(4.5f);
+        Assert.False(networkObject.IsSpawned);
+    }
+
+    [Fact]
+    public void J46_HomingProjectileSpawnedLateInTheSessionStillLivesItsLifetime()
+    {
+        PlayerLoop.Reset();
+        Host();
+        PlayerLoop.Run(6f);
+        var go = new GameObject("Projectile");
+        var projectile = go.AddComponent<HomingProjectile>();
+        projectile.hitEffectPrefab = new GameObject("HitEffect");
+        var networkObject = go.AddComponent<NetworkObject>();
+        networkObject.Spawn();
+
+        // Its lifetime of 5 s counts from its spawn, not from the session's start.
+        PlayerLoop.Run(1f);
+        Assert.True(networkObject.IsSpawned);
         PlayerLoop.Run(4.5f);
         Assert.False(networkObject.IsSpawned);
     }

@@ -61,6 +61,21 @@ public unsafe class PlayerTests
     }
 
     [Fact]
+    public void J53_SpawnExperience_ARemainderBelowEveryOrbIsSpawnedAsOneLeftOverOrb()
+    {
+        PlayerLoop.Reset();
+        var spawner = new GameObject("Spawner").AddComponent<PickupSpawner>();
+        var prefabs = new[] { Orb("Five", 5), Orb("Two", 2) };
+        spawner.orbs = new List<ExperienceOrb> { prefabs[0] };
+        spawner.leftOverExperienceOrb = prefabs[1];
+
+        spawner.SpawnExperience(Vector3.zero, 11);
+
+        var spawned = UnityEngine.Object.FindObjectsOfType<ExperienceOrb>().Except(prefabs).Select(o => o.NumberOfExperience).OrderBy(v => v);
+        Assert.Equal(new[] { 1f, 5f, 5f }, spawned);
+    }
+
+    [Fact]
     public void J53_RandomDrop_WaitsForBlockAndCooldown_AsksTheKillersLuck_AndAnnouncesTheSpawn()
     {
         PlayerLoop.Reset();
@@ -88,12 +103,12 @@ public unsafe class PlayerTests
 
         PlayerLoop.Run(6f, 0.5f);
         spawner.SpawnRandomDrop(Vector3.zero, 7);
-        // The server announces it, and the RPC to everyone announces it again.
-        Assert.Equal(2, announced);
+        // The server announces it once; the RPC to everyone announces it on the other peers.
+        Assert.Equal(1, announced);
         Assert.Equal(new ulong[] { 7, 7 }, luckAskedFor);
 
         spawner.SpawnRandomDrop(Vector3.zero, 7);
-        Assert.Equal(2, announced);
+        Assert.Equal(1, announced);
         instance.SetValue(null, null);
     }
 
@@ -156,6 +171,26 @@ public unsafe class PlayerTests
         // A second later it despawns, telling the spawner that spawned it.
         PlayerLoop.Run(1.1f, 0.1f);
         Assert.True(magnet == null);
+    }
+
+    [Fact]
+    public void J53_MagnetPickup_IgnoresCollidersThatAreNoPlayers()
+    {
+        PlayerLoop.Reset();
+        Host();
+        var spawner = new GameObject("Spawner").AddComponent<PickupSpawner>();
+        var prefab = new GameObject("Magnet");
+        prefab.AddComponent<NetworkObject>();
+        prefab.AddComponent<MagnetPickup>();
+        spawner.SpawnPickup(Vector3.zero, Quaternion.identity, prefab.GetComponent<NetworkObject>());
+        var magnet = UnityEngine.Object.FindObjectsOfType<MagnetPickup>().Single(m => m.gameObject != prefab);
+        var rock = new GameObject("Rock").AddComponent<Collider>();
+        var branch = new GameObject("Branch").AddComponent<Collider>();
+        branch.transform.SetParent(new GameObject("Tree").transform);
+
+        Call(magnet, "OnTriggerEnter", rock);
+        Call(magnet, "OnTriggerEnter", branch);
+        Assert.False(magnet.hasBeenPickedUp);
     }
 
     [Fact]
@@ -331,6 +366,35 @@ public unsafe class PlayerTests
     }
 
     [Fact]
+    public void J54_HitboxHit_AnExplosionGetsOnlyTheHitboxMultiplier()
+    {
+        PlayerLoop.Reset();
+        Host();
+        var dealt = new List<float>();
+        IL2CPP.RegisterMethodBody("HealthContainer", "TryToDamage", (obj, args) => { dealt.Add(*(float*)args[0]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("HealthContainer", "CanNotTakeDamage", (obj, args) => Box(false));
+        var runData = Native<IRunData>();
+        var players = new Il2CppSystem.Collections.Generic.List<PlayerRecord>();
+        players.Add(Native<PlayerRecord>());
+        IL2CPP.RegisterMethodBody("IRunData", "get_Players", (obj, args) => players.Pointer);
+        var go = new GameObject("Enemy");
+        go.AddComponent<HealthContainer>();
+        go.AddComponent<Hittable>();
+        go.AddComponent<AIStateMachine>();
+        var hitbox = go.AddComponent<Hitbox>();
+        Call(hitbox, "Construct", Native<IGameplayPlayerManager>(), runData);
+        hitbox.SetDamageMultiplier(1.5f);
+        ItemManager.Instance.GetPlayerInventory(0).Items.Clear();
+
+        var explosion = Native<ExplosionDamageInfo>();
+        explosion.Damage = 100;
+        explosion.HitType = HitboxType.Weakspot;
+        hitbox.Hit(explosion);
+        // 100 × 1.5; an explosion gets no weakspot factor.
+        Assert.Equal(150f, dealt.Single(), 3);
+    }
+
+    [Fact]
     public void J54_HealthBurner_HurtsWithAnEvenShareEverySecond_NTimes()
     {
         PlayerLoop.Reset();
@@ -420,6 +484,41 @@ public unsafe class PlayerTests
     }
 
     [Fact]
+    public void J54_PlayerReviveZone_AReviverWhoWalksOutStopsReviving_AndTheNextZoneIsStillAnnounced()
+    {
+        PlayerLoop.Reset();
+        Host();
+        IL2CPP.RegisterMethodBody("IGameplayEventBus", "get_areaData", (obj, args) => Native<AreaData>().Pointer);
+        var revivesLeft = new ObservableInt { Value = 2 };
+        IL2CPP.RegisterMethodBody("IRunData", "get_CurrentRevives", (obj, args) => revivesLeft.Pointer);
+        new GameObject("Local").AddComponent<NetworkObject>().SpawnAsPlayerObject(0);
+        var effect = Inactive<ReviveScreenEffectVisualizer>("Effect", out var effectObject);
+        effect.screenEffectController = effectObject.AddComponent<FullScreenPassRendererFeatureController>();
+        effectObject.SetActive(true);
+        PlayerReviveZone Zone()
+        {
+            var zone = Inactive<PlayerReviveZone>("Zone", out var zoneObject);
+            Call(zone, "Construct", Native<IGameplayPlayerManager>(), Native<IGameplayEventBus>(), Native<IRunData>(), new Analytics());
+            zoneObject.AddComponent<NetworkObject>().Spawn();
+            zoneObject.SetActive(true);
+            return zone;
+        }
+        var first = Zone();
+        var walker = new GameObject("Walker");
+        walker.AddComponent<NetworkObject>().Spawn();
+        first.reviversInZone.Add(walker.AddComponent<PlayerReviver>());
+
+        Call(first, "OnTriggerExit", walker.AddComponent<Collider>());
+        Assert.Empty(first.reviversInZone);
+
+        UnityEngine.Object.Destroy(first.gameObject);
+        PlayerLoop.Frame();
+        var second = Zone();
+        second.Progress.Value = 0.5f;
+        Assert.Equal(0.5f, effect.screenEffectController.Intensity);
+    }
+
+    [Fact]
     public void J54_ScreenEffectIntensity_IsMissingOverMaxOverThreshold_AndTheHealthDisplayFollowsHealth()
     {
         PlayerLoop.Reset();
@@ -483,6 +582,32 @@ public unsafe class PlayerTests
         Assert.True(display.leftCorner.activeSelf);
         stateChanged.Invoke(PlayerStatus.Down);
         Assert.False(display.leftCorner.activeSelf);
+    }
+
+    [Fact]
+    public void J54_ScreenEffect_ClearsWhenHealthRisesAboveTheThresholdAgain()
+    {
+        PlayerLoop.Reset();
+        Il2CppSystem.Action<GameplayPlayer> spawned = null;
+        Il2CppSystem.Action<float, float> shownChanged = null;
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "add_OnLocalSpawned", (obj, args) => { spawned = Il2CppObjectPool.Get<Il2CppSystem.Action<GameplayPlayer>>((IntPtr)args[0]); return IntPtr.Zero; });
+        var shown = Native<OverrideHealth>();
+        var status = Native<PlayerStatusValue>();
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "get_OverrideHeatlh", (obj, args) => shown.Pointer);
+        IL2CPP.RegisterMethodBody("OverrideHealth", "add_Update", (obj, args) => { shownChanged = Il2CppObjectPool.Get<Il2CppSystem.Action<float, float>>((IntPtr)args[0]); return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "get_Status", (obj, args) => status.Pointer);
+        IL2CPP.RegisterMethodBody("PlayerStatusValue", "get_Preview", (obj, args) => status.Pointer);
+        var visualizer = Inactive<LowHealthScreenEffectVisualizer>("LowHealth", out var lowHealthObject);
+        visualizer.screenEffectController = lowHealthObject.AddComponent<FullScreenPassRendererFeatureController>();
+        lowHealthObject.SetActive(true);
+        spawned.Invoke(new GameObject("Player").AddComponent<GameplayPlayer>());
+
+        shownChanged.Invoke(25, 100);
+        PlayerLoop.Run(0.5f);
+        shownChanged.Invoke(90, 100);
+        Assert.Equal(0f, visualizer.screenEffectController.Intensity);
+        PlayerLoop.Run(2f);
+        Assert.Equal(0f, visualizer.screenEffectController.Intensity);
     }
 
     [Fact]
@@ -826,6 +951,38 @@ public unsafe class PlayerTests
         PlayerLoop.Frame();
         Assert.Equal("Challenge.AllChallengesCompletedShort", pairs[0].categoryProgressText.text);
         Assert.False(pairs[1].categoryProgressText.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void ChallengesPanel_ATabClickClosesTheShownCategoryAndShowsOnlyTheChosenOne()
+    {
+        PlayerLoop.Reset();
+        new GameObject("Game").AddComponent<GameManager>();
+        IL2CPP.RegisterMethodBody("ChallengeManager", "IsChallengeCompleted", (obj, args) => Box(false));
+        IL2CPP.RegisterMethodBody("ChallengeManager", "IsChallengeUnlocked", (obj, args) => Box(true));
+        ChallengeManager.Instance = Native<ChallengeManager>();
+        var panel = Inactive<ChallengesPanel>("Challenges", out var panelObject);
+        var switcher = new GameObject("Switcher").AddComponent<PanelSwitcher>();
+        switcher.transform.SetParent(panelObject.transform);
+        var pairs = new List<ChallengesPanel.CategoryButtonPanelPair>();
+        for (var i = 0; i < 2; i++)
+        {
+            var pair = new ChallengesPanel.CategoryButtonPanelPair { button = new GameObject("Tab").AddComponent<UnityEngine.UI.Button>() };
+            pair.button.gameObject.AddComponent<TMPro.TextMeshProUGUI>();
+            pair.categoryProgressText = new GameObject("Count").AddComponent<TMPro.TextMeshProUGUI>();
+            var category = new GameObject("Category").AddComponent<ChallengeCategoryPanel>();
+            category.category.challengeConfigurations = new[] { 1, 2 }.Select(k => { var c = Native<ChallengeConfiguration>(); c.Challenge = (ChallengeKey)k; return c; }).ToList();
+            switcher.CategoryPairLookup[pair.button] = category.gameObject;
+            pairs.Add(pair);
+        }
+        Set(panel, "pairs", pairs);
+        Set(panel, "currentPair", pairs[0]);
+        panelObject.SetActive(true);
+        panel.Open();
+
+        pairs[1].button.onClick.Invoke();
+        Assert.Equal((false, true), (switcher.CategoryPairLookup[pairs[0].button].activeSelf, switcher.CategoryPairLookup[pairs[1].button].activeSelf));
+        Assert.Equal((TMPro.FontStyles.Normal, TMPro.FontStyles.Underline), (pairs[0].button.GetComponentInChildren<TMPro.TMP_Text>().fontStyle, pairs[1].button.GetComponentInChildren<TMPro.TMP_Text>().fontStyle));
     }
 
     [Fact]

@@ -182,6 +182,29 @@ public unsafe class WorldTests : IDisposable
     }
 
     [Fact]
+    public void J50_CatchupBehaviour_StoppedWhileBoostedGoesBackToItsSpeed()
+    {
+        PlayerLoop.Reset();
+        On(typeof(PlayerCatchupBehaviour), "AllPlayersOutOfRange", (o, a) => Box(true));
+        var go = new GameObject("enemy");
+        go.SetActive(false);
+        go.AddComponent<NavMeshAgent>();
+        Navigation(go);
+        var catchup = go.AddComponent<PlayerCatchupBehaviour>();
+        go.SetActive(true);
+        catchup.playerCatchupTime = 1f;
+        catchup.speedMultiplier = 1f;
+        On(typeof(ISpellTargeter), "get_TargetedEntities", (o, a) => List<SpellTarget>().Pointer);
+        catchup.spellTargeter = Native<ISpellTargeter>("ISpellTargeter");
+
+        catchup.Execute();
+        PlayerLoop.Run(1.5f);
+        Assert.Equal(300f, catchup.speedMultiplier);
+        catchup.Stop();
+        Assert.Equal(1f, catchup.speedMultiplier);
+    }
+
+    [Fact]
     public void J50_EnemySpawnPointManager_LaysPointsHalfAUnitApart_AndPicksOffScreenNearest()
     {
         PlayerLoop.Reset();
@@ -358,10 +381,10 @@ public unsafe class WorldTests : IDisposable
         new GameObject("objective").AddComponent<Runner>().StartCoroutine(intro.ExecuteCoroutine(() => started = true));
         PlayerLoop.Run(2.5f);
         Assert.Equal((1, 3), (introPlays, spawnSteps));
-        // The enemies in the circle take one hit; the first beam attack then turns the intro off.
+        // The enemies in the circle take one hit; the first beam attack leaves the intro on.
         Assert.Equal((999f, 1), damage[0]);
         Assert.Equal((20f, 1), damage[1]);
-        Assert.False(go.activeSelf);
+        Assert.True(go.activeSelf);
         Assert.False(started);
         // The marker stays 2 s over each spawn position, then the objective starts 1 s later.
         PlayerLoop.Run(5f);
@@ -869,6 +892,24 @@ public unsafe class WorldTests : IDisposable
     }
 
     [Fact]
+    public void J52_ObjectiveDirectionPointer_InSinglePlayerShowsAnOutOfRangeTargetAfterThreeSeconds()
+    {
+        PlayerLoop.Reset();
+        On(typeof(IGameplayPlayerManager), "IsSinglePlayer", (o, a) => Box(true));
+        var pointer = new GameObject("pointer").AddComponent<ObjectiveDirectionPointer>();
+        pointer.iconImage = new GameObject("icon").AddComponent<Image>();
+        pointer.gameplayPlayerManager = Native<IGameplayPlayerManager>("IGameplayPlayerManager");
+        pointer.targetWorld = new GameObject("objective").transform;
+        (pointer.centerDistance, pointer.targetRange) = (12, 10);
+
+        pointer.OnTargetSet();
+        PlayerLoop.Run(2.5f);
+        Assert.False(pointer.AllowedToShow());
+        PlayerLoop.Run(1f);
+        Assert.True(pointer.AllowedToShow());
+    }
+
+    [Fact]
     public void J52_ScreenBoundaries_ASquareOfOneHoldsTheOriginAndNotTwo()
     {
         var center = new GameObject("center").transform;
@@ -1096,5 +1137,31 @@ public unsafe class WorldTests : IDisposable
         Assert.Equal(0UL, pushable.LastPusherId);
         Assert.False(explosionIndicator.gameObject.activeSelf);
         Assert.True(pushSound.audioSource.isPlaying);
+    }
+
+    [Fact]
+    public void J57_PushObjectivePushable_ASuccessFloatsAwayBeforeItDespawns()
+    {
+        PlayerLoop.Reset();
+        Host();
+        var pushable = At<PushObjectivePushable>("Pushable", Vector3.zero);
+        pushable.gameObject.SetActive(false);
+        var visual = new GameObject("Visual");
+        Set(pushable, "rigidBody", pushable.gameObject.AddComponent<Rigidbody>());
+        Set(pushable, "visual", visual);
+        Set(pushable, "animator", pushable.gameObject.AddComponent<Animator>());
+        Set(pushable, "explosionIndicator", new GameObject("Explosion").transform);
+        Set(pushable, "successIndicator", new GameObject("Success").transform);
+        Set(pushable, "successParticles", new GameObject("SuccessParticles").AddComponent<ParticleSystem>());
+        var net = pushable.gameObject.AddComponent<NetworkObject>();
+        net.Spawn();
+        pushable.gameObject.SetActive(true);
+
+        Call(pushable, "HideOnClientsForSuccessfulObjectiveRpc");
+        PlayerLoop.Run(5f, 0.5f);
+        Assert.True(net.IsSpawned);
+        Assert.True(visual.transform.position.y > 0.8f);
+        PlayerLoop.Run(1.5f, 0.5f);
+        Assert.False(net.IsSpawned);
     }
 }
