@@ -38,8 +38,7 @@ namespace Runtime.Sessions
             {
                 // Reads through the singleton Instance rather than this object, and gives false
                 // when no players are tracked.
-                bool res = Instance.clientIdToData.Any(clientData => clientData.Value.JoinedViaMatchmaking);
-                return res;
+                return Instance.clientIdToData.Any(clientData => clientData.Value.JoinedViaMatchmaking);
             }
         }
 
