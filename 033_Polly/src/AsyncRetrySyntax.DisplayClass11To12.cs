@@ -170,6 +170,15 @@ public static partial class AsyncRetrySyntax
 
 		private static readonly IntPtr NativeMethodInfoPtr__RetryForeverAsync_b__0_Internal_Task_Exception_Context_0;
 
+		static __c__DisplayClass11_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass11_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AsyncRetrySyntax.NativeClassPtr, "<>c__DisplayClass11_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass11_0>.NativeClassPtr);
+			NativeFieldInfoPtr_onRetry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass11_0>.NativeClassPtr, "onRetry");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass11_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__RetryForeverAsync_b__0_Internal_Task_Exception_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass11_0>.NativeClassPtr, false, "<RetryForeverAsync>b__0", "System.Threading.Tasks.Task", "System.Exception", "Polly.Context");
+		}
+
 		/// <summary>
 		/// The retry callback captured by the closure; a null value is stored as a zero pointer and
 		/// read back as null.
@@ -307,6 +316,15 @@ public static partial class AsyncRetrySyntax
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__RetryForeverAsync_b__0_Internal_Task_Exception_Int32_Context_0;
+
+		static __c__DisplayClass12_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AsyncRetrySyntax.NativeClassPtr, "<>c__DisplayClass12_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr);
+			NativeFieldInfoPtr_onRetry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, "onRetry");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__RetryForeverAsync_b__0_Internal_Task_Exception_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass12_0>.NativeClassPtr, false, "<RetryForeverAsync>b__0", "System.Threading.Tasks.Task", "System.Exception", "System.Int32", "Polly.Context");
+		}
 
 		/// <summary>
 		/// The retry callback taking the exception and an int; set it before the lambda runs, since

@@ -133,6 +133,16 @@ namespace Polly
       private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
       private static readonly nint NativeMethodInfoPtr__RetryForeverAsync_b__0_Internal_Task_Exception_Context_0;
 
+      static __c__DisplayClass13_0()
+      {
+        Il2CppClassPointerStore<__c__DisplayClass13_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AsyncRetrySyntax.NativeClassPtr, "<>c__DisplayClass13_0");
+        nint classPtr = Il2CppClassPointerStore<__c__DisplayClass13_0>.NativeClassPtr;
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeFieldInfoPtr_onRetryAsync = IL2CPP.GetIl2CppField(classPtr, "onRetryAsync");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
+        NativeMethodInfoPtr__RetryForeverAsync_b__0_Internal_Task_Exception_Context_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<RetryForeverAsync>b__0", "System.Threading.Tasks.Task", "System.Exception", "Polly.Context");
+      }
+
       [CallerCount(2235)]
       [CachedScanResults(RefRangeStart = 427, RefRangeEnd = 2662, XrefRangeStart = 427, XrefRangeEnd = 2662,
         MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -218,6 +228,16 @@ namespace Polly
       private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
       private static readonly nint NativeMethodInfoPtr__RetryForeverAsync_b__0_Internal_Task_Exception_Int32_Context_0;
 
+      static __c__DisplayClass14_0()
+      {
+        Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AsyncRetrySyntax.NativeClassPtr, "<>c__DisplayClass14_0");
+        nint classPtr = Il2CppClassPointerStore<__c__DisplayClass14_0>.NativeClassPtr;
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeFieldInfoPtr_onRetryAsync = IL2CPP.GetIl2CppField(classPtr, "onRetryAsync");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
+        NativeMethodInfoPtr__RetryForeverAsync_b__0_Internal_Task_Exception_Int32_Context_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<RetryForeverAsync>b__0", "System.Threading.Tasks.Task", "System.Exception", "System.Int32", "Polly.Context");
+      }
+
       [CallerCount(2235)]
       [CachedScanResults(RefRangeStart = 427, RefRangeEnd = 2662, XrefRangeStart = 427, XrefRangeEnd = 2662,
         MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -271,6 +291,16 @@ namespace Polly
       private static readonly nint NativeFieldInfoPtr_onRetry;
       private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
       private static readonly nint NativeMethodInfoPtr__RetryForeverAsync_b__0_Internal_Task_Exception_Context_0;
+
+      static __c__DisplayClass15_0()
+      {
+        Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AsyncRetrySyntax.NativeClassPtr, "<>c__DisplayClass15_0");
+        nint classPtr = Il2CppClassPointerStore<__c__DisplayClass15_0>.NativeClassPtr;
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeFieldInfoPtr_onRetry = IL2CPP.GetIl2CppField(classPtr, "onRetry");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
+        NativeMethodInfoPtr__RetryForeverAsync_b__0_Internal_Task_Exception_Context_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "<RetryForeverAsync>b__0", "System.Threading.Tasks.Task", "System.Exception", "Polly.Context");
+      }
 
       [CallerCount(2235)]
       [CachedScanResults(RefRangeStart = 427, RefRangeEnd = 2662, XrefRangeStart = 427, XrefRangeEnd = 2662,

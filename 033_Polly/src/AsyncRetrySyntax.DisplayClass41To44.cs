@@ -84,6 +84,18 @@ namespace Polly
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly IntPtr NativeMethodInfoPtr__WaitAndRetryForeverAsync_b__0_Internal_TimeSpan_Int32_Context_0;
             private static readonly IntPtr NativeMethodInfoPtr__WaitAndRetryForeverAsync_b__1_Internal_Task_Exception_TimeSpan_Context_0;
+
+            static __c__DisplayClass42_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass42_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AsyncRetrySyntax.NativeClassPtr, "<>c__DisplayClass42_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass42_0>.NativeClassPtr);
+                NativeFieldInfoPtr_sleepDurationProvider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass42_0>.NativeClassPtr, "sleepDurationProvider");
+                NativeFieldInfoPtr_onRetryAsync = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass42_0>.NativeClassPtr, "onRetryAsync");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass42_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__WaitAndRetryForeverAsync_b__0_Internal_TimeSpan_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass42_0>.NativeClassPtr, false, "<WaitAndRetryForeverAsync>b__0", "System.TimeSpan", "System.Int32", "Polly.Context");
+                NativeMethodInfoPtr__WaitAndRetryForeverAsync_b__1_Internal_Task_Exception_TimeSpan_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass42_0>.NativeClassPtr, false, "<WaitAndRetryForeverAsync>b__1", "System.Threading.Tasks.Task", "System.Exception", "System.TimeSpan", "Polly.Context");
+            }
+
             [CallerCount(2235)]
             [CachedScanResults(RefRangeStart = 427, RefRangeEnd = 2662, XrefRangeStart = 427, XrefRangeEnd = 2662, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass42_0()
@@ -142,6 +154,18 @@ namespace Polly
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly IntPtr NativeMethodInfoPtr__WaitAndRetryForeverAsync_b__0_Internal_TimeSpan_Int32_Context_0;
             private static readonly IntPtr NativeMethodInfoPtr__WaitAndRetryForeverAsync_b__1_Internal_Task_Exception_Int32_TimeSpan_Context_0;
+
+            static __c__DisplayClass43_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass43_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AsyncRetrySyntax.NativeClassPtr, "<>c__DisplayClass43_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass43_0>.NativeClassPtr);
+                NativeFieldInfoPtr_sleepDurationProvider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass43_0>.NativeClassPtr, "sleepDurationProvider");
+                NativeFieldInfoPtr_onRetryAsync = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass43_0>.NativeClassPtr, "onRetryAsync");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass43_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__WaitAndRetryForeverAsync_b__0_Internal_TimeSpan_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass43_0>.NativeClassPtr, false, "<WaitAndRetryForeverAsync>b__0", "System.TimeSpan", "System.Int32", "Polly.Context");
+                NativeMethodInfoPtr__WaitAndRetryForeverAsync_b__1_Internal_Task_Exception_Int32_TimeSpan_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass43_0>.NativeClassPtr, false, "<WaitAndRetryForeverAsync>b__1", "System.Threading.Tasks.Task", "System.Exception", "System.Int32", "System.TimeSpan", "Polly.Context");
+            }
+
             [CallerCount(2235)]
             [CachedScanResults(RefRangeStart = 427, RefRangeEnd = 2662, XrefRangeStart = 427, XrefRangeEnd = 2662, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass43_0()
@@ -195,6 +219,16 @@ namespace Polly
             private static readonly IntPtr NativeFieldInfoPtr_onRetry;
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly IntPtr NativeMethodInfoPtr__WaitAndRetryForeverAsync_b__0_Internal_Task_Exception_TimeSpan_Context_0;
+
+            static __c__DisplayClass44_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass44_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AsyncRetrySyntax.NativeClassPtr, "<>c__DisplayClass44_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass44_0>.NativeClassPtr);
+                NativeFieldInfoPtr_onRetry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass44_0>.NativeClassPtr, "onRetry");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass44_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__WaitAndRetryForeverAsync_b__0_Internal_Task_Exception_TimeSpan_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass44_0>.NativeClassPtr, false, "<WaitAndRetryForeverAsync>b__0", "System.Threading.Tasks.Task", "System.Exception", "System.TimeSpan", "Polly.Context");
+            }
+
             [CallerCount(2235)]
             [CachedScanResults(RefRangeStart = 427, RefRangeEnd = 2662, XrefRangeStart = 427, XrefRangeEnd = 2662, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass44_0()

@@ -19,6 +19,15 @@ public static partial class AsyncRetrySyntax
 
 		private static readonly nint NativeMethodInfoPtr__RetryAsync_b__0_Internal_Task_Exception_Int32_Context_0;
 
+		static __c__DisplayClass4_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AsyncRetrySyntax.NativeClassPtr, "<>c__DisplayClass4_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr);
+			NativeFieldInfoPtr_onRetry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, "onRetry");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__RetryAsync_b__0_Internal_Task_Exception_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, false, "<RetryAsync>b__0", "System.Threading.Tasks.Task", "System.Exception", "System.Int32", "Polly.Context");
+		}
+
 		public unsafe Action<Exception, int> onRetry
 		{
 			get
@@ -258,11 +267,27 @@ public static partial class AsyncRetrySyntax
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr__RetryAsync_b__0_Internal_Task_Exception_Int32_Context_0;
+
+		static __c__DisplayClass5_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AsyncRetrySyntax.NativeClassPtr, "<>c__DisplayClass5_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr);
+			NativeFieldInfoPtr_onRetryAsync = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, "onRetryAsync");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__RetryAsync_b__0_Internal_Task_Exception_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, false, "<RetryAsync>b__0", "System.Threading.Tasks.Task", "System.Exception", "System.Int32", "Polly.Context");
+		}
 	}
 
 	public sealed partial class __c__DisplayClass46_0 : Object
 	{
 		private static readonly System.IntPtr NativeFieldInfoPtr_sleepDurationProvider;
+
+		static __c__DisplayClass46_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass46_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AsyncRetrySyntax.NativeClassPtr, "<>c__DisplayClass46_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass46_0>.NativeClassPtr);
+			NativeFieldInfoPtr_sleepDurationProvider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass46_0>.NativeClassPtr, "sleepDurationProvider");
+		}
 
 		public unsafe Func<int, Context, TimeSpan> sleepDurationProvider
 		{
@@ -294,6 +319,15 @@ public static partial class AsyncRetrySyntax
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr__WaitAndRetryForeverAsync_b__0_Internal_TimeSpan_Int32_Exception_Context_0;
+
+		static __c__DisplayClass47_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass47_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AsyncRetrySyntax.NativeClassPtr, "<>c__DisplayClass47_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass47_0>.NativeClassPtr);
+			NativeFieldInfoPtr_sleepDurationProvider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass47_0>.NativeClassPtr, "sleepDurationProvider");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass47_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__WaitAndRetryForeverAsync_b__0_Internal_TimeSpan_Int32_Exception_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass47_0>.NativeClassPtr, false, "<WaitAndRetryForeverAsync>b__0", "System.TimeSpan", "System.Int32", "System.Exception", "Polly.Context");
+		}
 
 		public unsafe Func<int, Context, TimeSpan> sleepDurationProvider
 		{
@@ -340,6 +374,15 @@ public static partial class AsyncRetrySyntax
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr__WaitAndRetryForeverAsync_b__0_Internal_Task_Exception_TimeSpan_Int32_Context_0;
+
+		static __c__DisplayClass48_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass48_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AsyncRetrySyntax.NativeClassPtr, "<>c__DisplayClass48_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass48_0>.NativeClassPtr);
+			NativeFieldInfoPtr_onRetryAsync = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass48_0>.NativeClassPtr, "onRetryAsync");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass48_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__WaitAndRetryForeverAsync_b__0_Internal_Task_Exception_TimeSpan_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass48_0>.NativeClassPtr, false, "<WaitAndRetryForeverAsync>b__0", "System.Threading.Tasks.Task", "System.Exception", "System.TimeSpan", "System.Int32", "Polly.Context");
+		}
 
 		public unsafe Func<Exception, TimeSpan, Context, Task> onRetryAsync
 		{
@@ -389,6 +432,15 @@ public static partial class AsyncRetrySyntax
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr__WaitAndRetryForeverAsync_b__0_Internal_Task_Exception_TimeSpan_Int32_Context_0;
+
+		static __c__DisplayClass49_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass49_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AsyncRetrySyntax.NativeClassPtr, "<>c__DisplayClass49_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass49_0>.NativeClassPtr);
+			NativeFieldInfoPtr_onRetryAsync = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass49_0>.NativeClassPtr, "onRetryAsync");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass49_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__WaitAndRetryForeverAsync_b__0_Internal_Task_Exception_TimeSpan_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass49_0>.NativeClassPtr, false, "<WaitAndRetryForeverAsync>b__0", "System.Threading.Tasks.Task", "System.Exception", "System.TimeSpan", "System.Int32", "Polly.Context");
+		}
 
 		public unsafe Func<Exception, int, TimeSpan, Context, Task> onRetryAsync
 		{
