@@ -74,6 +74,15 @@ public sealed class __c__DisplayClass14_0<TResult> : Il2CppSystem.Object
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr__RetryForeverAsync_b__0_Internal_Task_DelegateResult_1_TResult_Int32_Context_0;
 
+    static __c__DisplayClass14_0()
+    {
+        Il2CppClassPointerStore<__c__DisplayClass14_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(AsyncRetryTResultSyntax.NativeClassPtr, "<>c__DisplayClass14_0`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass14_0<TResult>>.NativeClassPtr);
+        NativeFieldInfoPtr_onRetryAsync = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass14_0<TResult>>.NativeClassPtr, "onRetryAsync");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass14_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+        NativeMethodInfoPtr__RetryForeverAsync_b__0_Internal_Task_DelegateResult_1_TResult_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass14_0<TResult>>.NativeClassPtr, false, "<RetryForeverAsync>b__0", "System.Threading.Tasks.Task", "Polly.DelegateResult`1<TResult>", "System.Int32", "Polly.Context");
+    }
+
     /// <summary>
     /// Allocates a fresh native object and then runs its native constructor; the IntPtr constructor
     /// only wraps an existing object and runs no constructor.
@@ -120,6 +129,15 @@ public sealed class __c__DisplayClass15_0<TResult> : Il2CppSystem.Object
     private static readonly IntPtr NativeFieldInfoPtr_onRetry;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr__RetryForeverAsync_b__0_Internal_Task_DelegateResult_1_TResult_Context_0;
+
+    static __c__DisplayClass15_0()
+    {
+        Il2CppClassPointerStore<__c__DisplayClass15_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(AsyncRetryTResultSyntax.NativeClassPtr, "<>c__DisplayClass15_0`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass15_0<TResult>>.NativeClassPtr);
+        NativeFieldInfoPtr_onRetry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass15_0<TResult>>.NativeClassPtr, "onRetry");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass15_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+        NativeMethodInfoPtr__RetryForeverAsync_b__0_Internal_Task_DelegateResult_1_TResult_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass15_0<TResult>>.NativeClassPtr, false, "<RetryForeverAsync>b__0", "System.Threading.Tasks.Task", "Polly.DelegateResult`1<TResult>", "Polly.Context");
+    }
 
     [CallerCount(2235)]
     [CachedScanResults(RefRangeStart = 427, RefRangeEnd = 2662, XrefRangeStart = 427, XrefRangeEnd = 2662, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -334,6 +352,15 @@ public sealed partial class __c__DisplayClass16_0<TResult> : Il2CppSystem.Object
     private static readonly IntPtr NativeFieldInfoPtr_onRetry;
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
     private static readonly IntPtr NativeMethodInfoPtr__RetryForeverAsync_b__0_Internal_Task_DelegateResult_1_TResult_Int32_Context_0;
+
+    static __c__DisplayClass16_0()
+    {
+        Il2CppClassPointerStore<__c__DisplayClass16_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(AsyncRetryTResultSyntax.NativeClassPtr, "<>c__DisplayClass16_0`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass16_0<TResult>>.NativeClassPtr);
+        NativeFieldInfoPtr_onRetry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass16_0<TResult>>.NativeClassPtr, "onRetry");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass16_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+        NativeMethodInfoPtr__RetryForeverAsync_b__0_Internal_Task_DelegateResult_1_TResult_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass16_0<TResult>>.NativeClassPtr, false, "<RetryForeverAsync>b__0", "System.Threading.Tasks.Task", "Polly.DelegateResult`1<TResult>", "System.Int32", "Polly.Context");
+    }
 
     [CallerCount(2235)]
     [CachedScanResults(RefRangeStart = 427, RefRangeEnd = 2662, XrefRangeStart = 427, XrefRangeEnd = 2662, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -24,6 +24,15 @@ public static partial class AsyncRetryTResultSyntax
 
 		private static readonly nint NativeMethodInfoPtr__WaitAndRetryAsync_b__0_Internal_Task_DelegateResult_1_TResult_TimeSpan_Int32_Context_0;
 
+		static __c__DisplayClass35_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass35_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(AsyncRetryTResultSyntax.NativeClassPtr, "<>c__DisplayClass35_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass35_0<TResult>>.NativeClassPtr);
+			NativeFieldInfoPtr_onRetryAsync = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass35_0<TResult>>.NativeClassPtr, "onRetryAsync");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass35_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__WaitAndRetryAsync_b__0_Internal_Task_DelegateResult_1_TResult_TimeSpan_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass35_0<TResult>>.NativeClassPtr, false, "<WaitAndRetryAsync>b__0", "System.Threading.Tasks.Task", "Polly.DelegateResult`1<TResult>", "System.TimeSpan", "System.Int32", "Polly.Context");
+		}
+
 		[CallerCount(2235)]
 		[CachedScanResults(RefRangeStart = 427, RefRangeEnd = 2662, XrefRangeStart = 427, XrefRangeEnd = 2662, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass35_0()
@@ -286,6 +295,15 @@ public static partial class AsyncRetryTResultSyntax
 
 		private static readonly nint NativeMethodInfoPtr__WaitAndRetryAsync_b__0_Internal_Task_DelegateResult_1_TResult_TimeSpan_Int32_Context_0;
 
+		static __c__DisplayClass36_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass36_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(AsyncRetryTResultSyntax.NativeClassPtr, "<>c__DisplayClass36_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass36_0<TResult>>.NativeClassPtr);
+			NativeFieldInfoPtr_onRetry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass36_0<TResult>>.NativeClassPtr, "onRetry");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass36_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__WaitAndRetryAsync_b__0_Internal_Task_DelegateResult_1_TResult_TimeSpan_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass36_0<TResult>>.NativeClassPtr, false, "<WaitAndRetryAsync>b__0", "System.Threading.Tasks.Task", "Polly.DelegateResult`1<TResult>", "System.TimeSpan", "System.Int32", "Polly.Context");
+		}
+
 		[CallerCount(2235)]
 		[CachedScanResults(RefRangeStart = 427, RefRangeEnd = 2662, XrefRangeStart = 427, XrefRangeEnd = 2662, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass36_0()
@@ -333,6 +351,15 @@ public static partial class AsyncRetryTResultSyntax
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr__RetryAsync_b__0_Internal_Task_DelegateResult_1_TResult_Int32_Context_0;
+
+		static __c__DisplayClass3_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(AsyncRetryTResultSyntax.NativeClassPtr, "<>c__DisplayClass3_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr);
+			NativeFieldInfoPtr_onRetryAsync = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr, "onRetryAsync");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__RetryAsync_b__0_Internal_Task_DelegateResult_1_TResult_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr, false, "<RetryAsync>b__0", "System.Threading.Tasks.Task", "Polly.DelegateResult`1<TResult>", "System.Int32", "Polly.Context");
+		}
 
 		[CallerCount(2235)]
 		[CachedScanResults(RefRangeStart = 427, RefRangeEnd = 2662, XrefRangeStart = 427, XrefRangeEnd = 2662, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -389,5 +416,16 @@ public static partial class AsyncRetryTResultSyntax
 		private static readonly nint NativeMethodInfoPtr__WaitAndRetryForeverAsync_b__0_Internal_TimeSpan_Int32_Context_0;
 
 		private static readonly nint NativeMethodInfoPtr__WaitAndRetryForeverAsync_b__1_Internal_Void_DelegateResult_1_TResult_TimeSpan_Context_0;
+
+		static __c__DisplayClass40_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass40_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(AsyncRetryTResultSyntax.NativeClassPtr, "<>c__DisplayClass40_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass40_0<TResult>>.NativeClassPtr);
+			NativeFieldInfoPtr_sleepDurationProvider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass40_0<TResult>>.NativeClassPtr, "sleepDurationProvider");
+			NativeFieldInfoPtr_onRetry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass40_0<TResult>>.NativeClassPtr, "onRetry");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass40_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__WaitAndRetryForeverAsync_b__0_Internal_TimeSpan_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass40_0<TResult>>.NativeClassPtr, false, "<WaitAndRetryForeverAsync>b__0", "System.TimeSpan", "System.Int32", "Polly.Context");
+			NativeMethodInfoPtr__WaitAndRetryForeverAsync_b__1_Internal_Void_DelegateResult_1_TResult_TimeSpan_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass40_0<TResult>>.NativeClassPtr, false, "<WaitAndRetryForeverAsync>b__1", "System.Void", "Polly.DelegateResult`1<TResult>", "System.TimeSpan", "Polly.Context");
+		}
 	}
 }
