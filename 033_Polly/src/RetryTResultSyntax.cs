@@ -968,6 +968,16 @@ public static class RetryTResultSyntax
 
         private static readonly IntPtr NativeFieldInfoPtr___9__1_0;
 
+        static __c__1()
+        {
+            Il2CppClassPointerStore<__c__1<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__1`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__1<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__1<TResult>>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__1_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__1<TResult>>.NativeClassPtr, "<>9__1_0");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__1<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__Retry_b__1_0_Internal_Void_DelegateResult_1_TResult_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__1<TResult>>.NativeClassPtr, false, "<Retry>b__1_0", "System.Void", "Polly.DelegateResult`1<TResult>", "System.Int32");
+        }
+
         /// <summary>
         /// Static property over a native field holding an Action on the outcome and an int.
         /// </summary>
@@ -1029,6 +1039,15 @@ public static class RetryTResultSyntax
 
         // Fields
         private static readonly IntPtr NativeFieldInfoPtr_onRetry;
+
+        static __c__DisplayClass10_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass10_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__DisplayClass10_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass10_0<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr_onRetry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass10_0<TResult>>.NativeClassPtr, "onRetry");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass10_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__RetryForever_b__0_Internal_Void_DelegateResult_1_TResult_TimeSpan_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass10_0<TResult>>.NativeClassPtr, false, "<RetryForever>b__0", "System.Void", "Polly.DelegateResult`1<TResult>", "System.TimeSpan", "System.Int32", "Polly.Context");
+        }
 
         /// <summary>
         /// Instance field access: each call recomputes the field address from the current native
@@ -1135,6 +1154,16 @@ public static class RetryTResultSyntax
 
         private static readonly IntPtr NativeFieldInfoPtr___9__11_0;
 
+        static __c__11()
+        {
+            Il2CppClassPointerStore<__c__11<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__11`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__11<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__11<TResult>>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__11_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__11<TResult>>.NativeClassPtr, "<>9__11_0");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__11<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__WaitAndRetry_b__11_0_Internal_Void_DelegateResult_1_TResult_TimeSpan_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__11<TResult>>.NativeClassPtr, false, "<WaitAndRetry>b__11_0", "System.Void", "Polly.DelegateResult`1<TResult>", "System.TimeSpan", "System.Int32", "Polly.Context");
+        }
+
         public static unsafe Il2CppSystem.Action<DelegateResult<TResult>, Il2CppSystem.TimeSpan, int, Context> __9__11_0
         {
             get
@@ -1222,6 +1251,16 @@ public static class RetryTResultSyntax
 
         private static readonly IntPtr NativeFieldInfoPtr___9__15_0;
 
+        static __c__15()
+        {
+            Il2CppClassPointerStore<__c__15<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__15`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__15<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__15<TResult>>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__15_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__15<TResult>>.NativeClassPtr, "<>9__15_0");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__15<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__WaitAndRetry_b__15_0_Internal_Void_DelegateResult_1_TResult_TimeSpan_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__15<TResult>>.NativeClassPtr, false, "<WaitAndRetry>b__15_0", "System.Void", "Polly.DelegateResult`1<TResult>", "System.TimeSpan", "System.Int32", "Polly.Context");
+        }
+
         public static unsafe Il2CppSystem.Action<DelegateResult<TResult>, Il2CppSystem.TimeSpan, int, Context> __9__15_0
         {
             get
@@ -1307,6 +1346,16 @@ public static class RetryTResultSyntax
 
         private static readonly IntPtr NativeFieldInfoPtr___9__18_0;
 
+        static __c__18()
+        {
+            Il2CppClassPointerStore<__c__18<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__18`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__18<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__18<TResult>>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__18_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__18<TResult>>.NativeClassPtr, "<>9__18_0");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__18<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__WaitAndRetry_b__18_0_Internal_Void_DelegateResult_1_TResult_TimeSpan_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__18<TResult>>.NativeClassPtr, false, "<WaitAndRetry>b__18_0", "System.Void", "Polly.DelegateResult`1<TResult>", "System.TimeSpan", "System.Int32", "Polly.Context");
+        }
+
         public static unsafe Il2CppSystem.Action<DelegateResult<TResult>, Il2CppSystem.TimeSpan, int, Context> __9__18_0
         {
             get
@@ -1362,6 +1411,15 @@ public static class RetryTResultSyntax
 
         // Fields
         private static readonly IntPtr NativeFieldInfoPtr_onRetry;
+
+        static __c__DisplayClass19_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass19_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__DisplayClass19_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass19_0<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr_onRetry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass19_0<TResult>>.NativeClassPtr, "onRetry");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass19_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__WaitAndRetry_b__0_Internal_Void_DelegateResult_1_TResult_TimeSpan_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass19_0<TResult>>.NativeClassPtr, false, "<WaitAndRetry>b__0", "System.Void", "Polly.DelegateResult`1<TResult>", "System.TimeSpan", "System.Int32", "Polly.Context");
+        }
 
         public unsafe Il2CppSystem.Action<DelegateResult<TResult>, Il2CppSystem.TimeSpan, Context> onRetry
         {
@@ -1452,6 +1510,16 @@ public static class RetryTResultSyntax
 
         private static readonly IntPtr NativeFieldInfoPtr___9__21_0;
 
+        static __c__21()
+        {
+            Il2CppClassPointerStore<__c__21<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__21`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__21<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__21<TResult>>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__21_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__21<TResult>>.NativeClassPtr, "<>9__21_0");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__21<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__WaitAndRetry_b__21_0_Internal_Void_DelegateResult_1_TResult_TimeSpan_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__21<TResult>>.NativeClassPtr, false, "<WaitAndRetry>b__21_0", "System.Void", "Polly.DelegateResult`1<TResult>", "System.TimeSpan");
+        }
+
         public static unsafe Il2CppSystem.Action<DelegateResult<TResult>, Il2CppSystem.TimeSpan> __9__21_0
         {
             get
@@ -1506,6 +1574,15 @@ public static class RetryTResultSyntax
 
         // Fields
         private static readonly IntPtr NativeFieldInfoPtr_onRetry;
+
+        static __c__DisplayClass22_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass22_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__DisplayClass22_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass22_0<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr_onRetry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass22_0<TResult>>.NativeClassPtr, "onRetry");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass22_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__WaitAndRetry_b__0_Internal_Void_DelegateResult_1_TResult_TimeSpan_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass22_0<TResult>>.NativeClassPtr, false, "<WaitAndRetry>b__0", "System.Void", "Polly.DelegateResult`1<TResult>", "System.TimeSpan", "System.Int32", "Polly.Context");
+        }
 
         public unsafe Il2CppSystem.Action<DelegateResult<TResult>, Il2CppSystem.TimeSpan> onRetry
         {
@@ -1564,6 +1641,15 @@ public static class RetryTResultSyntax
 
         // Fields
         private static readonly IntPtr NativeFieldInfoPtr_onRetry;
+
+        static __c__DisplayClass23_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass23_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__DisplayClass23_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass23_0<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr_onRetry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass23_0<TResult>>.NativeClassPtr, "onRetry");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass23_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__WaitAndRetry_b__0_Internal_Void_DelegateResult_1_TResult_TimeSpan_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass23_0<TResult>>.NativeClassPtr, false, "<WaitAndRetry>b__0", "System.Void", "Polly.DelegateResult`1<TResult>", "System.TimeSpan", "System.Int32", "Polly.Context");
+        }
 
         public unsafe Il2CppSystem.Action<DelegateResult<TResult>, Il2CppSystem.TimeSpan, Context> onRetry
         {
@@ -1651,6 +1737,16 @@ public static class RetryTResultSyntax
 
         private static readonly IntPtr NativeFieldInfoPtr___9__25_0;
 
+        static __c__25()
+        {
+            Il2CppClassPointerStore<__c__25<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__25`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__25<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__25<TResult>>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__25_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__25<TResult>>.NativeClassPtr, "<>9__25_0");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__25<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__WaitAndRetryForever_b__25_0_Internal_Void_DelegateResult_1_TResult_TimeSpan_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__25<TResult>>.NativeClassPtr, false, "<WaitAndRetryForever>b__25_0", "System.Void", "Polly.DelegateResult`1<TResult>", "System.TimeSpan");
+        }
+
         public static unsafe Il2CppSystem.Action<DelegateResult<TResult>, Il2CppSystem.TimeSpan> __9__25_0
         {
             get
@@ -1734,6 +1830,16 @@ public static class RetryTResultSyntax
         }
 
         private static readonly IntPtr NativeFieldInfoPtr___9__26_0;
+
+        static __c__26()
+        {
+            Il2CppClassPointerStore<__c__26<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__26`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__26<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__26<TResult>>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__26_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__26<TResult>>.NativeClassPtr, "<>9__26_0");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__26<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__WaitAndRetryForever_b__26_0_Internal_Void_DelegateResult_1_TResult_TimeSpan_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__26<TResult>>.NativeClassPtr, false, "<WaitAndRetryForever>b__26_0", "System.Void", "Polly.DelegateResult`1<TResult>", "System.TimeSpan", "Polly.Context");
+        }
 
         public static unsafe Il2CppSystem.Action<DelegateResult<TResult>, Il2CppSystem.TimeSpan, Context> __9__26_0
         {
@@ -1838,6 +1944,16 @@ public static class RetryTResultSyntax
 
         private static readonly IntPtr NativeFieldInfoPtr___9__6_0;
 
+        static __c__6()
+        {
+            Il2CppClassPointerStore<__c__6<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__6`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__6<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__6<TResult>>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__6_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__6<TResult>>.NativeClassPtr, "<>9__6_0");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__6<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__RetryForever_b__6_0_Internal_Void_DelegateResult_1_TResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__6<TResult>>.NativeClassPtr, false, "<RetryForever>b__6_0", "System.Void", "Polly.DelegateResult`1<TResult>");
+        }
+
         public static unsafe Il2CppSystem.Action<DelegateResult<TResult>> __9__6_0
         {
             get
@@ -1892,6 +2008,15 @@ public static class RetryTResultSyntax
 
         // Fields
         private static readonly IntPtr NativeFieldInfoPtr_onRetry;
+
+        static __c__DisplayClass12_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass12_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__DisplayClass12_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass12_0<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr_onRetry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass12_0<TResult>>.NativeClassPtr, "onRetry");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass12_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__WaitAndRetry_b__0_Internal_Void_DelegateResult_1_TResult_TimeSpan_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass12_0<TResult>>.NativeClassPtr, false, "<WaitAndRetry>b__0", "System.Void", "Polly.DelegateResult`1<TResult>", "System.TimeSpan", "System.Int32", "Polly.Context");
+        }
 
         public unsafe Il2CppSystem.Action<DelegateResult<TResult>, Il2CppSystem.TimeSpan> onRetry
         {
@@ -1950,6 +2075,15 @@ public static class RetryTResultSyntax
         // Fields
         private static readonly IntPtr NativeFieldInfoPtr_onRetry;
 
+        static __c__DisplayClass13_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass13_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__DisplayClass13_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass13_0<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr_onRetry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass13_0<TResult>>.NativeClassPtr, "onRetry");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass13_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__WaitAndRetry_b__0_Internal_Void_DelegateResult_1_TResult_TimeSpan_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass13_0<TResult>>.NativeClassPtr, false, "<WaitAndRetry>b__0", "System.Void", "Polly.DelegateResult`1<TResult>", "System.TimeSpan", "System.Int32", "Polly.Context");
+        }
+
         public unsafe Il2CppSystem.Action<DelegateResult<TResult>, Il2CppSystem.TimeSpan, Context> onRetry
         {
             get
@@ -2006,6 +2140,15 @@ public static class RetryTResultSyntax
 
         // Fields
         private static readonly IntPtr NativeFieldInfoPtr_onRetry;
+
+        static __c__DisplayClass16_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass16_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__DisplayClass16_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass16_0<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr_onRetry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass16_0<TResult>>.NativeClassPtr, "onRetry");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass16_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__WaitAndRetry_b__0_Internal_Void_DelegateResult_1_TResult_TimeSpan_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass16_0<TResult>>.NativeClassPtr, false, "<WaitAndRetry>b__0", "System.Void", "Polly.DelegateResult`1<TResult>", "System.TimeSpan", "System.Int32", "Polly.Context");
+        }
 
         public unsafe Il2CppSystem.Action<DelegateResult<TResult>, Il2CppSystem.TimeSpan, Context> onRetry
         {
@@ -2064,6 +2207,15 @@ public static class RetryTResultSyntax
 
         // Fields
         private static readonly IntPtr NativeFieldInfoPtr_sleepDurationProvider;
+
+        static __c__DisplayClass17_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass17_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__DisplayClass17_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass17_0<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr_sleepDurationProvider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass17_0<TResult>>.NativeClassPtr, "sleepDurationProvider");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass17_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__WaitAndRetry_b__0_Internal_TimeSpan_Int32_DelegateResult_1_TResult_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass17_0<TResult>>.NativeClassPtr, false, "<WaitAndRetry>b__0", "System.TimeSpan", "System.Int32", "Polly.DelegateResult`1<TResult>", "Polly.Context");
+        }
 
         /// <summary>
         /// A Func field, so reads wrap it as Il2CppSystem.Func rather than Action.
@@ -2159,6 +2311,17 @@ public static class RetryTResultSyntax
 
         private static readonly IntPtr NativeFieldInfoPtr_onRetry;
 
+        static __c__DisplayClass27_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass27_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__DisplayClass27_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass27_0<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr_sleepDurationProvider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass27_0<TResult>>.NativeClassPtr, "sleepDurationProvider");
+            NativeFieldInfoPtr_onRetry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass27_0<TResult>>.NativeClassPtr, "onRetry");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass27_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__WaitAndRetryForever_b__0_Internal_TimeSpan_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass27_0<TResult>>.NativeClassPtr, false, "<WaitAndRetryForever>b__0", "System.TimeSpan", "System.Int32", "Polly.Context");
+            NativeMethodInfoPtr__WaitAndRetryForever_b__1_Internal_Void_DelegateResult_1_TResult_TimeSpan_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass27_0<TResult>>.NativeClassPtr, false, "<WaitAndRetryForever>b__1", "System.Void", "Polly.DelegateResult`1<TResult>", "System.TimeSpan", "Polly.Context");
+        }
+
         public unsafe Il2CppSystem.Action<DelegateResult<TResult>, Il2CppSystem.TimeSpan> onRetry
         {
             get
@@ -2248,6 +2411,17 @@ public static class RetryTResultSyntax
 
         private static readonly IntPtr NativeFieldInfoPtr_onRetry;
 
+        static __c__DisplayClass28_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass28_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__DisplayClass28_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass28_0<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr_sleepDurationProvider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass28_0<TResult>>.NativeClassPtr, "sleepDurationProvider");
+            NativeFieldInfoPtr_onRetry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass28_0<TResult>>.NativeClassPtr, "onRetry");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass28_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__WaitAndRetryForever_b__0_Internal_TimeSpan_Int32_DelegateResult_1_TResult_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass28_0<TResult>>.NativeClassPtr, false, "<WaitAndRetryForever>b__0", "System.TimeSpan", "System.Int32", "Polly.DelegateResult`1<TResult>", "Polly.Context");
+            NativeMethodInfoPtr__WaitAndRetryForever_b__1_Internal_Void_DelegateResult_1_TResult_Int32_TimeSpan_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass28_0<TResult>>.NativeClassPtr, false, "<WaitAndRetryForever>b__1", "System.Void", "Polly.DelegateResult`1<TResult>", "System.Int32", "System.TimeSpan", "Polly.Context");
+        }
+
         /// <summary>
         /// The callback's int comes before its TimeSpan, matching the WaitAndRetryForever overload
         /// with that order.
@@ -2310,6 +2484,15 @@ public static class RetryTResultSyntax
         // Fields
         private static readonly IntPtr NativeFieldInfoPtr_sleepDurationProvider;
 
+        static __c__DisplayClass29_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass29_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__DisplayClass29_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass29_0<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr_sleepDurationProvider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass29_0<TResult>>.NativeClassPtr, "sleepDurationProvider");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass29_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__WaitAndRetryForever_b__0_Internal_TimeSpan_Int32_DelegateResult_1_TResult_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass29_0<TResult>>.NativeClassPtr, false, "<WaitAndRetryForever>b__0", "System.TimeSpan", "System.Int32", "Polly.DelegateResult`1<TResult>", "Polly.Context");
+        }
+
         public unsafe Il2CppSystem.Func<int, Context, Il2CppSystem.TimeSpan> sleepDurationProvider
         {
             get
@@ -2368,6 +2551,15 @@ public static class RetryTResultSyntax
         // Fields
         private static readonly IntPtr NativeFieldInfoPtr_sleepDurationProvider;
 
+        static __c__DisplayClass30_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass30_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__DisplayClass30_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass30_0<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr_sleepDurationProvider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass30_0<TResult>>.NativeClassPtr, "sleepDurationProvider");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass30_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__WaitAndRetryForever_b__0_Internal_TimeSpan_Int32_DelegateResult_1_TResult_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass30_0<TResult>>.NativeClassPtr, false, "<WaitAndRetryForever>b__0", "System.TimeSpan", "System.Int32", "Polly.DelegateResult`1<TResult>", "Polly.Context");
+        }
+
         public unsafe Il2CppSystem.Func<int, Context, Il2CppSystem.TimeSpan> sleepDurationProvider
         {
             get
@@ -2424,6 +2616,15 @@ public static class RetryTResultSyntax
 
         // Fields
         private static readonly IntPtr NativeFieldInfoPtr_onRetry;
+
+        static __c__DisplayClass31_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass31_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__DisplayClass31_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass31_0<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr_onRetry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass31_0<TResult>>.NativeClassPtr, "onRetry");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass31_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__WaitAndRetryForever_b__0_Internal_Void_DelegateResult_1_TResult_TimeSpan_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass31_0<TResult>>.NativeClassPtr, false, "<WaitAndRetryForever>b__0", "System.Void", "Polly.DelegateResult`1<TResult>", "System.TimeSpan", "System.Int32", "Polly.Context");
+        }
 
         public unsafe Il2CppSystem.Action<DelegateResult<TResult>, Il2CppSystem.TimeSpan, Context> onRetry
         {
@@ -2483,6 +2684,15 @@ public static class RetryTResultSyntax
         // Fields
         private static readonly IntPtr NativeFieldInfoPtr_onRetry;
 
+        static __c__DisplayClass32_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass32_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__DisplayClass32_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass32_0<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr_onRetry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass32_0<TResult>>.NativeClassPtr, "onRetry");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass32_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__WaitAndRetryForever_b__0_Internal_Void_DelegateResult_1_TResult_TimeSpan_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass32_0<TResult>>.NativeClassPtr, false, "<WaitAndRetryForever>b__0", "System.Void", "Polly.DelegateResult`1<TResult>", "System.TimeSpan", "System.Int32", "Polly.Context");
+        }
+
         public unsafe Il2CppSystem.Action<DelegateResult<TResult>, int, Il2CppSystem.TimeSpan, Context> onRetry
         {
             get
@@ -2540,6 +2750,15 @@ public static class RetryTResultSyntax
         // Fields
         private static readonly IntPtr NativeFieldInfoPtr_onRetry;
 
+        static __c__DisplayClass3_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__DisplayClass3_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr_onRetry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr, "onRetry");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__Retry_b__0_Internal_Void_DelegateResult_1_TResult_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr, false, "<Retry>b__0", "System.Void", "Polly.DelegateResult`1<TResult>", "System.Int32", "Polly.Context");
+        }
+
         public unsafe Il2CppSystem.Action<DelegateResult<TResult>, int> onRetry
         {
             get
@@ -2596,6 +2815,15 @@ public static class RetryTResultSyntax
 
         // Fields
         private static readonly IntPtr NativeFieldInfoPtr_onRetry;
+
+        static __c__DisplayClass5_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass5_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__DisplayClass5_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass5_0<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr_onRetry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass5_0<TResult>>.NativeClassPtr, "onRetry");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass5_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__Retry_b__0_Internal_Void_DelegateResult_1_TResult_TimeSpan_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass5_0<TResult>>.NativeClassPtr, false, "<Retry>b__0", "System.Void", "Polly.DelegateResult`1<TResult>", "System.TimeSpan", "System.Int32", "Polly.Context");
+        }
 
         public unsafe Il2CppSystem.Action<DelegateResult<TResult>, int, Context> onRetry
         {
@@ -2676,6 +2904,15 @@ public static class RetryTResultSyntax
         // Fields
         private static readonly IntPtr NativeFieldInfoPtr_onRetry;
 
+        static __c__DisplayClass7_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass7_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__DisplayClass7_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass7_0<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr_onRetry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass7_0<TResult>>.NativeClassPtr, "onRetry");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass7_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__RetryForever_b__0_Internal_Void_DelegateResult_1_TResult_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass7_0<TResult>>.NativeClassPtr, false, "<RetryForever>b__0", "System.Void", "Polly.DelegateResult`1<TResult>", "Polly.Context");
+        }
+
         /// <summary>
         /// The stored callback takes only the outcome, while the method above also receives a
         /// Context.
@@ -2737,6 +2974,15 @@ public static class RetryTResultSyntax
         // Fields
         private static readonly IntPtr NativeFieldInfoPtr_onRetry;
 
+        static __c__DisplayClass8_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass8_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__DisplayClass8_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass8_0<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr_onRetry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass8_0<TResult>>.NativeClassPtr, "onRetry");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass8_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__RetryForever_b__0_Internal_Void_DelegateResult_1_TResult_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass8_0<TResult>>.NativeClassPtr, false, "<RetryForever>b__0", "System.Void", "Polly.DelegateResult`1<TResult>", "System.Int32", "Polly.Context");
+        }
+
         public unsafe Il2CppSystem.Action<DelegateResult<TResult>, int> onRetry
         {
             get
@@ -2793,6 +3039,15 @@ public static class RetryTResultSyntax
 
         // Fields
         private static readonly IntPtr NativeFieldInfoPtr_onRetry;
+
+        static __c__DisplayClass9_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass9_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(RetryTResultSyntax.NativeClassPtr, "<>c__DisplayClass9_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass9_0<TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr_onRetry = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass9_0<TResult>>.NativeClassPtr, "onRetry");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass9_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+            NativeMethodInfoPtr__RetryForever_b__0_Internal_Void_DelegateResult_1_TResult_TimeSpan_Int32_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass9_0<TResult>>.NativeClassPtr, false, "<RetryForever>b__0", "System.Void", "Polly.DelegateResult`1<TResult>", "System.TimeSpan", "System.Int32", "Polly.Context");
+        }
 
         public unsafe Il2CppSystem.Action<DelegateResult<TResult>, Context> onRetry
         {
