@@ -27,6 +27,16 @@ public static partial class AsyncFallbackSyntax
 
 		private static readonly IntPtr NativeMethodInfoPtr__FallbackAsync_b__0_0_Internal_Task_Exception_0;
 
+		static __c()
+		{
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AsyncFallbackSyntax.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+			NativeFieldInfoPtr___9__0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_0");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__FallbackAsync_b__0_0_Internal_Task_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<FallbackAsync>b__0_0", "System.Threading.Tasks.Task", "System.Exception");
+		}
+
 		/// <summary>
 		/// Allocates a native object first, then runs the native constructor on it. The object must
 		/// exist before the constructor call because the constructor needs a non-null receiver.
@@ -127,6 +137,17 @@ public static partial class AsyncFallbackSyntax
 		private static readonly IntPtr NativeMethodInfoPtr__FallbackAsync_b__0_Internal_Task_Exception_Context_CancellationToken_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__FallbackAsync_b__1_Internal_Task_Exception_Context_0;
+
+		static __c__DisplayClass1_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AsyncFallbackSyntax.NativeClassPtr, "<>c__DisplayClass1_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr);
+			NativeFieldInfoPtr_fallbackAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, "fallbackAction");
+			NativeFieldInfoPtr_onFallbackAsync = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, "onFallbackAsync");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__FallbackAsync_b__0_Internal_Task_Exception_Context_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, false, "<FallbackAsync>b__0", "System.Threading.Tasks.Task", "System.Exception", "Polly.Context", "System.Threading.CancellationToken");
+			NativeMethodInfoPtr__FallbackAsync_b__1_Internal_Task_Exception_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, false, "<FallbackAsync>b__1", "System.Threading.Tasks.Task", "System.Exception", "Polly.Context");
+		}
 
 		[CallerCount(2235)]
 		[CachedScanResults(RefRangeStart = 427, RefRangeEnd = 2662, XrefRangeStart = 427, XrefRangeEnd = 2662, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -229,6 +250,15 @@ public static partial class AsyncFallbackSyntax
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__FallbackAsync_b__0_Internal_Task_Exception_Context_CancellationToken_0;
+
+		static __c__DisplayClass2_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AsyncFallbackSyntax.NativeClassPtr, "<>c__DisplayClass2_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr);
+			NativeFieldInfoPtr_fallbackAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, "fallbackAction");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__FallbackAsync_b__0_Internal_Task_Exception_Context_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass2_0>.NativeClassPtr, false, "<FallbackAsync>b__0", "System.Threading.Tasks.Task", "System.Exception", "Polly.Context", "System.Threading.CancellationToken");
+		}
 
 		[CallerCount(2235)]
 		[CachedScanResults(RefRangeStart = 427, RefRangeEnd = 2662, XrefRangeStart = 427, XrefRangeEnd = 2662, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -174,6 +174,16 @@ public static class AsyncFallbackTResultSyntax
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr__FallbackAsync_b__0_0_Internal_Task_DelegateResult_1_TResult_0;
 
+		static __c__0()
+		{
+			Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(AsyncFallbackTResultSyntax.NativeClassPtr, "<>c__0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr, "<>9");
+			NativeFieldInfoPtr___9__0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr, "<>9__0_0");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__FallbackAsync_b__0_0_Internal_Task_DelegateResult_1_TResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr, false, "<FallbackAsync>b__0_0", "System.Threading.Tasks.Task", "Polly.DelegateResult`1<TResult>");
+		}
+
 		public static unsafe Polly.AsyncFallbackTResultSyntax.__c__0<TResult> __9
 		{
 			get
@@ -269,6 +279,16 @@ public static class AsyncFallbackTResultSyntax
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr__FallbackAsync_b__1_0_Internal_Task_DelegateResult_1_TResult_0;
 
+		static __c__1()
+		{
+			Il2CppClassPointerStore<__c__1<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(AsyncFallbackTResultSyntax.NativeClassPtr, "<>c__1`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__1<TResult>>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__1<TResult>>.NativeClassPtr, "<>9");
+			NativeFieldInfoPtr___9__1_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__1<TResult>>.NativeClassPtr, "<>9__1_0");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__1<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__FallbackAsync_b__1_0_Internal_Task_DelegateResult_1_TResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__1<TResult>>.NativeClassPtr, false, "<FallbackAsync>b__1_0", "System.Threading.Tasks.Task", "Polly.DelegateResult`1<TResult>");
+		}
+
 		public static unsafe Polly.AsyncFallbackTResultSyntax.__c__1<TResult> __9
 		{
 			get
@@ -337,6 +357,15 @@ public static class AsyncFallbackTResultSyntax
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr__FallbackAsync_b__1_Internal_Task_1_TResult_CancellationToken_0;
 
+		static __c__DisplayClass0_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass0_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(AsyncFallbackTResultSyntax.NativeClassPtr, "<>c__DisplayClass0_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass0_0<TResult>>.NativeClassPtr);
+			NativeFieldInfoPtr_fallbackValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass0_0<TResult>>.NativeClassPtr, "fallbackValue");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass0_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__FallbackAsync_b__1_Internal_Task_1_TResult_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass0_0<TResult>>.NativeClassPtr, false, "<FallbackAsync>b__1", "System.Threading.Tasks.Task`1<TResult>", "System.Threading.CancellationToken");
+		}
+
 		[Il2CppInterop.Common.Attributes.CallerCount(2235)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 427, RefRangeEnd = 2662, XrefRangeStart = 427, XrefRangeEnd = 2662, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		public unsafe __c__DisplayClass0_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AsyncFallbackTResultSyntax.__c__DisplayClass0_0<TResult>>.NativeClassPtr))
@@ -395,6 +424,17 @@ public static class AsyncFallbackTResultSyntax
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr__FallbackAsync_b__0_Internal_Task_1_TResult_DelegateResult_1_TResult_Context_CancellationToken_0;
 		private static readonly IntPtr NativeMethodInfoPtr__FallbackAsync_b__1_Internal_Task_DelegateResult_1_TResult_Context_0;
+
+		static __c__DisplayClass2_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass2_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(AsyncFallbackTResultSyntax.NativeClassPtr, "<>c__DisplayClass2_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass2_0<TResult>>.NativeClassPtr);
+			NativeFieldInfoPtr_fallbackValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass2_0<TResult>>.NativeClassPtr, "fallbackValue");
+			NativeFieldInfoPtr_onFallbackAsync = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass2_0<TResult>>.NativeClassPtr, "onFallbackAsync");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass2_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__FallbackAsync_b__0_Internal_Task_1_TResult_DelegateResult_1_TResult_Context_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass2_0<TResult>>.NativeClassPtr, false, "<FallbackAsync>b__0", "System.Threading.Tasks.Task`1<TResult>", "Polly.DelegateResult`1<TResult>", "Polly.Context", "System.Threading.CancellationToken");
+			NativeMethodInfoPtr__FallbackAsync_b__1_Internal_Task_DelegateResult_1_TResult_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass2_0<TResult>>.NativeClassPtr, false, "<FallbackAsync>b__1", "System.Threading.Tasks.Task", "Polly.DelegateResult`1<TResult>", "Polly.Context");
+		}
 
 		public unsafe TResult fallbackValue
 		{
@@ -490,6 +530,17 @@ public static class AsyncFallbackTResultSyntax
 		private static readonly IntPtr NativeMethodInfoPtr__FallbackAsync_b__0_Internal_Task_1_TResult_DelegateResult_1_TResult_Context_CancellationToken_0;
 		private static readonly IntPtr NativeMethodInfoPtr__FallbackAsync_b__1_Internal_Task_DelegateResult_1_TResult_Context_0;
 
+		static __c__DisplayClass3_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(AsyncFallbackTResultSyntax.NativeClassPtr, "<>c__DisplayClass3_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr);
+			NativeFieldInfoPtr_fallbackAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr, "fallbackAction");
+			NativeFieldInfoPtr_onFallbackAsync = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr, "onFallbackAsync");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__FallbackAsync_b__0_Internal_Task_1_TResult_DelegateResult_1_TResult_Context_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr, false, "<FallbackAsync>b__0", "System.Threading.Tasks.Task`1<TResult>", "Polly.DelegateResult`1<TResult>", "Polly.Context", "System.Threading.CancellationToken");
+			NativeMethodInfoPtr__FallbackAsync_b__1_Internal_Task_DelegateResult_1_TResult_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr, false, "<FallbackAsync>b__1", "System.Threading.Tasks.Task", "Polly.DelegateResult`1<TResult>", "Polly.Context");
+		}
+
 		public unsafe Il2CppSystem.Func<Il2CppSystem.Threading.CancellationToken, Il2CppSystem.Threading.Tasks.Task<TResult>> fallbackAction
 		{
 			get
@@ -578,6 +629,15 @@ public static class AsyncFallbackTResultSyntax
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr__FallbackAsync_b__0_Internal_Task_1_TResult_DelegateResult_1_TResult_Context_CancellationToken_0;
 
+		static __c__DisplayClass4_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass4_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(AsyncFallbackTResultSyntax.NativeClassPtr, "<>c__DisplayClass4_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass4_0<TResult>>.NativeClassPtr);
+			NativeFieldInfoPtr_fallbackValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass4_0<TResult>>.NativeClassPtr, "fallbackValue");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass4_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__FallbackAsync_b__0_Internal_Task_1_TResult_DelegateResult_1_TResult_Context_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass4_0<TResult>>.NativeClassPtr, false, "<FallbackAsync>b__0", "System.Threading.Tasks.Task`1<TResult>", "Polly.DelegateResult`1<TResult>", "Polly.Context", "System.Threading.CancellationToken");
+		}
+
 		public unsafe TResult fallbackValue
 		{
 			get
@@ -626,6 +686,15 @@ public static class AsyncFallbackTResultSyntax
 		private static readonly IntPtr NativeFieldInfoPtr_fallbackAction;
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr__FallbackAsync_b__0_Internal_Task_1_TResult_DelegateResult_1_TResult_Context_CancellationToken_0;
+
+		static __c__DisplayClass5_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass5_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(AsyncFallbackTResultSyntax.NativeClassPtr, "<>c__DisplayClass5_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass5_0<TResult>>.NativeClassPtr);
+			NativeFieldInfoPtr_fallbackAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass5_0<TResult>>.NativeClassPtr, "fallbackAction");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass5_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__FallbackAsync_b__0_Internal_Task_1_TResult_DelegateResult_1_TResult_Context_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass5_0<TResult>>.NativeClassPtr, false, "<FallbackAsync>b__0", "System.Threading.Tasks.Task`1<TResult>", "Polly.DelegateResult`1<TResult>", "Polly.Context", "System.Threading.CancellationToken");
+		}
 
 		public unsafe Il2CppSystem.Func<Polly.Context, Il2CppSystem.Threading.CancellationToken, Il2CppSystem.Threading.Tasks.Task<TResult>> fallbackAction
 		{

@@ -390,6 +390,16 @@ namespace Polly
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
             private static readonly IntPtr NativeMethodInfoPtr__Fallback_b__0_0_Internal_Void_DelegateResult_1_TResult_0;
+
+            static __c__0()
+            {
+                Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(FallbackTResultSyntax.NativeClassPtr, "<>c__0`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr, "<>9__0_0");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__Fallback_b__0_0_Internal_Void_DelegateResult_1_TResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr, false, "<Fallback>b__0_0", "System.Void", "Polly.DelegateResult`1<TResult>");
+            }
         }
 
         /// <summary>
@@ -484,6 +494,16 @@ namespace Polly
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
             private static readonly IntPtr NativeMethodInfoPtr__Fallback_b__1_0_Internal_Void_DelegateResult_1_TResult_0;
+
+            static __c__1()
+            {
+                Il2CppClassPointerStore<__c__1<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(FallbackTResultSyntax.NativeClassPtr, "<>c__1`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__1<TResult>>.NativeClassPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__1<TResult>>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__1_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__1<TResult>>.NativeClassPtr, "<>9__1_0");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__1<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__Fallback_b__1_0_Internal_Void_DelegateResult_1_TResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__1<TResult>>.NativeClassPtr, false, "<Fallback>b__1_0", "System.Void", "Polly.DelegateResult`1<TResult>");
+            }
         }
 
         /// <summary>
@@ -573,6 +593,16 @@ namespace Polly
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
             private static readonly IntPtr NativeMethodInfoPtr__Fallback_b__2_0_Internal_Void_DelegateResult_1_TResult_0;
+
+            static __c__2()
+            {
+                Il2CppClassPointerStore<__c__2<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(FallbackTResultSyntax.NativeClassPtr, "<>c__2`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__2<TResult>>.NativeClassPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__2<TResult>>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__2_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__2<TResult>>.NativeClassPtr, "<>9__2_0");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__2<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__Fallback_b__2_0_Internal_Void_DelegateResult_1_TResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__2<TResult>>.NativeClassPtr, false, "<Fallback>b__2_0", "System.Void", "Polly.DelegateResult`1<TResult>");
+            }
         }
 
         /// <summary>
@@ -635,6 +665,15 @@ namespace Polly
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
             private static readonly IntPtr NativeMethodInfoPtr__Fallback_b__1_Internal_TResult_0;
+
+            static __c__DisplayClass0_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass0_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(FallbackTResultSyntax.NativeClassPtr, "<>c__DisplayClass0_0`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass0_0<TResult>>.NativeClassPtr);
+                NativeFieldInfoPtr_fallbackValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass0_0<TResult>>.NativeClassPtr, "fallbackValue");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass0_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__Fallback_b__1_Internal_TResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass0_0<TResult>>.NativeClassPtr, false, "<Fallback>b__1", "TResult");
+            }
         }
 
         /// <summary>
@@ -753,6 +792,17 @@ namespace Polly
             private static readonly IntPtr NativeMethodInfoPtr__Fallback_b__0_Internal_TResult_DelegateResult_1_TResult_Context_CancellationToken_0;
 
             private static readonly IntPtr NativeMethodInfoPtr__Fallback_b__1_Internal_Void_DelegateResult_1_TResult_Context_0;
+
+            static __c__DisplayClass3_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(FallbackTResultSyntax.NativeClassPtr, "<>c__DisplayClass3_0`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr);
+                NativeFieldInfoPtr_fallbackValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr, "fallbackValue");
+                NativeFieldInfoPtr_onFallback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr, "onFallback");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__Fallback_b__0_Internal_TResult_DelegateResult_1_TResult_Context_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr, false, "<Fallback>b__0", "TResult", "Polly.DelegateResult`1<TResult>", "Polly.Context", "System.Threading.CancellationToken");
+                NativeMethodInfoPtr__Fallback_b__1_Internal_Void_DelegateResult_1_TResult_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr, false, "<Fallback>b__1", "System.Void", "Polly.DelegateResult`1<TResult>", "Polly.Context");
+            }
         }
 
         /// <summary>
@@ -871,6 +921,17 @@ namespace Polly
             private static readonly IntPtr NativeMethodInfoPtr__Fallback_b__0_Internal_TResult_DelegateResult_1_TResult_Context_CancellationToken_0;
 
             private static readonly IntPtr NativeMethodInfoPtr__Fallback_b__1_Internal_Void_DelegateResult_1_TResult_Context_0;
+
+            static __c__DisplayClass4_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass4_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(FallbackTResultSyntax.NativeClassPtr, "<>c__DisplayClass4_0`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass4_0<TResult>>.NativeClassPtr);
+                NativeFieldInfoPtr_fallbackAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass4_0<TResult>>.NativeClassPtr, "fallbackAction");
+                NativeFieldInfoPtr_onFallback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass4_0<TResult>>.NativeClassPtr, "onFallback");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass4_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__Fallback_b__0_Internal_TResult_DelegateResult_1_TResult_Context_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass4_0<TResult>>.NativeClassPtr, false, "<Fallback>b__0", "TResult", "Polly.DelegateResult`1<TResult>", "Polly.Context", "System.Threading.CancellationToken");
+                NativeMethodInfoPtr__Fallback_b__1_Internal_Void_DelegateResult_1_TResult_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass4_0<TResult>>.NativeClassPtr, false, "<Fallback>b__1", "System.Void", "Polly.DelegateResult`1<TResult>", "Polly.Context");
+            }
         }
 
         /// <summary>
@@ -977,6 +1038,17 @@ namespace Polly
             private static readonly IntPtr NativeMethodInfoPtr__Fallback_b__0_Internal_TResult_DelegateResult_1_TResult_Context_CancellationToken_0;
 
             private static readonly IntPtr NativeMethodInfoPtr__Fallback_b__1_Internal_Void_DelegateResult_1_TResult_Context_0;
+
+            static __c__DisplayClass5_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass5_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(FallbackTResultSyntax.NativeClassPtr, "<>c__DisplayClass5_0`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass5_0<TResult>>.NativeClassPtr);
+                NativeFieldInfoPtr_fallbackAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass5_0<TResult>>.NativeClassPtr, "fallbackAction");
+                NativeFieldInfoPtr_onFallback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass5_0<TResult>>.NativeClassPtr, "onFallback");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass5_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__Fallback_b__0_Internal_TResult_DelegateResult_1_TResult_Context_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass5_0<TResult>>.NativeClassPtr, false, "<Fallback>b__0", "TResult", "Polly.DelegateResult`1<TResult>", "Polly.Context", "System.Threading.CancellationToken");
+                NativeMethodInfoPtr__Fallback_b__1_Internal_Void_DelegateResult_1_TResult_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass5_0<TResult>>.NativeClassPtr, false, "<Fallback>b__1", "System.Void", "Polly.DelegateResult`1<TResult>", "Polly.Context");
+            }
         }
 
         /// <summary>
@@ -1030,6 +1102,15 @@ namespace Polly
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
             private static readonly IntPtr NativeMethodInfoPtr__Fallback_b__0_Internal_TResult_DelegateResult_1_TResult_Context_CancellationToken_0;
+
+            static __c__DisplayClass6_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass6_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(FallbackTResultSyntax.NativeClassPtr, "<>c__DisplayClass6_0`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass6_0<TResult>>.NativeClassPtr);
+                NativeFieldInfoPtr_fallbackValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass6_0<TResult>>.NativeClassPtr, "fallbackValue");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass6_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__Fallback_b__0_Internal_TResult_DelegateResult_1_TResult_Context_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass6_0<TResult>>.NativeClassPtr, false, "<Fallback>b__0", "TResult", "Polly.DelegateResult`1<TResult>", "Polly.Context", "System.Threading.CancellationToken");
+            }
         }
 
         /// <summary>
@@ -1096,6 +1177,15 @@ namespace Polly
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
             private static readonly IntPtr NativeMethodInfoPtr__Fallback_b__0_Internal_TResult_DelegateResult_1_TResult_Context_CancellationToken_0;
+
+            static __c__DisplayClass7_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass7_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(FallbackTResultSyntax.NativeClassPtr, "<>c__DisplayClass7_0`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass7_0<TResult>>.NativeClassPtr);
+                NativeFieldInfoPtr_fallbackAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass7_0<TResult>>.NativeClassPtr, "fallbackAction");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass7_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__Fallback_b__0_Internal_TResult_DelegateResult_1_TResult_Context_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass7_0<TResult>>.NativeClassPtr, false, "<Fallback>b__0", "TResult", "Polly.DelegateResult`1<TResult>", "Polly.Context", "System.Threading.CancellationToken");
+            }
         }
 
         /// <summary>
@@ -1164,6 +1254,15 @@ namespace Polly
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
             private static readonly IntPtr NativeMethodInfoPtr__Fallback_b__0_Internal_TResult_DelegateResult_1_TResult_Context_CancellationToken_0;
+
+            static __c__DisplayClass8_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass8_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(FallbackTResultSyntax.NativeClassPtr, "<>c__DisplayClass8_0`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass8_0<TResult>>.NativeClassPtr);
+                NativeFieldInfoPtr_fallbackAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass8_0<TResult>>.NativeClassPtr, "fallbackAction");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass8_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__Fallback_b__0_Internal_TResult_DelegateResult_1_TResult_Context_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass8_0<TResult>>.NativeClassPtr, false, "<Fallback>b__0", "TResult", "Polly.DelegateResult`1<TResult>", "Polly.Context", "System.Threading.CancellationToken");
+            }
         }
 
         /// <summary>
