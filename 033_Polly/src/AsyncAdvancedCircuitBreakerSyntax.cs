@@ -182,6 +182,20 @@ namespace Polly
 
             private static readonly nint NativeMethodInfoPtr__AdvancedCircuitBreakerAsync_b__2_0_Internal_Void_0;
 
+            static __c()
+            {
+                Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AsyncAdvancedCircuitBreakerSyntax.NativeClassPtr, "<>c");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_0");
+                NativeFieldInfoPtr___9__0_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_1");
+                NativeFieldInfoPtr___9__2_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__2_0");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__AdvancedCircuitBreakerAsync_b__0_0_Internal_Void_Exception_TimeSpan_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<AdvancedCircuitBreakerAsync>b__0_0", "System.Void", "System.Exception", "System.TimeSpan");
+                NativeMethodInfoPtr__AdvancedCircuitBreakerAsync_b__0_1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<AdvancedCircuitBreakerAsync>b__0_1", "System.Void");
+                NativeMethodInfoPtr__AdvancedCircuitBreakerAsync_b__2_0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<AdvancedCircuitBreakerAsync>b__2_0", "System.Void");
+            }
+
             /// <summary>
             /// Wraps an existing native object without running any runtime constructor; the pointer
             /// must already refer to an object of this class.
@@ -293,6 +307,17 @@ namespace Polly
 
             private static readonly nint NativeMethodInfoPtr__AdvancedCircuitBreakerAsync_b__1_Internal_Void_Context_0;
 
+            static __c__DisplayClass1_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AsyncAdvancedCircuitBreakerSyntax.NativeClassPtr, "<>c__DisplayClass1_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr);
+                NativeFieldInfoPtr_onBreak = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, "onBreak");
+                NativeFieldInfoPtr_onReset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, "onReset");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__AdvancedCircuitBreakerAsync_b__0_Internal_Void_Exception_TimeSpan_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, false, "<AdvancedCircuitBreakerAsync>b__0", "System.Void", "System.Exception", "System.TimeSpan", "Polly.Context");
+                NativeMethodInfoPtr__AdvancedCircuitBreakerAsync_b__1_Internal_Void_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0>.NativeClassPtr, false, "<AdvancedCircuitBreakerAsync>b__1", "System.Void", "Polly.Context");
+            }
+
             [Il2CppInterop.Common.Attributes.CallerCount(2235)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 427, RefRangeEnd = 2662, XrefRangeStart = 427, XrefRangeEnd = 2662, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass1_0()
@@ -386,6 +411,17 @@ namespace Polly
 
             private static readonly nint NativeMethodInfoPtr__AdvancedCircuitBreakerAsync_b__1_Internal_Void_Context_0;
 
+            static __c__DisplayClass3_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AsyncAdvancedCircuitBreakerSyntax.NativeClassPtr, "<>c__DisplayClass3_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr);
+                NativeFieldInfoPtr_onBreak = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr, "onBreak");
+                NativeFieldInfoPtr_onReset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr, "onReset");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__AdvancedCircuitBreakerAsync_b__0_Internal_Void_Exception_TimeSpan_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr, false, "<AdvancedCircuitBreakerAsync>b__0", "System.Void", "System.Exception", "System.TimeSpan", "Polly.Context");
+                NativeMethodInfoPtr__AdvancedCircuitBreakerAsync_b__1_Internal_Void_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr, false, "<AdvancedCircuitBreakerAsync>b__1", "System.Void", "Polly.Context");
+            }
+
             [Il2CppInterop.Common.Attributes.CallerCount(2235)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 427, RefRangeEnd = 2662, XrefRangeStart = 427, XrefRangeEnd = 2662, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass3_0()
@@ -447,6 +483,15 @@ namespace Polly
 
             private static readonly nint NativeMethodInfoPtr__AdvancedCircuitBreakerAsync_b__0_Internal_Void_Exception_CircuitState_TimeSpan_Context_0;
 
+            static __c__DisplayClass4_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AsyncAdvancedCircuitBreakerSyntax.NativeClassPtr, "<>c__DisplayClass4_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr);
+                NativeFieldInfoPtr_onBreak = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, "onBreak");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__AdvancedCircuitBreakerAsync_b__0_Internal_Void_Exception_CircuitState_TimeSpan_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass4_0>.NativeClassPtr, false, "<AdvancedCircuitBreakerAsync>b__0", "System.Void", "System.Exception", "Polly.CircuitBreaker.CircuitState", "System.TimeSpan", "Polly.Context");
+            }
+
             [Il2CppInterop.Common.Attributes.CallerCount(2235)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 427, RefRangeEnd = 2662, XrefRangeStart = 427, XrefRangeEnd = 2662, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass4_0()
@@ -505,6 +550,15 @@ namespace Polly
             /// other closures.
             /// </summary>
             private static readonly nint NativeMethodInfoPtr__AdvancedCircuitBreakerAsync_b__0_Internal_Void_DelegateResult_1_EmptyStruct_CircuitState_TimeSpan_Context_0;
+
+            static __c__DisplayClass5_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(AsyncAdvancedCircuitBreakerSyntax.NativeClassPtr, "<>c__DisplayClass5_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr);
+                NativeFieldInfoPtr_onBreak = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, "onBreak");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__AdvancedCircuitBreakerAsync_b__0_Internal_Void_DelegateResult_1_EmptyStruct_CircuitState_TimeSpan_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, false, "<AdvancedCircuitBreakerAsync>b__0", "System.Void", "Polly.DelegateResult`1<Polly.Utilities.EmptyStruct>", "Polly.CircuitBreaker.CircuitState", "System.TimeSpan", "Polly.Context");
+            }
 
             [Il2CppInterop.Common.Attributes.CallerCount(2235)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 427, RefRangeEnd = 2662, XrefRangeStart = 427, XrefRangeEnd = 2662, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -228,6 +228,18 @@ namespace Polly
 			private static readonly IntPtr NativeMethodInfoPtr__CircuitBreakerAsync_b__0_0_Internal_Void_DelegateResult_1_TResult_TimeSpan_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__CircuitBreakerAsync_b__0_1_Internal_Void_0;
+
+			static __c__0()
+			{
+				Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(AsyncCircuitBreakerTResultSyntax.NativeClassPtr, "<>c__0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr);
+				NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr, "<>9");
+				NativeFieldInfoPtr___9__0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr, "<>9__0_0");
+				NativeFieldInfoPtr___9__0_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr, "<>9__0_1");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__CircuitBreakerAsync_b__0_0_Internal_Void_DelegateResult_1_TResult_TimeSpan_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr, false, "<CircuitBreakerAsync>b__0_0", "System.Void", "Polly.DelegateResult`1<TResult>", "System.TimeSpan");
+				NativeMethodInfoPtr__CircuitBreakerAsync_b__0_1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr, false, "<CircuitBreakerAsync>b__0_1", "System.Void");
+			}
 		}
 
 		/// <summary>
@@ -300,6 +312,16 @@ namespace Polly
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__CircuitBreakerAsync_b__2_0_Internal_Void_0;
+
+			static __c__2()
+			{
+				Il2CppClassPointerStore<__c__2<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(AsyncCircuitBreakerTResultSyntax.NativeClassPtr, "<>c__2`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__2<TResult>>.NativeClassPtr);
+				NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__2<TResult>>.NativeClassPtr, "<>9");
+				NativeFieldInfoPtr___9__2_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__2<TResult>>.NativeClassPtr, "<>9__2_0");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__2<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__CircuitBreakerAsync_b__2_0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__2<TResult>>.NativeClassPtr, false, "<CircuitBreakerAsync>b__2_0", "System.Void");
+			}
 		}
 
 		/// <summary>
@@ -375,6 +397,17 @@ namespace Polly
 			private static readonly IntPtr NativeMethodInfoPtr__CircuitBreakerAsync_b__0_Internal_Void_DelegateResult_1_TResult_TimeSpan_Context_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__CircuitBreakerAsync_b__1_Internal_Void_Context_0;
+
+			static __c__DisplayClass1_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass1_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(AsyncCircuitBreakerTResultSyntax.NativeClassPtr, "<>c__DisplayClass1_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass1_0<TResult>>.NativeClassPtr);
+				NativeFieldInfoPtr_onBreak = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass1_0<TResult>>.NativeClassPtr, "onBreak");
+				NativeFieldInfoPtr_onReset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass1_0<TResult>>.NativeClassPtr, "onReset");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__CircuitBreakerAsync_b__0_Internal_Void_DelegateResult_1_TResult_TimeSpan_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0<TResult>>.NativeClassPtr, false, "<CircuitBreakerAsync>b__0", "System.Void", "Polly.DelegateResult`1<TResult>", "System.TimeSpan", "Polly.Context");
+				NativeMethodInfoPtr__CircuitBreakerAsync_b__1_Internal_Void_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0<TResult>>.NativeClassPtr, false, "<CircuitBreakerAsync>b__1", "System.Void", "Polly.Context");
+			}
 		}
 
 		/// <summary>
@@ -445,6 +478,17 @@ namespace Polly
 			private static readonly IntPtr NativeMethodInfoPtr__CircuitBreakerAsync_b__0_Internal_Void_DelegateResult_1_TResult_TimeSpan_Context_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__CircuitBreakerAsync_b__1_Internal_Void_Context_0;
+
+			static __c__DisplayClass3_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(AsyncCircuitBreakerTResultSyntax.NativeClassPtr, "<>c__DisplayClass3_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr);
+				NativeFieldInfoPtr_onBreak = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr, "onBreak");
+				NativeFieldInfoPtr_onReset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr, "onReset");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__CircuitBreakerAsync_b__0_Internal_Void_DelegateResult_1_TResult_TimeSpan_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr, false, "<CircuitBreakerAsync>b__0", "System.Void", "Polly.DelegateResult`1<TResult>", "System.TimeSpan", "Polly.Context");
+				NativeMethodInfoPtr__CircuitBreakerAsync_b__1_Internal_Void_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr, false, "<CircuitBreakerAsync>b__1", "System.Void", "Polly.Context");
+			}
 		}
 
 		/// <summary>
@@ -487,6 +531,15 @@ namespace Polly
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__CircuitBreakerAsync_b__0_Internal_Void_DelegateResult_1_TResult_CircuitState_TimeSpan_Context_0;
+
+			static __c__DisplayClass4_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass4_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(AsyncCircuitBreakerTResultSyntax.NativeClassPtr, "<>c__DisplayClass4_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass4_0<TResult>>.NativeClassPtr);
+				NativeFieldInfoPtr_onBreak = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass4_0<TResult>>.NativeClassPtr, "onBreak");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass4_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+				NativeMethodInfoPtr__CircuitBreakerAsync_b__0_Internal_Void_DelegateResult_1_TResult_CircuitState_TimeSpan_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass4_0<TResult>>.NativeClassPtr, false, "<CircuitBreakerAsync>b__0", "System.Void", "Polly.DelegateResult`1<TResult>", "Polly.CircuitBreaker.CircuitState", "System.TimeSpan", "Polly.Context");
+			}
 		}
 
 		/// <summary>

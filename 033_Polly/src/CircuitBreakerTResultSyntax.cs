@@ -42,6 +42,17 @@ namespace Polly {
 
             private static readonly IntPtr NativeMethodInfoPtr__CircuitBreaker_b__0_1_Internal_Void_0;
 
+            static __c__0() {
+                Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(CircuitBreakerTResultSyntax.NativeClassPtr, "<>c__0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr, "<>9__0_0");
+                NativeFieldInfoPtr___9__0_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr, "<>9__0_1");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__CircuitBreaker_b__0_0_Internal_Void_DelegateResult_1_TResult_TimeSpan_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr, false, "<CircuitBreaker>b__0_0", "System.Void", "Polly.DelegateResult`1<TResult>", "System.TimeSpan");
+                NativeMethodInfoPtr__CircuitBreaker_b__0_1_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__0<TResult>>.NativeClassPtr, false, "<CircuitBreaker>b__0_1", "System.Void");
+            }
+
             public static unsafe __c__0<TResult> __9 {
                 get {
                     IntPtr obj;
@@ -153,6 +164,15 @@ namespace Polly {
 
             private static readonly IntPtr NativeMethodInfoPtr__CircuitBreaker_b__2_0_Internal_Void_0;
 
+            static __c__2() {
+                Il2CppClassPointerStore<__c__2<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(CircuitBreakerTResultSyntax.NativeClassPtr, "<>c__2`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__2<TResult>>.NativeClassPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__2<TResult>>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__2_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__2<TResult>>.NativeClassPtr, "<>9__2_0");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__2<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__CircuitBreaker_b__2_0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__2<TResult>>.NativeClassPtr, false, "<CircuitBreaker>b__2_0", "System.Void");
+            }
+
             public static unsafe __c__2<TResult> __9 {
                 get {
                     IntPtr obj;
@@ -234,6 +254,16 @@ namespace Polly {
                 NativeMethodInfoPtr__CircuitBreaker_b__0_Internal_Void_DelegateResult_1_TResult_TimeSpan_Context_0;
 
             private static readonly IntPtr NativeMethodInfoPtr__CircuitBreaker_b__1_Internal_Void_Context_0;
+
+            static __c__DisplayClass1_0() {
+                Il2CppClassPointerStore<__c__DisplayClass1_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(CircuitBreakerTResultSyntax.NativeClassPtr, "<>c__DisplayClass1_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass1_0<TResult>>.NativeClassPtr);
+                NativeFieldInfoPtr_onBreak = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass1_0<TResult>>.NativeClassPtr, "onBreak");
+                NativeFieldInfoPtr_onReset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass1_0<TResult>>.NativeClassPtr, "onReset");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__CircuitBreaker_b__0_Internal_Void_DelegateResult_1_TResult_TimeSpan_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0<TResult>>.NativeClassPtr, false, "<CircuitBreaker>b__0", "System.Void", "Polly.DelegateResult`1<TResult>", "System.TimeSpan", "Polly.Context");
+                NativeMethodInfoPtr__CircuitBreaker_b__1_Internal_Void_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass1_0<TResult>>.NativeClassPtr, false, "<CircuitBreaker>b__1", "System.Void", "Polly.Context");
+            }
 
             /// <summary>
             /// The delegate takes the result and a time span. A null read means the native field
@@ -359,6 +389,16 @@ namespace Polly {
 
             private static readonly IntPtr NativeMethodInfoPtr__CircuitBreaker_b__1_Internal_Void_Context_0;
 
+            static __c__DisplayClass3_0() {
+                Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(CircuitBreakerTResultSyntax.NativeClassPtr, "<>c__DisplayClass3_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr);
+                NativeFieldInfoPtr_onBreak = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr, "onBreak");
+                NativeFieldInfoPtr_onReset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr, "onReset");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__CircuitBreaker_b__0_Internal_Void_DelegateResult_1_TResult_TimeSpan_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr, false, "<CircuitBreaker>b__0", "System.Void", "Polly.DelegateResult`1<TResult>", "System.TimeSpan", "Polly.Context");
+                NativeMethodInfoPtr__CircuitBreaker_b__1_Internal_Void_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass3_0<TResult>>.NativeClassPtr, false, "<CircuitBreaker>b__1", "System.Void", "Polly.Context");
+            }
+
             /// <summary>
             /// Field access is resolved per type; using the other holder's handle would read the
             /// wrong offset.
@@ -455,6 +495,14 @@ namespace Polly {
 
             private static readonly IntPtr
                 NativeMethodInfoPtr__CircuitBreaker_b__0_Internal_Void_DelegateResult_1_TResult_CircuitState_TimeSpan_Context_0;
+
+                static __c__DisplayClass4_0() {
+                        Il2CppClassPointerStore<__c__DisplayClass4_0<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(CircuitBreakerTResultSyntax.NativeClassPtr, "<>c__DisplayClass4_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+                        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass4_0<TResult>>.NativeClassPtr);
+                        NativeFieldInfoPtr_onBreak = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass4_0<TResult>>.NativeClassPtr, "onBreak");
+                        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass4_0<TResult>>.NativeClassPtr, false, ".ctor", "System.Void");
+                        NativeMethodInfoPtr__CircuitBreaker_b__0_Internal_Void_DelegateResult_1_TResult_CircuitState_TimeSpan_Context_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass4_0<TResult>>.NativeClassPtr, false, "<CircuitBreaker>b__0", "System.Void", "Polly.DelegateResult`1<TResult>", "Polly.CircuitBreaker.CircuitState", "System.TimeSpan", "Polly.Context");
+                }
 
             /// <summary>
             /// Unlike the other break callbacks, this one also takes a context as a third argument,
