@@ -22,6 +22,21 @@ public abstract partial class AsyncPolicyWrapEngine : Il2CppSystem.Object
         private static readonly System.IntPtr NativeFieldInfoPtr_innerPolicy;
         private static readonly System.IntPtr NativeFieldInfoPtr_outerPolicy;
 
+        static _ImplementationAsync_d__4()
+        {
+            Il2CppClassPointerStore<AsyncPolicyWrapEngine._ImplementationAsync_d__4>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AsyncPolicyWrapEngine>.NativeClassPtr, "<ImplementationAsync>d__4");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AsyncPolicyWrapEngine._ImplementationAsync_d__4>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AsyncPolicyWrapEngine._ImplementationAsync_d__4>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AsyncPolicyWrapEngine._ImplementationAsync_d__4>.NativeClassPtr, "<>t__builder");
+            NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AsyncPolicyWrapEngine._ImplementationAsync_d__4>.NativeClassPtr, "<>u__1");
+            NativeFieldInfoPtr_action = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AsyncPolicyWrapEngine._ImplementationAsync_d__4>.NativeClassPtr, "action");
+            NativeFieldInfoPtr_cancellationToken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AsyncPolicyWrapEngine._ImplementationAsync_d__4>.NativeClassPtr, "cancellationToken");
+            NativeFieldInfoPtr_context = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AsyncPolicyWrapEngine._ImplementationAsync_d__4>.NativeClassPtr, "context");
+            NativeFieldInfoPtr_continueOnCapturedContext = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AsyncPolicyWrapEngine._ImplementationAsync_d__4>.NativeClassPtr, "continueOnCapturedContext");
+            NativeFieldInfoPtr_innerPolicy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AsyncPolicyWrapEngine._ImplementationAsync_d__4>.NativeClassPtr, "innerPolicy");
+            NativeFieldInfoPtr_outerPolicy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AsyncPolicyWrapEngine._ImplementationAsync_d__4>.NativeClassPtr, "outerPolicy");
+        }
+
         /// <summary>
         /// Reads and writes the state machine's int state slot in place in native memory, at the
         /// offset the runtime reports for that field.

@@ -186,6 +186,29 @@ namespace Polly.Wrap
 
             private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 
+            static _GetPolicies_d__0()
+            {
+                Il2CppClassPointerStore<_GetPolicies_d__0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IPolicyWrapExtension.NativeClassPtr, "<GetPolicies>d__0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_GetPolicies_d__0>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetPolicies_d__0>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetPolicies_d__0>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetPolicies_d__0>.NativeClassPtr, "<>l__initialThreadId");
+                NativeFieldInfoPtr_policyWrap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetPolicies_d__0>.NativeClassPtr, "policyWrap");
+                NativeFieldInfoPtr___3__policyWrap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetPolicies_d__0>.NativeClassPtr, "<>3__policyWrap");
+                NativeFieldInfoPtr___7__wrap1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetPolicies_d__0>.NativeClassPtr, "<>7__wrap1");
+                NativeFieldInfoPtr___7__wrap2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetPolicies_d__0>.NativeClassPtr, "<>7__wrap2");
+                NativeFieldInfoPtr___7__wrap3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetPolicies_d__0>.NativeClassPtr, "<>7__wrap3");
+                NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetPolicies_d__0>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetPolicies_d__0>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetPolicies_d__0>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+                NativeMethodInfoPtr___m__Finally1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetPolicies_d__0>.NativeClassPtr, false, "<>m__Finally1", "System.Void");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Polly_IsPolicy__get_Current_Private_Virtual_Final_New_get_IsPolicy_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetPolicies_d__0>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<Polly.IsPolicy>.get_Current", "Polly.IsPolicy");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetPolicies_d__0>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetPolicies_d__0>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Polly_IsPolicy__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_IsPolicy_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetPolicies_d__0>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<Polly.IsPolicy>.GetEnumerator", "System.Collections.Generic.IEnumerator`1<Polly.IsPolicy>");
+                NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetPolicies_d__0>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+            }
+
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 813836, XrefRangeEnd = 813841, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe void System_IDisposable_Dispose()
