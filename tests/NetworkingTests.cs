@@ -94,7 +94,8 @@ public unsafe class NetworkingTests
 
         IL2CPP.RegisterMethodBody("PelreTix.EpicOnlineServices.EOSManager.EOSSingleton.<>c__DisplayClass64_0", "_StartLogout_b__0", (obj, args) =>
         {
-            Il2CppObjectPool.Get<Singleton.__c__DisplayClass64_0>(obj).onLogoutCallback.Invoke(Il2CppObjectPool.Get<LogoutCallbackInfo>((IntPtr)args[0]));
+            // The by-ref info arrives as a pointer to its data, which follows its box's header.
+            Il2CppObjectPool.Get<Singleton.__c__DisplayClass64_0>(obj).onLogoutCallback.Invoke(Il2CppObjectPool.Get<LogoutCallbackInfo>((IntPtr)args[0] - IL2CPP.HeaderSize));
             return IntPtr.Zero;
         });
         LogoutCallbackInfo loggedOut = null;

@@ -124,7 +124,7 @@ public unsafe partial class EOSManager : UnityEngine.MonoBehaviour
                 // The native method takes one argument, so one pointer slot is reserved on the
                 // stack. It stays valid only for the duration of the invoke call.
                 IntPtr* arguments = stackalloc IntPtr[1];
-                *arguments = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
+                *arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__StartLogout_b__0_Internal_Void_byref_LogoutCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
                 // A native exception raised by the logout handler surfaces here as a managed
                 // exception.
