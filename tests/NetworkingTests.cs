@@ -263,6 +263,16 @@ public unsafe class NetworkingTests
     }
 
     [Fact]
+    public void J37_ALobbySearchCompletionHandsTheNativeHandlerTheCallbackInfosData()
+    {
+        IntPtr handed = IntPtr.Zero;
+        IL2CPP.RegisterMethodBody("EOSLobbySearcher", "OnLobbySearchFindCompleted", (obj, args) => { handed = (IntPtr)args[0]; return IntPtr.Zero; });
+        var info = new LobbySearchFindCallbackInfo();
+        new EOSLobbySearcher().OnLobbySearchFindCompleted(ref info);
+        Assert.Equal(IL2CPP.il2cpp_object_unbox(info.Pointer), handed);
+    }
+
+    [Fact]
     public void J39_SteamLobbyDataIsReadFromTheLobby()
     {
         // The runtime's class init fills the key names; here each key is its own name.

@@ -90,7 +90,7 @@ public class EOSLobbySearcher : Il2CppSystem.Object
         // than reaching native code.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
+        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
         IntPtr obj = IL2CPP.il2cpp_runtime_invoke(EOSLobbySearcher.NativeMethodInfoPtr_OnLobbySearchFindCompleted_Private_Void_byref_LobbySearchFindCallbackInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
