@@ -416,6 +416,27 @@ public unsafe class MenusTests
     }
 
     [Fact]
+    public void J61_CursorService_TheContainerGivesItTheActivityDetectorThatTheIdleHideEnables()
+    {
+        PlayerLoop.Reset();
+        var detector = new IInputActivityDetector(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("Runtime.dll", "", "InputActivityDetector")));
+        var enabled = new List<bool>();
+        IL2CPP.RegisterMethodBody("IInputActivityDetector", "SetEnabled", (obj, args) => { enabled.Add(*(bool*)args[0]); return IntPtr.Zero; });
+        var go = new GameObject("cursor");
+        go.SetActive(false);
+        var service = go.AddComponent<CursorService>();
+        var services = new object[] { go.AddComponent<UINavigator>(), detector };
+        // What VContainer does: it fills each [Inject] field with the registered service of its type.
+        foreach (var field in typeof(CursorService).GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.IsDefined(typeof(VContainer.InjectAttribute))))
+            field.SetValue(service, services.First(field.FieldType.IsInstanceOfType));
+        SetField(service, "timeBeforeAutoHide", 1f);
+        go.SetActive(true);
+
+        PlayerLoop.Run(1f, 0.5f);
+        Assert.Equal(new[] { true }, enabled);
+    }
+
+    [Fact]
     public void J61_HapticsRunTheMotorsForADurationAndRampThem()
     {
         PlayerLoop.Reset();

@@ -9,7 +9,7 @@ public class CursorService : MonoBehaviour
 
     [SerializeField] private bool enableAutoHide;
     [SerializeField] private float timeBeforeAutoHide;
-    [SerializeField] private IInputActivityDetector inputActivityDetector;
+    [Inject] private IInputActivityDetector inputActivityDetector;
 
     private float inactiveMouseTimer;
 
