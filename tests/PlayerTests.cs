@@ -585,6 +585,32 @@ public unsafe class PlayerTests
     }
 
     [Fact]
+    public void J54_PlayerHealthDisplay_ShowsTheReviveProgressWhileThePlayerIsInTheReviveZone()
+    {
+        PlayerLoop.Reset();
+        var zone = Inactive<PlayerReviveZone>("Zone", out _);
+        zone.zone = new GameObject("Zone (TLG_Manual_Revive)");
+        zone.reviversInZone.Add(Inactive<PlayerReviver>("Reviver", out _));
+        zone.currentReviveTime = PlayerReviveZone.ReviveDuration / 2;
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_localReviveZone", (obj, args) => zone.Pointer);
+        var display = Inactive<PlayerHealthDisplay>("Display", out var displayObject);
+        display.bar = new GameObject("Bar").AddComponent<UnityEngine.UI.Slider>();
+        display.text = displayObject.AddComponent<TMPro.TextMeshProUGUI>();
+        display.leftCorner = new GameObject("Left");
+        display.rightCorner = new GameObject("Right");
+        display.reviveProgress = new GameObject("Revive").AddComponent<RectTransform>();
+        display.animations = displayObject.AddComponent<HealthStateAnimations>();
+        display.Construct(Native<IGameplayPlayerManager>(), Native<IStoreManager>());
+        displayObject.SetActive(true);
+        PlayerLoop.Frame();
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_localReviveZone", (obj, args) => IntPtr.Zero);
+
+        Assert.Equal("Hold <b>B</b> to revive ally", display.text.text);
+        Assert.True(display.reviveProgress.gameObject.activeSelf);
+        Assert.Equal(0.5f, display.reviveProgress.anchorMax.y);
+    }
+
+    [Fact]
     public void J54_ScreenEffect_ClearsWhenHealthRisesAboveTheThresholdAgain()
     {
         PlayerLoop.Reset();

@@ -44,11 +44,12 @@ public class PlayerHealthDisplay : MonoBehaviour
 
     public void LateUpdate()
     {
-        // This runs every frame while active and overwrites the anchor set by
-        // OnReviveProgressUpdated, so the bar tracks health at three quarters of its height. For
-        // example, health at half of PLAYER_HEALTH_MAX gives normalizedValue 0.5 and an
-        // anchorMax.y of 0.375.
-        reviveProgress.anchorMax = new Vector2(1, bar.normalizedValue * 0.75f);
+        // While the revive progress is hidden, it tracks health at three quarters of the bar's
+        // height. For example, health at half of PLAYER_HEALTH_MAX gives normalizedValue 0.5 and
+        // an anchorMax.y of 0.375. While it is shown in a revive zone, OnReviveProgressUpdated
+        // sets it.
+        if (!reviveProgress.gameObject.activeSelf)
+            reviveProgress.anchorMax = new Vector2(1, bar.normalizedValue * 0.75f);
     }
 
     public void OnDestroy()
