@@ -573,11 +573,11 @@ public unsafe class PlayerTests
         display.Construct(Native<IGameplayPlayerManager>(), Native<IStoreManager>());
         displayObject.SetActive(true);
 
-        // Falling health plays the hit state; a rise above half is regeneration.
+        // Falling health plays the hit state; a rise at or below half is a warning, above half regeneration.
         health.SyncedCurrentHealth.Value = 40;
         health.SyncedCurrentHealth.Value = 45;
         health.SyncedCurrentHealth.Value = 90;
-        Assert.Equal(new[] { "Hit", "Hit", "Regen" }, states);
+        Assert.Equal(new[] { "Hit", "Warning", "Regen" }, states);
         Assert.Equal((100f, 90f), (display.bar.maxValue, display.bar.value));
         Assert.True(display.leftCorner.activeSelf);
         stateChanged.Invoke(PlayerStatus.Down);

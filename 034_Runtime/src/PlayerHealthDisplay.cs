@@ -188,8 +188,6 @@ public class PlayerHealthDisplay : MonoBehaviour
             return false;
         if (health < previousHealth)
             return false;
-        if (bar.value <= (PlayerHealthContainer.PLAYER_HEALTH_MAX / 2))
-            return false;
         return true;
     }
 
