@@ -674,9 +674,10 @@ public unsafe class PlayerTests
         Assert.Equal(1, progress.CurrentRank);
         Assert.Equal(20f, progress.ProgressTowardsNextRank);
 
-        // From rank 1 on, progress counts at the minimum multiplier: 0.3 × 1400 = 420 reaches rank 2.
-        progression.AddProgressForCharacter(CharacterId.MoonMage, 1400);
-        Assert.Equal(2, progress.CurrentRank);
+        // The multiplier follows the progress toward the next rank: at 20 minutes it is 1 - (1/3 h) / 2.5.
+        progression.AddProgressForCharacter(CharacterId.MoonMage, 150);
+        Assert.Equal(1, progress.CurrentRank);
+        Assert.Equal(20f + 150f * (1 - (20f / 60f) / 2.5f), progress.ProgressTowardsNextRank, 3);
         Assert.Equal(720f, progression.GetMinutesRequiredForRank(3));
         Assert.Throws<ArgumentOutOfRangeException>(() => progression.GetMinutesRequiredForRank(16));
         Assert.Throws<ArgumentOutOfRangeException>(() => progression.GetMinutesRequiredForRank(-1));

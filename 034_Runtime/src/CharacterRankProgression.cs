@@ -80,11 +80,9 @@ public class CharacterRankProgression : Il2CppSystem.Object
         var characterRankProgress = GetOrCreateProgressForCharacter(characterId);
         
         // Calculate diminishing returns multiplier based on current progress
-        var currentProgressInHours = CalculateMinutesRequiredForRank(characterRankProgress.CurrentRank);
-        // The multiplier is based on the minutes threshold of the current rank, not on accumulated
-        // progress. At rank 0 the threshold is 0, which gives a multiplier of 1. At rank 1 the
-        // threshold is 180, so 1 - 180 / 2.5 is far below zero and clamps to 0.3. Every rank above
-        // 0 therefore gets 0.3.
+        var currentProgressInHours = characterRankProgress.ProgressTowardsNextRank / 60f;
+        // The progress is kept in the thresholds' minutes. With none toward the next rank the
+        // multiplier is 1; it falls by 0.4 an hour of progress, down to 0.3.
         var diminishingReturnsMultiplier = CalculateDiminishingReturnsMultiplier(currentProgressInHours);
         
         // Apply the diminishing returns multiplier to the progress
