@@ -785,7 +785,8 @@ public unsafe class WorldTests : IDisposable
         Assert.Equal(new[] { (0ul, 1), (0ul, 1) }, scored);
         Assert.Equal(2, winning[0]);
         Assert.Equal(6, tokens[(0, ResourceType.DENOMINATION)]);
-        Assert.Equal(2, ui.transform.childCount);
+        // Each collect counts; the bonus effect waits for every fifth.
+        Assert.Equal((2, 0), (manager.currentCollectedAmount.Value, ui.transform.childCount));
         Assert.Equal(new[] { true }, ended);
         Assert.Equal(new[] { StoreId.COLLECT_OBJECTIVE_WIN }, stored);
         // A collected one goes once its collect effect has played.

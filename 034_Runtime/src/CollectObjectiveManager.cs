@@ -159,6 +159,7 @@ public class CollectObjectiveManager : NetworkBehaviour
     void OnCollectableCollected(Collectable collectable, ulong senderId) {
         gameplayEvents.PlayerLocalScoreChanged(senderId, 1);
         RecordObjectiveContribution(senderId);
+        currentCollectedAmount.Value++;
         completionTracker.RecordAction(ActionTypeEnum.Collect);
     }
 
