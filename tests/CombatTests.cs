@@ -649,6 +649,18 @@ public unsafe class CombatTests
     }
 
     [Fact]
+    public void J49_TheStoreItemDatabaseOffersTheReviveDatasItem()
+    {
+        var revive = new ReviveData();
+        var item = Native<ReviveItem>("ReviveItem");
+        IL2CPP.RegisterMethodBody("ReviveData", "GetStoreItem", (obj, args) => obj == revive.Pointer ? item.Pointer : IntPtr.Zero);
+        var data = new Il2CppSystem.Collections.Generic.List<StoreItemData>();
+        data.Add(revive);
+        IL2CPP.RegisterMethodBody("StoreItemDataRepository", "Get", (obj, args) => data.Pointer);
+        Assert.Same(item, new StoreItemDatabase().GetReviveItem());
+    }
+
+    [Fact]
     public void StatPanelShowerFadesInOnOpenAndOutOnCloseRefreshingTheSpellStatsEverySecond()
     {
         PlayerLoop.Reset();

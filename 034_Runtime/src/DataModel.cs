@@ -14,4 +14,5 @@ public class DataModel
     public StoreItemDataList<SpellVariantData> spellVariantsData = new StoreItemDataList<SpellVariantData>();
     public StoreItemDataList<CharacterImprovementData> characterImprovementsData = new StoreItemDataList<CharacterImprovementData>();
     public StoreItemDataList<ArtifactData> artifactsData = new StoreItemDataList<ArtifactData>();
+    public StoreItemDataList<ReviveData> reviveData = new StoreItemDataList<ReviveData>();
 }

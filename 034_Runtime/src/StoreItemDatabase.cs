@@ -11,7 +11,7 @@ public class StoreItemDatabase : Il2CppSystem.Object
     }
 
     /// <summary>
-    /// Every catalogue is built here, once, so DataModel.gameData and all six data lists must
+    /// Every catalogue is built here, once, so DataModel.gameData and all seven data lists must
     /// already be loaded before this object is created. Later changes to that data are not picked
     /// up.
     /// </summary>
@@ -23,6 +23,7 @@ public class StoreItemDatabase : Il2CppSystem.Object
         spellVariantItems = CreateSpellVariantItems(DataModel.gameData.spellVariantsData.list);
         characterImprovementItems = CreateCharacterImprovementItems(DataModel.gameData.characterImprovementsData.list);
         artifactItems = CreateArtifactItems(DataModel.gameData.artifactsData.list);
+        reviveItem = DataModel.gameData.reviveData.list.FirstOrDefault()?.GetStoreItem();
     }
 
     /// <summary>
