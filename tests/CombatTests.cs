@@ -779,6 +779,34 @@ public unsafe class CombatTests
     }
 
     [Fact]
+    public void J49_VariantGeneratorPairsABonusVariantWithANonCommonImprovementFromTheShopsItems()
+    {
+        IL2CPP.RegisterMethodBody("StoreInventoryGenerator", "GetInterestingnessForItem", (obj, args) => Box(5));
+        int shopSize = 3;
+        IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StoreInventoryGenerator>.NativeClassPtr, "AmountOfShopItems"), &shopSize);
+        // Meteor's variant improves Laser; its bonus variant pairs with the improvements' non-common Laser item.
+        var (first, bonus) = (Native<ImprovementSpellVariant>("ImprovementSpellVariant"), Native<ImprovementSpellVariant>("ImprovementSpellVariant"));
+        first.improveVariants.Add(SpellType.Laser);
+        bonus.improveVariants.Add(SpellType.Laser);
+        var meteor = Native<SpellVariantItem>("SpellVariantItem");
+        meteor.spellType = SpellType.Meteor;
+        meteor.variants.Add(first);
+        meteor.bonusVariants.Add(bonus);
+        var improvement = new StoreItem { isNonCommon = true, underlyingSpellItem = Native<SpellVariantItem>("SpellVariantItem") };
+        improvement.underlyingSpellItem.spellType = SpellType.Laser;
+        var (variantItems, improvements) = (new Il2List(), new Il2List());
+        variantItems.Add(meteor);
+        improvements.Add(improvement);
+        IL2CPP.RegisterMethodBody("IGetStoreItems", "GetSpellVariantItems", (obj, args) => variantItems.Pointer);
+        IL2CPP.RegisterMethodBody("ImprovementInventoryGenerator", "Generate", (obj, args) => improvements.Pointer);
+        var generator = new VariantInventoryGenerator(null, null, null, null, true, null) { StoreItemDatabase = Native<IGetStoreItems>("IGetStoreItems") };
+        var offered = (IEnumerable<StoreItem>)typeof(VariantInventoryGenerator).GetMethod("GetAllPossibleVariants", BindingFlags.Instance | BindingFlags.NonPublic, new[] { typeof(List<StoreItem>), typeof(SpellType) })
+            .Invoke(generator, new object[] { new List<StoreItem>(), SpellType.Meteor });
+        Assert.Same(improvement, offered.First());
+        Assert.Same(bonus, improvement.underlyingSpellItem);
+    }
+
+    [Fact]
     public void J46_SpellActivatorActivatesEachSpellThePlayerEquipsOnce()
     {
         PlayerLoop.Reset();

@@ -6,7 +6,7 @@ using Random = UnityEngine.Random;
 
 public class VariantInventoryGenerator : StoreInventoryGenerator
 {
-    static readonly int StoreSize;
+    static int StoreSize => AmountOfShopItems;
     ImprovementInventoryGenerator improvementInventoryGenerator;
     bool isSinglePlayer;
 
