@@ -614,6 +614,19 @@ public unsafe class MenusTests
     }
 
     [Fact]
+    public void J61_SkinDetailsShowTheSkinsOwnLocalizedNameAndDescription()
+    {
+        Resources.Add(nameof(BackgroundConfigurationResource), new BackgroundConfigurationResource { baseChallengeBackground = new ChallengeBackground() });
+        var go = new GameObject("skin details");
+        var details = go.AddComponent<SkinDetailsUI>();
+        (details.skinNameLocalization, details.skinDescriptionLocalization) = (go.AddComponent<LocalizeStringEvent>(), go.AddComponent<LocalizeStringEvent>());
+        (details.skinNameText, details.skinDescriptionText) = (go.AddComponent<TextMeshProUGUI>(), go.AddComponent<TextMeshProUGUI>());
+        details.challengeProgressPanel = new GameObject("challenge").AddComponent<ChallengeProgressPanel>();
+        details.Show(new CharacterSkinResource { NameEntry = "Skin.Red", DescriptionEntry = "Skin.Red.Description" });
+        Assert.Equal(("Skin.Red", "Skin.Red.Description"), (details.skinNameLocalization.Entry, details.skinDescriptionLocalization.Entry));
+    }
+
+    [Fact]
     public void J62_QuadAndRectContainment()
     {
         Vector3 a = new(0, 0, 0), b = new(2, 0, 0), c = new(2, 0, 2), d = new(0, 0, 2);

@@ -28,6 +28,7 @@ public partial class SkinDetailsUI : MonoBehaviour
 		// the raw skin text.
 		if (skinNameLocalization)
 		{
+			skinNameLocalization.StringReference.TableEntryReference = skin.NameEntry;
 			skinNameLocalization.RefreshString();
 			SetTextOpacity(skinNameText, 1f);
 		}
@@ -38,6 +39,7 @@ public partial class SkinDetailsUI : MonoBehaviour
 		}
 		if (skinDescriptionLocalization)
 		{
+			skinDescriptionLocalization.StringReference.TableEntryReference = skin.DescriptionEntry;
 			skinDescriptionLocalization.RefreshString();
 			SetTextOpacity(skinDescriptionText, 1f);
 		}
