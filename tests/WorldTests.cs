@@ -285,6 +285,16 @@ public unsafe class WorldTests : IDisposable
     }
 
     [Fact]
+    public void J50_TornadoTrajectory_StepsPastItsEndsAroundTheLoop()
+    {
+        PlayerLoop.Reset();
+        On(typeof(UnityBezierCurve), "get_Points", (o, a) => List(Enumerable.Range(0, 5).Select(i => new Vector3(i, 0, 0)).ToArray()).Pointer);
+        var trajectory = new GameObject("tornado path").AddComponent<TornadoTrajectory>();
+        Assert.Equal(Vector3.zero, trajectory.GetNextPosition(new Vector3(4.1f, 0, 0)));
+        Assert.Equal(new Vector3(4, 0, 0), trajectory.GetPreviousPosition(new Vector3(-0.1f, 0, 0)));
+    }
+
+    [Fact]
     public void J50_BounceEventStarter_RunsSqrtOfTheDifficultyPlusThreeRounds_AndSpawnsABouncerOnEachTarget()
     {
         var runData = Native<IRunData>("IRunData");
