@@ -195,6 +195,16 @@ public unsafe class MenusTests
     }
 
     [Fact]
+    public void J58_DeclinedConsentKeepsEventsFromBeingCollectedUntilCollectionStartsAgain()
+    {
+        PlayerLoop.Reset();
+        var service = StartAnalytics(Constants.MENU_OPTION_NO);
+        Assert.False(service.isCollectingData);
+        service.StartCollectingData();
+        Assert.True(service.isCollectingData);
+    }
+
+    [Fact]
     public void J58_RestrictedCollectionIsRetriedEveryFiveSecondsForAMinute()
     {
         int attempts = 0;

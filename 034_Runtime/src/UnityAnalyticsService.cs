@@ -63,8 +63,6 @@ public class UnityAnalyticsService : SingletonPersistent<UnityAnalyticsService>,
                 else
                     StopCollectingData();
             }
-
-            isCollectingData = true;
         }
         catch (ConsentCheckException e)
         {
@@ -95,9 +93,9 @@ public class UnityAnalyticsService : SingletonPersistent<UnityAnalyticsService>,
     public virtual void StartCollectingData()
     {
         Debug.Log("StartCollecting data");
+        isCollectingData = true;
         
-        // The retry coroutine runs only while collection is restricted; otherwise this call does
-        // nothing beyond logging.
+        // The retry coroutine runs only while collection is restricted.
         if(AnalyticsService.Instance.isDataCollectionRestricted == true)
         {
             StartCoroutine(StartCollectingDataSequence());
