@@ -1181,6 +1181,14 @@ public unsafe class PlayerTests
         Assert.False(from.IsActive);  // the used portal closes once a new one is open
         Assert.Contains(orchestrator.portals.ToArray(), p => p.IsActive);
 
+        // The used connection closed, so a second teleport through another portal moves the player on.
+        var next = orchestrator.portals.ToArray().First(p => p.IsActive);
+        PlayerLoop.Run(3.5f, 0.5f);
+        var before = player.transform.position;
+        Call(next, "OnTriggerEnter", body);
+        PlayerLoop.Run(2f, 0.1f);
+        Assert.NotEqual(before, player.transform.position);
+
         var open = orchestrator.portals.ToArray().First(p => p.IsActive);
         var pilot = new GameObject("Pilot").AddComponent<GamePlayerNetworked>();
         pilot.IsPilot = true;

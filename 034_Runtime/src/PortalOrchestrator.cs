@@ -162,6 +162,7 @@ public partial class PortalOrchestrator : NetworkBehaviour
     void ClearTeleportConnection(ulong clientId)
     {
         GameManager.netController.isTeleporting = false;
+        currentConnections.ForEach((System.Action<PortalConnection>)(connection => connection.TeleportingPlayers.Remove(clientId)));
     }
 
     private IEnumerator ActivateNewPortalsAfterConnectionClosed(PortalConnection connection)
