@@ -1189,6 +1189,16 @@ public unsafe class PlayerTests
         PlayerLoop.Run(2f, 0.1f);
         Assert.NotEqual(before, player.transform.position);
 
+        // Another client's teleport is that client's alone: the host's player stays where it is.
+        PlayerLoop.Run(3.5f, 0.5f);
+        var guest = new GameObject("Guest");
+        guest.AddComponent<NetworkObject>().SpawnAsPlayerObject(1);
+        guest.AddComponent<GamePlayerNetworked>();
+        before = player.transform.position;
+        Call(orchestrator.portals.ToArray().First(p => p.IsActive), "OnTriggerEnter", guest.AddComponent<Collider>());
+        PlayerLoop.Run(0.5f, 0.1f);
+        Assert.Equal(before, player.transform.position);
+
         var open = orchestrator.portals.ToArray().First(p => p.IsActive);
         var pilot = new GameObject("Pilot").AddComponent<GamePlayerNetworked>();
         pilot.IsPilot = true;

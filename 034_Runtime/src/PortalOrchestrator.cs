@@ -132,6 +132,7 @@ public partial class PortalOrchestrator : NetworkBehaviour
     [Rpc(SendTo.ClientsAndHost)]
     void ExecuteTeleportRpc(ulong clientId, int fromPortal, int toPortal, RpcParams rpcParams = default)
     {
+        if (clientId != NetworkManager.LocalClientId) return;
         if (fromPortal < 0 || fromPortal >= portals.Count) return;
         if (toPortal < 0 || toPortal >= portals.Count) return;
         StartCoroutine(ExecuteTeleport(clientId, portals[fromPortal], portals[toPortal]));
