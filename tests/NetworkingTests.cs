@@ -173,6 +173,35 @@ public unsafe class NetworkingTests
     }
 
     [Fact]
+    public void J34_AMessageThatLostAFragmentLeavesNothingBehindForTheNextMessageUnderItsIndex()
+    {
+        PlayerLoop.Reset();
+        var host = new GameObject("NetworkManager");
+        host.AddComponent<NetworkManager>();
+        host.AddComponent<EOSTransport>().MaxPacketSize = 1004;
+        PlayerLoop.Frame();
+        var sender = new PacketFragmenter();
+        sender.Initialize();
+        var receiver = new PacketFragmenter();
+        receiver.Initialize();
+        List<Il2CppStructArray<byte>> Send(byte seed) => sender.CreateFragments(new Il2CppSystem.ArraySegment<byte>(new Il2CppStructArray<byte>(Enumerable.Repeat(seed, 2500).ToArray())), null, "Game")
+            .Select(f => (Il2CppStructArray<byte>)f.Array).ToList();
+
+        var lost = Send(1);   // its middle fragment never arrives
+        receiver.TryReconstructPacket(lost[0], out _);
+        receiver.TryReconstructPacket(lost[2], out _);
+        for (int i = 0; i < PacketFragmenter.MaxFragments - 2; i++)
+            Assert.True(Send(2).Select(f => receiver.TryReconstructPacket(f, out _)).ToArray().Last());
+
+        var reused = Send(3);   // the index comes round again
+        Assert.Equal(reused[0][0], lost[0][0]);
+        Assert.False(receiver.TryReconstructPacket(reused[0], out _));
+        Assert.False(receiver.TryReconstructPacket(reused[1], out _));
+        Assert.True(receiver.TryReconstructPacket(reused[2], out var rebuilt));
+        Assert.Equal(Enumerable.Repeat((byte)3, 2500), rebuilt.ToArray());
+    }
+
+    [Fact]
     public void J35_PeerConnectionNotificationsRaiseTheHandlersEvents()
     {
         var p2p = new P2PInterface();

@@ -119,6 +119,14 @@ public class PacketFragmenter : Il2CppSystem.Object
         {
             fragments = new();
             this.inProgressPackets[messageIndex] = fragments;
+            // Message indexes cycle through 1..MaxFragments-1, so a message still incomplete half a
+            // cycle later has lost a fragment: its leftovers go before its index is reused.
+            if (messageIndex != 0)
+            {
+                var staleIndex = (ushort)((messageIndex - 1 + (MaxFragments - 1) / 2) % (MaxFragments - 1) + 1);
+                this.inProgressPackets.Remove(staleIndex);
+                this.fragmentCounts.Remove(staleIndex);
+            }
         }
 
         // A repeated fragment index is ignored, so duplicates never get joined twice.
