@@ -410,11 +410,12 @@ public unsafe class MenusTests
         IL2CPP.RegisterMethodBody("IInputActivityDetector", "SetEnabled", (obj, args) => { enabled.Add(*(bool*)args[0]); return IntPtr.Zero; });
         var go = new GameObject("cursor");
         go.SetActive(false);
-        var navigator = go.AddComponent<UINavigator>();
         var service = go.AddComponent<CursorService>();
-        SetField(service, "uiNavigator", navigator);
+        var services = new object[] { go.AddComponent<UINavigator>(), detector };
+        // What VContainer does: it fills each [Inject] field with the registered service of its type.
+        foreach (var field in typeof(CursorService).GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.IsDefined(typeof(VContainer.InjectAttribute))))
+            field.SetValue(service, services.First(field.FieldType.IsInstanceOfType));
         SetField(service, "timeBeforeAutoHide", 3f);
-        SetField(service, "inputActivityDetector", detector);
         go.SetActive(true);
 
         PlayerLoop.Run(2.5f, 0.5f);
@@ -422,27 +423,6 @@ public unsafe class MenusTests
         PlayerLoop.Run(1f, 0.5f);
         Assert.False(Cursor.visible);
         Assert.Equal(CursorLockMode.Locked, Cursor.lockState);
-        Assert.Equal(new[] { true }, enabled);
-    }
-
-    [Fact]
-    public void J61_CursorService_TheContainerGivesItTheActivityDetectorThatTheIdleHideEnables()
-    {
-        PlayerLoop.Reset();
-        var detector = new IInputActivityDetector(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("Runtime.dll", "", "InputActivityDetector")));
-        var enabled = new List<bool>();
-        IL2CPP.RegisterMethodBody("IInputActivityDetector", "SetEnabled", (obj, args) => { enabled.Add(*(bool*)args[0]); return IntPtr.Zero; });
-        var go = new GameObject("cursor");
-        go.SetActive(false);
-        var service = go.AddComponent<CursorService>();
-        var services = new object[] { go.AddComponent<UINavigator>(), detector };
-        // What VContainer does: it fills each [Inject] field with the registered service of its type.
-        foreach (var field in typeof(CursorService).GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.IsDefined(typeof(VContainer.InjectAttribute))))
-            field.SetValue(service, services.First(field.FieldType.IsInstanceOfType));
-        SetField(service, "timeBeforeAutoHide", 1f);
-        go.SetActive(true);
-
-        PlayerLoop.Run(1f, 0.5f);
         Assert.Equal(new[] { true }, enabled);
     }
 

@@ -563,15 +563,7 @@ public unsafe class PlayerTests
         IL2CPP.RegisterMethodBody("GameplayPlayer", "get_status", (obj, args) => Box(PlayerStatus.Alive));
         var states = new List<string>();
         IL2CPP.RegisterMethodBody("HealthStateAnimations", "SetAnimatorState", (obj, args) => { states.Add((*(HealthStateAnimations.HealthState?*)args[0])?.ToString() ?? "None"); return IntPtr.Zero; });
-        var display = Inactive<PlayerHealthDisplay>("Display", out var displayObject);
-        display.bar = new GameObject("Bar").AddComponent<UnityEngine.UI.Slider>();
-        display.text = displayObject.AddComponent<TMPro.TextMeshProUGUI>();
-        display.leftCorner = new GameObject("Left");
-        display.rightCorner = new GameObject("Right");
-        display.reviveProgress = new GameObject("Revive").AddComponent<RectTransform>();
-        display.animations = displayObject.AddComponent<HealthStateAnimations>();
-        display.Construct(Native<IGameplayPlayerManager>(), Native<IStoreManager>());
-        displayObject.SetActive(true);
+        var display = ActiveHealthDisplay();
 
         // Falling health plays the hit state; a rise at or below half is a warning, above half regeneration.
         health.SyncedCurrentHealth.Value = 40;
@@ -584,15 +576,9 @@ public unsafe class PlayerTests
         Assert.False(display.leftCorner.activeSelf);
     }
 
-    [Fact]
-    public void J54_PlayerHealthDisplay_ShowsTheReviveProgressWhileThePlayerIsInTheReviveZone()
+    /// <summary>A health display with its parts, constructed and activated.</summary>
+    static PlayerHealthDisplay ActiveHealthDisplay()
     {
-        PlayerLoop.Reset();
-        var zone = Inactive<PlayerReviveZone>("Zone", out _);
-        zone.zone = new GameObject("Zone (TLG_Manual_Revive)");
-        zone.reviversInZone.Add(Inactive<PlayerReviver>("Reviver", out _));
-        zone.currentReviveTime = PlayerReviveZone.ReviveDuration / 2;
-        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_localReviveZone", (obj, args) => zone.Pointer);
         var display = Inactive<PlayerHealthDisplay>("Display", out var displayObject);
         display.bar = new GameObject("Bar").AddComponent<UnityEngine.UI.Slider>();
         display.text = displayObject.AddComponent<TMPro.TextMeshProUGUI>();
@@ -602,6 +588,19 @@ public unsafe class PlayerTests
         display.animations = displayObject.AddComponent<HealthStateAnimations>();
         display.Construct(Native<IGameplayPlayerManager>(), Native<IStoreManager>());
         displayObject.SetActive(true);
+        return display;
+    }
+
+    [Fact]
+    public void J54_PlayerHealthDisplay_ShowsTheReviveProgressWhileThePlayerIsInTheReviveZone()
+    {
+        PlayerLoop.Reset();
+        var zone = Inactive<PlayerReviveZone>("Zone", out _);
+        zone.zone = new GameObject("Zone (TLG_Manual_Revive)");
+        zone.reviversInZone.Add(Inactive<PlayerReviver>("Reviver", out _));
+        zone.currentReviveTime = PlayerReviveZone.ReviveDuration / 2;
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_localReviveZone", (obj, args) => zone.Pointer);
+        var display = ActiveHealthDisplay();
         PlayerLoop.Frame();
         IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_localReviveZone", (obj, args) => IntPtr.Zero);
 
