@@ -85,11 +85,20 @@ public unsafe class TestUtilitiesTests
     {
         Scene(ElementType.Air, "11111111111");
         var starter = new GameObject("TestStarter").AddComponent<TestStarter>();
-        starter.gameplayPlayerIdentity = new GameObject("Player").AddComponent<GameplayPlayerIdentity>();
         Assert.DoesNotContain("InfuseSpell null!", Run(0.9f));
         Assert.Contains("InfuseSpell null!", Run(0.2f));
         Assert.Equal(0f, starter.testCharacterResource.maxHealth);
         Assert.Equal(0f, starter.testCharacterResource.specialStats.magicBreakBonus);
+    }
+
+    [Fact]
+    public void J65_ASecondAfterStartTestStarterInfusesWithItsOwnIdentity()
+    {
+        Scene(ElementType.Air, "10000000000");
+        var starter = new GameObject("TestStarter").AddComponent<TestStarter>();
+        starter.gameplayPlayerIdentity = new GameObject("Player").AddComponent<GameplayPlayerIdentity>();
+        Assert.DoesNotContain("InfuseSpell null!", Run(1.1f));
+        Assert.Equal(0.07f, starter.testCharacterResource.specialStats.magicBreakBonus, 4);
     }
 
     [Fact]

@@ -28,9 +28,9 @@ public class TestStarter : MonoBehaviour
 		if (flag)
 		{
 			yield return new WaitForSeconds(1f);
-			// With a null identity, InfuseSpell only logs and returns, so this call changes no
-			// stats.
-			this.InfuseSpell(null);
+			// With no gameplayPlayerIdentity set, InfuseSpell only logs and returns, so this call
+			// changes no stats.
+			this.InfuseSpell(this.gameplayPlayerIdentity);
 		}
 		yield break;
 	}
