@@ -683,6 +683,16 @@ public unsafe class PlayerTests
     }
 
     [Fact]
+    public void J55_CharacterRankProgression_FourHundredTwentyMinutesAtRankZeroGiveRankTwo()
+    {
+        var progression = new CharacterRankProgression(new Dictionary<CharacterId, CharacterRankProgress>());
+        progression.AddProgressForCharacter(CharacterId.MoonMage, 420);
+        var progress = progression.GetOrCreateProgressForCharacter(CharacterId.MoonMage);
+        Assert.Equal(2, progress.CurrentRank);
+        Assert.Equal(0f, progress.ProgressTowardsNextRank);
+    }
+
+    [Fact]
     public void J55_CharacterBonuses_FindAddSaveAndLoad()
     {
         IL2CPP.RegisterMethodBody("UnusedCharacterExtraGoldBonus", ".ctor", (obj, args) =>

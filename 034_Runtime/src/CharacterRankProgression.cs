@@ -95,13 +95,13 @@ public class CharacterRankProgression : Il2CppSystem.Object
         // Once the maximum rank is reached, the loop stops and RankProgress keeps growing with no
         // cap.
         while (characterRankProgress.CurrentRank < MaxCharacterRank() &&
-               characterRankProgress.ProgressTowardsNextRank >= GetMinutesRequiredForRank(characterRankProgress.CurrentRank + 1))
+               characterRankProgress.ProgressTowardsNextRank >= GetMinutesRequiredForRank(characterRankProgress.CurrentRank + 1) - GetMinutesRequiredForRank(characterRankProgress.CurrentRank))
         {
-            // RankProgress holds only the amount left over inside the current rank. Each rank-up
-            // costs the full table value for the next rank. For example, at rank 0 with 200
-            // progress, subtracting 180 reaches rank 1 with 20 left. Since 20 is less than 420,
-            // the loop stops there.
-            characterRankProgress.ProgressTowardsNextRank -= GetMinutesRequiredForRank(characterRankProgress.CurrentRank + 1);
+            // ProgressTowardsNextRank holds only the amount left over inside the current rank. The
+            // table holds totals, so each rank-up costs the gap between the next rank's total and
+            // the current one's. For example, at rank 0 with 200 progress, subtracting 180 reaches
+            // rank 1 with 20 left. Since 20 is less than 420 - 180 = 240, the loop stops there.
+            characterRankProgress.ProgressTowardsNextRank -= GetMinutesRequiredForRank(characterRankProgress.CurrentRank + 1) - GetMinutesRequiredForRank(characterRankProgress.CurrentRank);
             characterRankProgress.CurrentRank++;
         }
     }
