@@ -259,7 +259,7 @@ public unsafe class PlayerTests
         Debug.Logged += log;
         go.SetActive(true);
 
-        mover.isRoadDetected = false;     // off the road: 1.5
+        mover.isRoadDetected = false;     // off the road: 1
         motor.HasEnteredLavaZone();       // one lava zone: 2
         var ice = new GameObject("Ice");
         motor.AddSlowDownStack(new GameObject("Mud"), 0.8f);
@@ -267,17 +267,17 @@ public unsafe class PlayerTests
         motor.AddSlowDownStack(ice, 0.1f);  // one stack a source
         mover.terrainSpeedMultiplier = 1; // (1 + 1) ^ e^0 = 2
         PlayerLoop.Frame();
-        Assert.Equal(mover.moveSpeed * 1.5f * 2f * 0.5f * 2f, mover.Velocity.x, 4);
+        Assert.Equal(mover.moveSpeed * 2f * 0.5f * 2f, mover.Velocity.x, 4);
         Assert.True(motor.IsSlowedBySlowZone());
         Assert.True(stats.Airborne);
 
-        mover.isRoadDetected = true;
+        mover.isRoadDetected = true;      // on the road, moving: 1.5
         motor.HasExitedLavaZone();
         motor.HasExitedLavaZone();        // clamped at no lava
         onDestroyed[ice.Pointer].Invoke(ice);  // the ice is gone, and its slow-down with it
         mover.terrainSpeedMultiplier = 0;  // 1 ^ (1/e) = 1
         PlayerLoop.Frame();
-        Assert.Equal(mover.moveSpeed * 0.8f, mover.Velocity.x, 4);
+        Assert.Equal(mover.moveSpeed * 1.5f * 0.8f, mover.Velocity.x, 4);
         Assert.False(stats.Airborne);
 
         // The AirTime food dashes once while thrown and starts its cooldown; on the ground again, once used, it jumps.
@@ -291,7 +291,7 @@ public unsafe class PlayerTests
         Assert.Equal(new[] { (2, ELabFoodState.Expelling) }, cooldowns);
         Assert.True(mover.IsJumping);
         Assert.Equal(1, mover.denyJumpingTillOnGroundCounter);
-        Assert.Equal(mover.moveSpeed * 0.8f + 3, mover.Velocity.x, 4);
+        Assert.Equal(mover.moveSpeed * 1.5f * 0.8f + 3, mover.Velocity.x, 4);
         jump = false;
         PlayerLoop.Run(0.6f);
         Assert.False(mover.IsJumping);

@@ -307,9 +307,9 @@ namespace Runtime.Player
 
         private float GetRoadMultiplier()
         {
-            // The 1.5 boost applies when onRoad is false, that is, when no road is detected or the
-            // mover's velocity is zero.
-            return onRoad ? 1 : RoadSpeedMultiplier;
+            // The 1.5 boost applies when onRoad is true, that is, when a road is detected and the
+            // mover's velocity is not zero.
+            return onRoad ? RoadSpeedMultiplier : 1;
         }
 
         private float GetLavaMultiplier()
