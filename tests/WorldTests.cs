@@ -529,6 +529,35 @@ public unsafe class WorldTests : IDisposable
         Assert.All(steered, p => Assert.Equal(Vector3.Lerp(Vector3.zero, new Vector3(6, 0, 2), 0.5f), p));
     }
 
+    /// <summary>A navigator prefab's component: the native IEnemyNavigator answering with its own game object.</summary>
+    [Il2CppInterop.Runtime.Attributes.Il2CppImplements(typeof(IEnemyNavigator))]
+    class TestNavigator : MonoBehaviour
+    {
+        public GameObject GetGameObject() => gameObject;
+    }
+
+    [Fact]
+    public void J51_NavigationController_ReenabledOnTheServer_DestroysTheNavigatorItMadeBefore()
+    {
+        PlayerLoop.Reset();
+        Host();
+        new GameObject("server").AddComponent<Server>();
+        new GameObject("batcher").AddComponent<EnemyMovementSnapshotBatcher>();
+        Il2CppInterop.Runtime.Injection.ClassInjector.RegisterTypeInIl2Cpp<TestNavigator>();
+        var go = new GameObject("enemy");
+        go.SetActive(false);
+        go.AddComponent<NetworkObject>();
+        var enemy = Navigation(go);
+        Set(enemy, "navigatorPrefab", new GameObject("navigator").AddComponent<TestNavigator>().gameObject);
+        go.SetActive(true);
+        var first = enemy.Navigator.GetGameObject();
+        go.SetActive(false);
+        go.SetActive(true);
+        PlayerLoop.Frame();
+        Assert.True(first == null);
+        Assert.False(enemy.Navigator.GetGameObject() == null);
+    }
+
     [Fact]
     public void J51_Batcher_HandsOutIdsFromZero_AndDropsQueuedSnapshotsOfARemovedEnemy()
     {

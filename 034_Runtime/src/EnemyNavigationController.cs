@@ -143,6 +143,7 @@ public partial class EnemyNavigationController : NetworkBehaviourWithSlowDown
             return;
         }
 
+        if (Navigator != null) Destroy(Navigator.GetGameObject());
         var navigatorObject = Instantiate(navigatorPrefab, transform.position, Quaternion.identity);
         Navigator = navigatorObject.GetComponent<IEnemyNavigator>();
 
