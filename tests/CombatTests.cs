@@ -298,6 +298,27 @@ public unsafe class CombatTests
     }
 
     [Fact]
+    public void J46_GeyserHurtsEachPlayerInItsRadiusWithItsDamageAndElement()
+    {
+        PlayerLoop.Reset();
+        var hurt = new List<(IntPtr, float, ElementType)>();
+        IL2CPP.RegisterMethodBody("HealthContainer", "Hurt", (obj, args) => { var info = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<DamageInfo>((IntPtr)args[0]); hurt.Add((obj, info.Damage, info.Element)); return IntPtr.Zero; });
+        var geyser = new GameObject("Geyser").AddComponent<GeyserController>();
+        HealthContainer Player(float x)
+        {
+            var go = new GameObject("Player") { tag = GeyserController.PlayerTag };
+            go.transform.position = new Vector3(x, 0, 0);
+            go.AddComponent<SphereCollider>();
+            return go.AddComponent<HealthContainer>();
+        }
+        var near = Player(3);
+        Player(20);
+        Call(geyser, "PerformDamage", true);
+        IL2CPP.RegisterMethodBody("HealthContainer", "Hurt", null);
+        Assert.Equal(new[] { (near.Pointer, 5f, ElementType.Fire) }, hurt);
+    }
+
+    [Fact]
     public void J47_SpellTargeterKeepsTargetsPassingEveryWhereStatementOrderedByItsOrderStatements()
     {
         PlayerLoop.Reset();

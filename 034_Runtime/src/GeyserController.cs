@@ -111,6 +111,8 @@ public class GeyserController : NetworkBehaviour
           continue;
         }
 
+        HealthContainer healthContainer = collider.GetComponentInParent<HealthContainer>();
+        healthContainer.Hurt(new DamageInfo(gameObject, damageAmount, damageElement, null, healthContainer.ElementEffectHandler));
         damagedPlayerCount++;
       }
 
