@@ -1216,6 +1216,47 @@ public unsafe class PlayerTests
         Assert.False(open.IsActive || open.trigger.enabled);
     }
 
+    /// <summary>A spawned orchestrator on the host over that many portals, opening that many of them; the sequencer is ready at once.</summary>
+    static PortalOrchestrator Portals(int count, int open)
+    {
+        PlayerLoop.Reset();
+        Host();
+        IL2CPP.RegisterMethodBody("TeleportSequencer", "ShowUI", (obj, args) => { Il2CppObjectPool.Get<TeleportSequencer>(obj).readyToTeleport = true; return IntPtr.Zero; });
+        var orchestrator = Inactive<PortalOrchestrator>("Portals", out var go);
+        go.AddComponent<NetworkObject>();
+        orchestrator.maxAmountOfActivePortals = open;
+        orchestrator.spawnNewPortalAfterTeleportDelay = 1;
+        orchestrator.sequencer = go.AddComponent<TeleportSequencer>();
+        orchestrator.portals = new Il2CppSystem.Collections.Generic.List<Portal>();
+        for (int i = 0; i < count; i++)
+        {
+            var portal = Inactive<Portal>("Portal" + i, out var portalObject);
+            portal.trigger = portalObject.AddComponent<Collider>();
+            portal.animationPlayer = portalObject.AddComponent<PortalAnimationPlayer>();
+            portal.soundPlayer = portalObject.AddComponent<PortalSoundPlayer>();
+            portal.soundPlayer.audioSource = portalObject.AddComponent<AudioSource>();
+            portal.soundPlayer.audioSource.clip = new AudioClip { length = 1 };
+            portal.destination = new GameObject("Destination" + i).transform;
+            portal.destination.position = new Vector3(10 * i, 0, 0);
+            portalObject.SetActive(true);
+            orchestrator.portals.Add(portal);
+        }
+        foreach (var portal in orchestrator.portals)
+            portal.connectedPortal = orchestrator.portals[(orchestrator.portals.IndexOf(portal) + 1) % count];
+        go.SetActive(true);
+        go.GetComponent<NetworkObject>().Spawn();
+        return orchestrator;
+    }
+
+    [Fact]
+    public void J57_Portals_OrchestratorOpensAsManyDifferentPortalsAsAsked_AndRecordsEachOnce()
+    {
+        var orchestrator = Portals(3, 3);
+
+        Assert.All(orchestrator.portals.ToArray(), p => Assert.True(p.IsActive));
+        Assert.Equal(new[] { 0, 1, 2 }, orchestrator.activePortalIndices.ToArray().OrderBy(i => i));
+    }
+
     [Fact]
     public void J57_RunOverviewPanel_RendersTheStatsOfALocalRun_AndShowsTheNoticeOfAnOnlineOne()
     {

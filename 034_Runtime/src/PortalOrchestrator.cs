@@ -48,19 +48,20 @@ public partial class PortalOrchestrator : NetworkBehaviour
     {
         // Ensure the count does not exceed the number of available portals
         count = Mathf.Min(count, portals.Count);
+        var portalIndices = new List<int>();
 
         for (int i = 0; i < count; i++)
         {
             Portal portal = portals[UnityEngine.Random.Range(0, portals.Count)];
-            while (!PortalIsAvailable(portal))
+            while (!PortalIsAvailable(portal) || portalIndices.Contains(portals.IndexOf(portal)))
             {
                 portal = portals[UnityEngine.Random.Range(0, portals.Count)];
             }
 
-            activePortalIndices.Add(portals.IndexOf(portal));
+            portalIndices.Add(portals.IndexOf(portal));
         }
 
-        OpenPortalsRpc(activePortalIndices.ToArray());
+        OpenPortalsRpc(portalIndices.ToArray());
     }
 
 
