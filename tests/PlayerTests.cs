@@ -1257,6 +1257,31 @@ public unsafe class PlayerTests
         Assert.Equal(new[] { 0, 1, 2 }, orchestrator.activePortalIndices.ToArray().OrderBy(i => i));
     }
 
+    /// <summary>A spawned player of that client, standing away from every portal's destination.</summary>
+    static Collider PortalPlayer(ulong clientId)
+    {
+        var player = new GameObject("Player" + clientId);
+        player.transform.position = new Vector3(0, 0, 5);
+        player.AddComponent<NetworkObject>().SpawnAsPlayerObject(clientId);
+        player.AddComponent<GamePlayerNetworked>();
+        return player.AddComponent<Collider>();
+    }
+
+    [Fact]
+    public void J57_Portals_ATeleportWhileAnotherClientsIsUnderway_EvenFromItsTargetPortal_MovesThePlayer()
+    {
+        var orchestrator = Portals(2, 2);
+        PlayerLoop.Run(3.5f, 0.5f);
+        var open = orchestrator.portals.ToArray().Where(p => p.IsActive).ToArray();
+        Call(open[0], "OnTriggerEnter", PortalPlayer(1));   // client 1's teleport to open[1] stays underway: only its own client completes it
+        var body = PortalPlayer(0);
+
+        Call(open[1], "OnTriggerEnter", body);
+        PlayerLoop.Run(0.5f, 0.1f);
+
+        Assert.NotEqual(new Vector3(0, 0, 5), body.transform.position);
+    }
+
     [Fact]
     public void J57_RunOverviewPanel_RendersTheStatsOfALocalRun_AndShowsTheNoticeOfAnOnlineOne()
     {

@@ -120,6 +120,7 @@ public partial class PortalOrchestrator : NetworkBehaviour
     {
         sequencer.ShowUI();
         Portal toPortal = GetPortalToConnectWith(fromPortal);
+        currentConnections.Find((System.Predicate<PortalConnection>)(connection => connection.TeleportingPlayers.Contains(clientId))).PortalB = toPortal;
         Debug.Log($"{clientId} connects {fromPortal.portalId} to {toPortal.portalId}");
 
         ExecuteTeleportRpc(clientId, portals.IndexOf(fromPortal), portals.IndexOf(toPortal));
@@ -190,7 +191,6 @@ public partial class PortalOrchestrator : NetworkBehaviour
     {
         currentConnections.Remove(connection);
         ClosePortalRpc(portals.IndexOf(connection.PortalA));
-        ClosePortalRpc(portals.IndexOf(connection.PortalB));
     }
 
     #region Connection Utility
@@ -214,7 +214,7 @@ public partial class PortalOrchestrator : NetworkBehaviour
     private Portal GetPortalToConnectWith(Portal fromPortal)
     {
         var validConnections = currentConnections.FindAll((System.Predicate<PortalConnection>)(connection =>
-       connection.PortalA != fromPortal));
+       connection.PortalA != fromPortal && connection.PortalB != fromPortal));
         if (validConnections.Count == 0)
         {
             return portals.Find((System.Predicate<Portal>)(portal =>

@@ -17,7 +17,7 @@ public class PortalConnection
 		[HideFromIl2Cpp]
 		get;
 		[HideFromIl2Cpp]
-		private set;
+		set;
 	}
 
 	public bool IsClosing
