@@ -1283,6 +1283,18 @@ public unsafe class PlayerTests
     }
 
     [Fact]
+    public void J57_Portals_ATeleportWhoseConnectionCoversEveryPortalClosesIt_WithoutSeekingAFreePortalForever()
+    {
+        var orchestrator = Portals(2, 1);
+        PlayerLoop.Run(3.5f, 0.5f);
+        Call(orchestrator.portals.ToArray().First(p => p.IsActive), "OnTriggerEnter", PortalPlayer(0));
+
+        // 1 s after the teleport the orchestrator looks for a portal outside every connection: there is none.
+        Assert.True(System.Threading.Tasks.Task.Run(() => PlayerLoop.Run(2f, 0.1f)).Wait(5000));
+        Assert.Empty(orchestrator.currentConnections);
+    }
+
+    [Fact]
     public void J57_RunOverviewPanel_RendersTheStatsOfALocalRun_AndShowsTheNoticeOfAnOnlineOne()
     {
         PlayerLoop.Reset();

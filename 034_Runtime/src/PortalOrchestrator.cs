@@ -177,8 +177,8 @@ public partial class PortalOrchestrator : NetworkBehaviour
             yield return null;
         }
 
-        Portal portal = portals[UnityEngine.Random.Range(0, portals.Count)];
-        while (!PortalIsAvailable(portal))
+        Portal portal = portals.Exists((System.Predicate<Portal>)PortalIsAvailable) ? portals[UnityEngine.Random.Range(0, portals.Count)] : null;
+        while (portal != null && !PortalIsAvailable(portal))
         {
             portal = portals[UnityEngine.Random.Range(0, portals.Count)];
         }
