@@ -610,6 +610,30 @@ public unsafe class PlayerTests
     }
 
     [Fact]
+    public void J54_PlayerHealthDisplay_DestroyedNoLongerHearsTheLocalIdentityPlayerOrReviveZoneSpawn()
+    {
+        PlayerLoop.Reset();
+        var handlers = new Dictionary<string, IntPtr>();
+        var events = new[] { "OnLocalPlayerIdentitySpawned", "OnLocalPlayerSpawned", "OnLocalReviveZoneSpawned" };
+        foreach (var name in events)
+        {
+            IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "add_" + name, (obj, args) => { handlers[name] = (IntPtr)args[0]; return IntPtr.Zero; });
+            IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "remove_" + name, (obj, args) => { if (handlers.GetValueOrDefault(name) == (IntPtr)args[0]) handlers.Remove(name); return IntPtr.Zero; });
+        }
+        var display = ActiveHealthDisplay();
+        Assert.Equal(3, handlers.Count);
+
+        // Destroyed, it removes the very handlers it added, so a later spawn does not reach the destroyed display.
+        UnityEngine.Object.DestroyImmediate(display.gameObject);
+        Assert.Empty(handlers);
+        foreach (var name in events)
+        {
+            IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "add_" + name, null);
+            IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "remove_" + name, null);
+        }
+    }
+
+    [Fact]
     public void J54_ScreenEffect_ClearsWhenHealthRisesAboveTheThresholdAgain()
     {
         PlayerLoop.Reset();

@@ -342,6 +342,18 @@ public class IGameplayPlayerManager : Il2CppObjectBase
             InvokeVirtual(method, (void**)args);
         }
 
+        // Each event handler is converted once and kept, so removing it hands the native event the
+        // very delegate that adding it did.
+        private static readonly System.Collections.Generic.Dictionary<(nint, nint, Delegate), Il2CppObjectBase> handlers = new();
+
+        private void Add(nint addMethod, Delegate handler, Il2CppObjectBase converted) => Call(addMethod, handlers[(Pointer, addMethod, handler)] = converted);
+
+        private void Remove(nint addMethod, nint removeMethod, Delegate handler)
+        {
+            if (handlers.Remove((Pointer, addMethod, handler), out var converted))
+                Call(removeMethod, converted);
+        }
+
         /// <summary>The local player's gameplay player.</summary>
         public virtual GameplayPlayer gameplayPlayer => Get<GameplayPlayer>(NativeMethodInfoPtr_get_gameplayPlayer_Public_Abstract_Virtual_New_get_GameplayPlayer_0);
 
@@ -362,20 +374,20 @@ public class IGameplayPlayerManager : Il2CppObjectBase
 
         public virtual event System.Action<GameplayPlayerIdentity> OnLocalPlayerIdentitySpawned
         {
-            add => Call(NativeMethodInfoPtr_add_OnLocalPlayerIdentitySpawned_Public_Abstract_Virtual_New_add_Void_Action_1_GameplayPlayerIdentity_0, (Il2CppSystem.Action<GameplayPlayerIdentity>)value);
-            remove => Call(NativeMethodInfoPtr_remove_OnLocalPlayerIdentitySpawned_Public_Abstract_Virtual_New_rem_Void_Action_1_GameplayPlayerIdentity_0, (Il2CppSystem.Action<GameplayPlayerIdentity>)value);
+            add => Add(NativeMethodInfoPtr_add_OnLocalPlayerIdentitySpawned_Public_Abstract_Virtual_New_add_Void_Action_1_GameplayPlayerIdentity_0, value, (Il2CppSystem.Action<GameplayPlayerIdentity>)value);
+            remove => Remove(NativeMethodInfoPtr_add_OnLocalPlayerIdentitySpawned_Public_Abstract_Virtual_New_add_Void_Action_1_GameplayPlayerIdentity_0, NativeMethodInfoPtr_remove_OnLocalPlayerIdentitySpawned_Public_Abstract_Virtual_New_rem_Void_Action_1_GameplayPlayerIdentity_0, value);
         }
 
         public virtual event System.Action<GameplayPlayer> OnLocalPlayerSpawned
         {
-            add => Call(NativeMethodInfoPtr_add_OnLocalPlayerSpawned_Public_Abstract_Virtual_New_add_Void_Action_1_GameplayPlayer_0, (Il2CppSystem.Action<GameplayPlayer>)value);
-            remove => Call(NativeMethodInfoPtr_remove_OnLocalPlayerSpawned_Public_Abstract_Virtual_New_rem_Void_Action_1_GameplayPlayer_0, (Il2CppSystem.Action<GameplayPlayer>)value);
+            add => Add(NativeMethodInfoPtr_add_OnLocalPlayerSpawned_Public_Abstract_Virtual_New_add_Void_Action_1_GameplayPlayer_0, value, (Il2CppSystem.Action<GameplayPlayer>)value);
+            remove => Remove(NativeMethodInfoPtr_add_OnLocalPlayerSpawned_Public_Abstract_Virtual_New_add_Void_Action_1_GameplayPlayer_0, NativeMethodInfoPtr_remove_OnLocalPlayerSpawned_Public_Abstract_Virtual_New_rem_Void_Action_1_GameplayPlayer_0, value);
         }
 
         public virtual event System.Action<PlayerReviveZone> OnLocalReviveZoneSpawned
         {
-            add => Call(NativeMethodInfoPtr_add_OnLocalReviveZoneSpawned_Public_Abstract_Virtual_New_add_Void_Action_1_PlayerReviveZone_0, (Il2CppSystem.Action<PlayerReviveZone>)value);
-            remove => Call(NativeMethodInfoPtr_remove_OnLocalReviveZoneSpawned_Public_Abstract_Virtual_New_rem_Void_Action_1_PlayerReviveZone_0, (Il2CppSystem.Action<PlayerReviveZone>)value);
+            add => Add(NativeMethodInfoPtr_add_OnLocalReviveZoneSpawned_Public_Abstract_Virtual_New_add_Void_Action_1_PlayerReviveZone_0, value, (Il2CppSystem.Action<PlayerReviveZone>)value);
+            remove => Remove(NativeMethodInfoPtr_add_OnLocalReviveZoneSpawned_Public_Abstract_Virtual_New_add_Void_Action_1_PlayerReviveZone_0, NativeMethodInfoPtr_remove_OnLocalReviveZoneSpawned_Public_Abstract_Virtual_New_rem_Void_Action_1_PlayerReviveZone_0, value);
         }
 
         /// <summary>Null until the local player's identity has spawned.</summary>

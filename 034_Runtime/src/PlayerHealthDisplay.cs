@@ -57,6 +57,8 @@ public class PlayerHealthDisplay : MonoBehaviour
         if (gameplayPlayerManager != null)
         {
             gameplayPlayerManager.OnLocalPlayerIdentitySpawned -= OnLocalPlayerIdentitySpawned;
+            gameplayPlayerManager.OnLocalPlayerSpawned -= OnLocalPlayerSpawned;
+            gameplayPlayerManager.OnLocalReviveZoneSpawned -= OnLocalReviveZoneSpawned;
             if (gameplayPlayerManager.localPlayerIdentity != null)
             {
                 gameplayPlayerManager.localPlayerIdentity.Player.Unit.Health.Health.OnValueChanged -= OnHealthChanged;
