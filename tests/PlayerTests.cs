@@ -634,6 +634,27 @@ public unsafe class PlayerTests
     }
 
     [Fact]
+    public void J54_PlayerHealthDisplay_DestroyedNoLongerHearsTheLocalPlayersStateChange()
+    {
+        PlayerLoop.Reset();
+        var player = new GameObject("Player").AddComponent<GameplayPlayer>();
+        IntPtr stateChanged = IntPtr.Zero;
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_localPlayer", (obj, args) => player.Pointer);
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "get_status", (obj, args) => Box(PlayerStatus.Alive));
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "add_stateChanged", (obj, args) => { stateChanged = (IntPtr)args[0]; return IntPtr.Zero; });
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "remove_stateChanged", (obj, args) => { if ((IntPtr)args[0] == stateChanged) stateChanged = IntPtr.Zero; return IntPtr.Zero; });
+        var display = ActiveHealthDisplay();
+        Assert.NotEqual(IntPtr.Zero, stateChanged);
+
+        // Destroyed, it removes the very handler it added, so a state change does not reach the destroyed display.
+        UnityEngine.Object.DestroyImmediate(display.gameObject);
+        Assert.Equal(IntPtr.Zero, stateChanged);
+        foreach (var name in new[] { "add_stateChanged", "remove_stateChanged" })
+            IL2CPP.RegisterMethodBody("GameplayPlayer", name, null);
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_localPlayer", null);
+    }
+
+    [Fact]
     public void J54_ScreenEffect_ClearsWhenHealthRisesAboveTheThresholdAgain()
     {
         PlayerLoop.Reset();

@@ -455,10 +455,14 @@ public class GameplayPlayer : NetworkBehaviour, IPlayer
     /// <summary>The player's status, synced over the network.</summary>
     public unsafe PlayerStatusValue Status => ToObject<PlayerStatusValue>(Invoke(NativeMethodInfoPtr_get_Status_Public_get_PlayerStatusValue_0, null));
 
+    // Each handler is converted once per player and kept, so removing it hands the native event the
+    // very delegate that adding it did.
+    static readonly System.Collections.Generic.Dictionary<(nint, System.Action<PlayerStatus>), Il2CppSystem.Action<PlayerStatus>> stateChangedHandlers = new();
+
     public unsafe event System.Action<PlayerStatus> stateChanged
     {
-        add { nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Action<PlayerStatus>)value) }; Invoke(NativeMethodInfoPtr_add_stateChanged_Public_add_Void_Action_1_PlayerStatus_0, (void**)args); }
-        remove { nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Action<PlayerStatus>)value) }; Invoke(NativeMethodInfoPtr_remove_stateChanged_Public_rem_Void_Action_1_PlayerStatus_0, (void**)args); }
+        add { nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(stateChangedHandlers[(Pointer, value)] = (Il2CppSystem.Action<PlayerStatus>)value) }; Invoke(NativeMethodInfoPtr_add_stateChanged_Public_add_Void_Action_1_PlayerStatus_0, (void**)args); }
+        remove { if (!stateChangedHandlers.Remove((Pointer, value), out var converted)) return; nint* args = stackalloc nint[1] { IL2CPP.Il2CppObjectBaseToPtr(converted) }; Invoke(NativeMethodInfoPtr_remove_stateChanged_Public_rem_Void_Action_1_PlayerStatus_0, (void**)args); }
     }
 
     public unsafe PlayerStatus status => *(PlayerStatus*)IL2CPP.il2cpp_object_unbox(Invoke(NativeMethodInfoPtr_get_status_Public_get_PlayerStatus_0, null));

@@ -59,6 +59,10 @@ public class PlayerHealthDisplay : MonoBehaviour
             gameplayPlayerManager.OnLocalPlayerIdentitySpawned -= OnLocalPlayerIdentitySpawned;
             gameplayPlayerManager.OnLocalPlayerSpawned -= OnLocalPlayerSpawned;
             gameplayPlayerManager.OnLocalReviveZoneSpawned -= OnLocalReviveZoneSpawned;
+            if (gameplayPlayerManager.localPlayer != null)
+            {
+                gameplayPlayerManager.localPlayer.stateChanged -= OnPlayerStateChanged;
+            }
             if (gameplayPlayerManager.localPlayerIdentity != null)
             {
                 gameplayPlayerManager.localPlayerIdentity.Player.Unit.Health.Health.OnValueChanged -= OnHealthChanged;
