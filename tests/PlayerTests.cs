@@ -610,6 +610,28 @@ public unsafe class PlayerTests
     }
 
     [Fact]
+    public void J54_PlayerHealthDisplay_ShowsHealthThatChangedInTheStoreOnceThePlayerLeavesIt()
+    {
+        PlayerLoop.Reset();
+        var player = new GameObject("Player").AddComponent<GameplayPlayer>();
+        var health = Native<PlayerHealthContainer>();
+        health.SyncedCurrentHealth = new NetworkVariable<float>(100);
+        float max = 100;
+        IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(IL2CPP.GetIl2CppClass("Runtime.dll", "", "PlayerHealthContainer"), "PLAYER_HEALTH_MAX"), &max);
+        IL2CPP.RegisterMethodBody("GameplayPlayer", "get_HealthContainer", (obj, args) => health.Pointer);
+        var identity = Native<GameplayPlayerIdentity>();
+        identity.Player = new PlayerProfile { Unit = player };
+        IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "get_localPlayerIdentity", (obj, args) => identity.Pointer);
+        var display = ActiveHealthDisplay();
+        health.SyncedCurrentHealth.Value = 40;
+
+        display.OnEnterStore();
+        health.SyncedCurrentHealth.Value = 90;
+        display.OnExitStore();
+        Assert.Equal(90f, display.bar.value);
+    }
+
+    [Fact]
     public void J54_PlayerHealthDisplay_DestroyedNoLongerHearsTheLocalIdentityPlayerOrReviveZoneSpawn()
     {
         PlayerLoop.Reset();

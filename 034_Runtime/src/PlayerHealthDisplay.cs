@@ -121,13 +121,12 @@ public class PlayerHealthDisplay : MonoBehaviour
     }
 
     /// <summary>
-    /// While inactive, the bar is not updated and the animator is cleared, so no animation replays
+    /// While inactive, the bar is still updated but the animator is cleared, so no animation replays
     /// when the display reappears. The synced health reports the previous value first.
     /// </summary>
     private void OnHealthChanged(float previousHealth, float health)
     {
-        if (isActiveAndEnabled)
-            bar.value = health;
+        bar.value = health;
         if (this.previousHealth == null)
             this.previousHealth = health;
 
