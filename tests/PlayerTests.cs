@@ -632,26 +632,26 @@ public unsafe class PlayerTests
     }
 
     [Fact]
-    public void J54_PlayerHealthDisplay_DestroyedNoLongerHearsTheLocalIdentityPlayerOrReviveZoneSpawn()
+    public void J54_PlayerHealthDisplay_DestroyedNoLongerHearsTheLocalIdentityPlayerOrReviveZoneSpawn_NorTheStore()
     {
         PlayerLoop.Reset();
         var handlers = new Dictionary<string, IntPtr>();
-        var events = new[] { "OnLocalPlayerIdentitySpawned", "OnLocalPlayerSpawned", "OnLocalReviveZoneSpawned" };
-        foreach (var name in events)
+        var events = new[] { ("IGameplayPlayerManager", "OnLocalPlayerIdentitySpawned"), ("IGameplayPlayerManager", "OnLocalPlayerSpawned"), ("IGameplayPlayerManager", "OnLocalReviveZoneSpawned"), ("IStoreManager", "OnEnterStore"), ("IStoreManager", "OnExitStore") };
+        foreach (var (type, name) in events)
         {
-            IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "add_" + name, (obj, args) => { handlers[name] = (IntPtr)args[0]; return IntPtr.Zero; });
-            IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "remove_" + name, (obj, args) => { if (handlers.GetValueOrDefault(name) == (IntPtr)args[0]) handlers.Remove(name); return IntPtr.Zero; });
+            IL2CPP.RegisterMethodBody(type, "add_" + name, (obj, args) => { handlers[name] = (IntPtr)args[0]; return IntPtr.Zero; });
+            IL2CPP.RegisterMethodBody(type, "remove_" + name, (obj, args) => { if (handlers.GetValueOrDefault(name) == (IntPtr)args[0]) handlers.Remove(name); return IntPtr.Zero; });
         }
         var display = ActiveHealthDisplay();
-        Assert.Equal(3, handlers.Count);
+        Assert.Equal(5, handlers.Count);
 
-        // Destroyed, it removes the very handlers it added, so a later spawn does not reach the destroyed display.
+        // Destroyed, it removes the very handlers it added, so a later spawn or store visit does not reach the destroyed display.
         UnityEngine.Object.DestroyImmediate(display.gameObject);
         Assert.Empty(handlers);
-        foreach (var name in events)
+        foreach (var (type, name) in events)
         {
-            IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "add_" + name, null);
-            IL2CPP.RegisterMethodBody("IGameplayPlayerManager", "remove_" + name, null);
+            IL2CPP.RegisterMethodBody(type, "add_" + name, null);
+            IL2CPP.RegisterMethodBody(type, "remove_" + name, null);
         }
     }
 

@@ -14,6 +14,8 @@ public class PlayerHealthDisplay : MonoBehaviour
     public IGameplayPlayerManager gameplayPlayerManager;
     public IStoreManager storeManager;
     private float? previousHealth;
+    // Converted once, so OnDestroy removes the very delegates Awake added.
+    Il2CppSystem.Action onEnterStore, onExitStore;
 
     public void Construct(IGameplayPlayerManager gameplayPlayerManager, IStoreManager storeManager)
     {
@@ -35,8 +37,8 @@ public class PlayerHealthDisplay : MonoBehaviour
         OnLocalReviveZoneSpawned(gameplayPlayerManager.localReviveZone);
         // These subscriptions stay in place while the object is inactive in the store, because
         // deactivation does not run OnDestroy. That way OnExitStore can reactivate it.
-        storeManager.add_OnEnterStore((Action)OnEnterStore);
-        storeManager.add_OnExitStore((Action)OnExitStore);
+        storeManager.add_OnEnterStore(onEnterStore = (Action)OnEnterStore);
+        storeManager.add_OnExitStore(onExitStore = (Action)OnExitStore);
         // if they're currently on the store, just hide it.
         if (storeManager.isInStore)
             OnEnterStore();
@@ -79,8 +81,8 @@ public class PlayerHealthDisplay : MonoBehaviour
         }
         if (storeManager != null)
         {
-            storeManager.remove_OnEnterStore((Action)OnEnterStore);
-            storeManager.remove_OnExitStore((Action)OnExitStore);
+            storeManager.remove_OnEnterStore(onEnterStore);
+            storeManager.remove_OnExitStore(onExitStore);
         }
     }
 
