@@ -1203,21 +1203,19 @@ public unsafe class PlayerTests
         Assert.Equal("Main Menu", SceneManager.GetActiveScene().name);
     }
 
-    [Fact]
-    public void J57_Portals_OrchestratorOpensPortals_ATeleportMovesThePlayerToTheOtherPortal_AndThePilotClosesOne()
+    /// <summary>A spawned orchestrator on the host over that many portals, opening that many of them; the sequencer is ready at once.</summary>
+    static PortalOrchestrator Portals(int count, int open)
     {
         PlayerLoop.Reset();
         Host();
-        var played = new List<PortalSoundState>();
-        IL2CPP.RegisterMethodBody("PortalSoundPlayer", "Play", (obj, args) => { played.Add(*(PortalSoundState*)args[0]); return IntPtr.Zero; });
         IL2CPP.RegisterMethodBody("TeleportSequencer", "ShowUI", (obj, args) => { Il2CppObjectPool.Get<TeleportSequencer>(obj).readyToTeleport = true; return IntPtr.Zero; });
         var orchestrator = Inactive<PortalOrchestrator>("Portals", out var go);
         go.AddComponent<NetworkObject>();
-        orchestrator.maxAmountOfActivePortals = 1;
+        orchestrator.maxAmountOfActivePortals = open;
         orchestrator.spawnNewPortalAfterTeleportDelay = 1;
         orchestrator.sequencer = go.AddComponent<TeleportSequencer>();
         orchestrator.portals = new Il2CppSystem.Collections.Generic.List<Portal>();
-        for (int i = 0; i < 3; i++)
+        for (int i = 0; i < count; i++)
         {
             var portal = Inactive<Portal>("Portal" + i, out var portalObject);
             portal.transform.position = new Vector3(10 * i, 0, 5);
@@ -1232,9 +1230,18 @@ public unsafe class PlayerTests
             orchestrator.portals.Add(portal);
         }
         foreach (var portal in orchestrator.portals)
-            portal.connectedPortal = orchestrator.portals[(orchestrator.portals.IndexOf(portal) + 1) % 3];
+            portal.connectedPortal = orchestrator.portals[(orchestrator.portals.IndexOf(portal) + 1) % count];
         go.SetActive(true);
         go.GetComponent<NetworkObject>().Spawn();
+        return orchestrator;
+    }
+
+    [Fact]
+    public void J57_Portals_OrchestratorOpensPortals_ATeleportMovesThePlayerToTheOtherPortal_AndThePilotClosesOne()
+    {
+        var played = new List<PortalSoundState>();
+        IL2CPP.RegisterMethodBody("PortalSoundPlayer", "Play", (obj, args) => { played.Add(*(PortalSoundState*)args[0]); return IntPtr.Zero; });
+        var orchestrator = Portals(3, 1);
 
         var from = Assert.Single(orchestrator.portals.ToArray(), p => p.IsActive);
         var to = orchestrator.portals[from == orchestrator.portals[0] ? 1 : 0];
@@ -1281,38 +1288,6 @@ public unsafe class PlayerTests
         pilot.transform.position = open.transform.position;
         Call(open, "OnTriggerEnter", pilot.gameObject.AddComponent<Collider>());
         Assert.False(open.IsActive || open.trigger.enabled);
-    }
-
-    /// <summary>A spawned orchestrator on the host over that many portals, opening that many of them; the sequencer is ready at once.</summary>
-    static PortalOrchestrator Portals(int count, int open)
-    {
-        PlayerLoop.Reset();
-        Host();
-        IL2CPP.RegisterMethodBody("TeleportSequencer", "ShowUI", (obj, args) => { Il2CppObjectPool.Get<TeleportSequencer>(obj).readyToTeleport = true; return IntPtr.Zero; });
-        var orchestrator = Inactive<PortalOrchestrator>("Portals", out var go);
-        go.AddComponent<NetworkObject>();
-        orchestrator.maxAmountOfActivePortals = open;
-        orchestrator.spawnNewPortalAfterTeleportDelay = 1;
-        orchestrator.sequencer = go.AddComponent<TeleportSequencer>();
-        orchestrator.portals = new Il2CppSystem.Collections.Generic.List<Portal>();
-        for (int i = 0; i < count; i++)
-        {
-            var portal = Inactive<Portal>("Portal" + i, out var portalObject);
-            portal.trigger = portalObject.AddComponent<Collider>();
-            portal.animationPlayer = portalObject.AddComponent<PortalAnimationPlayer>();
-            portal.soundPlayer = portalObject.AddComponent<PortalSoundPlayer>();
-            portal.soundPlayer.audioSource = portalObject.AddComponent<AudioSource>();
-            portal.soundPlayer.audioSource.clip = new AudioClip { length = 1 };
-            portal.destination = new GameObject("Destination" + i).transform;
-            portal.destination.position = new Vector3(10 * i, 0, 0);
-            portalObject.SetActive(true);
-            orchestrator.portals.Add(portal);
-        }
-        foreach (var portal in orchestrator.portals)
-            portal.connectedPortal = orchestrator.portals[(orchestrator.portals.IndexOf(portal) + 1) % count];
-        go.SetActive(true);
-        go.GetComponent<NetworkObject>().Spawn();
-        return orchestrator;
     }
 
     [Fact]
